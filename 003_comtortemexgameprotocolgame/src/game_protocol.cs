@@ -879,6 +879,11 @@ namespace com.tortemex.game.protocol.game
 				return new PlayerOperateRequest();
 			}
 
+			public enum EnumOp
+			{
+				REMOVE_BL = 6
+			}
+
 		}
 
 #endregion

@@ -31,7 +31,7 @@ using System;
 		}
 
 
-		public static int StringToInt(string _value)
+		public static int StringToInt(this string _value)
 		{
 			int result;
 			// Null, empty, non-numeric or out-of-range text all give 0.

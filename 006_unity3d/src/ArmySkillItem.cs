@@ -1,5 +1,5 @@
 using UnityEngine;
-using Util;
+using static Util;
 using System.Collections.Generic;
 using System;
 using ValvoLix.Roc.Protocol;

@@ -33,6 +33,7 @@ public enum AttributeType
     HIT_RATE = 21,//命中率0-100
     HP_PER = 22,    //当前血量百分比，0-100;
     PURSUIT_OFFSET = 23,//追加伤害追加的百分比
+    GESTURE = 24,//buff values of this stat take an extra factor of 1000
 
 	/// <summary>
 	/// 属相增益的fieldID

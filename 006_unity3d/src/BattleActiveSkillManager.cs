@@ -412,20 +412,20 @@ public class BattleActiveSkillManager : Singleton<BattleActiveSkillManager>
 
         int skillType = skillInfo.getSkillResource().skillResource.type;
         // These skill effect types keep the camera where it is.
-        if (skillType == (int)SkillConfig.SkillResource.SkillEffectType.Attack_Curses ||
-            skillType == (int)SkillConfig.SkillResource.SkillEffectType.ShentunMieKaizhang ||
-            skillType == (int)SkillConfig.SkillResource.SkillEffectType.Single_Mimimi ||
-            skillType == (int)SkillConfig.SkillResource.SkillEffectType.jiqiaoxiaoguo_jianshang ||
-            skillType == (int)SkillConfig.SkillResource.SkillEffectType.jiqiaoxiaoguo_jianhuifu_fn ||
-            skillType == (int)SkillConfig.SkillResource.SkillEffectType.jiqiaoxiaoguo_jianshanghuifu_f ||
-            skillType == (int)SkillConfig.SkillResource.SkillEffectType.jiqiaoxiaoguo_jianfashangqiangdu_f ||
-            skillType == (int)SkillConfig.SkillResource.SkillEffectType.jiqiaoxiaoguo_jianwufahuifu_f ||
-            skillType == (int)SkillConfig.SkillResource.SkillEffectType.jiqiaoxiaoguo_zengshang ||
-            skillType == (int)SkillConfig.SkillResource.SkillEffectType.jiqiaoxiaoguo_zenghui ||
-            skillType == (int)SkillConfig.SkillResource.SkillEffectType.QiuMengjue ||
-            skillType == (int)SkillConfig.SkillResource.SkillEffectType.jiqiaoxiaoguo_hu ||
-            skillType == (int)SkillConfig.SkillResource.SkillEffectType.au_xilian ||
-            skillType == (int)SkillConfig.SkillResource.SkillEffectType.au_shenmifaqiang)
+        if (skillType == (int)SkillConf.SkillResource.SkillEffectType.Attack_Curses ||
+            skillType == (int)SkillConf.SkillResource.SkillEffectType.ShentunMieKaizhang ||
+            skillType == (int)SkillConf.SkillResource.SkillEffectType.Single_Mimimi ||
+            skillType == (int)SkillConf.SkillResource.SkillEffectType.jiqiaoxiaoguo_jianshang ||
+            skillType == (int)SkillConf.SkillResource.SkillEffectType.jiqiaoxiaoguo_jianhuifu_fn ||
+            skillType == (int)SkillConf.SkillResource.SkillEffectType.jiqiaoxiaoguo_jianshanghuifu_f ||
+            skillType == (int)SkillConf.SkillResource.SkillEffectType.jiqiaoxiaoguo_jianfashangqiangdu_f ||
+            skillType == (int)SkillConf.SkillResource.SkillEffectType.jiqiaoxiaoguo_jianwufahuifu_f ||
+            skillType == (int)SkillConf.SkillResource.SkillEffectType.jiqiaoxiaoguo_zengshang ||
+            skillType == (int)SkillConf.SkillResource.SkillEffectType.jiqiaoxiaoguo_zenghui ||
+            skillType == (int)SkillConf.SkillResource.SkillEffectType.QiuMengjue ||
+            skillType == (int)SkillConf.SkillResource.SkillEffectType.jiqiaoxiaoguo_hu ||
+            skillType == (int)SkillConf.SkillResource.SkillEffectType.au_xilian ||
+            skillType == (int)SkillConf.SkillResource.SkillEffectType.au_shenmifaqiang)
         {
             return;
         }

@@ -62,7 +62,7 @@ public class BattleAreanHeroInfo : MonoBehaviour
 			}
 		}
 		
-		frameSprite.spriteName = KAStorage.getStageSpriteName((KAStorage.Quality)armyInfo.Quality);
+		frameSprite.spriteName = KAStorage.getStageSpriteName(armyInfo.Quality);
 		
 		if(armyInfo.isAlive() == false)
         {

@@ -2,9 +2,8 @@ using UnityEngine;
 using System.Collections;
 using System;
 using System.Collections.Generic;
-using Proto;
-using SkillConf;
-using DungeonConf;
+using static SkillConf;
+using static DungeonConf;
 
 public class BattleLogic
 {
@@ -829,8 +828,8 @@ public class BattleLogic
                 battleActionRefreshBuff.SourceTeam = data.Team;
                 battleActionRefreshBuff.ActionDeadList.Add(battleActionRefreshBuff.SourceTeamSlot);
 
-                ReplayBattleAction replayBattleAction = new ReplayBattleAction(TurnNum, RoundID, ReplayBattleAction.ActionType.ExectueBuffAction, battleActionRefreshBuff);
-                replayBattleActionList.Add(replayBattleAction);
+                ReplayBattleAction replayBuffAction = new ReplayBattleAction(TurnNum, RoundID, ReplayBattleAction.ActionType.ExectueBuffAction, battleActionRefreshBuff);
+                replayBattleActionList.Add(replayBuffAction);
                 ExectueClientEffect(battleActionRefreshBuff, true);
 
                 if (sourceBattleUnit.type == ClientHeroType.GuardianForce) {
@@ -850,8 +849,8 @@ public class BattleLogic
                 battleActionRefreshBuff.SourceSlot = data.Slot;
                 battleActionRefreshBuff.SourceTeam = data.Team;
 
-                ReplayBattleAction replayBattleAction = new ReplayBattleAction(TurnNum, RoundID, ReplayBattleAction.ActionType.ExectueBuffAction, battleActionRefreshBuff);
-                replayBattleActionList.Add(replayBattleAction);
+                ReplayBattleAction replayBuffAction = new ReplayBattleAction(TurnNum, RoundID, ReplayBattleAction.ActionType.ExectueBuffAction, battleActionRefreshBuff);
+                replayBattleActionList.Add(replayBuffAction);
                 ExectueClientEffect(battleActionRefreshBuff, true);
 
                 return true;
@@ -1035,8 +1034,8 @@ public class BattleLogic
                 battleActionRefreshBuff.SourceTeam = data.Team;
                 battleActionRefreshBuff.ActionDeadList.Add(battleActionRefreshBuff.SourceTeamSlot);
 
-                ReplayBattleAction replayBattleAction = new ReplayBattleAction(TurnNum, RoundID, ReplayBattleAction.ActionType.ExectueBuffAction, battleActionRefreshBuff);
-                replayBattleActionList.Add(replayBattleAction);
+                ReplayBattleAction replayBuffAction = new ReplayBattleAction(TurnNum, RoundID, ReplayBattleAction.ActionType.ExectueBuffAction, battleActionRefreshBuff);
+                replayBattleActionList.Add(replayBuffAction);
                 ExectueClientEffect(battleActionRefreshBuff, true);
 
                 if (sourceBattleUnit.type == ClientHeroType.GuardianForce) {
@@ -1153,7 +1152,7 @@ public class BattleLogic
         List<SkillEffectInfo> skillCopyEffectParamsList = data.SkillInfo.GetEffectParamsList();
         for (int i = 0; i < skillCopyEffectParamsList.Count; i++) {
             for (int j = 0; j < skillCopyEffectParamsList[i].EffectTypeList.Count; j++) {
-                if(skillCopyEffectParamsList[i].EffectTypeList[j].effectType == (int)EffectType.EFFECTTYPE_COPYSKILL) {
+                if(skillCopyEffectParamsList[i].EffectTypeList[j].effectType == (int)SkillEffectType.COPY_LAST_SKILL) {
                     SkillEffectInfo.SkillEffectTypeParam effectTypeInfo = skillCopyEffectParamsList[i].EffectTypeList[j];
                     float valueA = 0;
                     float valueB = 0;

@@ -4,6 +4,7 @@ using UnityEngine;
 using ValvoLix.Roc.Protocol;
 
 using com.tortemex.game.protocol.game;
+using Action = System.Action;
 
 /// <summary>
 /// Queues the server's PVP actions and plays them one at a time from the head. After each action it
@@ -511,7 +512,7 @@ public class BattlePVPManager
                 {
                     if (Util.BattleScene.SelfTeam[i] == null)
                         continue;
-                    if (Util.BattleScene.SelfTeam[i].isAlive() && (int)Util.BattleScene.SelfTeam[i].CurrentBattleState == (int)SkillDataStruct.STATE.STATE_NONE)
+                    if (Util.BattleScene.SelfTeam[i].isAlive() && (int)Util.BattleScene.SelfTeam[i].CurrentBattleState == (int)BattleUnitAppearStruct.BattleState.Battle)
                     {
                         EndAttackTeamSlot = Util.BattleScene.SelfTeam[i].Slot;
                         break;

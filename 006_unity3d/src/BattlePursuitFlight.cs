@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using SkillConf;
+using static SkillConf;
 using Config_Skill = SkillConf.SkillInfo;
 using ProtoBuf;
-using ProtoBuf.ConfProto;
 
 /// <summary>
 /// Flying pursuit. The unit leaps to a point in front of the first valid foe at that foe's flight

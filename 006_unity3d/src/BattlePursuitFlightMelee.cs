@@ -2,10 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using SkillConf;
+using static SkillConf;
 using Config_Skill = SkillConf.SkillInfo;
 using ProtoBuf;
-using ProtoBuf.ConfProto;
 
 /// <summary>
 /// 飞空近战攻击

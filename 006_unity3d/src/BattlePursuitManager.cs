@@ -346,7 +346,7 @@ public class BattlePursuitManager : Singleton<BattlePursuitManager>
 	public bool IsCanPursuit(BattleUnitAppearStruct appearStruct,int sourceTeamSlot,int turnNum){
 		if (appearStruct != null && appearStruct.isAlive() && appearStruct.TeamSlot != sourceTeamSlot) {
 			if (appearStruct.PursuitTurnIndex < turnNum || Util.BattleScene.IsPrologueDungeon) {
-				if (BuffManager.IsCanAction (appearStruct.buffList) && !BuffManager.IsAttackSelfTeam(appearStruct.buffList) && !BuffManager.IsHaveBuff (appearStruct.buffList, BuffType.SILENCE) && appearStruct.CurrentBattleState == BattleStateType.IDLE) {
+				if (BuffManager.IsCanAction (appearStruct.buffList) && !BuffManager.IsAttackSelfTeam(appearStruct.buffList) && !BuffManager.IsHaveBuff (appearStruct.buffList, BuffType.SILENCE) && appearStruct.CurrentBattleState == BattleUnitAppearStruct.BattleState.Battle) {
 					return true;
 				}
 			}

@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using SkillConf;
+using static SkillConf;
 using Config_Skill = SkillConf.SkillInfo;
 using ProtoBuf;
-using ProtoBuf.ConfProto;
 
 /// <summary>
 /// Ground pursuit. The unit dashes next to a single foe, or to the foes' center when there are

@@ -341,6 +341,14 @@ public class BattleAction
             ACTION_TYPE = 501,
 
         }
+
+        /// <summary>
+        /// Param4 of an ACTION_TYPE_CHANGE_HP action: 1 is a critical hit, 2 a dodged hit.
+        /// </summary>
+        public enum DEFFENCETYPE
+        {
+            MISS = 2,
+        }
     }
     #endregion
 }

@@ -81,7 +81,7 @@ public class BattleReplayLogic
     {
         for (int i = 0; i < ReplayActionList.Count; i++)
         {
-            if (ReplayActionList[i].RoundID == CurrentRoundID && ReplayActionList[i].BattleActionType == ReplayBattleAction.ActionType.BattleBeginAction)
+            if (ReplayActionList[i].RoundID == CurrentRoundID && ReplayActionList[i].BattleActionType == ReplayBattleAction.ActionType.BeginBuff)
             {
                 ReplayBattleAction action = ReplayActionList[i];
                 for (int j = 0; j < action.battleAction.targetAction.Count; j++)
@@ -307,7 +307,7 @@ public class BattleReplayLogic
                 {
                     if (unit == null)
                         continue;
-                    if (unit.isAlive() && (int)unit.CurrentBattleState == (int)SkillDataStruct.STATE.STATE_NONE)
+                    if (unit.isAlive() && (int)unit.CurrentBattleState == (int)BattleUnitAppearStruct.BattleState.Battle)
                         unit.ImmediateDead();
                 }
             }

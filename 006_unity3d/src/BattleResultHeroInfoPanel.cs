@@ -198,7 +198,7 @@ public class BattleResultHeroInfoPanel : MonoBehaviour
 		
 		int rQuality = MobConf.getMobHeroQuality(armyInfo.Quality);
 		mHeroLvSprite.spriteName = KAStorage.getLvQualitySpriteName((KAStorage.Quality)rQuality);
-		mHeroQuality.spriteName = KAStorage.getStageSpriteName((KAStorage.Quality)armyInfo.Quality);
+		mHeroQuality.spriteName = KAStorage.getStageSpriteName(armyInfo.Quality);
 		mHeroLv.text = armyInfo.Level.ToString();
 		mHeroExpAdd.text = "";
 		

@@ -2,10 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using SkillConf;
+using static SkillConf;
 using Config_Skill = SkillConf.SkillInfo;
 using ProtoBuf;
-using ProtoBuf.ConfProto;
 
 /// <summary>
 /// Laser skill. One beam per damaged foe runs from the caster's hand to that foe's hit point. Each

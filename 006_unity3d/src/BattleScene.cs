@@ -6,13 +6,12 @@ using System;
 
 using com.tortemex.game.protocol.game;
 using com.tortemex.game.protocol;
-using com.conf.game.protocol.CoordinateConf;
-using com.conf.game.protocol.DungeonInfoConf;
-using com.conf.game.protocol.HeroNumInfoConf;
+using static com.conf.game.protocol.DungeonInfoConf;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.Roc.Protocol.MessageMan;
+using static ValvoLix.Roc.Protocol.MessageMan;
 
 using ProtoBuf;
+using Action = System.Action;
 
 public sealed class BattleScene : SceneBase, IScene
 {

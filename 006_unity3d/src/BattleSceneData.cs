@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
-using DungeonConf;
-using SceneConf;
-using UnionConf;
+using static DungeonConf;
+using static SceneConf;
+using static UnionConf;
 
 
 /// <summary>

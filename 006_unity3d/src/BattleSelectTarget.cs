@@ -35,7 +35,7 @@ public class BattleSelectTarget
 		case SkillFirstTragetType.SelfTeam:
 			// A live GuardianForce casting on its own team targets only itself, except for
 			// ATTACK_RANDOM and Whole, which go on to the normal selection below.
-			if (source.type == ClientHeroType.GuardianForce && source.CurrentBattleState == BattleUnitStateType.Live && !BuffManager.IsAttackSelfTeam(source.buffList)
+			if (source.type == ClientHeroType.GuardianForce && source.CurrentBattleState == BattleUnitAppearStruct.BattleState.Battle && !BuffManager.IsAttackSelfTeam(source.buffList)
                 && secondTarget != (int)SkillSecondTargetType.ATTACK_RANDOM && secondTarget != (int)SkillSecondTargetType.Whole)
             {
 				targetList.Add(source);
@@ -276,7 +276,7 @@ public class BattleSelectTarget
 				{
 					continue;
 				}
-				if(team[i].isAlive()&&team[i].Slot==slotTargetOrder[j]&&team[i].CurrentBattleState==BattleUnitStateType.Live)
+				if(team[i].isAlive()&&team[i].Slot==slotTargetOrder[j]&&team[i].CurrentBattleState==BattleUnitAppearStruct.BattleState.Battle)
 				{
 					targetUnit=team[i];
 					break;
@@ -337,7 +337,7 @@ public class BattleSelectTarget
                 {
 					continue;
 				}
-				if(team[i].isAlive()&&team[i].CurrentBattleState==BattleUnitStateType.Live&&team[i].Slot==targets1[j]){
+				if(team[i].isAlive()&&team[i].CurrentBattleState==BattleUnitAppearStruct.BattleState.Battle&&team[i].Slot==targets1[j]){
 					targetList.Add(team[i]);
 					break;
 				}
@@ -349,7 +349,7 @@ public class BattleSelectTarget
 					if(team[i]==null){
 						continue;
 					}
-					if(team[i].isAlive()&&team[i].CurrentBattleState==BattleUnitStateType.Live&&team[i].Slot==targets2[j]){
+					if(team[i].isAlive()&&team[i].CurrentBattleState==BattleUnitAppearStruct.BattleState.Battle&&team[i].Slot==targets2[j]){
 						targetList.Add(team[i]);
 						break;
 					}
@@ -418,7 +418,7 @@ public class BattleSelectTarget
 	
 		for (int j=0;j<target1.Count;j++){
 			for(int i=0;i<team.Length;i++){
-				if(team[i]!=null&&team[i].isAlive()&&team[i].CurrentBattleState==BattleUnitStateType.Live&&team[i].Slot==target1[j]){
+				if(team[i]!=null&&team[i].isAlive()&&team[i].CurrentBattleState==BattleUnitAppearStruct.BattleState.Battle&&team[i].Slot==target1[j]){
 					targetList.Add(team[i]);
 					break;
 				}
@@ -429,7 +429,7 @@ public class BattleSelectTarget
 		}
 		for (int j=0;j<target2.Count;j++){
 			for(int i=0;i<team.Length;i++){
-				if(team[i]!=null&&team[i].isAlive()&&team[i].CurrentBattleState==BattleUnitStateType.Live&&team[i].Slot==target2[j]){
+				if(team[i]!=null&&team[i].isAlive()&&team[i].CurrentBattleState==BattleUnitAppearStruct.BattleState.Battle&&team[i].Slot==target2[j]){
 					targetList.Add(team[i]);
 					break;
 				}
@@ -440,7 +440,7 @@ public class BattleSelectTarget
 		}
 		for (int j=0;j<target3.Count;j++){
 			for(int i=0;i<team.Length;i++){
-				if(team[i]!=null&&team[i].isAlive()&&team[i].CurrentBattleState==BattleUnitStateType.Live&&team[i].Slot==target3[j]){
+				if(team[i]!=null&&team[i].isAlive()&&team[i].CurrentBattleState==BattleUnitAppearStruct.BattleState.Battle&&team[i].Slot==target3[j]){
 					targetList.Add(team[i]);
 					break;
 				}
@@ -479,7 +479,7 @@ public class BattleSelectTarget
 		List<BattleUnitAppearStruct> allTargetList=new List<BattleUnitAppearStruct>();
 		for (int i=0;i<team.Length;i++)
 		{
-			if(team[i]!=null&&team[i].isAlive()&&team[i].Slot!=source.Slot&&team[i].CurrentBattleState == BattleUnitStateType.Live)
+			if(team[i]!=null&&team[i].isAlive()&&team[i].Slot!=source.Slot&&team[i].CurrentBattleState == BattleUnitAppearStruct.BattleState.Battle)
 			{
 				allTargetList.Add(team[i]);
 			}
@@ -537,7 +537,7 @@ public class BattleSelectTarget
 		List<BattleUnitAppearStruct> list=new List<BattleUnitAppearStruct>();
 		for(int i=0;i<team.Length;i++)
 		{
-			if(team[i]!=null&&team[i].isAlive()&&team[i].CurrentBattleState == BattleUnitStateType.Live){
+			if(team[i]!=null&&team[i].isAlive()&&team[i].CurrentBattleState == BattleUnitAppearStruct.BattleState.Battle){
 				
 				if(IsAttackSelfTeam && team[i].Slot==source.Slot)
 				{
@@ -629,7 +629,7 @@ public class BattleSelectTarget
 			for (int j = 0; j < targetTeamUnit.Length; ++j)
             {
 				if (targetTeamUnit[j]!=null && targetUnit.Team == targetTeamUnit[j].Team && traitTargetArray[i] == targetTeamUnit[j].Slot && 
-					targetTeamUnit[j].isAlive() && targetTeamUnit[j].CurrentBattleState == BattleUnitStateType.Live)
+					targetTeamUnit[j].isAlive() && targetTeamUnit[j].CurrentBattleState == BattleUnitAppearStruct.BattleState.Battle)
                 {
 					spurtingUnitList.Add(targetTeamUnit[j]);
 				}
@@ -679,7 +679,7 @@ public class BattleSelectTarget
 
 		for (int i = 0; i < team.Length; i++)
 		{
-            if (team[i] != null && team[i].isAlive() && team[i].TeamSlot != source.TeamSlot && team[i].CurrentBattleState == BattleUnitStateType.Live)
+            if (team[i] != null && team[i].isAlive() && team[i].TeamSlot != source.TeamSlot && team[i].CurrentBattleState == BattleUnitAppearStruct.BattleState.Battle)
             {
                 team[i].AttackCount = 0;
 				targetList.Add(team[i]);
@@ -793,13 +793,13 @@ public class BattleSelectTarget
 
 		for(int i = 0; i < team.Length; ++i)
 		{
-			if (team[i] != null && team[i].isAlive() && team[i].HeroOccupation==occupation && team[i].CurrentBattleState == BattleUnitStateType.Live)
+			if (team[i] != null && team[i].isAlive() && team[i].HeroOccupation==occupation && team[i].CurrentBattleState == BattleUnitAppearStruct.BattleState.Battle)
 			{
 				if (IsAttackSelfTeam && team[i].Slot == source.Slot)
 				{
 					continue;
 				}
-				if (IsAttributes==false && team[i].CurrentBattleState!=BattleUnitStateType.Live)
+				if (IsAttributes==false && team[i].CurrentBattleState!=BattleUnitAppearStruct.BattleState.Battle)
 				{
 					continue;
 				}

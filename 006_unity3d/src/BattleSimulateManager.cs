@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using UnityEngine;
 
-using JsonFx.Json;
 
 /// <summary>
 /// Runs a battle with no scene: builds both teams, hooks BattleLogic callbacks, advances wave by

@@ -2,10 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using SkillConf;
+using static SkillConf;
 using Config_Skill = SkillConf.SkillInfo;
 using ProtoBuf;
-using ProtoBuf.ConfProto;
 
 /// <summary>
 /// Area skill. It places one area FX and applies damage at once, on a timer, or through FX

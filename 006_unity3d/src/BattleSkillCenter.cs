@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using GameStruct;
 
 /// <summary>
 /// Runs the attacker toward its own side's battle center, then deals the hits once the attack

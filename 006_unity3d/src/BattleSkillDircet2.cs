@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using GameStruct;
 using System;
 
 public class BattleSkillDircet2: BattleSkillEffectBase

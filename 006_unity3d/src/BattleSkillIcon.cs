@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using PB = com.tortemex.game.protocol;
-using Pathfinding.Poly2Tri;
 
 /// <summary>
 /// Hero icon in the battle bar: portrait, quality, stars, the active-skill glow and buff icons.

@@ -1,5 +1,5 @@
 using UnityEngine;
-using SkillConf;
+using static SkillConf;
 using System.Collections.Generic;
 
 /// <summary>

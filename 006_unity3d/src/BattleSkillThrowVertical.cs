@@ -1,5 +1,5 @@
 using UnityEngine;
-using SkillConf;
+using static SkillConf;
 using System.Collections.Generic;
 
 /// <summary>
@@ -177,7 +177,7 @@ public class BattleSkillThrowVertical : BattleSkillThrowBase
             ToolFunc.InitTransformInfo(ref throwSpawn, throwObj.transform);
             throwSpawn.SetActive(true);
             // Fixed 0.2 s per hop; no return callback because no held prop is hidden here.
-            backObj.PlayThrowObj(0.2f, mSourceUnit, targetList);
+            backObj.PlayThrowObj(0.2f, mSourceUnit, targetList, null, null);
         }
         else
         {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using SkillConf;
-using game;
-using game.main;
+using static SkillConf;
 
 /// <summary>
 /// Skill effect that throws an object from the caster's youShou bone to each target in TeamSlot
@@ -29,7 +27,7 @@ public class BattleSkill_JiuWei : BattleSkillEffectBase
     /// Resets all per-cast state first, because one instance is reused across casts and the bounce
     /// walk reads targetUnitIndex and IsOverTurn.
     /// </summary>
-    public override void Excute(SkillInfo skill, SkillResource resource, BattleUnit _SourceUnit, Dictionary<int, List<game.BattleAction.Action>> targetActions)
+    public override void Excute(SkillInfo skill, SkillResource resource, BattleUnit _SourceUnit, Dictionary<int, List<BattleAction.Action>> targetActions)
     {
         base.Excute(skill, resource, _SourceUnit, targetActions);
         targetUnitIndex = -1;
@@ -49,7 +47,7 @@ public class BattleSkill_JiuWei : BattleSkillEffectBase
             }
         }
         bool has = false;
-        foreach (KeyValuePair<int, List<game.BattleAction.Action>> objPair in targetActions)
+        foreach (KeyValuePair<int, List<BattleAction.Action>> objPair in targetActions)
         {
             // Keys here are compared with Team, while the other skills compare them with TeamSlot.
             if (objPair.Key == _SourceUnit.Team)

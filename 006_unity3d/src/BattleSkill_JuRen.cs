@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using SkillConf;
-using game;
+using static SkillConf;
 
 /// <summary>
 /// Skill effect that grows the caster to twice its size during the attack.
@@ -15,7 +14,7 @@ public class BattleSkill_JuRen : BattleSkillEffectBase
 
     }
 
-    public override void Excute(SkillInfo skill, SkillResource resource, BattleUnit _SourceUnit, Dictionary<int, List<game.BattleAction.Action>> targetActions)
+    public override void Excute(SkillInfo skill, SkillResource resource, BattleUnit _SourceUnit, Dictionary<int, List<BattleAction.Action>> targetActions)
     {
         base.Excute(skill, resource, _SourceUnit, targetActions);
         Action delegateAction = () =>

@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using SkillConf;
-using game;
+using static SkillConf;
 
 /// <summary>
 /// Skill effect where the caster moves to the front of the opposing side, plays "luodi", and hits
@@ -16,7 +15,7 @@ public class BattleSkill_LeiLangLong : BattleSkillEffectBase
         
     }
 
-    public override void Excute(SkillInfo skill, SkillResource resource, BattleUnit _SourceUnit, Dictionary<int, List<game.BattleAction.Action>> targetActions)
+    public override void Excute(SkillInfo skill, SkillResource resource, BattleUnit _SourceUnit, Dictionary<int, List<BattleAction.Action>> targetActions)
     {
         base.Excute(skill, resource, _SourceUnit, targetActions);
         //攻击目标的位置
@@ -35,7 +34,7 @@ public class BattleSkill_LeiLangLong : BattleSkillEffectBase
 
         bool has = false;
         List<BattleUnit> list = new List<BattleUnit>();
-        foreach (KeyValuePair<int, List<game.BattleAction.Action>> objPair in targetActions)
+        foreach (KeyValuePair<int, List<BattleAction.Action>> objPair in targetActions)
         {
             if (objPair.Key == _SourceUnit.TeamSlot)
             {

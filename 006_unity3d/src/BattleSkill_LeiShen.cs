@@ -1,9 +1,8 @@
-using game;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using SkillConf;
+using static SkillConf;
 
 /// <summary>
 /// Skill effect that swaps the caster for a separate attack model, plays the active-skill UI, and
@@ -27,7 +26,7 @@ public class BattleSkill_LeiShen : BattleSkillEffectBase
     /// misSkip is reset on every cast, because onAttackStart and playFx use it to choose the long
     /// or short path.
     /// </summary>
-    public override void Excute(SkillInfo skill, SkillResource resource, BattleUnit _SourceUnit, Dictionary<int, List<game.BattleAction.Action>> targetActions)
+    public override void Excute(SkillInfo skill, SkillResource resource, BattleUnit _SourceUnit, Dictionary<int, List<BattleAction.Action>> targetActions)
     {
         base.Excute(skill, resource, _SourceUnit, targetActions);
         misSkip = false;
@@ -37,7 +36,7 @@ public class BattleSkill_LeiShen : BattleSkillEffectBase
         {
             bool has = false;
             List<BattleUnit> list = new List<BattleUnit>();
-            foreach (KeyValuePair<int, List<game.BattleAction.Action>> objPair in mTargetAction)
+            foreach (KeyValuePair<int, List<BattleAction.Action>> objPair in mTargetAction)
             {
                 if (objPair.Key == _SourceUnit.TeamSlot)
                 {
@@ -169,7 +168,7 @@ public class BattleSkill_LeiShen : BattleSkillEffectBase
             };
             // If the UI refuses to play, the callback runs as a skip so the attack still goes
             // ahead.
-            if (!Singleton<BattleActiveSkillManager>.ins.PlayActiveSkill(mSourceUnit, teamSlotList, cb))
+            if (!Singleton<BattleActiveSkillManager>.ins.PlayActiveSkill(mSourceUnit, teamSlotList, cb, IsPlayActiveSkillUI))
             {
                 cb(true);
             }
@@ -243,7 +242,7 @@ public class BattleSkill_LeiShen : BattleSkillEffectBase
         }
         // For Normal effects the hits are spread evenly over the effect's Time. For example, Time
         // 1.5 with 3 hits lands them at 0.5, 1.0 and 1.5s, and the end follows at 1.5s.
-        if (collisionLogic != null && collisionLogic.fxType == FxCollisionLogic.FxType.Normal)//只有非管理碰撞盒的，如下播放产生伤害，受击动作，受击回血
+        if (collisionLogic != null && collisionLogic.fxType == FxCollisionLogic.FxType.TimeControl)//只有非管理碰撞盒的，如下播放产生伤害，受击动作，受击回血
         {
             float dltTime = collisionLogic.Time / collisionLogic.attackCount;
 

@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using SkillConf;
-using game;
+using static SkillConf;
 
 /// <summary>
 /// Skill effect that hits fixed rows of slots on successive animation attack signals. A fourth
@@ -16,7 +15,7 @@ public class BattleSkill_Lieseryan : BattleSkillEffectBase
     {
     }
 
-    public override void Excute(SkillInfo skill, SkillResource resource, BattleUnit _SourceUnit, Dictionary<int, List<game.BattleAction.Action>> targetActions)
+    public override void Excute(SkillInfo skill, SkillResource resource, BattleUnit _SourceUnit, Dictionary<int, List<BattleAction.Action>> targetActions)
     {
         base.Excute(skill, resource, _SourceUnit, targetActions);
         attackCount = 0;
@@ -25,7 +24,7 @@ public class BattleSkill_Lieseryan : BattleSkillEffectBase
         _SourceUnit.FSM_TargetPosition = _SourceUnit.OrigPosition;
         bool has = false;
         List<BattleUnit> list = new List<BattleUnit>();
-        foreach (KeyValuePair<int, List<game.BattleAction.Action>> objPair in targetActions)
+        foreach (KeyValuePair<int, List<BattleAction.Action>> objPair in targetActions)
         {
             if (objPair.Key == _SourceUnit.TeamSlot)
             {

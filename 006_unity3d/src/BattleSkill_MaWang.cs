@@ -2,8 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using SkillConf;
-using game;
+using static SkillConf;
 
 /// <summary>
 /// Throw-based skill where a team 0 caster first shows a focus UI and camera on the target before
@@ -16,12 +15,12 @@ public class BattleSkill_MaWang : BattleSkillThrowBase
     {
     }
 
-    public override void Excute(SkillInfo skill, SkillResource resource, BattleUnit _SourceUnit, Dictionary<int, List<game.BattleAction.Action>> targetActions)
+    public override void Excute(SkillInfo skill, SkillResource resource, BattleUnit _SourceUnit, Dictionary<int, List<BattleAction.Action>> targetActions)
     {
         base.Excute(skill, resource, _SourceUnit, targetActions);
         _SourceUnit.FSM_TargetPosition = _SourceUnit.OrigPosition;
         BattleUnit target = null;
-        foreach (KeyValuePair<int, List<game.BattleAction.Action>> objPair in targetActions)
+        foreach (KeyValuePair<int, List<BattleAction.Action>> objPair in targetActions)
         {
             if (objPair.Key == _SourceUnit.TeamSlot)
             {

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
-using SkillConf;
-using BattleAction;
+using static SkillConf;
+using static BattleAction;
 
 public class BattleSkill_YingRen : BattleSkillEffectBase
 {

@@ -1,8 +1,8 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using SkillConf;
-using BattleAction;
+using static SkillConf;
+using static BattleAction;
 
 /// <summary>
 /// attackIndex counts animation events; events 1 to 8 form one cast, and the eighth starts the

@@ -1,8 +1,8 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using SkillConf;
-using BattleAction;
+using static SkillConf;
+using static BattleAction;
 
 /// <summary>
 /// The caster sweeps to points 0, 1, 2, turns, then back through 1 and 0 to its start, hitting rows

@@ -1,8 +1,8 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using SkillConf;
-using BattleAction;
+using static SkillConf;
+using static BattleAction;
 
 public class BattleSkill_ZhiZhuNvWang_Skill_2 : BattleSkillEffectBase
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using UnityEngine;
 
-using JsonFx.Json;
 
 /// <summary>
 /// Holds a unit's combat stats. Most setters clamp negatives to 0; HP and MP are also capped at

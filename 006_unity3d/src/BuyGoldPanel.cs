@@ -1,15 +1,9 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Tordavex;
-using ValvoLix.Roc.Node.Framework;
-using ValvoLix.Roc.Node.Scene;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.Roc.UI;
-using ValvoLix.Roc.Utility;
 using com.tortemex.game.protocol.game;
-using _mess = com.tortemex.game.protocol.MessageMinorType;
 using comproto = com.tortemex.game.protocol.game;
-using Util;
+using static Util;
 
 /// <summary>
 /// Panel for buying gold with diamonds. It shows today's count, the cost and base gain of the next
@@ -47,7 +41,7 @@ public class BuyGoldPanel : NGUIExtraPanel<BuyGoldPanel>
 	protected override void initialize()
 	{
 		// If no buy is possible the panel hides, but it still sets itself up below.
-		if (!KAPlayer.isCanBuyGold())
+		if (!Util.KAPlayer.isCanBuyGold())
 		{
 			base.ThisHide(0f);
 		}
@@ -65,7 +59,7 @@ public class BuyGoldPanel : NGUIExtraPanel<BuyGoldPanel>
 		}
 		// The buy response is listened for here and no longer listened for in terminate(), so a
 		// closed panel stops updating.
-		this.MsgListen<ResourceBuyResponse>(new MessageMan.MessageCallback(this.onResourceBuyResponse));
+		Util.MsgListen<ResourceBuyResponse>(new MessageMan.MessageCallback(this.onResourceBuyResponse));
 		this.initFx();
 		this.updateBuyTimes();
 		this.updateCurBuyInfo();
@@ -87,7 +81,7 @@ public class BuyGoldPanel : NGUIExtraPanel<BuyGoldPanel>
 		{
 			this.btnContinue.clickCallbacks.Remove(new NGUIExtraControl.ClickCallback(this.OnCloseUI));
 		}
-		this.MsgIgnore<ResourceBuyResponse>(new MessageMan.MessageCallback(this.onResourceBuyResponse));
+		Util.MsgIgnore<ResourceBuyResponse>(new MessageMan.MessageCallback(this.onResourceBuyResponse));
 	}
 
 	private void initFx()
@@ -97,14 +91,14 @@ public class BuyGoldPanel : NGUIExtraPanel<BuyGoldPanel>
 
 	private void updateBuyTimes()
 	{
-		this.labBuyTimesInfo.text = string.Format(Singleton<I18n>.ins._("today buy gold times {0}/{1}"), KAPlayer.buyGoldTimes, KAPlayer.maxBuyGoldCnt);
+		this.labBuyTimesInfo.text = string.Format(Singleton<I18n>.ins._("today buy gold times {0}/{1}"), Util.KAPlayer.buyGoldTimes, Util.KAPlayer.maxBuyGoldCnt);
 	}
 
 	private void updateCurBuyInfo()
 	{
 		// Shows the next purchase, the one after buyGoldTimes. The index is capped at the
 		// configured maximum, so after the last priced step the price stays the same.
-		int num = KAPlayer.buyGoldTimes + 1;
+		int num = Util.KAPlayer.buyGoldTimes + 1;
 		if (num > ConfMan.ins.GameShopConf.maxBuyGoldTimes)
 		{
 			num = ConfMan.ins.GameShopConf.maxBuyGoldTimes;
@@ -112,7 +106,7 @@ public class BuyGoldPanel : NGUIExtraPanel<BuyGoldPanel>
 		GameShopConf.GoldBuyInfo goldBuyInfo = ConfMan.ins.GameShopConf.getGoldBuyInfo(num);
 		this.labUsedDia.text = goldBuyInfo.goldBuyInfo.amount.ToString();
 		// The shown base gain is the configured value minus one.
-		this.labBaseGainGold.text = (ConfMan.ins.GameShopConf.getBuyGoldValue(num, KAHero.level) - 1).ToString();
+		this.labBaseGainGold.text = (ConfMan.ins.GameShopConf.getBuyGoldValue(num, Util.KAHero.level) - 1).ToString();
 	}
 
 	private void updateBuyHis(long gainAmont)
@@ -125,7 +119,7 @@ public class BuyGoldPanel : NGUIExtraPanel<BuyGoldPanel>
 		NGUIExtraIconButton2 component = this.gridBuyHis.Add().GetComponent<NGUIExtraIconButton2>();
 		// This runs after the server answers, so buyGoldTimes is expected to already include the
 		// purchase just made and to point at its price step.
-		int num = KAPlayer.buyGoldTimes;
+		int num = Util.KAPlayer.buyGoldTimes;
 		GameShopConf.GoldBuyInfo goldBuyInfo = ConfMan.ins.GameShopConf.getGoldBuyInfo(num);
 		if (num > 50)
 		{
@@ -138,12 +132,12 @@ public class BuyGoldPanel : NGUIExtraPanel<BuyGoldPanel>
 		component.txtLayers[1].lab.text = "[f7fbbe]" + gainAmont.ToString();
 		// A gain above the base value counts as a bonus. The effect is restarted, and the row
 		// shows the bonus multiple as the gain divided by (base - 1), using integer division.
-		if (gainAmont > ConfMan.ins.GameShopConf.getBuyGoldValue(num, KAHero.level))
+		if (gainAmont > ConfMan.ins.GameShopConf.getBuyGoldValue(num, Util.KAHero.level))
 		{
 			this.fxBuySucess.loop = false;
 			this.fxBuySucess.Play(false);
 			this.fxBuySucess.Play(true);
-			component.txtLayers[2].lab.text = "x" + gainAmont / (ConfMan.ins.GameShopConf.getBuyGoldValue(num, KAHero.level) - 1);
+			component.txtLayers[2].lab.text = "x" + gainAmont / (ConfMan.ins.GameShopConf.getBuyGoldValue(num, Util.KAHero.level) - 1);
 		}
 		else
 		{
@@ -159,7 +153,7 @@ public class BuyGoldPanel : NGUIExtraPanel<BuyGoldPanel>
 
 	private void BuyGoldOk(NGUIExtraControl pSender)
 	{
-		if (!KAPlayer.isCanBuyGold())
+		if (!Util.KAPlayer.isCanBuyGold())
 		{
 			base.ThisHide(0f);
 			return;
@@ -173,7 +167,7 @@ public class BuyGoldPanel : NGUIExtraPanel<BuyGoldPanel>
 		{
 			type = ResourceBuyType.RB_GOLD
 		};
-		this.MsgSend(msg);
+		Util.MsgSend(msg);
 	}
 
 	private bool onResourceBuyResponse(int minorId, object msg)

@@ -1,15 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using com.game.data;
-using LuaInterface;
-using com.game.module.test;
-using com.game.sound;
 using UnityEngine;
 using com.conf.game.protocol;
-using com.game;
-using com.game.Public.Message;
-using com.game.module.task;
 
 
 public class CityConf

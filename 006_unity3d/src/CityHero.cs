@@ -1,10 +1,8 @@
 using System;
 using UnityEngine;
-using KBN;
 using Pathfinding;
 using com.tortemex.game.protocol;
 using com.tortemex.game.protocol.game;
-using Config;
 using SPAN = System.Diagnostics;
 
 /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using System.Collections.Generic;
-using KBN;
-using Config;
 using Pathfinding;
 
 /// <summary>

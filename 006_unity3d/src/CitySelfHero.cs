@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using KBN;
 using Pathfinding;
 
 public class CitySelfHero : DungeonSelfHero

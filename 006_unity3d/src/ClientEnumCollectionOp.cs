@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using com.tortemex.game.protocol.game.command.attribute;
 using UnityEngine;
 
 /// <summary>

@@ -1164,4 +1164,23 @@ public sealed class ConfMan
 		
 		return result;
 	}
+
+	/// <summary>
+	/// ScenarioInfo.type: which lookup of ScenarioConfManager a scenario row goes to.
+	/// </summary>
+	public enum LevelType
+	{
+		PreLevel = 1,
+		FuncLevel = 2,
+		BattleLevel = 3,
+	}
+
+	/// <summary>
+	/// ScenarioResource.type: a played sequence or a talk (word panel).
+	/// </summary>
+	public enum ScenarioResourceType
+	{
+		Sequence = 1,
+		Talk = 2,
+	}
 }

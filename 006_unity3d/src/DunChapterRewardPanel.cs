@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using DragonCity;
 
 /// <summary>
 /// Chest panel for one chapter, showing star progress, the reward buttons and a slide-out list.

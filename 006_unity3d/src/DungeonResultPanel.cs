@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using ValvoLix.Roc.Protocol;
 using com.tortemex.game.protocol.game;
+using Action = System.Action;
 
 /// <summary>
 /// Result panel for a dungeon battle: Init or Replay resets every widget to its hidden state, then

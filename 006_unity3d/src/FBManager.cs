@@ -1,13 +1,6 @@
 using cn.platform.unity3d;
-using cs;
-using cs.push;
-using cs.push.config;
-using CSProtocol;
 using MiniJSON;
-using MsgPipe;
-using NGUIExtraMan;
-using protocol;
-using Proto;
+using static NGUIExtraMan;
 using ProtoBuf;
 using System;
 using System.Collections;
@@ -15,7 +8,7 @@ using System.Collections.Generic;
 using System.Runtime;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using Util;
+using static Util;
 
 public class FBManager : Singleton<FBManager>
 {
@@ -72,7 +65,7 @@ public class FBManager : Singleton<FBManager>
             bool flag = array[2].Trim().Equals("fb");
             if (flag)
             {
-                KAPlatformPlugin.send(GamePlatformPlugin.EVENT.LOGIN_REQ, string.Empty);
+                Util.KAPlatformPlugin.send(GamePlatformPlugin.EVENT.LOGIN_REQ, string.Empty);
             }
             else
             {
@@ -124,7 +117,7 @@ public class FBManager : Singleton<FBManager>
             dictionary.Add("account", this.passPort);
             dictionary.Add("user_id", this.passPort);
             string message = Json.Serialize(dictionary);
-            KAPlatformPlugin.gameObject.SendMessage("_login_callback_sucess", message);
+            Util.KAPlatformPlugin.gameObject.SendMessage("_login_callback_sucess", message);
         }
         else
         {
@@ -174,7 +167,7 @@ public class FBManager : Singleton<FBManager>
             dictionary.Add("account", this.passPort);
             dictionary.Add("user_id", this.passPort);
             string message = Json.Serialize(dictionary);
-            KAPlatformPlugin.gameObject.SendMessage("_login_callback_sucess", message);
+            Util.KAPlatformPlugin.gameObject.SendMessage("_login_callback_sucess", message);
         }
         else
         {
@@ -216,11 +209,11 @@ public class FBManager : Singleton<FBManager>
             dictionary.Add("account", this.passPort);
             dictionary.Add("user_id", this.passPort);
             string message = Json.Serialize(dictionary);
-            KAPlatformPlugin.gameObject.SendMessage("_login_callback_sucess", message);
+            Util.KAPlatformPlugin.gameObject.SendMessage("_login_callback_sucess", message);
         }
         else
         {
-            UINotice.showPrompt(Singleton<I18n>.ins.@_("bind error"), false, false, null, null, null, null, null, null, string.Empty, string.Empty, 3100);
+            Util.NGUIExtraMan.UINotice.showPrompt(Singleton<I18n>.ins.@_("bind error"), false, false, null, null, null, null, null, null, string.Empty, string.Empty, 3100);
         }
     }
     public void normalLogin(LoginCallBack loginCallBack)
@@ -234,13 +227,13 @@ public class FBManager : Singleton<FBManager>
     {
         this.loginCallBack = loginCallBack;
         this.init();
-        KAPlatformPlugin.send(GamePlatformPlugin.EVENT.LOGIN_REQ, string.Empty);
+        Util.KAPlatformPlugin.send(GamePlatformPlugin.EVENT.LOGIN_REQ, string.Empty);
     }
 
     public void fbBind()
     {
         this.loginCallBack = null;
-        KAPlatformPlugin.send(GamePlatformPlugin.EVENT.LOGIN_REQ, string.Empty);
+        Util.KAPlatformPlugin.send(GamePlatformPlugin.EVENT.LOGIN_REQ, string.Empty);
         this.isToBind = true;
     }
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using WeldaNix;
 using com.tortemex.game.protocol.game;
 using System.Collections.Generic;
 
@@ -73,7 +72,7 @@ public class FormationHeroItem : MonoBehaviour
         refreshQuality(1);
     }
 
-    public void setValue(Hero hero, System.Action<int> heroCardClickCall, System.Action<int> heroCardDragCall, System.Action<GameObject> heroCardDropCall , bool leadActorNeed = true , bool useBustPic = true )
+    public void setValue(Hero hero, System.Action<int> heroCardClickCall = null, System.Action<int> heroCardDragCall = null, System.Action<GameObject> heroCardDropCall = null , bool leadActorNeed = true , bool useBustPic = true )
     {
         // The handler is added again on every setValue call and never removed in this class.
         EventDelegate.Add(btnHeroItem.onClick, onBtnHeroItemOnClick);

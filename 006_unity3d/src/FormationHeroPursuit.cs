@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using table;
 using UnityEngine;
 
 public class FormationHeroPursuit

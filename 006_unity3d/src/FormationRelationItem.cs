@@ -1,5 +1,4 @@
 using UnityEngine;
-using WeldaNix;
 using com.tortemex.game.protocol.game;
 
 public class FormationRelationItem : MonoBehaviour {

@@ -2,7 +2,7 @@ using UnityEngine;
 using com.tortemex.game.protocol;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
-using Util;
+using static Util;
 
 public class GFAttPanel : GFBasePanel
 {
@@ -16,9 +16,9 @@ public class GFAttPanel : GFBasePanel
         Dictionary<AttributeType, float> curGrowAtt = ClientEnumCollectionOp.NewAttributeDic();
         Dictionary<AttributeType, float> maxGrowAtt = ClientEnumCollectionOp.NewAttributeDic();
         // baseAtt and curAtt are filled by the same call, so both start with the same values.
-        KAStorage.getSummonBaseAttributes(summon, ref baseAtt);
-        KAStorage.getSummonBaseAttributes(summon,ref curAtt);
-        KAStorage.getSummonGrothAtt(summon, ref curGrowAtt);
+        Util.KAStorage.getSummonBaseAttributes(summon, ref baseAtt);
+        Util.KAStorage.getSummonBaseAttributes(summon,ref curAtt);
+        Util.KAStorage.getSummonGrothAtt(summon, ref curGrowAtt);
 
         // The maximum growth is looked up by the summon's current level.
         GuardianForceConf.GFMaxGrowthInfo gfMaxGrowthInfo = ConfMan.ins.GuardianForceConf.getMaxGrowthInfo(summon.level);

@@ -1,9 +1,4 @@
 using UnityEngine;
-using game.engine;
-using com.tortemex.game.proto.clone;
-using com.tortemex.game.conf;
-using game_serializer;
-using protobuf;
 using com.tortemex.game.protocol.game;
 
 /// <summary>

@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using System;
-using game.engine;
-using com.tortemex.game.proto.clone;
-using com.tortemex.game.conf;
-using game_serializer;
-using protobuf;
 using com.tortemex.game.protocol.game;
 
 public class GFRecruitPanel : GFBasePanel

@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using System;
-using game.engine;
-using com.tortemex.game.proto.clone;
-using com.tortemex.game.conf;
-using game_serializer;
-using protobuf;
 using com.tortemex.game.protocol.game;
 
 public class GFSkillPanel : GFBasePanel
@@ -108,7 +103,7 @@ public class GFSkillPanel : GFBasePanel
         }
 
         // When gold tokens are short the buy-gold confirmation is shown and no request is sent.
-        if (Util.KATokens.values[(int)KOJINGlobal.Token_KOJIN_TOKEN] < skillLvUpInfo.skillLvUpInfo.cost)
+        if (Util.KATokens.values[(int)KATokens.Type.GOLD] < skillLvUpInfo.skillLvUpInfo.cost)
         {
             Util.KATokens.buyGoldConfirm(true);
             return;

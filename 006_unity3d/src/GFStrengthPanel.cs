@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
 using System.Linq;
-using Util;
+using static Util;
 
 /// <summary>
 /// Panel for one companion: stars, shards, level, experience and the enhance/improve cost lists.
@@ -123,7 +123,7 @@ public class GFStrengthPanel : GFBasePanel {
             // change.
             updateCs(!needAnim);
             updateSummonLevel();
-            KAStorage.getSummonBaseAttributes(summon, ref attBeforeLvUp);
+            Util.KAStorage.getSummonBaseAttributes(summon, ref attBeforeLvUp);
         }
     }
 
@@ -137,7 +137,7 @@ public class GFStrengthPanel : GFBasePanel {
     }
 
     private void updateCs(bool needAnim) {
-        int cs = KAStorage.getSummonCs(summon);
+        int cs = Util.KAStorage.getSummonCs(summon);
         // The previous power is read back from the label text, so the label must hold only the
         // number.
         int oldCS = ToolFunc.StringToInt(labGFCs.text);
@@ -184,7 +184,7 @@ public class GFStrengthPanel : GFBasePanel {
         // At MAX_STAR the shard table is not read. star is used as an index into five entries, so
         // only stars 0–4 have a cost.
         if(summon.star == MobConf.MAX_STAR) {
-            labGFD.text = I18n._("star max");
+            labGFD.text = I18n.ins._("star max");
             Util.setBtnEnable(ref btnGFStarUp, false, true);
         } else {
             // Entry n is the shard count needed to go from n stars to n+1.
@@ -227,7 +227,7 @@ public class GFStrengthPanel : GFBasePanel {
         GuardianForceConf.GFStageInfo stageInfo = ConfMan.ins.GuardianForceConf.getGFStageInfo(summon.ipv + 1);
         //满级显示升品
         if (summon.level == stageInfo.guardianForceStageInfo.level - 1 && summon.exp == gfLevelUpInfo.guardianForceLevelUpInfo.totalExp) {
-            btnEnhance.labText.text = I18n._("improve");
+            btnEnhance.labText.text = I18n.ins._("improve");
             // The click handler is swapped on each refresh, so the button runs only one of enhance
             // or improve.
             btnEnhance.clickCallbacks.Clear();
@@ -245,7 +245,7 @@ public class GFStrengthPanel : GFBasePanel {
         }
         else
         {
-            btnEnhance.labText.text = I18n._("enhance");
+            btnEnhance.labText.text = I18n.ins._("enhance");
             btnEnhance.clickCallbacks.Clear();
             btnEnhance.clickCallbacks.Add(onBtnEnhanceOnClick);
             goEnhance.SetActive(true);
@@ -317,7 +317,7 @@ public class GFStrengthPanel : GFBasePanel {
         {
             tweenCritLab.ResetToBeginning();
             tweenCritLab.Play(true);
-            labEnhanceCrit.text = I18n._("crit") + " x" + crit;
+            labEnhanceCrit.text = I18n.ins._("crit") + " x" + crit;
             fxExpCrit.Play(false);
             fxExpCrit.Play(true);
             yield return new WaitForSeconds(0.3f);
@@ -400,7 +400,7 @@ public class GFStrengthPanel : GFBasePanel {
 
         // Only positive attributes after the level-up are compared. attBeforeLvUp is not refreshed
         // here, so several level-ups in one animation each show the total gain so far.
-        KAStorage.getSummonBaseAttributes(summon, ref attAfterLvUp);
+        Util.KAStorage.getSummonBaseAttributes(summon, ref attAfterLvUp);
 
         // 属性变化
         Dictionary<AttributeType, float> attribute = new Dictionary<AttributeType, float>();
@@ -453,7 +453,7 @@ public class GFStrengthPanel : GFBasePanel {
     private void onBtnGetSoulGemOnClick(NGUIExtraControl sender) {
         GuardianForceConf.GFBaseInfo gfBaseInfo = ConfMan.ins.GuardianForceConf.getGFBaseInfo(summon.summon_id);
         if(gfBaseInfo.guardianForceInfo.isVipSummon == 1) {
-            if(!KAPlayer.isGFRecruitCanShow()) return;
+            if(!Util.KAPlayer.isGFRecruitCanShow()) return;
             MobileGFRecruit gfToBattlePanel = MobileGFRecruit.Show();
             gfToBattlePanel.setup(new DelegateWithNoneParam(updateDebris));
         } else {

@@ -41,8 +41,8 @@ public class GFToBattleSelectPanel : NGUIExtraPanel<GFToBattleSelectPanel> {
         this.confirmCall = confirmCall;
         selectSummonId = curSelectId;
         setUpPanelsDepth(panelDepth);
-        List<Summon> summons = KAStorage.getSummonList();
-        KAStorage.summonListSort(ref summons);
+        List<Summon> summons = Util.KAStorage.getSummonList();
+        Util.KAStorage.summonListSort(ref summons);
         for(int i = 0, iMax = summons.Count; i < iMax; i++) {
             if(canNotUsedIds != null && canNotUsedIds.Contains(summons[i].summon_id)) continue;
             Transform hero = gridHeros.Add();

@@ -1,14 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
-using com.game.data;
-using LuaInterface;
-using com.game.module.test;
-using com.game.sound;
 using UnityEngine;
 using com.conf.game.protocol;
-using com.game;
-using com.game.Public.Message;
-using com.game.module.task;
 
 /// <summary>
 /// Holds the shop tables filled by the load methods and looked up by id or by purchase count.

@@ -1,7 +1,6 @@
 using com.tortemex.game.protocol.game;
 using System.Collections.Generic;
 using UnityEngine;
-using com.tortemex.game.protocol.game.command.attribute;
 
 /// <summary>
 /// Client hero.

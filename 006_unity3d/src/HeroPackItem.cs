@@ -1,8 +1,8 @@
 using UnityEngine;
 using com.tortemex.game.protocol;
-using MobConf;
+using static MobConf;
 using ProtoBuf;
-using ItemConf;
+using static ItemConf;
 
 public class HeroPackItem : MonoBehaviour {
 
@@ -64,8 +64,8 @@ public class HeroPackItem : MonoBehaviour {
     /// resets the select and disable overlays first. If the hero or head picture is missing from
     /// MobConf, it logs and returns early, leaving every other widget as it was before.
     /// </summary>
-    public void setup(com.tortemex.game.protocol.game.Hero heroInfo, int index, 
-        System.Action<int> heroCardClickCall, System.Action<Vector2> heroCardDragCall = null)
+    public void setup(com.tortemex.game.protocol.game.Hero heroInfo, int index = 0, 
+        System.Action<int> heroCardClickCall = null, System.Action<Vector2> heroCardDragCall = null)
     {
 		if (!gameObject.activeSelf) 
         {
@@ -420,7 +420,7 @@ public class HeroPackItem : MonoBehaviour {
     /// An HP of 0 or below turns on the disable overlay and forces the MP bar to 0, whatever mp was
     /// passed. This method never turns the overlay back off; setup does that.
     /// </summary>
-    public void refreshHpMp(float hp, float mp)
+    public void refreshHpMp(float hp, float mp = 0)
     {
         if (sliderHp != null)
         {

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using com.game.module.core;
 using com.conf.game.protocol;
-using com.game.vo;
-using com.game.module.fight.vo;
 
 /// <summary>
 /// 符文配置

@@ -5,8 +5,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Protocol;
-using KnifeAssault;
 
 public class ItemConf
 {
@@ -504,17 +502,17 @@ public class ItemConf
             {
                 continue;
             }
-            int myCostItemCnt = KAStorage.getItemCntByCode(costId[index]);
+            int myCostItemCnt = Util.KAStorage.getItemCntByCode(costId[index]);
             if (costNum[index] <= myCostItemCnt)
             {
-                KAStorage.useItem(costId[index], costNum[index]);
+                Util.KAStorage.useItem(costId[index], costNum[index]);
             }
             else
             {
                 // costNum now holds only the shortfall, so later steps work on the missing units
                 // alone.
                 costNum[index] -= myCostItemCnt;
-                KAStorage.useItem(costId[index], myCostItemCnt); //先消耗完已有的
+                Util.KAStorage.useItem(costId[index], myCostItemCnt); //先消耗完已有的
                 // If the material has no base entry, the owned units are already spent and the
                 // shortfall is left as it is.
                 ItemBaseInfo costItemInfo = ConfMan.ins.ItemConf.getItemBaseInfo(costId[index]);
@@ -523,9 +521,9 @@ public class ItemConf
                     continue;
                 }
 
-                if (!KAStorage.needSynthesis(costItemInfo))
+                if (!Util.KAStorage.needSynthesis(costItemInfo))
                 {
-                    KAStorage.useItem(costId[index], costNum[index]);
+                    Util.KAStorage.useItem(costId[index], costNum[index]);
                     continue;
                 }
 
@@ -536,7 +534,7 @@ public class ItemConf
                     // Materials that cannot be crafted directly go through the same routine. The
                     // ids of deeper crafts are therefore added before the id of the unit that uses
                     // them.
-                    if (!KAStorage.canSynthesisDirect(costItemInfo))
+                    if (!Util.KAStorage.canSynthesisDirect(costItemInfo))
                     { //如果该物品不是初级物品（ 不能直接合成），合成它
                         synthesisItem(costItemInfo, ref synthesisOneKeyIds, ref synthesisOnKeyNewIds);
                     }
@@ -567,7 +565,7 @@ public class ItemConf
                             {
                                 continue;
                             }
-                            KAStorage.useItem(oldCostId[oldIndex], oldCostNum[oldIndex]);
+                            Util.KAStorage.useItem(oldCostId[oldIndex], oldCostNum[oldIndex]);
                         }
                     }
                     // The two lists stay parallel: the recipe id and the produced item id are

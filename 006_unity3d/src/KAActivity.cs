@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using com.tortemex.game.protocol.game;
 using ValvoLix.Roc.Protocol;
+using Action = System.Action;
 
 public class KAActivity : MonoBehaviour {
 	private int vitalityRewardFlag;

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using ValvoLix.Roc.Protocol;
 using com.tortemex.game.protocol.game;
+using Action = System.Action;
 
 public class KAActivityDun : MonoBehaviour
 {

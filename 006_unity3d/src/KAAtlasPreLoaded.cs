@@ -5,7 +5,8 @@ using UnityEngine;
 using com.tortemex.game.protocol;
 using ValvoLix.Roc.Protocol;
 using com.tortemex.game.protocol.game;
-using MobConf;
+using static MobConf;
+using Action = System.Action;
 
 /// <summary>
 /// 加载 UI Atlas , 一些额外的辅助动作

@@ -4,8 +4,6 @@ using UnityEngine;
 using com.tortemex.game.protocol.game;
 using com.tortemex.game.protocol;
 using ValvoLix.Roc.Protocol;
-using com.tortemex.game.protocol.bonus;
-using BonusConf;
 
 /// <summary>
 /// 一个场景里面一般存在NPC和城堡建筑的数据

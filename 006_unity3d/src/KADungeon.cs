@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System;
 using com.tortemex.game.protocol.game;
+using Action = System.Action;
 
 public class KADungeon : MonoBehaviour {
 	

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using com.tortemex.game.protocol.game;
 using ValvoLix.Roc.Protocol;
-using Util = KAUtils.Utility;
 
 /// <summary>
 /// Client-side store of the limited-time event list the server pushes. It keeps per-reward progress
@@ -218,7 +217,7 @@ public class KADynamicActivity : MonoBehaviour
         OpactFuncType funcType = (OpactFuncType)funcInfo.ty;
         switch (funcType)
         {
-            case OpactFuncType.hang_time:
+            case OpactFuncType.OP_ACCU_ONLINE:
                 int deltmsec = 0;
                 // On the first refresh after entering the game, time is counted from the entry
                 // time. For example, entering at 10:00 and refreshing at 10:25 adds 25; a refresh
@@ -251,7 +250,7 @@ public class KADynamicActivity : MonoBehaviour
 
                 proc.proc += deltmsec;
                 break;
-            case OpactFuncType.login:
+            case OpactFuncType.OP_ACCU_LOGIN:
                 int deltmday = 0;
                 // nextLoginTime is midnight after the last counted login. For example, a refresh
                 // at 15:00 sets it to the next day's 00:00. The count rises only once the server
@@ -282,13 +281,13 @@ public class KADynamicActivity : MonoBehaviour
 
                 proc.proc += deltmday;
                 break;
-            case OpactFuncType.storage_riches:
+            case OpactFuncType.OP_ACC_COMBAT:
                 proc.proc = Util.KAStorage.GetPlayerMaxCombat();
                 break;
-            case OpactFuncType.hero_level:
+            case OpactFuncType.OP_ACC_LEVEL:
                 proc.proc = Util.KAHero.level;
                 break;
-            case OpactFuncType.item_count:
+            case OpactFuncType.OP_ITEM:
                 ItemFuncInfo itemInfo = OpactItemInfoClient.DeserializeObject<ItemFuncInfo>(funcInfo.fn);
                 Item itemRes = Util.KAStorage.getItemByCode(itemInfo.item_id);
                 // If the item is not in storage, proc keeps its previous value instead of dropping
@@ -298,10 +297,10 @@ public class KADynamicActivity : MonoBehaviour
                     proc.proc = itemRes.count;
                 }
                 break;
-            case OpactFuncType.task_count:
+            case OpactFuncType.OP_SCORE:
                 proc.proc = Util.KAActivity.DailyTaskScore;
                 break;
-            case OpactFuncType.hero_star:
+            case OpactFuncType.OP_HERO_UP_STAR:
                 HeroUpStarFuncInfo heroUpSFI = OpactItemInfoClient.DeserializeObject<HeroUpStarFuncInfo>(funcInfo.fn);
                 Hero heroInfo1 = Util.KAStorage.getArmyInfoByID(heroUpSFI.hero_id);
                 if (heroInfo1 != null)
@@ -309,18 +308,18 @@ public class KADynamicActivity : MonoBehaviour
                     proc.proc = heroInfo1.star;
                 }
                 break;
-            case OpactFuncType.hero_qua_num:
+            case OpactFuncType.OP_HERO_QUA:
                 HeroQuaNumFuncInfo heroQuaNumFI = OpactItemInfoClient.DeserializeObject<HeroQuaNumFuncInfo>(funcInfo.fn);
                 proc.proc = Util.KAStorage.getHeroCntWithQuality(heroQuaNumFI.qua);
                 break;
-            case OpactFuncType.hero_star_num:
+            case OpactFuncType.OP_HERO_STAR:
                 HeroStarNumFuncInfo heroStarNumFI = OpactItemInfoClient.DeserializeObject<HeroStarNumFuncInfo>(funcInfo.fn);
                 proc.proc = Util.KAStorage.getHerosCntWithStar(heroStarNumFI.star);
                 break;
-            case OpactFuncType.hero_skill_level:
+            case OpactFuncType.OP_HERO_SKILL:
                 proc.proc = Util.KAStorage.getHeroAllSkillLevel();
                 break;
-            case OpactFuncType.summon_skill_level:
+            case OpactFuncType.OP_SUMMON_SKILL:
                 SummonSkillFuncInfo summonSkillFI = OpactItemInfoClient.DeserializeObject<SummonSkillFuncInfo>(funcInfo.fn);
                 Summon summonInfo1 = Util.KAStorage.getSummon(summonSkillFI.sid);
                 if (summonInfo1 != null)
@@ -335,7 +334,7 @@ public class KADynamicActivity : MonoBehaviour
                     proc.proc = alllevel;
                 }
                 break;
-            case OpactFuncType.vip_level:
+            case OpactFuncType.OP_VIP:
                 proc.proc = Util.KAPlayer.VIP;
                 break;
         }

@@ -983,4 +983,90 @@ public partial class KAGuide : MonoBehaviour
             }
         }
     }
+
+    /// <summary>
+    /// Reads "9:Side,x,y,w,h": Side is a UIAnchor.Side name and the rect is in UI pixels from that
+    /// anchor (LimitRect and MobileGuidePanel add the anchor's origin). Arrows read x, y as the tip
+    /// and w as the angle.
+    /// </summary>
+    bool convertNinePointFormatStr(string formatStr, out Rect rect, out UIAnchor.Side side)
+    {
+        rect = new Rect();
+        side = UIAnchor.Side.BottomLeft;
+        string[] parts = formatStr.Substring(2).Split(',');
+        if (parts.Length < 5)
+            return false;
+
+        try
+        {
+            side = (UIAnchor.Side)System.Enum.Parse(typeof(UIAnchor.Side), parts[0].Trim(), true);
+        }
+        catch (System.ArgumentException)
+        {
+            return false;
+        }
+
+        float[] values = new float[4];
+        if (!parseFormatFloats(parts, 1, values))
+            return false;
+
+        rect = new Rect(values[0], values[1], values[2], values[3]);
+        return true;
+    }
+
+    /// <summary>
+    /// Reads "2D:x,y,w,h" in screen pixels from the bottom left. A frame needs a width and a
+    /// height; a dialog or arrow position may leave them 0.
+    /// </summary>
+    bool convert2DFormatStr(string formatStr, out Rect rect, bool isFrame)
+    {
+        rect = new Rect();
+        float[] values = new float[4];
+        if (!parseFormatFloats(formatStr.Substring(3).Split(','), 0, values))
+            return false;
+
+        if (isFrame && (values[2] <= 0 || values[3] <= 0))
+            return false;
+
+        rect = new Rect(values[0], values[1], values[2], values[3]);
+        return true;
+    }
+
+    /// <summary>
+    /// Reads "3D:x,y,z,w,h": the world point is projected through the main camera every call, so
+    /// the rect follows the target while the camera moves. Fails when the point is behind the
+    /// camera.
+    /// </summary>
+    bool convert3DFormatStr(string formatStr, out Rect rect)
+    {
+        rect = new Rect();
+        float[] values = new float[5];
+        if (!parseFormatFloats(formatStr.Substring(3).Split(','), 0, values))
+            return false;
+
+        Camera cam = Camera.main;
+        if (cam == null)
+            return false;
+
+        Vector3 screenPos = cam.WorldToScreenPoint(new Vector3(values[0], values[1], values[2]));
+        if (screenPos.z < 0)
+            return false;
+
+        rect = new Rect(screenPos.x, screenPos.y, values[3], values[4]);
+        return true;
+    }
+
+    static bool parseFormatFloats(string[] parts, int start, float[] values)
+    {
+        if (parts.Length < start + values.Length)
+            return false;
+
+        for (int i = 0; i < values.Length; ++i)
+        {
+            if (!float.TryParse(parts[start + i].Trim(), System.Globalization.NumberStyles.Float,
+                System.Globalization.CultureInfo.InvariantCulture, out values[i]))
+                return false;
+        }
+        return true;
+    }
 }

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using ValvoLix.Roc.Protocol;
 using com.tortemex.game.protocol.game;
-using conf.tortemex.com.protocol.conf;
 using cn.platform.unity3d;
 using UnityEngine;
 

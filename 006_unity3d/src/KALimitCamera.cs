@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 
 
-using conf.tortemex.com.protocol;
 
 public sealed class KALimitCamera : MonoBehaviour
 {

@@ -3,9 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using ValvoLix.Roc.Protocol;
-using com.tortemex.faith.conf.conf;
-using com.tortemex.faith.conf.game;
 using com.tortemex.game.protocol.game;
+using Action = System.Action;
 public class KAMain : MonoBehaviour
 {
 	private static bool isLogout = false;

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System;
 using com.tortemex.game.protocol.game;
 using ValvoLix.Roc.Protocol;
+using Action = System.Action;
 
 public class KAPVP : MonoBehaviour
 {
@@ -181,7 +182,7 @@ public class KAPVP : MonoBehaviour
             }
             else
             {
-                BattleUnit battleUnit = new BattleUnit();
+                com.tortemex.game.protocol.game.BattleUnit battleUnit = new com.tortemex.game.protocol.game.BattleUnit();
                 battleUnit.hero = pair.Value.hero;
                 battleUnit.slot = pair.Key;
                 jjcBattleRequest.team.unit.Add(battleUnit);
@@ -211,7 +212,7 @@ public class KAPVP : MonoBehaviour
             }
             else
             {
-                BattleUnit battleUnit = new BattleUnit();
+                com.tortemex.game.protocol.game.BattleUnit battleUnit = new com.tortemex.game.protocol.game.BattleUnit();
                 battleUnit.hero = pair.Value.hero;
                 battleUnit.slot = pair.Key;
                 friendRequest.team.unit.Add(battleUnit);
@@ -242,7 +243,7 @@ public class KAPVP : MonoBehaviour
             }
             else
             {
-                BattleUnit battleUnit = new BattleUnit();
+                com.tortemex.game.protocol.game.BattleUnit battleUnit = new com.tortemex.game.protocol.game.BattleUnit();
                 battleUnit.hero = pair.Value.hero;
                 battleUnit.slot = pair.Key;
                 MineRequest.team.unit.Add(battleUnit);
@@ -273,7 +274,7 @@ public class KAPVP : MonoBehaviour
             }
             else
             {
-                BattleUnit battleUnit = new BattleUnit();
+                com.tortemex.game.protocol.game.BattleUnit battleUnit = new com.tortemex.game.protocol.game.BattleUnit();
                 battleUnit.hero = pair.Value.hero;
                 battleUnit.slot = pair.Key;
                 runeBossBattleRequest.team.unit.Add(battleUnit);
@@ -1086,14 +1087,14 @@ public class KAPVP : MonoBehaviour
 
         if (mineType == (int)MineType.Mat && occupiedGoldMine != null && occupiedGoldMine.defend != null)
         {
-            foreach (BattleUnit unit in occupiedGoldMine.defend.unit)
+            foreach (com.tortemex.game.protocol.game.BattleUnit unit in occupiedGoldMine.defend.unit)
             {
                 ls.Remove(unit.hero.hero_id);
             }
         }
         else if (mineType == (int)MineType.Gold && occupiedMatMine != null && occupiedMatMine.defend != null)
         {
-            foreach (BattleUnit unit in occupiedMatMine.defend.unit)
+            foreach (com.tortemex.game.protocol.game.BattleUnit unit in occupiedMatMine.defend.unit)
             {
                 ls.Remove(unit.hero.hero_id);
             }

@@ -5,10 +5,8 @@ using System.Collections;
 using UnityEngine;
 using ValvoLix.Roc.Protocol;
 using com.tortemex.game.protocol.game;
-using Common;
 using cn.platform.unity3d;
 using MiniJSON;
-using NGUIExtra;
 
 public class KAPlatformPlugin : MonoBehaviour
 {
@@ -594,7 +592,7 @@ public class KAPlatformPlugin : MonoBehaviour
     public void toTellServer(string flag = "0", int proc = 1)
     {
         hasTellServerFlag0 = true;
-        string userName = Common.ToolFunc.get_utf8(Util.KAPlayer.userPassPort);
+        string userName = ToolFunc.get_utf8(Util.KAPlayer.userPassPort);
         string deviceModel = SystemInfo.deviceModel.Replace(' ', '-');
         string memSize = SystemInfo.systemMemorySize.ToString();
         string os = SystemInfo.operatingSystem.Replace(' ', '-');

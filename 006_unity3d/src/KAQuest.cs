@@ -2,18 +2,12 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using game.main;
-using Holoville.HOTween;
-using Holoville.HOTween.Core;
 using UnityEngine;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.Tools;
-using com.tortemex.game.conf.data.impl;
 using com.tortemex.game.protocol.game;
-using com.tortemex.game.protocol.gm;
 using cn.platform.unity3d;
-using conf_data = com.tortemex.game.conf.data;
 using protocol = com.tortemex.game.protocol;
+using Action = System.Action;
 
 public class KAQuest : MonoBehaviour {
 
@@ -671,8 +665,8 @@ public class KAQuest : MonoBehaviour {
         Util.KAMain.closeMoreThanWindows1(false, string.Empty);
         // The current biography quest opens the hero detail panel instead of walking to an NPC.
         if(curBiographyQuest != null && curBiographyQuest.tid == questCode) {
-            QuestConf.BiographyQuestBaseInfo questInfo = ConfMan.ins.QuestConf.getBiographyQuestBaseInfo(questCode);
-            protocol.game.Hero armyData = Util.KAStorage.getArmyInfoByID(questInfo.biographyQuestBaseInfo.heroId);
+            QuestConf.BiographyQuestBaseInfo bioQuestInfo = ConfMan.ins.QuestConf.getBiographyQuestBaseInfo(questCode);
+            protocol.game.Hero armyData = Util.KAStorage.getArmyInfoByID(bioQuestInfo.biographyQuestBaseInfo.heroId);
             TaskHeroDetail panel = TaskHeroDetail.Show();
             panel.setup(armyData);
             return;

@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.Roc.Protocol.Codec;
 using com.tortemex.game.protocol.game;
-using ValvoLix.Roc.SceneMan;
 using Pathfinding;
+using Action = System.Action;
 
 
 /// <summary>

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using com.tortemex.game.protocol.game;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.Roc.Extension;
+using Action = System.Action;
 
 /// <summary>
 /// 随从仓库

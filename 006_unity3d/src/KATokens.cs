@@ -2,9 +2,10 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using ValvoLix.Roc.Protocol;
-using Util;
-using ValvoLix.Roc.Protocol.MessageMan;
+using static Util;
+using static ValvoLix.Roc.Protocol.MessageMan;
 using com.tortemex.game.protocol.game;
+using Action = System.Action;
 
 /// <summary>
 /// Holds the player's resource amounts, indexed by Type, and works out power and skill points from
@@ -99,7 +100,7 @@ public class KATokens : MonoBehaviour
     {
         // Once the full time has passed, the count is capped at what the full time gives instead
         // of growing with the clock.
-        if (KAMain.ServerTime >= powerCDData.fullDT)
+        if (Util.KAMain.ServerTime >= powerCDData.fullDT)
         {
             powerRefreshTimeSpan = powerCDData.fullDT - powerCDData.startDT;
             float count = (float)(powerRefreshTimeSpan.TotalMinutes / powerCDData.durationMin);
@@ -107,7 +108,7 @@ public class KATokens : MonoBehaviour
         }
         else
         {
-            powerRefreshTimeSpan = KAMain.ServerTime - powerCDData.startDT;
+            powerRefreshTimeSpan = Util.KAMain.ServerTime - powerCDData.startDT;
             float count = (float)(powerRefreshTimeSpan.TotalMinutes / powerCDData.durationMin);
             values[(int) Type.POWER] = Mathf.FloorToInt(count);
         }
@@ -119,7 +120,7 @@ public class KATokens : MonoBehaviour
     /// </summary>
     void refreshPowerLimit()
     {
-        GameSystemConf.LeadActorLvUpInfo leadActorLvupInfo = ConfMan.ins.GameSystemConf.getLeadActorLvUpInfo(KAHero.level);
+        GameSystemConf.LeadActorLvUpInfo leadActorLvupInfo = ConfMan.ins.GameSystemConf.getLeadActorLvUpInfo(Util.KAHero.level);
         if (leadActorLvupInfo == null)
         {
             return;
@@ -135,8 +136,8 @@ public class KATokens : MonoBehaviour
     /// </summary>
     void freshSkillPointLimit()
     {
-        int oldLimit = KAPlayer.skillPointLimit - skillCDData.capacity;
-        skillCDData.capacity = KAPlayer.skillPointLimit;
+        int oldLimit = Util.KAPlayer.skillPointLimit - skillCDData.capacity;
+        skillCDData.capacity = Util.KAPlayer.skillPointLimit;
         skillCDData.fullDT = skillCDData.fullDT.AddMinutes( oldLimit * skillCDData.durationMin);
     }
 
@@ -146,7 +147,7 @@ public class KATokens : MonoBehaviour
     /// </summary>
     void freshSkill()
     {
-        if (KAMain.ServerTime >= skillCDData.fullDT)
+        if (Util.KAMain.ServerTime >= skillCDData.fullDT)
         {
             skillRefreshTimeSpan = skillCDData.fullDT - skillCDData.startDT;
             float count = (float)(skillRefreshTimeSpan.TotalMinutes / skillCDData.durationMin);
@@ -155,7 +156,7 @@ public class KATokens : MonoBehaviour
         }
         else
         {
-            skillRefreshTimeSpan = KAMain.ServerTime - skillCDData.startDT;
+            skillRefreshTimeSpan = Util.KAMain.ServerTime - skillCDData.startDT;
             float count = (float)(skillRefreshTimeSpan.TotalMinutes / skillCDData.durationMin);
             values[(int)Type.SKILL_POINT] = Mathf.FloorToInt(count);              
             values[(int) Type.SKILL_POINT] = (values[(int) Type.SKILL_POINT] < 0 ? 0 : values[(int) Type.SKILL_POINT]);
@@ -188,7 +189,7 @@ public class KATokens : MonoBehaviour
     /// </summary>
     public TimeSpan getNextSkillTimeSpan()
     {
-        TimeSpan ts = skillCDData.fullDT - KAMain.ServerTime;
+        TimeSpan ts = skillCDData.fullDT - Util.KAMain.ServerTime;
         float count = (float)(ts.TotalMinutes / skillCDData.durationMin);
         int minutesLeft = Mathf.FloorToInt(count);
 
@@ -323,12 +324,12 @@ public class KATokens : MonoBehaviour
         }
     }
 
-    public bool isDiamondEnough(int needDiamond)
+    public bool isDiamondEnough(long needDiamond)
     {
         return values[(int) Type.DIAMOND] + values[ (int) Type.DIAMOND_GIFT] >= needDiamond;
     }
 
-    public bool isGoldEnough(int needSilver)
+    public bool isGoldEnough(long needSilver)
     {
         return values[(int) Type.GOLD] >= needSilver;
     }
@@ -476,7 +477,7 @@ public class KATokens : MonoBehaviour
         if (skillChange == true && isInit == true)
         {
             long count = 0;
-            TimeSpan ts = KAMain.ServerTime - skillCDData.startDT;
+            TimeSpan ts = Util.KAMain.ServerTime - skillCDData.startDT;
             float count2= (float)(ts.TotalMinutes / skillCDData.durationMin);
             count = Mathf.FloorToInt(count2);
 
@@ -487,14 +488,14 @@ public class KATokens : MonoBehaviour
                 // it.
                 if (isSkillFull == true && values[(int)Type.SKILL_POINT] == skillCDData.capacity && count < skillCDData.capacity)
                 {
-                    skillCDData.fullDT = KAMain.ServerTime.AddMinutes( skillCDData.durationMin);
+                    skillCDData.fullDT = Util.KAMain.ServerTime.AddMinutes( skillCDData.durationMin);
                     skillCDData.startDT = skillCDData.fullDT.AddMinutes(-1 * values[(int)Type.SKILL_POINT] * skillCDData.durationMin);
                 }
             }
             else
             {
                  ts = skillCDData.fullDT - skillCDData.startDT;
-                skillCDData.fullDT = KAMain.ServerTime.AddMinutes( 0 );
+                skillCDData.fullDT = Util.KAMain.ServerTime.AddMinutes( 0 );
                 skillCDData.startDT = skillCDData.fullDT - ts;
             }
         }
@@ -520,7 +521,7 @@ public class KATokens : MonoBehaviour
 
     public void buyDiamondConfirm()
     {
-        NGUIExtraMan.UINotice.showPrompt(Singleton<I18n>.ins._("no enough diamond to buy diamond"), false, true, new List<NGUIExtraNotice.ButtonCallback>{showBuyDiamond});
+        Util.NGUIExtraMan.UINotice.showPrompt(Singleton<I18n>.ins._("no enough diamond to buy diamond"), false, true, new List<NGUIExtraNotice.ButtonCallback>{showBuyDiamond});
     }
 
     public void showBuyDiamond(object userData = null)
@@ -560,15 +561,15 @@ public class KATokens : MonoBehaviour
     /// </summary>
     public void buyGoldConfirm( bool withTips = true)
     {
-        if (KAStorage.hasSellMoneyItem() && withTips && KAPlayer.IsUnlock(GameFunctionType.SHOP, false))
+        if (Util.KAStorage.hasSellMoneyItem() && withTips && KAPlayer.IsUnlock(GameFunctionType.SHOP, false))
         {
-            NGUIExtraMan.UINotice.showPrompt(Singleton<I18n>.ins._("no enough gold to sell consum item"),
+            Util.NGUIExtraMan.UINotice.showPrompt(Singleton<I18n>.ins._("no enough gold to sell consum item"),
                 false, true, new List<NGUIExtraNotice.ButtonCallback> {openShop});
             return;
         }
 
 
-        if (KAPlayer.isCanBuyGold() == false)
+        if (Util.KAPlayer.isCanBuyGold() == false)
         {
             return;
         }
@@ -579,7 +580,7 @@ public class KATokens : MonoBehaviour
             return;
         }
 
-        NGUIExtraMan.UINotice.showPrompt(Singleton<I18n>.ins._("no enough gold to buy gold"),
+        Util.NGUIExtraMan.UINotice.showPrompt(Singleton<I18n>.ins._("no enough gold to buy gold"),
                 false, true, new List<NGUIExtraNotice.ButtonCallback> { buyGoldRequest });
     }
 
@@ -588,22 +589,22 @@ public class KATokens : MonoBehaviour
     /// </summary>
     public void buyPowerConfirm(bool isBuyDirect = false)
 	{
-        if (isBuyDirect == false && KAStorage.getPowerItem().Count > 0)
+        if (isBuyDirect == false && Util.KAStorage.getPowerItem().Count > 0)
         {
-            NGUIExtraMan.UINotice.showPrompt(Singleton<I18n>.ins._("no enough power to use add power item"),
+            Util.NGUIExtraMan.UINotice.showPrompt(Singleton<I18n>.ins._("no enough power to use add power item"),
                 false, true, new List<NGUIExtraNotice.ButtonCallback> { toUsePower});
 
             return;
         }
 
-        if (KAPlayer.isCanBuyPower(isBuyDirect) == false)
+        if (Util.KAPlayer.isCanBuyPower(isBuyDirect) == false)
         {
             return;
         }
 
         // The next purchase's price tier is capped at the last configured tier, so later purchases
         // use its price.
-        int curBuyTimes = KAPlayer.buyPowerTimes + 1;
+        int curBuyTimes = Util.KAPlayer.buyPowerTimes + 1;
 
         if (curBuyTimes > ConfMan.ins.GameShopConf.maxBuyPowerTimes )
         {
@@ -612,25 +613,25 @@ public class KATokens : MonoBehaviour
 
         GameShopConf.PowerBuyInfo powerInfo = ConfMan.ins.GameShopConf.getPowerBuyInfo(curBuyTimes);
 
-       NGUIExtraMan.UINotice.showPrompt(string.Format(Singleton<I18n>.ins._("no enough power to buy power"),
-            powerInfo.powerBuyInfo.amount, powerInfo.powerBuyInfo.value, KAPlayer.buyPowerTimes),
+       Util.NGUIExtraMan.UINotice.showPrompt(string.Format(Singleton<I18n>.ins._("no enough power to buy power"),
+            powerInfo.powerBuyInfo.amount, powerInfo.powerBuyInfo.value, Util.KAPlayer.buyPowerTimes),
             false, true, new List<NGUIExtraNotice.ButtonCallback> { buyPowerRequest });
     }
     void toUsePower(object userData)
     {
         MobileItemPack storage = MobileItemPack.Show(MobileItemPack.ShowType.Consum);
-        storage.setUpPanelsDepth(NGUIExtraMan.lastOpenPanelDepth);
+        storage.setUpPanelsDepth(Util.NGUIExtraMan.lastOpenPanelDepth);
     }
 
     public void buySkillConfirm()
     {
-        if (KAPlayer.isCanBuySkillPoint() == false)
+        if (Util.KAPlayer.isCanBuySkillPoint() == false)
         {
             return;
         }
 
         // Same tier cap as for power purchases.
-        int curBuyTimes = KAPlayer.buySkillPointTimes + 1;
+        int curBuyTimes = Util.KAPlayer.buySkillPointTimes + 1;
 
         if (curBuyTimes > ConfMan.ins.GameShopConf.maxBuySkillPointTimes)
         {
@@ -639,8 +640,8 @@ public class KATokens : MonoBehaviour
 
         GameShopConf.SkillPointBuyInfo info= ConfMan.ins.GameShopConf.getSkillPointBuyInfo(curBuyTimes);
 
-        NGUIExtraMan.UINotice.showPrompt(string.Format(Singleton<I18n>.ins._("no enough skill point to buy skill point"),
-            info.skillPointBuyInfo.amount, info.skillPointBuyInfo.value, KAPlayer.buySkillPointTimes),
+        Util.NGUIExtraMan.UINotice.showPrompt(string.Format(Singleton<I18n>.ins._("no enough skill point to buy skill point"),
+            info.skillPointBuyInfo.amount, info.skillPointBuyInfo.value, Util.KAPlayer.buySkillPointTimes),
             false, true, new List<NGUIExtraNotice.ButtonCallback> { buySkillPointRequest });
     }
 

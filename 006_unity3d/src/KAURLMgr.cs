@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using MiniJSON;
-using Util;
+using static Util;
  
 /// <summary>
 /// Loads endpoint URLs from a JSON text asset and polls the server list until one fetch succeeds.
@@ -63,7 +63,7 @@ public class KAURLMgr : MonoBehaviour
             string choice = toUseTestSrv ? publicTestServerListURL : publicServerListURL;
 
             // The public URL is a format string, with operatorId filling {0}.
-            return localServer ? localServerListURL : string.Format(choice, KAPlatformPlugin.operatorId);
+            return localServer ? localServerListURL : string.Format(choice, Util.KAPlatformPlugin.operatorId);
         }
     }
 

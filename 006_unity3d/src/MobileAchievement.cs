@@ -171,7 +171,7 @@ public class MobileAchievement : NGUIExtraPanel<MobileAchievement> {
     {
         // Refreshes the quest tip dot from pending NPC quests, an achieved biography quest, or any
         // claimable achievement reward.
-        SignalSlot.ExcuteShowTispChangeCallBack(ShowTipsType.QUEST, Util.KAQuest.submitNpcQuestDic.Count > 0 || (Util.KAQuest.curBiographyQuest != null && Util.KAQuest.curBiographyQuest.status == (int)QuestConf.QuestStatus.QS_ACHIEVED) || Util.KAActivity.hasAchieveRewardGet());
+        SignalSlot.ExcuteShowTispChangeCallBack(ShowTipsType.QUEST, Util.KAQuest.submitNpcQuestDic.Count > 0 || (Util.KAQuest.curBiographyQuest != null && Util.KAQuest.curBiographyQuest.status == (int)KAQuest.Status.SUBMIT) || Util.KAActivity.hasAchieveRewardGet());
         NGUIExtraPanel<MobileQuest>.Hide();
         ThisHide(0.2f);
     }

@@ -1,6 +1,5 @@
 using UnityEngine;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.Roc.Network.Tcp;
 using com.tortemex.game.protocol;
 using com.tortemex.game.protocol.game;
 

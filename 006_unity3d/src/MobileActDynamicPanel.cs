@@ -162,7 +162,7 @@ public class MobileActDynamicPanel : MobileActivityBasePanel
             // and filled with new data.
             if (i >= activeItemInfoList.Count)
             {
-                GameObject child = activeItemGrid.Add();
+                GameObject child = activeItemGrid.Add().gameObject;
                 MobileActDynamicRewList temp = child.GetComponent<MobileActDynamicRewList>();
                 child.name = i.ToString();
                 activeItemInfoList.Add(temp);

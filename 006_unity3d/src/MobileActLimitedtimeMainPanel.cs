@@ -4,11 +4,9 @@ using System.Collections.Generic;
 
 using com.tortemex.game.protocol;
 using com.tortemex.game.protocol.game;
-using conf = conf_protocol;
 
-using ValvoLix.Roc.Game;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.Roc.Protocol.MessageMan;
+using static ValvoLix.Roc.Protocol.MessageMan;
 
 /// <summary>
 /// Limited-time event panel: fixed welfare tabs indexed by WelfareType plus one tab per

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.Roc.Network.Tcp;
 using com.tortemex.game.protocol;
 using com.tortemex.game.protocol.game;
 

@@ -41,8 +41,8 @@ public class MobileActRewardItem : NGUIExtraSubWidget
 		
 		// Dress items of the Change subtype list per-sex item ids in baseValue, and the hero's sex
 		// is used as the index into that list.
-		if (itemBaseInfo.itemBaseInfo.btype == (int)ItemConf.ItemType.Dress &&
-            itemBaseInfo.itemBaseInfo.stype == (int)ItemConf.DressStype.Change)
+		if (itemBaseInfo.itemBaseInfo.btype == (int)ItemConf.ItemBType.DROP_BOX &&
+            itemBaseInfo.itemBaseInfo.stype == (int)ItemConf.DropBoxType.OTION)
 		{
 			string[] itemIDs = itemBaseInfo.itemBaseInfo.baseValue.Split(',');
 			itemBaseInfo = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(itemIDs[(int)Util.KAHero.sex]));

@@ -1,9 +1,8 @@
 using com.tortemex.game.protocol;
-using ConfigData;
 using System.Collections;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
-using ValvoLix.Roc.Protocol.MessageMan;
+using static ValvoLix.Roc.Protocol.MessageMan;
 using System;
 using UnityEngine;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ConfigData;
 using System;
 using com.tortemex.game.protocol;
 using UnityEngine;

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using tortemex.game.protocol.data;
 using com.tortemex.game.protocol.game;
 using ValvoLix.Roc.Protocol;
 

@@ -113,13 +113,13 @@ public class MobileActivityMainPanel : NGUIExtraPanel<MobileActivityMainPanel>
         // 有鸡腿显示红点
         tabBtns[(int)ActivityType.CHICKEN_LEG].tipsEnable = Util.KAActivity.CanEatLeg();
         // 军饷的红点标示
-        tabBtns[(int)ActivityType.MILITARY_SUPPLY].tipsEnable = Util.KAPlayer.canGetSalary();
+        tabBtns[(int)ActivityType.MONTH_CARD].tipsEnable = Util.KAPlayer.canGetSalary();
 
         // 活跃度每日任务红点
         tabBtns[(int)ActivityType.DAILY_VITALITY].tipsEnable = Util.KAActivity.hasDailyTaskRewardToGet();
 
         // 升级奖励红点
-        tabBtns[(int)ActivityType.LEVEL_UP_REWARD].tipsEnable = Util.KAActivity.CanGetLevelUpReward();
+        tabBtns[(int)ActivityType.UPGRADE_GIFT].tipsEnable = Util.KAActivity.CanGetLevelUpReward();
     }
 
     /// <summary>
@@ -166,12 +166,12 @@ public class MobileActivityMainPanel : NGUIExtraPanel<MobileActivityMainPanel>
 
         if (Util.KAPlayer.canGetSalary())
         {
-            first = first == ActivityType.NULL ? ActivityType.MILITARY_SUPPLY : first;
+            first = first == ActivityType.NULL ? ActivityType.MONTH_CARD : first;
         }
 
         if (Util.KAActivity.CanGetLevelUpReward())
         {
-            first = first == ActivityType.NULL ? ActivityType.LEVEL_UP_REWARD : first;
+            first = first == ActivityType.NULL ? ActivityType.UPGRADE_GIFT : first;
         }
 
         foreach (MobileActivityBtnData item in tabBtns)
@@ -229,13 +229,13 @@ public class MobileActivityMainPanel : NGUIExtraPanel<MobileActivityMainPanel>
             {
                 tabBtns[i].sprLock.enabled = !KAPlayer.IsUnlock(GameFunctionType.HERO_RUNE);
             }
-            else if (tabBtns[i].m_nBtnUserFlag == (int)ActivityType.LEVEL_UP_REWARD)
+            else if (tabBtns[i].m_nBtnUserFlag == (int)ActivityType.UPGRADE_GIFT)
             {
                 // The level-up tab is hidden once the hero is past the configured maximum level
                 // and nothing is left to claim. It is not shown again here.
                 if (Util.KAHero.level > ConfMan.ins.GameActConf.levelUpMaxHeroLevel && !Util.KAActivity.CanGetLevelUpReward())
                 {
-                    tabBtns[(int)ActivityType.LEVEL_UP_REWARD].gameObject.SetActive(false);
+                    tabBtns[(int)ActivityType.UPGRADE_GIFT].gameObject.SetActive(false);
                 }
                 if (btnGrid != null)
                 {

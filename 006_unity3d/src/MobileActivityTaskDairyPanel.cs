@@ -326,7 +326,7 @@ public class MobileActivityTaskDairyPanel : MobileActivityBasePanel
             // Quests above the hero's level are not listed at all.
             if (m_lstDailyInfo[i].unlockLv <= Util.KAHero.level)
             {
-                CSGrid child = m_gridTaskDaily.Add();
+                Transform child = m_gridTaskDaily.Add();
                 MobileActivityTaskDailyItem cont = child.GetComponent<MobileActivityTaskDailyItem>();
                 cont.m_labName.text = m_lstDailyInfo[i].desc;
                 

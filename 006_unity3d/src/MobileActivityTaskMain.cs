@@ -18,7 +18,7 @@ public class MobileActivityTaskDailyItem : MonoBehaviour
 {
     public UILabel m_labName;//名称
     public UILabel m_labCompleteDegree;//完成度
-    public DailyQuestConf.DailyQuestInfo m_data;
+    public com.conf.game.protocol.DailyQuestConf.DailyQuestInfo m_data;
     public TaskDaily m_networkdata;
     public UILabel m_labActiveCnt;//活跃度数量
     public UIGrid m_gridReward;//奖励物品
@@ -74,7 +74,7 @@ public class MobileActivityTaskDailyItem : MonoBehaviour
                 if (goods.Length > 1)
                 {
                     // Shard counts show the bare number; other items get an "x" prefix, e.g. "x3".
-                    con1.m_labCnt.text = cfg.itemBaseInfo.btype == (int)KAStorage.TokenType.ITEM_SHARD ? goods[1] : "x" + goods[1];
+                    con1.m_labCnt.text = cfg.itemBaseInfo.btype == (int)ItemConf.ItemBType.HERO_DEBRIS ? goods[1] : "x" + goods[1];
                 }
                 con1.UpdateTex();
             }

@@ -3,10 +3,8 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.Roc.Protocol.Model;
 using game = com.tortemex.game.protocol.game;
-using conf = com.tortemex.conf.protocol;
-using ValvoLix.Roc.BizPlugin.QuestSystem;
+using Action = System.Action;
 
 public class MobileArmy : NGUIExtraPanel<MobileArmy>
 {
@@ -847,7 +845,7 @@ public class MobileArmy : NGUIExtraPanel<MobileArmy>
 		// both use the same star value. The request is sent only when gold covers it; otherwise
 		// the gold purchase prompt opens instead.
 		long coin = this.starUpNeedCoin(this.curArmyInfo.star + 1);
-		if (Util.KATokens.values[(int)(CoreDataType.GOLD)] < coin)
+		if (Util.KATokens.values[(int)(KATokens.Type.GOLD)] < coin)
 		{
 			Util.KATokens.buyGoldConfirm(true);
 			return ;

@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using com.tortemex.game.conf;
-using Util = KA.Framework.Util;
 
 /// <summary>
 /// Hero screen panel for the six gear slots of one hero: shows each slot's equip, craft or level

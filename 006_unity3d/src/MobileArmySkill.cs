@@ -1,6 +1,4 @@
 using UnityEngine;
-using com.tortemex.game.conf;
-using Util = KA.Framework.Util;
 
 /// <summary>
 /// Hero skill panel: lists up to five skills, shows skill points and the regeneration timer, and
@@ -48,16 +46,16 @@ public class MobileArmySkill : MonoBehaviour {
     private void refreshSkillPoint() {
         // Three text cases: no points (timer only), full (count plus "full" tag), or partial
         // (count plus timer).
-        if (Util.KATokens.values[BasicTracsureType.SKILL_POINT] == 0) {
+        if (Util.KATokens.values[(int)KATokens.Type.SKILL_POINT] == 0) {
             labSkillPoint.text = Util.FormatTimeSpanMin(Util.KATokens.getNextSkillTimeSpan()) + Singleton<I18n>.ins._("next skill get time");
             labSkillPointFull.text = string.Empty;
         } else if (Util.KATokens.isSkillFull) {
-            labSkillPoint.text = Singleton<I18n>.ins._("remain skill point") + Util.KATokens.values[BasicTracsureType.SKILL_POINT];
+            labSkillPoint.text = Singleton<I18n>.ins._("remain skill point") + Util.KATokens.values[(int)KATokens.Type.SKILL_POINT];
             labSkillPointFull.text = "(" + Singleton<I18n>.ins._("skill pointfull") + ")";
             // Puts the "full" tag 10 pixels after the end of the count label.
             labSkillPointFull.transform.localPosition = new Vector3(labSkillPoint.transform.localPosition.x + labSkillPoint.localSize.x + 10, labSkillPoint.transform.localPosition.y, labSkillPoint.transform.localPosition.z);
         } else {
-            labSkillPoint.text = Singleton<I18n>.ins._("remain skill point") + Util.KATokens.values[BasicTracsureType.SKILL_POINT] + " (" + Util.FormatTimeSpanMin(Util.KATokens.getNextSkillTimeSpan()) + ")";
+            labSkillPoint.text = Singleton<I18n>.ins._("remain skill point") + Util.KATokens.values[(int)KATokens.Type.SKILL_POINT] + " (" + Util.FormatTimeSpanMin(Util.KATokens.getNextSkillTimeSpan()) + ")";
             labSkillPointFull.text = string.Empty;
         }
 
@@ -110,7 +108,7 @@ public class MobileArmySkill : MonoBehaviour {
     private void skillLvUpBtnClickCall(int skillID) {
         // With no points, guide 31 is completed or advanced first. The buy-points prompt shows
         // only if no guide is on screen afterwards.
-        if (Util.KATokens.values[BasicTracsureType.SKILL_POINT] <= 0) {
+        if (Util.KATokens.values[(int)KATokens.Type.SKILL_POINT] <= 0) {
             if(!Util.KAGuide.isGuideFinish(31))
             {
                 Util.KAGuide.stopCurrentGuide(KAGuide.TriggerType.UNCONDITIONAL, "", "", "");
@@ -154,7 +152,7 @@ public class MobileArmySkill : MonoBehaviour {
         var skillLvUpInfo = ConfMan.ins.MobConf.getMobSkillLvUpInfo(heroSkill.lv, skillIdx + 1);
         int cost = skillLvUpInfo.skillLvUpInfo.cost;
         // With too little gold, the buy-gold prompt opens and no request is sent.
-        if (Util.KATokens.values[BasicTracsureType.GOLD] < cost) {
+        if (Util.KATokens.values[(int)KATokens.Type.GOLD] < cost) {
             Util.KATokens.buyGoldConfirm(true);
             return;
         }

@@ -85,7 +85,7 @@ public class MobileBattleArenaEnemyDetailPanel : NGUIExtraPanel<MobileBattleAren
         this.btnChallengeClickCallBack = btnChallengeClickCallBack;
         List<Hero> heroArray = new List<Hero>();
         // heroArray is filled here but never read afterwards.
-        foreach (BattleUnit tmpHero in unitData.defend.unit)
+        foreach (com.tortemex.game.protocol.game.BattleUnit tmpHero in unitData.defend.unit)
         {
             heroArray.Add(tmpHero.hero);
         }
@@ -184,7 +184,7 @@ public class MobileBattleArenaEnemyDetailPanel : NGUIExtraPanel<MobileBattleAren
     /// leave stale heroes from the previous card. Slots at or past enemyHeros.Count are logged and
     /// skipped.
     /// </summary>
-    void RefreshUI(List<BattleUnit> heroDataLst)
+    void RefreshUI(List<com.tortemex.game.protocol.game.BattleUnit> heroDataLst)
     {
         if (heroDataLst == null)
         {

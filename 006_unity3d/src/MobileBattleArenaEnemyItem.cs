@@ -49,7 +49,7 @@ public class MobileBattleArenaEnemyItem : NGUIExtraSubWidget
 
         // heroArray is built but not used.
         List<Hero> heroArray = new List<Hero>();
-        foreach (BattleUnit tmpHero in unit.defend.unit)
+        foreach (com.tortemex.game.protocol.game.BattleUnit tmpHero in unit.defend.unit)
         {
             heroArray.Add(tmpHero.hero);
         }

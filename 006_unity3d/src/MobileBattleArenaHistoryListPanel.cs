@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using ValvoLix.Roc.Unified.Protocol;
 using ValvoLix.Roc.Protocol;
 using com.tortemex.game.protocol.game;
 

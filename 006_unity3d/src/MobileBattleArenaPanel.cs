@@ -32,7 +32,7 @@ public class MobileBattleArenaPanel : NGUIExtraPanel<MobileBattleArenaPanel> {
 	public UILabel m_labFightDesc;
 
 	public new static MobileBattleArenaPanel Show() {
-		return CreateShow(autoUnload: true, prefabName: "panel_arena");
+		return CreateShow(model: true, name: "panel_arena");
 	}
 	public static int m_nHistoryRank = 0;
 	private List<JJCUnit> m_jjcUnitEnemyLst = new List<JJCUnit>();
@@ -129,9 +129,9 @@ public class MobileBattleArenaPanel : NGUIExtraPanel<MobileBattleArenaPanel> {
 		{
 			// The depth is based on this panel. If there is no UIPanel, the formation screen is
 			// shown without being set up.
-			formPanel.setUp(guideDepth: panel.depth + 10, confirmCallback: formationCallBack,
-			                formationHeros: Util.KAStorage.getHeroFormation(FormationType.ARENA_DEFEND), goBtnTitle: Singleton<I18n>.ins._("OK"),
-			                fightNumberKeywordDict:null, showCloseButton:false, stageId: string.Empty, isCanDrag: true, b_isOnePage: false, formType: FormationType.ARENA_DEFEND, bBorderFull: true);
+			formPanel.setUp(panelDepth: panel.depth + 10, confirmCallBack: formationCallBack,
+			                oldFormation: Util.KAStorage.getHeroFormation(FormationType.ARENA_DEFEND), btnStr: Singleton<I18n>.ins._("OK"),
+			                heroCurSituation:null, leadActorNeed:false, tipsStr: string.Empty, needCloseAfterFormation: true, needShoHpMp: false, formationType: FormationType.ARENA_DEFEND, canSummonOnBattle: true);
 		}
 	}
 
@@ -399,9 +399,9 @@ public class MobileBattleArenaPanel : NGUIExtraPanel<MobileBattleArenaPanel> {
 
 		MobileFormation formPanel = MobileFormation.Show();
 		// Opens one layer above the current top panel, so it covers the detail window.
-		formPanel.setUp(guideDepth: topPanelDepth() + 10, confirmCallback: challengeFormationCallBack,
-			                formationHeros: Util.KAStorage.getHeroFormation(FormationType.ARENA_ATTACK), goBtnTitle: Singleton<I18n>.ins._("to battle"),
-		                fightNumberKeywordDict:null, showCloseButton:false, stageId: string.Empty, isCanDrag: false, b_isOnePage: false, formType: FormationType.ARENA_ATTACK, bBorderFull: true);
+		formPanel.setUp(panelDepth: topPanelDepth() + 10, confirmCallBack: challengeFormationCallBack,
+			                oldFormation: Util.KAStorage.getHeroFormation(FormationType.ARENA_ATTACK), btnStr: Singleton<I18n>.ins._("to battle"),
+		                heroCurSituation:null, leadActorNeed:false, tipsStr: string.Empty, needCloseAfterFormation: false, needShoHpMp: false, formationType: FormationType.ARENA_ATTACK, canSummonOnBattle: true);
 	}
 
 	private void challengeFormationCallBack(Dictionary<int,ClientHero> formationHeros) {
@@ -414,7 +414,7 @@ public class MobileBattleArenaPanel : NGUIExtraPanel<MobileBattleArenaPanel> {
 			{
 				for(int i = 0, len = curSelectJJCUnitData.defend.unit.Count; i < len; ++i)
 				{
-					BattleUnit tmpData = curSelectJJCUnitData.defend.unit[i];
+					com.tortemex.game.protocol.game.BattleUnit tmpData = curSelectJJCUnitData.defend.unit[i];
 					int nSlot = tmpData.slot;
 					// Only the first unit for each slot is kept; later duplicates are ignored.
 					if(!defaultBoss.ContainsKey(nSlot))

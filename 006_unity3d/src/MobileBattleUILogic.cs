@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using SkillConf;
+using static SkillConf;
 
 public class MobileBattleUILogic : NGUIExtraPanel<MobileBattleUILogic>
 {
@@ -701,7 +701,7 @@ public class MobileBattleUILogic : NGUIExtraPanel<MobileBattleUILogic>
                     // Every condition must hold before MP is spent: full MP, an ultimate present,
                     // alive, in normal state, and no buff blocking ultimates or actions. A tap
                     // that fails any of them does nothing.
-                    if (TargetUnit.BattleUnitAttributes.MP >= TargetUnit.BattleUnitAttributes.MaxMP && TargetUnit.BattleUnitAttributes.ActiveSkill != null && TargetUnit.isAlive() && TargetUnit.CurrentBattleState == BattleUnitState.NORMAL && BuffManager.IsCanUseActiveSkill(TargetUnit.BuffList) && BuffManager.IsCanAction(TargetUnit.BuffList))
+                    if (TargetUnit.BattleUnitAttributes.MP >= TargetUnit.BattleUnitAttributes.MaxMP && TargetUnit.BattleUnitAttributes.ActiveSkill != null && TargetUnit.isAlive() && TargetUnit.CurrentBattleState == BattleUnitAppearStruct.BattleState.Battle && BuffManager.IsCanUseActiveSkill(TargetUnit.BuffList) && BuffManager.IsCanAction(TargetUnit.BuffList))
                     {
                         // MP is deducted locally before the request or cast, so the icon state
                         // check below already sees the spent MP.
@@ -796,9 +796,9 @@ public class MobileBattleUILogic : NGUIExtraPanel<MobileBattleUILogic>
     {
         if (barDic.ContainsKey(teamSlot))
         {
-            // An APPLY buff type closes the shield display; every other type updates it with the
+            // An ATTRIBUTE_MIN buff type closes the shield display; every other type updates it with the
             // current and maximum absorbable damage.
-            if (buffType == BuffType.APPLY)
+            if (buffType == BuffType.ATTRIBUTE_MIN)
             {
                 barDic[teamSlot].CloseBearDamage();
             }
@@ -829,7 +829,7 @@ public class MobileBattleUILogic : NGUIExtraPanel<MobileBattleUILogic>
             }
 
             //判断当前BUFF是否允许自动释放大招
-            if (BuffManager.IsCanUseActiveSkill(logicStruct.buffList) && BuffManager.IsCanAction(logicStruct.buffList) && logicStruct.isAlive() && logicStruct.Attributes.ActiveSkill != null && logicStruct.CurrentBattleState == BattleUnitState.NORMAL)
+            if (BuffManager.IsCanUseActiveSkill(logicStruct.buffList) && BuffManager.IsCanAction(logicStruct.buffList) && logicStruct.isAlive() && logicStruct.Attributes.ActiveSkill != null && logicStruct.CurrentBattleState == BattleUnitAppearStruct.BattleState.Battle)
             {
                 // In the prologue the cast is deferred until the guide step finishes; it is
                 // dropped if a pursuit is in progress.
@@ -1316,7 +1316,7 @@ public class MobileBattleUILogic : NGUIExtraPanel<MobileBattleUILogic>
         if (attributeType == AttributeType.HP || attributeType == AttributeType.MP)
         {
             // Healing or MP gain shows 0.1 s later than other text queued at the same moment.
-            if (deltaValue > 0 && buffType == BuffType.APPLY)
+            if (deltaValue > 0 && buffType == BuffType.ATTRIBUTE_MIN)
             {
                 waitTime += 0.1f;
             }
@@ -1342,13 +1342,13 @@ public class MobileBattleUILogic : NGUIExtraPanel<MobileBattleUILogic>
             }
             else
             {
-                // Buff types above FEATURE_SPECIAL with a positive value show that value; APPLY
+                // Buff types above ATTRIBUTE_MAX with a positive value show that value; ATTRIBUTE_MIN
                 // with no value shows nothing.
-                if (buffType > BuffType.FEATURE_SPECIAL && deltaValue > 0)
+                if (buffType > BuffType.ATTRIBUTE_MAX && deltaValue > 0)
                 {
                     textPanel.InitBuff(target, buffType, Util.BattleScene.cameraManager, deltaValue);
                 }
-                else if (buffType != BuffType.APPLY)
+                else if (buffType != BuffType.ATTRIBUTE_MIN)
                 {
                     textPanel.InitBuff(target, buffType, Util.BattleScene.cameraManager, Debuff);
                 }

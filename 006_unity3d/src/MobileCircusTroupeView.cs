@@ -1,5 +1,4 @@
 using UnityEngine;
-using tortemex.game.protocol.data;
 using com.tortemex.game.protocol.game;
 using ValvoLix.Roc.Protocol;
 

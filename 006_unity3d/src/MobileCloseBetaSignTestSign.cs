@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using com.tortemex.game.protocol.game;
+using static Util;
 
 /// <summary>
 /// Closed-beta login calendar: one tile per configured day, built once from config and afterwards
@@ -89,7 +90,7 @@ public class MobileCloseBetaSignTestSign : NGUIExtraSubWidget
                 // Tiles are keyed by config day, and that same day is what a claim click reports
                 // back.
                 rewardViewItemLst[pair.Key] = temItem;
-                temItem.SetBankInfo( lstRewardBank, SendGetRewardRequest,KAPlayer.curCloseBetaTestSignDay,KAPlayer.closeBetaTestSignedIndex );
+                temItem.SetBankInfo( lstRewardBank, SendGetRewardRequest,Util.KAPlayer.curCloseBetaTestSignDay,Util.KAPlayer.closeBetaTestSignedIndex );
                 temItem.GenerateUIByData();
                 temItem.LoadDayInfo( pair.Key.ToString() );
                 temItem.SetDayData( pair.Key );
@@ -105,7 +106,7 @@ public class MobileCloseBetaSignTestSign : NGUIExtraSubWidget
     {
         // Scroll to the current day as a fraction of the tile count, e.g. day 4 of 10 tiles gives
         // 0.3. An empty table divides by zero and gives NaN.
-        float value = ( KAPlayer.curCloseBetaTestSignDay - 1 ) * 1.0f / rewardViewItemLst.Count;
+        float value = ( Util.KAPlayer.curCloseBetaTestSignDay - 1 ) * 1.0f / rewardViewItemLst.Count;
         slider.value = value;
         // The value is set again after a short delay, presumably so that grid layout settling in
         // the first frames does not leave the slider at its old position.
@@ -117,7 +118,7 @@ public class MobileCloseBetaSignTestSign : NGUIExtraSubWidget
     {
         foreach( KeyValuePair<int, MobileSignNewComerViewItem> pair in rewardViewItemLst )
         {
-            pair.Value.RefreshBtnStateByNet( KAPlayer.closeBetaTestSignedIndex );
+            pair.Value.RefreshBtnStateByNet( Util.KAPlayer.closeBetaTestSignedIndex );
         }
         updateTipsSpr();
     }
@@ -126,7 +127,7 @@ public class MobileCloseBetaSignTestSign : NGUIExtraSubWidget
     {
         for( int i = 0, len = sprHasReward.Length; i < len; i++ )
         {
-            sprHasReward[i].gameObject.SetActive( KAPlayer.hasCloseBetaTestSignReward() );
+            sprHasReward[i].gameObject.SetActive( Util.KAPlayer.hasCloseBetaTestSignReward() );
         }
     }
 
@@ -149,7 +150,7 @@ public class MobileCloseBetaSignTestSign : NGUIExtraSubWidget
         }
         // The claim request is sent only from the callback, so if the storage check does not
         // invoke it, nothing is sent.
-        KAStorage.isItemMax( itemLst, itemCntLst, () =>
+        Util.KAStorage.isItemMax( itemLst, itemCntLst, () =>
         {
             TestLoginRewardInfoRequest req = new TestLoginRewardInfoRequest();
             req.day = nDay;
@@ -167,9 +168,9 @@ public class MobileCloseBetaSignTestSign : NGUIExtraSubWidget
         }
         // The server state replaces the cached player state completely before tiles refresh, so
         // claims made elsewhere are reflected too.
-        KAPlayer.curCloseBetaTestSignDay = resp.day;
-        KAPlayer.closeBetaTestSignedIndex.Clear();
-        KAPlayer.closeBetaTestSignedIndex.AddRange( resp.index );
+        Util.KAPlayer.curCloseBetaTestSignDay = resp.day;
+        Util.KAPlayer.closeBetaTestSignedIndex.Clear();
+        Util.KAPlayer.closeBetaTestSignedIndex.AddRange( resp.index );
         updateState();
         return true;
     }

@@ -1,12 +1,8 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using cn.sharesdk.unity3d;
-using cn.sharesdk.unity3d.content;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.Math;
 using com.tortemex.game.protocol.game;
-using conf;
 using Pathfinding.Serialization.JsonFx;
 
 public sealed class MobileCreatePlayerPanel : NGUIExtraPanel<MobileCreatePlayerPanel> {

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Collections;
 using UnityEngine;
-using Util;
-using Holoville.HOTween;
-using com.tortemex.game.protocol.dungeon;
+using static Util;
 using com.tortemex.game.protocol.game;
 
 ///////////////////////////////////////////////////////////
@@ -55,9 +53,9 @@ public class MobileDunChapter : NGUIExtraPanel<MobileDunChapter>
 		base.starting();
 
 		// 隐藏左下角 token (场景中会unload token相关AB包，但是登录界面生成了之后再unload的话导致报错，所以隐藏等待再销毁)
-		KAMain.mobileToken.showOrHide(false);
+		Util.KAMain.mobileToken.showOrHide(false);
 
-		if (KAGuide.IsShow)
+		if (Util.KAGuide.IsShow)
 		{
 			objArrow.SetActive(false);
 		}
@@ -71,10 +69,10 @@ public class MobileDunChapter : NGUIExtraPanel<MobileDunChapter>
 	// <销毁>
 	protected override void terminate()
 	{
-		if (KAMain.mobileToken != null)
+		if (Util.KAMain.mobileToken != null)
 		{
 			// 想办法通知可以unload，摧毁界面会导致显示token的请求取消，所以可以释放已加载的token相应AB
-			KAMain.mobileToken.showOrHide(true);
+			Util.KAMain.mobileToken.showOrHide(true);
 		}
 
 		EventDelegate.Remove(btnClose.onClick, btnCloseOnClick);
@@ -87,18 +85,18 @@ public class MobileDunChapter : NGUIExtraPanel<MobileDunChapter>
 	private IEnumerator yieldToGuide()
 	{
 		// 等弹出框、升级面板、对话框关闭弹出后，触发首次进入副本界面的引导信息
-		while (MobileLevelUpPanel.IsShowing() || MobileTalkPanel.IsShowing() || KAHero.needShowLevelUp)
+		while (MobileLevelUpPanel.IsShowing() || MobileTalkPanel.IsShowing() || Util.KAHero.needShowLevelUp)
 		{
 			yield return null;
 		}
 
-		KAGuide.triggerGuide(KAGuide.TriggerType.DUN_BATTLE, this.targetDunCode.ToString());
+		Util.KAGuide.triggerGuide(KAGuide.TriggerType.DUN_BATTLE, this.targetDunCode.ToString());
 	}
 
 	void Update()
 	{
 		// 有高优先界面时，不显示
-		if (KAGuide.IsShow)
+		if (Util.KAGuide.IsShow)
 		{
 			objArrow.SetActive(false);
 		}
@@ -166,7 +164,7 @@ public class MobileDunChapter : NGUIExtraPanel<MobileDunChapter>
 			// 章节 ID
 			chapterIndex = info2.dungeonChapterInfo.partId - DungeonConf.HERO_CHPATER_ID_BASE;
 
-			if (KAGuide.IsShow)
+			if (Util.KAGuide.IsShow)
 			{
 				// While a higher-priority guide is showing, the hero target is shown on the normal
 				// panel with no target and no arrow.
@@ -178,7 +176,7 @@ public class MobileDunChapter : NGUIExtraPanel<MobileDunChapter>
 				setupChapterSub(cinfo, DungeonType.HERO, dunCode);
 				
 				// 有箭头指引的话
-				if (!KAGuide.IsShow && KADungeon.needGuide)
+				if (!Util.KAGuide.IsShow && Util.KADungeon.needGuide)
 				{
 					objArrow.SetActive(true);
 					// The arrow is reparented under the target item, so the target panel must be
@@ -198,7 +196,7 @@ public class MobileDunChapter : NGUIExtraPanel<MobileDunChapter>
 			setupChapterSub(cinfo, DungeonType.NORMAL, dunCode);
 
 			// 有箭头指引的话
-			if (!KAGuide.IsShow && KADungeon.needGuide)
+			if (!Util.KAGuide.IsShow && Util.KADungeon.needGuide)
 			{
 				objArrow.SetActive(true);
 				objArrow.transform.parent = normalDunsPanel.getGuideArrowTransParent();
@@ -329,7 +327,7 @@ public class MobileDunChapter : NGUIExtraPanel<MobileDunChapter>
 	private void btnCloseOnClick()
 	{
 		// 只能触发一次引导步骤
-		KAMain.mobileMainPanel.canTriggerGuide = false;
+		Util.KAMain.mobileMainPanel.canTriggerGuide = false;
 
 		// The panel hides before the callback, so the callback runs with this screen already
 		// closed.
@@ -346,13 +344,13 @@ public class MobileDunChapter : NGUIExtraPanel<MobileDunChapter>
 	{
 		// The star check is done before the claimed check, so a reward that lacks stars always
 		// shows the notice, whether or not it has been claimed.
-		if (!KADungeon.canChapterReward(chapterIndex, rewardIndex))
+		if (!Util.KADungeon.canChapterReward(chapterIndex, rewardIndex))
 		{
 			Util.NGUIExtraMan.UINotice.showNotice(I18n.ins._("dun star not enough!"));
 			return;
 		}
 
-		if (KADungeon.isChapterRewarded(chapterIndex, rewardIndex))
+		if (Util.KADungeon.isChapterRewarded(chapterIndex, rewardIndex))
 		{
 			return;
 		}

@@ -1,9 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Util;
-
-public delegate void DunItemOnClick(int code);
+using static Util;
 
 public class MobileDunChapterSub : MonoBehaviour
 {
@@ -63,8 +61,8 @@ public class MobileDunChapterSub : MonoBehaviour
 				continue;
 			}
 			
-			bool isOpen = KADungeon.IsDunOpen(code);
-			int starCount = KADungeon.getDunStarCnt(code);
+			bool isOpen = Util.KADungeon.IsDunOpen(code);
+			int starCount = Util.KADungeon.getDunStarCnt(code);
 			
 			// Items are indexed by the position in the chapter list, so instancingItems needs at
 			// least as many entries as the chapter has dungeons; skipped dungeons leave their item

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 
 using UnityEngine;
 
-using Account;
 using protocol = com.tortemex.game.protocol;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.Roc.Serialization;
-using Util;
+using static Util;
 
 /// <summary>
 /// Item detail popup. Equip and craft buttons call back to the caller, and the crafting panel it
@@ -110,7 +108,7 @@ public class MobileEquipInfo : NGUIExtraPanel<MobileEquipInfo>
 			sprEquipStars[index].enabled = false;
 		}
 
-		labEquipLvOrOwnNum.text = string.Format(I18n.ins._("own num"), KAStorage.getItemCntByCode(itemInfo.itemBaseInfo.id));
+		labEquipLvOrOwnNum.text = string.Format(I18n.ins._("own num"), Util.KAStorage.getItemCntByCode(itemInfo.itemBaseInfo.id));
 
 		if (labEquipName != null)
 		{
@@ -157,7 +155,7 @@ public class MobileEquipInfo : NGUIExtraPanel<MobileEquipInfo>
 		
 		// The label only changes when no synthesis is needed. Otherwise it keeps whatever text it
 		// already had.
-		if (!KAStorage.needSynthesis(itemInfo))
+		if (!Util.KAStorage.needSynthesis(itemInfo))
 		{
 			btnRight.GetComponentInChildren<UILabel>().text = I18n.ins._("drop out");
 		}

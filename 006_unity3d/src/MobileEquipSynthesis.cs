@@ -4,11 +4,9 @@ using System.Collections.Generic;
 
 using UnityEngine;
 
-using Account;
 using protocol = com.tortemex.game.protocol;
-using Util;
+using static Util;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.Roc.Serialization;
 
 /// <summary>
 /// Crafting panel. Slot 0 holds the target item and each later slot holds a material picked from
@@ -157,9 +155,9 @@ public class MobileEquipSynthesis : NGUIExtraPanel<MobileEquipSynthesis>
 			= inventoryArray[curSelectInvIndex].UserData as SynthesisInvBtn;
 		// Three cases. Craftable directly shows the enabled single button. Craftable only through
 		// sub-recipes shows the one-tap button. Not craftable shows the single button disabled.
-		if (KAStorage.canSynthesis(synthesisInvBtn.itemBaseInfo))
+		if (Util.KAStorage.canSynthesis(synthesisInvBtn.itemBaseInfo))
 		{
-			if (!KAStorage.canSynthesisDirect(synthesisInvBtn.itemBaseInfo))
+			if (!Util.KAStorage.canSynthesisDirect(synthesisInvBtn.itemBaseInfo))
 			{
 				btnSynthesis.gameObject.SetActive(false);
 				btnSynthesisOneKey.gameObject.SetActive(true);
@@ -317,7 +315,7 @@ public class MobileEquipSynthesis : NGUIExtraPanel<MobileEquipSynthesis>
 			SynthesisInvBtn synthesisItem
 				= inventoryArray[curSelectInvIndex - 1].UserData as SynthesisInvBtn;
 			
-			if (KAStorage.canSynthesisDirect(synthesisItem.itemBaseInfo))
+			if (Util.KAStorage.canSynthesisDirect(synthesisItem.itemBaseInfo))
 			{
 				--curSelectInvIndex;
 				
@@ -339,7 +337,7 @@ public class MobileEquipSynthesis : NGUIExtraPanel<MobileEquipSynthesis>
 			= inventoryArray[curSelectInvIndex].UserData as SynthesisInvBtn;
 		
 		// Guards against a stale button state. Only direct crafts are sent from the single button.
-		if (!KAStorage.canSynthesisDirect(synthesisInvBtn.itemBaseInfo))
+		if (!Util.KAStorage.canSynthesisDirect(synthesisInvBtn.itemBaseInfo))
 		{
 			return;
 		}
@@ -397,7 +395,7 @@ public class MobileEquipSynthesis : NGUIExtraPanel<MobileEquipSynthesis>
 		
 		for (int index = 0, max = costIdArray.Length; index < max; ++index)
 		{
-			if (costNumArray[index] <= KAStorage.getItemCntByCode(costIdArray[index]))
+			if (costNumArray[index] <= Util.KAStorage.getItemCntByCode(costIdArray[index]))
 			{
 				continue;
 			}
@@ -407,13 +405,13 @@ public class MobileEquipSynthesis : NGUIExtraPanel<MobileEquipSynthesis>
 			{
 				continue;
 			}
-			if(!KAStorage.needSynthesis(costItemInfo))
+			if(!Util.KAStorage.needSynthesis(costItemInfo))
 			{
 
 				continue;
 			}
 
-			if(!KAStorage.canSynthesisDirect(costItemInfo))
+			if(!Util.KAStorage.canSynthesisDirect(costItemInfo))
 			{
 				synthesisItem(costItemInfo);
 			}

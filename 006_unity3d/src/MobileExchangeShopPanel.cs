@@ -2,11 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
-using ItemConf;
-using KAStoryTm;
-using Pathfinding.Serialization.JsonFx;
+using static ItemConf;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.Roc.Protocol.Game;
 using UnityEngine;
 
 /// <summary>

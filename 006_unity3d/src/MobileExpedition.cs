@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using com.tortemex.game.protocol.game;
+using Action = System.Action;
 
 /// <summary>
 /// Full-screen expedition map: one grid item per configured stage, with curLevelIndex tracking the
@@ -441,7 +442,7 @@ public class MobileExpedition : NGUIExtraPanel<MobileExpedition>
 
         YZUnit yzunit = Util.KAActivityDun.getYZUnit(this.curLevelIndex);
 
-        foreach(BattleUnit battleUint in yzunit.yz_team.team.unit)
+        foreach(com.tortemex.game.protocol.game.BattleUnit battleUint in yzunit.yz_team.team.unit)
         {
             // hp 0 means the enemy is already dead and is left out of the battle.
             if(battleUint.hp == 0) continue;

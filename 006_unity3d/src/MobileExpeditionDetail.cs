@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using com.tortemex.game.protocol.game;
+using Action = System.Action;
 
 /// <summary>
 /// Popup for one stage: enemy team, rewards and a challenge button that calls back into the map.
@@ -130,7 +131,7 @@ public class MobileExpeditionDetail : NGUIExtraPanel<MobileExpeditionDetail>
         }
 
         List<int> hasSetup = new List<int>();
-        foreach(BattleUnit enemeyBattleUnit in yzunit.yz_team.team.unit)
+        foreach(com.tortemex.game.protocol.game.BattleUnit enemeyBattleUnit in yzunit.yz_team.team.unit)
         {
             // Slots outside the prepared enemy slots are logged and skipped to avoid an index
             // error.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using conf_protocol;
 using com.tortemex.game.protocol.game;
 
 public class MobileExpeditionReward : NGUIExtraPanel<MobileExpeditionReward>
@@ -53,12 +52,12 @@ public class MobileExpeditionReward : NGUIExtraPanel<MobileExpeditionReward>
 		{
 			// Only GOLD and TOWER_LORD entries are shown; other currency keys are ignored. A
 			// missing label skips its entry silently.
-			if (yzReward.keyValue[i].key == (uint)MoneyType.GOLD &&
+			if (yzReward.keyValue[i].key == (uint)KATokens.Type.GOLD &&
 			    this.labGoldReward != null)
 			{
 				this.labGoldReward.text = yzReward.keyValue[i].value.ToString();
 			}
-			else if (yzReward.keyValue[i].key == (uint)MoneyType.TOWER_LORD &&
+			else if (yzReward.keyValue[i].key == (uint)KATokens.Type.YZ_GOLD &&
 			         this.labYZGoldReward != null)
 			{
 				this.labYZGoldReward.text = yzReward.keyValue[i].value.ToString();

@@ -434,7 +434,7 @@ public class MobileFriendPanel : MobileBasePanel
             {
                 for (int i = 0; i < this.curSelectJJCUnitData.defend.unit.Count; i++)
                 {
-                    BattleUnit battleHeroData = this.curSelectJJCUnitData.defend.unit[i];
+                    com.tortemex.game.protocol.game.BattleUnit battleHeroData = this.curSelectJJCUnitData.defend.unit[i];
                     int slot = battleHeroData.slot;
                     if (!enemyHeros.ContainsKey(slot))
                     {

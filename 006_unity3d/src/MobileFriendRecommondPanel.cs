@@ -1,8 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using GF.CommonFormula;
-using conf;
 using com.tortemex.game.protocol;
 using com.tortemex.game.protocol.game;
 

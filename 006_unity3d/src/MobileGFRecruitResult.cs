@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Holoville.HOTween;
 using UnityEngine;
 
 public class MobileGFRecruitResult : NGUIExtraPanel<MobileGFRecruitResult>

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using Util;
+using static Util;
 using com.tortemex.game.protocol;
 using MiniJSON;
 using System;
@@ -75,7 +75,7 @@ public class MobileGameBoardPanel : NGUIExtraPanel<MobileGameBoardPanel>
     {
         // The notice URL is built from the operator id, filled into the placeholder of the
         // configured format.
-        m_strGameBoardURL = string.Format(KAURLMgr.gameBoardInfoURL, KAPlatformPlugin.operatorId.ToString());
+        m_strGameBoardURL = string.Format(Util.KAURLMgr.gameBoardInfoURL, Util.KAPlatformPlugin.operatorId.ToString());
 
         if (m_btnClose != null)
         {

@@ -1,5 +1,4 @@
 using com.tortemex.game.protocol.game;
-using ConfProto.game.ConfigMob;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
 using ValvoLix.Roc.Protocol;
 using UnityEngine;
+using Action = System.Action;
 
 public class MobileHeroExpUp : NGUIExtraPanel<MobileHeroExpUp> {
 	

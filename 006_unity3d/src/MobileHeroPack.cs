@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using I18N;
 using com.tortemex.game.protocol.game;
 
 public class MobileHeroPack: NGUIExtraPanel<MobileHeroPack>
@@ -41,7 +40,7 @@ public class MobileHeroPack: NGUIExtraPanel<MobileHeroPack>
 	}
 	public static MobileHeroPack Show()
 	{
-		return CreateShow<MobileHeroPack>(true, "panel_hero_pack");
+		return CreateShow(true, "panel_hero_pack");
 	}
 
 	public void showOrHide(bool show){

@@ -5,7 +5,6 @@ using System;
 using System.Collections;
 using com.tortemex.game.protocol.game;
 using ValvoLix.Roc;
-using game;
 
 public class MobileHeroRecruit : NGUIExtraPanel<MobileHeroRecruit>
 {

@@ -115,8 +115,8 @@ public class MobileHeroRecruitResult :  NGUIExtraPanel<MobileHeroRecruitResult>
 	private void initFx()
 	{
 
-		fxGen = UIFx.Load("FX_chouka01", sprite: this.sprFx , callback:fxDownLoaded);
-	    fxGen1 = UIFx.Load("FX_UI_baoxiang", sprite: this.sprFx , callback:fxDownLoaded);
+		fxGen = UIFx.Load("FX_chouka01", parentUI: this.sprFx , getFx:fxDownLoaded);
+	    fxGen1 = UIFx.Load("FX_UI_baoxiang", parentUI: this.sprFx , getFx:fxDownLoaded);
 	
 	}
 	

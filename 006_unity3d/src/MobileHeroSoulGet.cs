@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
 using UnityEngine;
+using Action = System.Action;
 
 /// <summary>
 /// Popup with a hero's soul fragment count and the places to obtain more.
@@ -96,7 +97,7 @@ public class MobileHeroSoulGet : NGUIExtraPanel<MobileHeroSoulGet>
 			this.turnToGainAction();
 		}
 
-		if (gainType == ItemConf.GainType.DUNGEON)
+		if (gainType == ItemConf.GainType.DUN)
 		{
 			var dunEnterCtr = MobileDunEnter.Show(false);
 			dunEnterCtr.setupWithTargetReward(parameter, parameter1, this.panels[0].depth + 10);

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.Roc.Serializer;
 
 /// <summary>
 /// Panel for buying the featured soul pocket: fills hero, skills and loot from config, sends
@@ -274,7 +273,7 @@ public class MobileHeroSoulPocket : NGUIExtraPanel<MobileHeroSoulPocket>
                  recruitInfo.heroRecruitInfoInfo.cost + "",
                 recruitInfo.heroRecruitInfoInfo.cost10 + "",
                 null,
-                onBtnBuyClick
+                onBtnBuyClick, false, true
                 );
     }
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using UnityEngine;
 using com.tortemex.game.protocol.game;
-using com.tortemex.game.serializer.conf;
 
 public class MobileHeroStarUp : NGUIExtraPanel<MobileHeroStarUp>
 {

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
-using Util;
+using static Util;
 
 /// <summary>
 /// 移动端背包
@@ -175,11 +175,11 @@ public class MobileItemPack : NGUIExtraPanel<MobileItemPack>
 	{
 		// Each list is replaced by a fresh fetch. curShowItems still points at the old list until
 		// a tab handler or refresh() reassigns it.
-		allItems = KAStorage.getItemList();
-		equipItems = KAStorage.getEquipList();
-		materialsItems = KAStorage.getMaterialItem();
-		consumItems = KAStorage.getConsumeItem();
-		soulGemItems = KAStorage.getSoulGemItem();
+		allItems = Util.KAStorage.getItemList();
+		equipItems = Util.KAStorage.getEquipList();
+		materialsItems = Util.KAStorage.getMaterialItem();
+		consumItems = Util.KAStorage.getConsumeItem();
+		soulGemItems = Util.KAStorage.getSoulGemItem();
 	}
 
 	void setGrid(List<Item> items)

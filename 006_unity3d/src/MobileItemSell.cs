@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections;
-using Util;
+using static Util;
 
 public class MobileItemSell : NGUIExtraPanel<MobileItemSell> 
 {

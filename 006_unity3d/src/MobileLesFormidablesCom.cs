@@ -2,9 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using conf_protocol;
 using com.tortemex.game.protocol.game;
-using beldano.extension;
 public class MobileLesFormidablesCom : NGUIExtraPanel<MobileLesFormidablesCom>
 {
 	public Transform lesAvatarParent;

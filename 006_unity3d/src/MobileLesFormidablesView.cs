@@ -457,7 +457,7 @@ public class MobileLesFormidablesView : NGUIExtraPanel<MobileLesFormidablesView>
 			}
 			else
 			{
-				var unit = new BattleUnit();
+				var unit = new com.tortemex.game.protocol.game.BattleUnit();
 				unit.hero = cktv.Value.hero;
 				unit.slot = cktv.Key;
 				battleRequest.team.unit.Add(unit);

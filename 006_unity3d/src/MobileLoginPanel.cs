@@ -4,9 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 
-using KA.Framework;
-using KA.NGUIExtra;
-using KA.Resource;
 
 using cn.platform.unity3d;
 using proto_online = com.tortemex.game.protocol.game;

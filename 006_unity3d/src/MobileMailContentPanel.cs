@@ -3,16 +3,9 @@ using UnityEngine;
 using System.Collections.Generic;
 using System.Collections;
 using com.tortemex.game.protocol.game;
-using com.tortemex.game.protocol.guild;
-using Roc.NTLog;
-using conf;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.ConfigInfo.KAConfigInfo;
-using ValvoLix.ConfigInfo;
 using XDictionary = System.Collections.Generic.Dictionary<uint, System.Collections.Generic.Dictionary<string, object>>;
-using ValvoLix.Utility.KABinding;
 using System.Linq;
-using ValvoLix.CocClient;
 
 
 
@@ -285,13 +278,13 @@ public class MobileMailContentPanel : NGUIExtraWidget {
             ItemConf.ItemBaseInfo itemInfo = itemBaseInfoList[j];
             if (null != itemInfo )
             {
-                if (itemInfo.itemBaseInfo.btype == (int)ItemConf.BigType.Crystal && itemInfo.itemBaseInfo.stype == (int)ItemConf.SmallType.Diamond)
+                if (itemInfo.itemBaseInfo.btype == (int)ItemConf.ItemBType.RESOURCES && itemInfo.itemBaseInfo.stype == (int)ItemConf.ResourcesType.RECHARGE_DIAMOND)
                 {
                     // Diamonds and gold are shown as totals in the money row, not as grid icons; a
                     // second such entry replaces the first value.
                     int.TryParse(AttachContentRecord[j][1], out AddStone);
                 }
-                else if (itemInfo.itemBaseInfo.btype == (int)ItemConf.BigType.Crystal && itemInfo.itemBaseInfo.stype == (int)ItemConf.SmallType.Gold)
+                else if (itemInfo.itemBaseInfo.btype == (int)ItemConf.ItemBType.RESOURCES && itemInfo.itemBaseInfo.stype == (int)ItemConf.ResourcesType.GOLD)
                 {
                     int.TryParse(AttachContentRecord[j][1], out AddMoney);
                 }

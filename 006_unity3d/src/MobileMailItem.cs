@@ -1,9 +1,7 @@
 using System;
 using UnityEngine;
 using com.tortemex.game.protocol.game;
-using conf;
 using System.Collections.Generic;
-using com.tortemex.game.protocol.guild;
 
 /// <summary>
 /// One row in the mail list. Clicking it asks the server to read the letter and opens the content

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Roc.NTLog;
 using com.tortemex.game.protocol.game;
-using ValvoLix.ConfigInfo;
-using ValvoLix.Protobuf;
 using ValvoLix.Roc.Protocol;
 using System.Collections;
-using ValvoLix.Utility.KABinding;
 
 
 /// <summary>

@@ -2,9 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
-using com.tortemex.game.serializer.game;
 using ValvoLix.Roc.Protocol;
 using UnityEngine;
+using Action = System.Action;
 
 /// <summary>
 /// Main in-game screen; owns the chat, function, icon, token, quest-tracking and tips sub-panels

@@ -2,6 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using ValvoLix.Roc.Protocol;
 using com.tortemex.game.protocol;
+using game = com.tortemex.game.protocol.game;
 
 /// <summary>
 /// Paged mine-group screen. Local group indices are 1-based; the server group id is always the

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using com.tortemex.game.protocol;
+using game = com.tortemex.game.protocol.game;
 
 
 /// <summary>

@@ -212,10 +212,10 @@ public class MobileMinePitDetail : NGUIExtraPanel <MobileMinePitDetail> {
 		}
 	}		
 
-	void updateDefendHero(List<BattleUnit> heroDataLst) {
+	void updateDefendHero(List<com.tortemex.game.protocol.game.BattleUnit> heroDataLst) {
 		if (heroDataLst == null) return;
 		List<int> list = new List<int>();
-		foreach(BattleUnit bu in heroDataLst){
+		foreach(com.tortemex.game.protocol.game.BattleUnit bu in heroDataLst){
 			// Slots beyond the hero row are logged and skipped, so one bad slot does not stop the
 			// other defenders from being drawn.
 			if (bu.slot >= heros.Count) {
@@ -412,7 +412,7 @@ public class MobileMinePitDetail : NGUIExtraPanel <MobileMinePitDetail> {
 			if (mine.defend != null) {
 				if (mine.defend.unit != null) {
 					for (int i = 0, max = mine.defend.unit.Count; i < max; i++) {
-						BattleUnit bu = mine.defend.unit[i];
+						com.tortemex.game.protocol.game.BattleUnit bu = mine.defend.unit[i];
 						int slot = bu.slot;
 						// On duplicate slots the first unit is kept. The summon gets the arena
 						// starting MP.

@@ -1,4 +1,3 @@
-using com.tortemex.game.serializer.game;
 using System;
 using System.Collections;
 using System.Collections.Generic;

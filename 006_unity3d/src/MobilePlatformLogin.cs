@@ -1,11 +1,8 @@
 using UnityEngine;
 using System.Collections.Generic;
-using uSequencer;
 using com.tortemex.game.protocol;
 using game = com.tortemex.game.protocol.game;
 using game_const = com.tortemex.game.protocol.game;
-using conf = com.tortemex.game.protocol.conf;
-using conf_const = com.tortemex.game.protocol.conf;
 using ValvoLix.Roc.Protocol;
 using MessageMan = ValvoLix.Roc.Protocol.MessageMan;
 

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using System.Collections.Generic;
-using ProtoEnum;
 
 /// <summary>
 /// 追击情报界面
@@ -38,7 +37,7 @@ public class MobilePursuitPanel : MonoBehaviour {
 	public void ShowPusuitInfo(SkillEffectType skillEffectType)
 	{
 		// Whip pursuits add no knock-up row.
-		if(skillEffectType == ProtoEnum.SkillEffectType.Pursuit_whip)
+		if(skillEffectType == SkillEffectType.Pursuit_whip)
 		{
 			return;
 		}
@@ -46,9 +45,9 @@ public class MobilePursuitPanel : MonoBehaviour {
 		ToolFunc.InitTransformInfo(ref tmp, mGrid.gameObject.transform);
 		tmp.name = "0" + pursuitPanelList.Count.ToString();
 		MobilePursuitInfo pursuitInfo	 = tmp.GetComponent<MobilePursuitInfo>();
-		pursuitInfo.halfFlight.SetActive(skillEffectType == ProtoEnum.SkillEffectType.Pursuit_half_flight ? true : false);
-		pursuitInfo.highFlight.SetActive(skillEffectType == ProtoEnum.SkillEffectType.Pursuit_high_flight ? true : false);
-		pursuitInfo.hitground.SetActive(skillEffectType == ProtoEnum.SkillEffectType.Pursuit_hit_ground ? true : false);
+		pursuitInfo.halfFlight.SetActive(skillEffectType == SkillEffectType.Pursuit_half_flight ? true : false);
+		pursuitInfo.highFlight.SetActive(skillEffectType == SkillEffectType.Pursuit_high_flight ? true : false);
+		pursuitInfo.hitground.SetActive(skillEffectType == SkillEffectType.Pursuit_hit_ground ? true : false);
 		pursuitPanelList.Add(tmp);
 		mGrid.Reposition();		
 	}	

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
-using com.tortemex.game.serializer.game;
 using ValvoLix.Roc.Protocol;
 using UnityEngine;
 

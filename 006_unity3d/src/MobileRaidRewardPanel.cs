@@ -1,11 +1,11 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using Util;
+using static Util;
 using com.tortemex.game.protocol;
 using com.conf.game.protocol;
 using com.tortemex.game.protocol.game;
-using com.conf.game.protocol.ItemConf;
+using static ItemConf;
 
 public class MobileRaidRewardPanel : NGUIExtraPanel<MobileRaidRewardPanel>
 {
@@ -66,7 +66,7 @@ public class MobileRaidRewardPanel : NGUIExtraPanel<MobileRaidRewardPanel>
         this.raidTensClick = raidTensClick;
         this.resetTimesClick = resetTimesClick;
         labRaidState.text = Singleton<I18n>.ins._("raid");
-        labRaidItemNum.text = Singleton<I18n>.ins._("leave mop up ticket") + KAStorage.getMopUpTicketCnt();
+        labRaidItemNum.text = Singleton<I18n>.ins._("leave mop up ticket") + Util.KAStorage.getMopUpTicketCnt();
         goRaidEnd.SetActive(true);
         labRaidTips.text = Singleton<I18n>.ins._("slect raid type");
         refreshRaidTimes();
@@ -78,7 +78,7 @@ public class MobileRaidRewardPanel : NGUIExtraPanel<MobileRaidRewardPanel>
         raidsResult = obj;
         goRadingState.SetActive(true);
         labRaidState.text = string.Empty;
-        labRaidItemNum.text = Singleton<I18n>.ins._("leave mop up ticket") + KAStorage.getMopUpTicketCnt();
+        labRaidItemNum.text = Singleton<I18n>.ins._("leave mop up ticket") + Util.KAStorage.getMopUpTicketCnt();
         raidInsNodeID = insId;
         goRaidEnd.SetActive(false);
         labRaidTips.enabled = false;
@@ -90,7 +90,7 @@ public class MobileRaidRewardPanel : NGUIExtraPanel<MobileRaidRewardPanel>
 
     public void refreshRaidTimes()
     {
-        int remainCnt = KADungeon.remainEnterCount(insId);
+        int remainCnt = Util.KADungeon.remainEnterCount(insId);
         if (remainCnt == 0)
         {
             btnRaidOnce.gameObject.SetActive(false);
@@ -283,7 +283,7 @@ public class MobileRaidRewardPanel : NGUIExtraPanel<MobileRaidRewardPanel>
         scRaids.enabled = true;
 
         //需要显示主公升级
-        KAHero.canShowLevelUp = true;
+        Util.KAHero.canShowLevelUp = true;
     }
 
     private void getReward(Reward gotInv, ref List<ItemBaseInfo> raidItems , ref List<int> raidItemCnts)

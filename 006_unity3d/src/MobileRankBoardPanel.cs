@@ -623,7 +623,7 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
 				}
 
 				List<Hero> heroInfos = new List<Hero>();
-				foreach (BattleUnit bu in rankTempData.defend.unit)
+				foreach (com.tortemex.game.protocol.game.BattleUnit bu in rankTempData.defend.unit)
 				{
 					heroInfos.Add(bu.hero);
 				}

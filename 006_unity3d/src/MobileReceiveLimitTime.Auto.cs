@@ -1,4 +1,3 @@
-using com.tortemex.game.protocol.conf;
 using com.tortemex.game.protocol.game;
 using System;
 using System.Collections.Generic;

@@ -1,11 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Com.Game.Define;
-using Com.Game.Manager;
-using Util;
-using ItemConf;
-using RechargeConf;
+using static Util;
+using static ItemConf;
+using static RechargeConf;
 
 public class MobileRechargeDetailPanel : MobileRechargePanelBase
 {
@@ -155,11 +153,11 @@ public class MobileRechargeDetailPanel : MobileRechargePanelBase
         }
         else if (pClickItem != null && pClickItem.getMonthData() != null)
         {
-            if( KAPlayer.salaryInfo != null )
+            if( Util.KAPlayer.salaryInfo != null )
             {
                 if( pClickItem.getMonthData().monthAndLifeLongInfo.days != 0 )
                 {
-                    System.DateTime dateTime = Util.unixTimeInMillisToDateTime(KAPlayer.salaryInfo.monthly_end);
+                    System.DateTime dateTime = Util.unixTimeInMillisToDateTime(Util.KAPlayer.salaryInfo.monthly_end);
                     if( Util.RemainSpanTime(dateTime).Days >= 365 )
                     {
                         UINotice.showPrompt(Singleton<I18n>.ins._("MONTHCARDGREATESTAYEAR"));
@@ -183,11 +181,11 @@ public class MobileRechargeDetailPanel : MobileRechargePanelBase
         {
             return;
         }
-        if(KAPlayer.salaryInfo == null)
+        if(Util.KAPlayer.salaryInfo == null)
         {
             return;
         }
-        if( KAPlayer.salaryInfo.lifelong_end != 0 )
+        if( Util.KAPlayer.salaryInfo.lifelong_end != 0 )
         {
             NGUITools.DestroyImmediate(m_alllifecardItem.gameObject);
             m_grid.repositionNow = true;

@@ -2,14 +2,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Text;
-using Com.Game.Data;
-using Com.Game.Define;
-using Com.Game.Manager;
-using Util;
-using ItemConf;
+using static Util;
+using static ItemConf;
 using MiniJSON;
-using NetLogicGame;
-using RechargeConf;
+using static RechargeConf;
 using com.tortemex.game.protocol.game;
 using System.Security.Cryptography;
 using cn.platform.unity3d;
@@ -130,7 +126,7 @@ public class MobileRechargePanel : NGUIExtraPanel<MobileRechargePanel>
 	/// </summary>
 	void InitCurrentVIPLevel()
 	{
-		labCurVip.text = KAPlayer.VIP.ToString();
+		labCurVip.text = Util.KAPlayer.VIP.ToString();
 	}
 
 	/// <summary>
@@ -138,8 +134,8 @@ public class MobileRechargePanel : NGUIExtraPanel<MobileRechargePanel>
 	/// </summary>
 	void InitNextVIPLevel()
 	{
-		if (KAPlayer.VIP < 15) {
-			labNextVip.text = (KAPlayer.VIP + 1).ToString ();
+		if (Util.KAPlayer.VIP < 15) {
+			labNextVip.text = (Util.KAPlayer.VIP + 1).ToString ();
 		} else {
 			labNextVip.transform.parent.gameObject.SetActive (false);
 		}
@@ -152,20 +148,20 @@ public class MobileRechargePanel : NGUIExtraPanel<MobileRechargePanel>
 	{
         RechargeConf.VipInfo nextVIPConf = null;
 		RechargeConf.VipInfo curVIPConf = null;
-        if (KAPlayer.m_vipNotify.lv >= 1 && KAPlayer.m_vipNotify.lv < 15)
+        if (Util.KAPlayer.m_vipNotify.lv >= 1 && Util.KAPlayer.m_vipNotify.lv < 15)
         {
             m_sliVIPProgressBar.gameObject.SetActive(true);
-            nextVIPConf = ConfMan.ins.RechargeConf.getVipInfo(KAPlayer.m_vipNotify.lv + 1);
-            curVIPConf = ConfMan.ins.RechargeConf.getVipInfo(KAPlayer.m_vipNotify.lv);
+            nextVIPConf = ConfMan.ins.RechargeConf.getVipInfo(Util.KAPlayer.m_vipNotify.lv + 1);
+            curVIPConf = ConfMan.ins.RechargeConf.getVipInfo(Util.KAPlayer.m_vipNotify.lv);
 
-			if (nextVIPConf != null && curVIPConf!= null && KAPlayer.m_vipNotify.total_diamond <= nextVIPConf.vipInfo.diamond)
+			if (nextVIPConf != null && curVIPConf!= null && Util.KAPlayer.m_vipNotify.total_diamond <= nextVIPConf.vipInfo.diamond)
             {
-				float fCurValue = (float)(KAPlayer.m_vipNotify.total_diamond - curVIPConf.vipInfo.diamond) / (nextVIPConf.vipInfo.diamond - curVIPConf.vipInfo.diamond);
+				float fCurValue = (float)(Util.KAPlayer.m_vipNotify.total_diamond - curVIPConf.vipInfo.diamond) / (nextVIPConf.vipInfo.diamond - curVIPConf.vipInfo.diamond);
                 InitVIPSlider(fCurValue);
-				InitExtraValue(nextVIPConf.vipInfo.diamond - KAPlayer.m_vipNotify.total_diamond);
+				InitExtraValue(nextVIPConf.vipInfo.diamond - Util.KAPlayer.m_vipNotify.total_diamond);
             }
         }
-		else if (KAPlayer.m_vipNotify.lv >= 15)
+		else if (Util.KAPlayer.m_vipNotify.lv >= 15)
 		{
 			InitVIPSlider(1.0f);
 			m_sliVIPProgressBar.gameObject.SetActive(false);
@@ -248,16 +244,16 @@ public class MobileRechargePanel : NGUIExtraPanel<MobileRechargePanel>
 
     public void buyDiamond(RechargeConf.FirstRechargeInfo rechargeInfo)
     {
-        if (KAPlatformPlugin.isSelfRechargeType())
+        if (Util.KAPlatformPlugin.isSelfRechargeType())
         {
             this.rechargeInfo = rechargeInfo;
 
             this.buyMonthCardinfo = null;
             string[] Args = new string[9];
-            Args[0] = KAPlatformPlugin.cpId;
-            Args[1] = KAURLMgr.SelectedSrvInfo.id;
-            Args[2] = KAHero.roleId.ToString();
-            Args[3] = KAPlayer.userPassPort;
+            Args[0] = Util.KAPlatformPlugin.cpId;
+            Args[1] = Util.KAURLMgr.SelectedSrvInfo.id;
+            Args[2] = Util.KAHero.roleId.ToString();
+            Args[3] = Util.KAPlayer.userPassPort;
             Args[4] = "1";
             Args[5] = rechargeInfo.firstRechargeInfo.id.ToString();
             Args[6] = rechargeInfo.firstRechargeInfo.cash.ToString();
@@ -271,7 +267,7 @@ public class MobileRechargePanel : NGUIExtraPanel<MobileRechargePanel>
 
             Args[8] = DataToHDM5(System.Text.Encoding.UTF8.GetBytes(Arg));
 
-            if (rechargeInfo.firstRechargeInfo.first != 0 && !KAPlayer.m_vipNotify.first.Contains(rechargeInfo.firstRechargeInfo.id))
+            if (rechargeInfo.firstRechargeInfo.first != 0 && !Util.KAPlayer.m_vipNotify.first.Contains(rechargeInfo.firstRechargeInfo.id))
             {
                 this.buyDiamondCnt = rechargeInfo.firstRechargeInfo.diamond + rechargeInfo.firstRechargeInfo.first;
             }
@@ -284,7 +280,7 @@ public class MobileRechargePanel : NGUIExtraPanel<MobileRechargePanel>
         }
         else
         {
-            Util.MsgSend(new GetImprestNumberRequest { n_bid = rechargeInfo.firstRechargeInfo.id, sdkType = (int)KAPlatformPlugin.gamePlatformType });
+            Util.MsgSend(new GetImprestNumberRequest { n_bid = rechargeInfo.firstRechargeInfo.id, sdkType = (int)Util.KAPlatformPlugin.gamePlatformType });
         }
         MobileBlockScreen.Show();
     }
@@ -292,16 +288,16 @@ public class MobileRechargePanel : NGUIExtraPanel<MobileRechargePanel>
 
     public void buyMonthCard(RechargeConf.MonthAndLifeLongInfo buyMonthCardinfo)
     {
-        if (KAPlatformPlugin.isSelfRechargeType())
+        if (Util.KAPlatformPlugin.isSelfRechargeType())
         {
             this.buyMonthCardinfo = buyMonthCardinfo;
             this.rechargeInfo = null;
 
             string[] Args = new string[9];
-            Args[0] = KAPlatformPlugin.cpId;
-            Args[1] = KAURLMgr.SelectedSrvInfo.id;
-            Args[2] = KAHero.roleId.ToString();
-            Args[3] = KAPlayer.userPassPort;
+            Args[0] = Util.KAPlatformPlugin.cpId;
+            Args[1] = Util.KAURLMgr.SelectedSrvInfo.id;
+            Args[2] = Util.KAHero.roleId.ToString();
+            Args[3] = Util.KAPlayer.userPassPort;
             Args[4] = "2";
             Args[5] = buyMonthCardinfo.monthAndLifeLongInfo.id.ToString();
             Args[6] = buyMonthCardinfo.monthAndLifeLongInfo.cash.ToString();
@@ -319,7 +315,7 @@ public class MobileRechargePanel : NGUIExtraPanel<MobileRechargePanel>
         }
         else
         {
-            Util.MsgSend(new GetImprestNumberRequest { n_bid = buyMonthCardinfo.monthAndLifeLongInfo.id, sdkType = (int)KAPlatformPlugin.gamePlatformType });
+            Util.MsgSend(new GetImprestNumberRequest { n_bid = buyMonthCardinfo.monthAndLifeLongInfo.id, sdkType = (int)Util.KAPlatformPlugin.gamePlatformType });
         }
         MobileBlockScreen.Show();
     }
@@ -344,7 +340,7 @@ public class MobileRechargePanel : NGUIExtraPanel<MobileRechargePanel>
     IEnumerator SendRequestOfBuy(string[] Args)
     {
         string strURL = "";
-        serverURL = KAURLMgr.rechargeURL;
+        serverURL = Util.KAURLMgr.rechargeURL;
         strURL = string.Format(serverURL, Args);
 
         UnityEngine.WWW www = new UnityEngine.WWW(strURL);
@@ -379,7 +375,7 @@ public class MobileRechargePanel : NGUIExtraPanel<MobileRechargePanel>
                 {
                     orderInfo.Add("goods_id", rechargeInfo.firstRechargeInfo.id.ToString());//商品ID
                     orderInfo.Add("goods_name", rechargeInfo.firstRechargeInfo.diamond + Singleton<I18n>.ins._("diamond"));//商品名称
-                    if (rechargeInfo.firstRechargeInfo.first != 0 && !KAPlayer.m_vipNotify.first.Contains(rechargeInfo.firstRechargeInfo.id))
+                    if (rechargeInfo.firstRechargeInfo.first != 0 && !Util.KAPlayer.m_vipNotify.first.Contains(rechargeInfo.firstRechargeInfo.id))
                     {
                         orderInfo.Add("goods_desc", string.Format(Singleton<I18n>.ins._("first recharge present {0} diamond"), rechargeInfo.firstRechargeInfo.first));//商品介绍
                     }
@@ -402,7 +398,7 @@ public class MobileRechargePanel : NGUIExtraPanel<MobileRechargePanel>
                 }
 
                string param = Json.Serialize(orderInfo);
-                KAPlatformPlugin.send(GamePlatformPlugin.EVENT.PAY_COIN_REQ, param);
+                Util.KAPlatformPlugin.send(GamePlatformPlugin.EVENT.PAY_COIN_REQ, param);
             }
             else
             {
@@ -490,7 +486,7 @@ public class MobileRechargePanel : NGUIExtraPanel<MobileRechargePanel>
         InitCurrentVIPLevel();
         InitNextVIPLevel();
         VIPSliderProgress();
-        ToggleRedDot(KAPlayer.isGiftBagCanGet());
+        ToggleRedDot(Util.KAPlayer.isGiftBagCanGet());
     }
 
     //刷新Item 首充额外礼包

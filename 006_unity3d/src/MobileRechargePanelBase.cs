@@ -2,7 +2,6 @@ using UnityEngine;
 using MiniJSON;
 using System.Collections;
 using System.Collections.Generic;
-using NetLogicGame;
 using com.tortemex.game.protocol;
 
     public class MobileRechargePanelBase : MonoBehaviour

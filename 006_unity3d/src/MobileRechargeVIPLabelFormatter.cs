@@ -1,7 +1,5 @@
 using UnityEngine;
-using Com.Game.Define;
-using Com.Game.Manager;
-using Util;
+using static Util;
 
 public class MobileRechargeVIPLabelFormatter : MobilePrivilegelabelDecorater<Transform>
 {

@@ -3,7 +3,6 @@ using game = com.tortemex.game.protocol.game;
 using ValvoLix.Roc.Protocol;
 using UnityEngine;
 
-using conf_const = com.tortemex.game.protocol.conf;
 
 /// <summary>
 /// 重置主角形象界面

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using Com.Game.Data;
-using Com.Game.Define;
-using Com.Game.Manager;
-using Util;
+using static Util;
 
 public class MobileRuleHelp : NGUIExtraPanel<MobileRuleHelp>
 {

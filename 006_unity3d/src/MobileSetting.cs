@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
-using ValvoLix.Roc.Node.Framework;
-using ValvoLix.Roc.UI;
-using Tordavex;
-using Tordavex.Roc.ConfigProtocol;
 using com.tortemex.game.protocol.game;
-using Util;
+using static Util;
 
 /// <summary>
 /// Settings panel that mirrors each KASetting flag onto a toggle and writes the toggle back when
@@ -68,15 +64,15 @@ public class MobileSetting : NGUIExtraPanel<MobileSetting>
 		this.dragCollider1.enabled = true;
 		// Toggle values are set before the onChange handlers are added below, so loading them does
 		// not write the same values straight back to KASetting.
-		this.toggleAudio.value = KASetting.AudioOpen;
-		this.toggleFight.value = KASetting.FightEffectOpen;
-		this.toggleToonShader.value = KASetting.IsUseToonShader;
-		this.toggleGetPower.value = KASetting.GetPowerNotify;
-		this.togglePowerFull.value = KASetting.PowerFullNotify;
-		this.toggleSkillPointFull.value = KASetting.SkillPointFullNotify;
-		this.toggleShopRefresh.value = KASetting.ShopRefreshNotify;
-		this.toggleJJC.value = KASetting.JJCNotify;
-		this.toggleActiveSkill.value = KASetting.ActiveSkillOpen;
+		this.toggleAudio.value = Util.KASetting.AudioOpen;
+		this.toggleFight.value = Util.KASetting.FightEffectOpen;
+		this.toggleToonShader.value = Util.KASetting.IsUseToonShader;
+		this.toggleGetPower.value = Util.KASetting.GetPowerNotify;
+		this.togglePowerFull.value = Util.KASetting.PowerFullNotify;
+		this.toggleSkillPointFull.value = Util.KASetting.SkillPointFullNotify;
+		this.toggleShopRefresh.value = Util.KASetting.ShopRefreshNotify;
+		this.toggleJJC.value = Util.KASetting.JJCNotify;
+		this.toggleActiveSkill.value = Util.KASetting.ActiveSkillOpen;
 		// Set after the toggles are loaded; any handler that runs before this point returns
 		// without touching KASetting.
 		this.hasInit = true;
@@ -122,7 +118,7 @@ public class MobileSetting : NGUIExtraPanel<MobileSetting>
 		{
 			return;
 		}
-		KASetting.AudioOpen = this.toggleAudio.value;
+		Util.KASetting.AudioOpen = this.toggleAudio.value;
 	}
 
 	private void onToggleFightValueChange()
@@ -131,7 +127,7 @@ public class MobileSetting : NGUIExtraPanel<MobileSetting>
 		{
 			return;
 		}
-		KASetting.FightEffectOpen = this.toggleFight.value;
+		Util.KASetting.FightEffectOpen = this.toggleFight.value;
 	}
 
 	private void onToggleGetPowerValueChange()
@@ -140,7 +136,7 @@ public class MobileSetting : NGUIExtraPanel<MobileSetting>
 		{
 			return;
 		}
-		KASetting.GetPowerNotify = this.toggleGetPower.value;
+		Util.KASetting.GetPowerNotify = this.toggleGetPower.value;
 	}
 
 	private void onTogglePowerFullValueChange()
@@ -149,7 +145,7 @@ public class MobileSetting : NGUIExtraPanel<MobileSetting>
 		{
 			return;
 		}
-		KASetting.PowerFullNotify = this.togglePowerFull.value;
+		Util.KASetting.PowerFullNotify = this.togglePowerFull.value;
 	}
 
 	private void onToggleSkillPointFullValueChange()
@@ -158,7 +154,7 @@ public class MobileSetting : NGUIExtraPanel<MobileSetting>
 		{
 			return;
 		}
-		KASetting.SkillPointFullNotify = this.toggleSkillPointFull.value;
+		Util.KASetting.SkillPointFullNotify = this.toggleSkillPointFull.value;
 	}
 
 	private void onToggleShopRefreshValueChange()
@@ -167,7 +163,7 @@ public class MobileSetting : NGUIExtraPanel<MobileSetting>
 		{
 			return;
 		}
-		KASetting.ShopRefreshNotify = this.toggleShopRefresh.value;
+		Util.KASetting.ShopRefreshNotify = this.toggleShopRefresh.value;
 	}
 
 	private void onToggleJJCValueChange()
@@ -176,7 +172,7 @@ public class MobileSetting : NGUIExtraPanel<MobileSetting>
 		{
 			return;
 		}
-		KASetting.JJCNotify = this.toggleJJC.value;
+		Util.KASetting.JJCNotify = this.toggleJJC.value;
 	}
 
 	private void onToggleToonShaderChange()
@@ -187,7 +183,7 @@ public class MobileSetting : NGUIExtraPanel<MobileSetting>
 		}
 		// The setting is stored first, then the avatar refresh is told the new value so shading
 		// changes at once rather than on the next load.
-		KASetting.IsUseToonShader = this.toggleToonShader.value;
+		Util.KASetting.IsUseToonShader = this.toggleToonShader.value;
 		SignalSlot.ExcuteRefreshAvatarToonShaderNullCallBack(this.toggleToonShader.value);
 	}
 
@@ -197,6 +193,6 @@ public class MobileSetting : NGUIExtraPanel<MobileSetting>
 		{
 			return;
 		}
-		KASetting.ActiveSkillOpen = this.toggleActiveSkill.value;
+		Util.KASetting.ActiveSkillOpen = this.toggleActiveSkill.value;
 	}
 }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
+using static Util;
 
 /// <summary>
 /// Confirmation dialog for selling a list of items; the sale request is sent only when the sell
@@ -104,7 +105,7 @@ public class MobileShopSellPanel : NGUIExtraPanel<MobileShopSellPanel>
             return false;
         }
         OnCloseUI( null );
-        NGUIExtraMan.UINotice.showNotice(I18n.ins._( "SellSuccess" ));
+        Util.NGUIExtraMan.UINotice.showNotice(I18n.ins._( "SellSuccess" ));
         return true;
     }
 

@@ -116,10 +116,10 @@ public class MobileSignHero : NGUIExtraSubWidget
         {
             // Remaining days is needDay minus sign_count, e.g. 7 - 3 shows 3; zero or below means
             // the hero was already earned.
-            if( needDay - KAPlayer.m_actNotify.sign_count > 0 )
+            if( needDay - Util.KAPlayer.m_actNotify.sign_count > 0 )
             {
                 m_labDaysExtra.text = I18n.ins._( "ExtraCntOfGetHero" );
-                setChildTxt( m_labDaysExtra.transform, "lab_cnt", ( needDay - KAPlayer.m_actNotify.sign_count ).ToString() );
+                setChildTxt( m_labDaysExtra.transform, "lab_cnt", ( needDay - Util.KAPlayer.m_actNotify.sign_count ).ToString() );
             }
             else
             {
@@ -129,10 +129,10 @@ public class MobileSignHero : NGUIExtraSubWidget
         }
         else if( m_bSelfComplete == 0 )
         {
-            if( needDay - KAPlayer.m_objNewComerRecord.day > 0 )
+            if( needDay - Util.KAPlayer.m_objNewComerRecord.day > 0 )
             {
                 m_labDaysExtra.text = I18n.ins._( "NewComerLoginExtra" );
-                setChildTxt( m_labDaysExtra.transform, "lab_cnt", ( needDay - KAPlayer.m_objNewComerRecord.day ).ToString() );
+                setChildTxt( m_labDaysExtra.transform, "lab_cnt", ( needDay - Util.KAPlayer.m_objNewComerRecord.day ).ToString() );
             }
             else
             {
@@ -210,11 +210,11 @@ public class MobileSignHero : NGUIExtraSubWidget
     {
         if( bSet )
         {
-            InitGameHeroInfo( KAMain.ServerTime.Year, KAMain.ServerTime.Month );
+            InitGameHeroInfo( Util.KAMain.ServerTime.Year, Util.KAMain.ServerTime.Month );
         }
         else
         {
-            InitNewComerGameHeroInfo( KAPlayer.m_objNewComerRecord.day );
+            InitNewComerGameHeroInfo( Util.KAPlayer.m_objNewComerRecord.day );
 
         }
         InitExtraTimeOfGetHero();

@@ -1,15 +1,8 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using ValvoLix.Roc.Node.Framework;
-using ValvoLix.Roc.Node.Scene;
-using ValvoLix.Roc.UI;
-using Tordavex;
-using Tordavex.Roc.ConfigProtocol;
-using ValvoLix.Roc.Utility;
 using com.tortemex.game.protocol.game;
-using Util;
-using _mess = com.tortemex.game.protocol.MessageMinorType;
+using static Util;
 
 /// <summary>
 /// Rates eight areas of hero and pet growth against a configured tier table, shows each rating as a
@@ -41,9 +34,9 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 		base.starting();
 		// Rating parameters depend on the player's hero level: how many top heroes and pets count,
 		// and the weight each carries.
-		MobConf.MobHeroRatingParamInfo mobHeroRatingParamInfo = ConfMan.ins.MobConf.getMobHeroRatingParamInfo(KAHero.level);
-		List<Summon> maxCsSummons = KAStorage.getMaxCsSummons(mobHeroRatingParamInfo.info.summonNumber + mobHeroRatingParamInfo.info.summonOtherNumber);
-		List<Hero> maxCsHeros = KAStorage.getMaxCsHeros(mobHeroRatingParamInfo.info.number + mobHeroRatingParamInfo.info.otherNumber);
+		MobConf.MobHeroRatingParamInfo mobHeroRatingParamInfo = ConfMan.ins.MobConf.getMobHeroRatingParamInfo(Util.KAHero.level);
+		List<Summon> maxCsSummons = Util.KAStorage.getMaxCsSummons(mobHeroRatingParamInfo.info.summonNumber + mobHeroRatingParamInfo.info.summonOtherNumber);
+		List<Hero> maxCsHeros = Util.KAStorage.getMaxCsHeros(mobHeroRatingParamInfo.info.number + mobHeroRatingParamInfo.info.otherNumber);
 		// Keyed by StrengthenHelperType: dictionary holds the weighted score and later the
 		// progress inside its tier, dictionary2 the tier score name, dictionary3 the tier id, and
 		// dictionary4 whether a tier has been found.
@@ -375,13 +368,13 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 		case StrengthenHelperType.Hero_StarUp:
 		{
 			MobileArmy mobileArmy = MobileArmy.Show(ShowHeroDetailType.EQUIP);
-			mobileArmy.setup(KAHero.selfHero);
+			mobileArmy.setup(Util.KAHero.selfHero);
 			return;
 		}
 		case StrengthenHelperType.Hero_SkillUp:
 		{
 			MobileArmy mobileArmy2 = MobileArmy.Show(ShowHeroDetailType.SKILL);
-			mobileArmy2.setup(KAHero.selfHero);
+			mobileArmy2.setup(Util.KAHero.selfHero);
 			return;
 		}
 		case StrengthenHelperType.Hero_talent:
@@ -391,11 +384,11 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 			if (!KAPlayer.IsUnlock(GameFunctionType.HERO_TALENT, false))
 			{
 				GameSystemConf.NewFunctionInfo newFunctionInfo = ConfMan.ins.GameSystemConf.getNewFunctionInfo(13);
-				NGUIExtraMan.UINotice.showNotice(string.Format(Singleton<I18n>.ins._("need Lv.{0}open"), newFunctionInfo.newFunctionInfo.openLv));
+				Util.NGUIExtraMan.UINotice.showNotice(string.Format(Singleton<I18n>.ins._("need Lv.{0}open"), newFunctionInfo.newFunctionInfo.openLv));
 				return;
 			}
 			MobileHeroTalent mobileHeroTalent = MobileHeroTalent.Show();
-			mobileHeroTalent.setup(KAHero.selfHero, null, null);
+			mobileHeroTalent.setup(Util.KAHero.selfHero, null, null);
 			return;
 		}
 		case StrengthenHelperType.Hero_rune:
@@ -403,11 +396,11 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 			if (!KAPlayer.IsUnlock(GameFunctionType.HERO_RUNE, false))
 			{
 				GameSystemConf.NewFunctionInfo newFunctionInfo2 = ConfMan.ins.GameSystemConf.getNewFunctionInfo(14);
-				NGUIExtraMan.UINotice.showNotice(string.Format(Singleton<I18n>.ins._("need Lv.{0}open"), newFunctionInfo2.newFunctionInfo.openLv));
+				Util.NGUIExtraMan.UINotice.showNotice(string.Format(Singleton<I18n>.ins._("need Lv.{0}open"), newFunctionInfo2.newFunctionInfo.openLv));
 				return;
 			}
 			MobileHeroRune mobileHeroRune = MobileHeroRune.Show();
-			mobileHeroRune.setup(KAHero.selfHero, null, null);
+			mobileHeroRune.setup(Util.KAHero.selfHero, null, null);
 			return;
 		}
 		case StrengthenHelperType.GF_StarUp:
@@ -420,7 +413,7 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 			else
 			{
 				GameSystemConf.NewFunctionInfo newFunctionInfo3 = ConfMan.ins.GameSystemConf.getNewFunctionInfo(21);
-				NGUIExtraMan.UINotice.showNotice(string.Format(Singleton<I18n>.ins._("need Lv.{0}open"), newFunctionInfo3.newFunctionInfo.openLv));
+				Util.NGUIExtraMan.UINotice.showNotice(string.Format(Singleton<I18n>.ins._("need Lv.{0}open"), newFunctionInfo3.newFunctionInfo.openLv));
 				return;
 			}
 		}

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using ValvoLix.Roc.Protocol;
-using com.tortemex.game.protocol.common;
 using com.tortemex.game.protocol.game;
 using com.tortemex.game.protocol;
 

@@ -4,7 +4,6 @@ using com.tortemex.game.protocol.game;
 using System.Collections.Generic;
 using System.Collections;
 using System;
-using Holoville.HOTween;
 
 
 public class MobileTakePartInMatch : NGUIExtraPanel<MobileTakePartInMatch>
@@ -336,7 +335,7 @@ public class MobileTakePartInMatch : NGUIExtraPanel<MobileTakePartInMatch>
         {
             if (item.Key == Util.BattleSummonBeastSlot)
                 continue;
-            BattleUnit unit = new BattleUnit();
+            com.tortemex.game.protocol.game.BattleUnit unit = new com.tortemex.game.protocol.game.BattleUnit();
             unit.hero = item.Value.hero;
             // currentHP is truncated to int here. Values scaled by hpFactor can be fractional.
             unit.hp = (int)item.Value.currentHP;

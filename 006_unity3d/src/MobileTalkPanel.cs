@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using System;
-using Privetor;
 /*
  * 申明：这是一个通用的，基础性的剧情对话框，给后续的表现与功能预留足够的空间与接口。
  *  

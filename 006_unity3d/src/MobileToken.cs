@@ -72,7 +72,7 @@ public class MobileToken : NGUIExtraPanel<MobileToken>
         base.terminate();
     }
 
-    internal protected override void onVisible(bool visible)
+    internal override void onVisible(bool visible)
     {
         base.onVisible(visible);
     }
@@ -92,16 +92,16 @@ public class MobileToken : NGUIExtraPanel<MobileToken>
 	{
 		switch (resType) 
 		{
-		case KATokens.INDEX_DIAMOND:
+		case (int)KATokens.Type.DIAMOND:
         // Paid and free diamonds are shown as one total, so a gain of either kind pulses the same
         // label.
-        case KATokens.INDEX_FREE_DIAMOND:
+        case (int)KATokens.Type.DIAMOND_GIFT:
                 tweenScaleDiamond.Play(true);
 			break;
-		case KATokens.INDEX_GOLD:
+		case (int)KATokens.Type.GOLD:
                 tweenScaleGold.Play(true);
 			break;
-		case KATokens.INDEX_POWER:
+		case (int)KATokens.Type.POWER:
                 tweenScalePower.Play(true);
 			break;
 		}
@@ -145,16 +145,16 @@ public class MobileToken : NGUIExtraPanel<MobileToken>
 
 	void freshPower ()
 	{
-		this.labPower.text = ((int)Util.KATokens.values[KATokens.INDEX_POWER]).ToString() 
+		this.labPower.text = ((int)Util.KATokens.values[(int)KATokens.Type.POWER]).ToString() 
 			+ "/" + Util.KATokens.powerCDData.capacity;
 	}
 
 	void freshToken ()
 	{
-		int diamond = (int)Util.KATokens.values[KATokens.INDEX_DIAMOND] + 
-            (int)Util.KATokens.values[KATokens.INDEX_FREE_DIAMOND];
+		int diamond = (int)Util.KATokens.values[(int)KATokens.Type.DIAMOND] + 
+            (int)Util.KATokens.values[(int)KATokens.Type.DIAMOND_GIFT];
 		this.labDiamond.text = diamond.ToString();
-		int g = (int)Util.KATokens.values[KATokens.INDEX_GOLD];
+		int g = (int)Util.KATokens.values[(int)KATokens.Type.GOLD];
         this.labGold.text = g.ToString();
     }
 

@@ -58,7 +58,7 @@ public sealed class MobileTokenPanel : NGUIExtraSubWidget
         EventDelegate.Remove(this.btnPlayerDetail.onClick, this.onBtnDetailOnClick);
     }
 
-    internal protected override void onVisible(bool visible)
+    internal override void onVisible(bool visible)
     {
         base.onVisible(visible);
     }

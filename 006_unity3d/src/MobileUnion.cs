@@ -237,7 +237,7 @@ public class MobileUnion : NGUIExtraPanel<MobileUnion>
     void onBtnUnionSign(NGUIExtraControl sender)
     {
         // Signing is refused while energy is above the cap, to avoid wasting the reward.
-        if (Util.KATokens.values[(int)KATokens.Type.Energy] > KATokens.MaxLimitedEnegy)
+        if (Util.KATokens.values[(int)KATokens.Type.POWER] > KATokens.MaxLimitedEnegy)
         {
             Util.NGUIExtraMan.UINotice.showPrompt(Singleton<I18n>.ins._("power is max,to use it"), true, false, null, null, null, null, null, null, string.Empty, string.Empty, 3100);
             return;

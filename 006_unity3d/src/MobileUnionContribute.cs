@@ -76,7 +76,7 @@ public class MobileUnionContribute : NGUIExtraPanel<MobileUnionContribute>
 
     void setPlayerContribution()
     {
-        labContribution.text = Util.KATokens.values[(int)KATokens.Type.Unioncontribution].ToString();
+        labContribution.text = Util.KATokens.values[(int)KATokens.Type.GUILD_GOLD].ToString();
     }
 
     void setUnionMoney()

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using I18NNameByStr;
 
 using UNION_DUN = com.tortemex.game.protocol.game.UnionDungeonInfoResponse;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using I18NNameByStr;
 
 using UNION_DAMAGE_RESPONSE = com.tortemex.game.protocol.game.UnionDamageListResponse;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using I18NNameByStr;
 
 public class MobileUnionEstablish : NGUIExtraPanel<MobileUnionEstablish> {
 	public UIInput inputUnionName;

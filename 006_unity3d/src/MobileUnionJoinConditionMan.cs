@@ -1,5 +1,4 @@
 using UnityEngine;
-using I18NNameByStr;
 
 public class MobileUnionJoinConditionMan : NGUIExtraPanel<MobileUnionJoinConditionMan> {
 	public UIButton btnClose;

@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
-using Util;
-using Util.NGUIExtraMan;
+using static Util;
 
 /// <summary>
 /// Officer screen for a guild: lists join requests, opens editors for description, announcement and
@@ -79,7 +78,7 @@ public class MobileUnionMan : NGUIExtraPanel<MobileUnionMan>
 		}
 		// Without the right to change base info, the three edit buttons are hidden; the shop
 		// upgrade button stays visible either way.
-		if (!KAUnion.hasAuthorityChangeBaseInfo)
+		if (!Util.KAUnion.hasAuthorityChangeBaseInfo)
 		{
 			btnChangeAnnouncement.gameObject.SetActive(false);
 			btnChangeCondition.gameObject.SetActive(false);
@@ -124,45 +123,45 @@ public class MobileUnionMan : NGUIExtraPanel<MobileUnionMan>
 		MobileUnionAnnouncementMan window = MobileUnionAnnouncementMan.Show();
 		// Editors open one layer above this panel's top depth so they draw over it.
 		window.setup(topPanelDepth() + 1, Singleton<I18n>.ins._("union desc"), Singleton<I18n>.ins._("confirm change union desc?"),
-		             KAUnion.unionInfo.summary, changeUnionDescCallBack);
+		             Util.KAUnion.unionInfo.summary, changeUnionDescCallBack);
 	}
 	
 	void onBtnChangeAnnoucementClick()
 	{
 		MobileUnionAnnouncementMan window = MobileUnionAnnouncementMan.Show();
 		window.setup(topPanelDepth() + 1, Singleton<I18n>.ins._("union annoucement"), Singleton<I18n>.ins._("confirm change union annoucement?"),
-		             KAUnion.unionInfo.notice, changeUnionAnnoucementCallBack);
+		             Util.KAUnion.unionInfo.notice, changeUnionAnnoucementCallBack);
 	}
 	
 	void onBtnChangeJoinConditionClcik()
 	{
 		MobileUnionJoinConditionMan window = MobileUnionJoinConditionMan.Show();
-		window.setup(topPanelDepth() + 1, KAUnion.unionInfo.limit_lv, KAUnion.unionInfo.limit_combat, KAUnion.unionInfo.auto_add, changeUnionJoinCondition);
+		window.setup(topPanelDepth() + 1, Util.KAUnion.unionInfo.limit_lv, Util.KAUnion.unionInfo.limit_combat, Util.KAUnion.unionInfo.auto_add, changeUnionJoinCondition);
 	}
 	
 	void onBtnLvUpOPClick()
 	{
 		// The config entry for the next shop level; null means the shop is already at its highest
 		// level.
-		var nextLvInfo = ConfMan.ins.UnionConf.getUnionShopInfo(KAUnion.unionInfo.slv + 1);
+		var nextLvInfo = ConfMan.ins.UnionConf.getUnionShopInfo(Util.KAUnion.unionInfo.slv + 1);
 		if (nextLvInfo == null)
 		{
-			NGUIExtraMan.UINotice.showNotice(Singleton<I18n>.ins._("union shop level is max"));
+			Util.NGUIExtraMan.UINotice.showNotice(Singleton<I18n>.ins._("union shop level is max"));
 			return;
 		}
 		// Checks are ordered max level, then guild level, then wealth, so only the first unmet
 		// condition is reported.
-		if (nextLvInfo.unionShopInfo.lv > KAUnion.unionInfo.lv)
+		if (nextLvInfo.unionShopInfo.lv > Util.KAUnion.unionInfo.lv)
 		{
-			NGUIExtraMan.UINotice.showNotice(string.Format(Singleton<I18n>.ins._("need union Lv {0}"), nextLvInfo.unionShopInfo.lv));
+			Util.NGUIExtraMan.UINotice.showNotice(string.Format(Singleton<I18n>.ins._("need union Lv {0}"), nextLvInfo.unionShopInfo.lv));
 			return;
 		}
-		if (nextLvInfo.unionShopInfo.cost > KAUnion.unionInfo.wealth)
+		if (nextLvInfo.unionShopInfo.cost > Util.KAUnion.unionInfo.wealth)
 		{
-			NGUIExtraMan.UINotice.showNotice(Singleton<I18n>.ins._("union wealth is not enough!"));
+			Util.NGUIExtraMan.UINotice.showNotice(Singleton<I18n>.ins._("union wealth is not enough!"));
 			return;
 		}
-		NGUIExtraMan.UINotice.showPrompt(string.Format(Singleton<I18n>.ins._("spend {0} union wealth to lv up union shop to lv{1} "), nextLvInfo.unionShopInfo.cost, nextLvInfo.unionShopInfo.id),
+		Util.NGUIExtraMan.UINotice.showPrompt(string.Format(Singleton<I18n>.ins._("spend {0} union wealth to lv up union shop to lv{1} "), nextLvInfo.unionShopInfo.cost, nextLvInfo.unionShopInfo.id),
 		                                 false, true, new List<NGUIExtraNotice.ButtonCallback>() { lvUpShop});
 	}
 	/// <summary>
@@ -171,9 +170,9 @@ public class MobileUnionMan : NGUIExtraPanel<MobileUnionMan>
 	/// </summary>
 	void lvUpShop(object userData)
 	{
-		Util.Util.MsgSend(new UnionShopUpgradeRequest()
+		Util.MsgSend(new UnionShopUpgradeRequest()
 			{
-				uid = KAUnion.PlayerUnionId,
+				uid = Util.KAUnion.PlayerUnionId,
 			});
 	}
 	

@@ -1,8 +1,7 @@
 using System;
 using UnityEngine;
-using Util.NGUIExtraMan;
 using com.tortemex.game.protocol.game;
-using Util;
+using static Util;
 using System.Collections.Generic;
 
 /// <summary>
@@ -66,7 +65,7 @@ public class MobileUnionMemberDetail : NGUIExtraPanel<MobileUnionMemberDetail>
 		if (labMemberLiveness != null)
 			labMemberLiveness.text = unionMember.energy.ToString();
 		refreshPostLab(unionMember.role);
-		var playerPost = KAUnion.playerUunionMember.role;
+		var playerPost = Util.KAUnion.playerUunionMember.role;
 		var tPost = unionMember.role;
 		// Lower post numbers rank higher. Nothing is offered when the target ranks the same as or
 		// above the viewer, or the viewer's post is 2 or higher.

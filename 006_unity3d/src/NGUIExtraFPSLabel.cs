@@ -1,5 +1,5 @@
 using com.tortemex.game.protocol.game;
-using ValvoLix.Roc.Protocol.MessageMan;
+using static ValvoLix.Roc.Protocol.MessageMan;
 using UnityEngine;
 
 public class NGUIExtraFPSLabel : MonoBehaviour

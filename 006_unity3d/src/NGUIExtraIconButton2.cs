@@ -63,7 +63,7 @@ public class NGUIExtraIconButton2 : NGUIExtraButton
 
 
     // 設定疊圖圖層的可見性。
-    public void showOverlayer(int index, bool show)
+    public void showOverlayer(int index, bool show = true)
     {
         // Indexes past the end are ignored, but a negative index throws. A null array also throws.
         if (index < overLayers.Length && overLayers[index] != null)
@@ -79,7 +79,7 @@ public class NGUIExtraIconButton2 : NGUIExtraButton
 
 
     // 設定文字圖層的可見性。
-    public void showTextlayer(int index, bool show)
+    public void showTextlayer(int index, bool show = true)
     {
         if (index < txtLayers.Length && txtLayers[index] != null)
         {

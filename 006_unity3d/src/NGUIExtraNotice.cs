@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Holoville.HOTween;
 
 using UnityEngine;
 
@@ -24,7 +23,7 @@ public class NGUIExtraNotice : NGUIExtraPanel<NGUIExtraNotice> {
 		return CreateShow(false, "panel_notice");
 	}
 	
-	public NGUIExtraNoticePrompt showPrompt(string msg, bool showBtnClose, bool showBtnCancel, List<ButtonCallback> btnOkCBList = null, object btnOkUserData = null,
+	public NGUIExtraNoticePrompt showPrompt(string msg, bool showBtnClose = false, bool showBtnCancel = false, List<ButtonCallback> btnOkCBList = null, object btnOkUserData = null,
 	                                        List<ButtonCallback> btnCloseCBList = null, object btnCloseUserData = null, List<ButtonCallback> btnCancelCBList = null, object btnCancelUserData = null,
 	                                        string showAgainVariableName = "", string okBtnStr = "", int panelDepth = 3100) {
 		return showPrompt(msg, showBtnClose, showBtnCancel, Color.clear, Color.clear, btnOkCBList, btnOkUserData,

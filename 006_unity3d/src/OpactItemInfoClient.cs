@@ -177,7 +177,7 @@ public class OpactItemInfoClient
 		// of its type. A ty not listed here returns false.
 		switch ((OpactFuncType)_opactFuncInfo.ty)
 		{
-		case OpactFuncType.OpactFuncTypeOnceTopUp:
+		case OpactFuncType.OP_ONCE_TOP_UP:
 		{
 			OnceTopUpFuncInfo onceTopUpFuncInfo = OpactItemInfoClient.DeserializeObject<OnceTopUpFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= onceTopUpFuncInfo.min)
@@ -186,7 +186,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeAccTopUp:
+		case OpactFuncType.OP_ACCU_TOP_UP:
 		{
 			AccTopUpFuncInfo accTopUpFuncInfo = OpactItemInfoClient.DeserializeObject<AccTopUpFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= accTopUpFuncInfo.min)
@@ -195,7 +195,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeAccReduce:
+		case OpactFuncType.OP_ACCU_REDUCE:
 		{
 			AccReduceFuncInfo accReduceFuncInfo = OpactItemInfoClient.DeserializeObject<AccReduceFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= accReduceFuncInfo.min)
@@ -204,7 +204,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeAccOnline:
+		case OpactFuncType.OP_ACCU_ONLINE:
 		{
 			AccOnlineFuncInfo accOnlineFuncInfo = OpactItemInfoClient.DeserializeObject<AccOnlineFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= accOnlineFuncInfo.sec)
@@ -213,7 +213,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeAccLogin:
+		case OpactFuncType.OP_ACCU_LOGIN:
 		{
 			AccLoginFuncInfo accLoginFuncInfo = OpactItemInfoClient.DeserializeObject<AccLoginFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= accLoginFuncInfo.day)
@@ -222,7 +222,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeGoldLottery:
+		case OpactFuncType.OP_GOLD_LOTTERY:
 		{
 			GoldLotteryFuncInfo goldLotteryFuncInfo = OpactItemInfoClient.DeserializeObject<GoldLotteryFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= goldLotteryFuncInfo.count)
@@ -231,7 +231,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeDiaLottery:
+		case OpactFuncType.OP_DIA_LOTTERY:
 		{
 			DiaLotteryFuncInfo diaLotteryFuncInfo = OpactItemInfoClient.DeserializeObject<DiaLotteryFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= diaLotteryFuncInfo.count)
@@ -240,7 +240,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeRuneLottery:
+		case OpactFuncType.OP_RUNE_LOTTERY:
 		{
 			RuneLotteryFuncInfo runeLotteryFuncInfo = OpactItemInfoClient.DeserializeObject<RuneLotteryFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= runeLotteryFuncInfo.count)
@@ -249,7 +249,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeJJCFight:
+		case OpactFuncType.OP_JJC_FIGHT:
 		{
 			JJCFightFuncInfo jjcfightFuncInfo = OpactItemInfoClient.DeserializeObject<JJCFightFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= jjcfightFuncInfo.count)
@@ -258,7 +258,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypePeakCombat:
+		case OpactFuncType.OP_ACC_COMBAT:
 		{
 			PeakCombatFuncInfo peakCombatFuncInfo = OpactItemInfoClient.DeserializeObject<PeakCombatFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= peakCombatFuncInfo.combat)
@@ -267,7 +267,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeAccLevel:
+		case OpactFuncType.OP_ACC_LEVEL:
 		{
 			AccLevelFuncInfo accLevelFuncInfo = OpactItemInfoClient.DeserializeObject<AccLevelFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= accLevelFuncInfo.level)
@@ -276,7 +276,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeDungeonFight:
+		case OpactFuncType.OP_DUNGEON:
 		{
 			DungeonFightFuncInfo dungeonFightFuncInfo = OpactItemInfoClient.DeserializeObject<DungeonFightFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= dungeonFightFuncInfo.count)
@@ -285,7 +285,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeItem:
+		case OpactFuncType.OP_ITEM:
 		{
 			ItemFuncInfo itemFuncInfo = OpactItemInfoClient.DeserializeObject<ItemFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= itemFuncInfo.count)
@@ -294,7 +294,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeTaskScore:
+		case OpactFuncType.OP_SCORE:
 		{
 			TaskScoreFuncInfo taskScoreFuncInfo = OpactItemInfoClient.DeserializeObject<TaskScoreFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= taskScoreFuncInfo.score)
@@ -303,7 +303,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeCostItem:
+		case OpactFuncType.OP_ITEM_COST:
 		{
 			ItemCostFuncInfo itemCostFuncInfo = OpactItemInfoClient.DeserializeObject<ItemCostFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= itemCostFuncInfo.count)
@@ -312,7 +312,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeGetItem:
+		case OpactFuncType.OP_ITEM_GET:
 		{
 			ItemGetFuncInfo itemGetFuncInfo = OpactItemInfoClient.DeserializeObject<ItemGetFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= itemGetFuncInfo.count)
@@ -321,7 +321,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeHeroUpStar:
+		case OpactFuncType.OP_HERO_UP_STAR:
 		{
 			HeroUpStarFuncInfo heroUpStarFuncInfo = OpactItemInfoClient.DeserializeObject<HeroUpStarFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= heroUpStarFuncInfo.star)
@@ -330,7 +330,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeGetHeroQuaNum:
+		case OpactFuncType.OP_HERO_QUA:
 		{
 			HeroQuaNumFuncInfo heroQuaNumFuncInfo = OpactItemInfoClient.DeserializeObject<HeroQuaNumFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= heroQuaNumFuncInfo.count)
@@ -339,7 +339,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeGetHeroStarNum:
+		case OpactFuncType.OP_HERO_STAR:
 		{
 			HeroStarNumFuncInfo heroStarNumFuncInfo = OpactItemInfoClient.DeserializeObject<HeroStarNumFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= heroStarNumFuncInfo.count)
@@ -348,7 +348,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeGetHeroSkillNum:
+		case OpactFuncType.OP_HERO_SKILL:
 		{
 			HeroSkillFuncInfo heroSkillFuncInfo = OpactItemInfoClient.DeserializeObject<HeroSkillFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= heroSkillFuncInfo.count)
@@ -357,7 +357,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeGetSummonSkillNum:
+		case OpactFuncType.OP_SUMMON_SKILL:
 		{
 			SummonSkillFuncInfo summonSkillFuncInfo = OpactItemInfoClient.DeserializeObject<SummonSkillFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= summonSkillFuncInfo.count)
@@ -366,7 +366,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeBonusGet:
+		case OpactFuncType.OP_BONUS_GET:
 		{
 			BonusGetFuncInfo bonusGetFuncInfo = OpactItemInfoClient.DeserializeObject<BonusGetFuncInfo>(_opactFuncInfo.fn);
 			// BonusGet needs proc to equal bid exactly. Going past it does not count.
@@ -376,7 +376,7 @@ public class OpactItemInfoClient
 			}
 			break;
 		}
-		case OpactFuncType.OpactFuncTypeVIPGet:
+		case OpactFuncType.OP_VIP:
 		{
 			VIPFuncInfo vipfuncInfo = OpactItemInfoClient.DeserializeObject<VIPFuncInfo>(_opactFuncInfo.fn);
 			if (opactFuncProc.proc >= vipfuncInfo.vip)
@@ -411,7 +411,7 @@ public class OpactItemInfoClient
 		}
 		switch ((OpactFuncType)_opactFuncInfo.ty)
 		{
-		case OpactFuncType.OpactFuncTypeOnceTopUp:
+		case OpactFuncType.OP_ONCE_TOP_UP:
 		{
 			OnceTopUpFuncInfo onceTopUpFuncInfo = OpactItemInfoClient.DeserializeObject<OnceTopUpFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -423,7 +423,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeAccTopUp:
+		case OpactFuncType.OP_ACCU_TOP_UP:
 		{
 			AccTopUpFuncInfo accTopUpFuncInfo = OpactItemInfoClient.DeserializeObject<AccTopUpFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -435,7 +435,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeAccReduce:
+		case OpactFuncType.OP_ACCU_REDUCE:
 		{
 			AccReduceFuncInfo accReduceFuncInfo = OpactItemInfoClient.DeserializeObject<AccReduceFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -447,7 +447,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeAccOnline:
+		case OpactFuncType.OP_ACCU_ONLINE:
 		{
 			AccOnlineFuncInfo accOnlineFuncInfo = OpactItemInfoClient.DeserializeObject<AccOnlineFuncInfo>(_opactFuncInfo.fn);
 			// A zero target in seconds shows no progress text.
@@ -464,7 +464,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeAccLogin:
+		case OpactFuncType.OP_ACCU_LOGIN:
 		{
 			AccLoginFuncInfo accLoginFuncInfo = OpactItemInfoClient.DeserializeObject<AccLoginFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -476,7 +476,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeGoldLottery:
+		case OpactFuncType.OP_GOLD_LOTTERY:
 		{
 			GoldLotteryFuncInfo goldLotteryFuncInfo = OpactItemInfoClient.DeserializeObject<GoldLotteryFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -488,7 +488,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeDiaLottery:
+		case OpactFuncType.OP_DIA_LOTTERY:
 		{
 			DiaLotteryFuncInfo diaLotteryFuncInfo = OpactItemInfoClient.DeserializeObject<DiaLotteryFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -500,7 +500,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeRuneLottery:
+		case OpactFuncType.OP_RUNE_LOTTERY:
 		{
 			RuneLotteryFuncInfo runeLotteryFuncInfo = OpactItemInfoClient.DeserializeObject<RuneLotteryFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -512,7 +512,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeJJCFight:
+		case OpactFuncType.OP_JJC_FIGHT:
 		{
 			JJCFightFuncInfo jjcfightFuncInfo = OpactItemInfoClient.DeserializeObject<JJCFightFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -524,7 +524,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypePeakCombat:
+		case OpactFuncType.OP_ACC_COMBAT:
 		{
 			PeakCombatFuncInfo peakCombatFuncInfo = OpactItemInfoClient.DeserializeObject<PeakCombatFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -536,7 +536,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeAccLevel:
+		case OpactFuncType.OP_ACC_LEVEL:
 		{
 			AccLevelFuncInfo accLevelFuncInfo = OpactItemInfoClient.DeserializeObject<AccLevelFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -548,7 +548,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeDungeonFight:
+		case OpactFuncType.OP_DUNGEON:
 		{
 			DungeonFightFuncInfo dungeonFightFuncInfo = OpactItemInfoClient.DeserializeObject<DungeonFightFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -560,7 +560,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeItem:
+		case OpactFuncType.OP_ITEM:
 		{
 			ItemFuncInfo itemFuncInfo = OpactItemInfoClient.DeserializeObject<ItemFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -572,7 +572,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeTaskScore:
+		case OpactFuncType.OP_SCORE:
 		{
 			TaskScoreFuncInfo taskScoreFuncInfo = OpactItemInfoClient.DeserializeObject<TaskScoreFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -584,7 +584,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeCostItem:
+		case OpactFuncType.OP_ITEM_COST:
 		{
 			ItemCostFuncInfo itemCostFuncInfo = OpactItemInfoClient.DeserializeObject<ItemCostFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -596,7 +596,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeGetItem:
+		case OpactFuncType.OP_ITEM_GET:
 		{
 			ItemGetFuncInfo itemGetFuncInfo = OpactItemInfoClient.DeserializeObject<ItemGetFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -608,7 +608,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeHeroUpStar:
+		case OpactFuncType.OP_HERO_UP_STAR:
 		{
 			HeroUpStarFuncInfo heroUpStarFuncInfo = OpactItemInfoClient.DeserializeObject<HeroUpStarFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -620,7 +620,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeGetHeroQuaNum:
+		case OpactFuncType.OP_HERO_QUA:
 		{
 			HeroQuaNumFuncInfo heroQuaNumFuncInfo = OpactItemInfoClient.DeserializeObject<HeroQuaNumFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -632,7 +632,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeGetHeroStarNum:
+		case OpactFuncType.OP_HERO_STAR:
 		{
 			HeroStarNumFuncInfo heroStarNumFuncInfo = OpactItemInfoClient.DeserializeObject<HeroStarNumFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -644,7 +644,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeGetHeroSkillNum:
+		case OpactFuncType.OP_HERO_SKILL:
 		{
 			HeroSkillFuncInfo heroSkillFuncInfo = OpactItemInfoClient.DeserializeObject<HeroSkillFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -656,7 +656,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeGetSummonSkillNum:
+		case OpactFuncType.OP_SUMMON_SKILL:
 		{
 			SummonSkillFuncInfo summonSkillFuncInfo = OpactItemInfoClient.DeserializeObject<SummonSkillFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]
@@ -668,7 +668,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeBonusGet:
+		case OpactFuncType.OP_BONUS_GET:
 		{
 			BonusGetFuncInfo bonusGetFuncInfo = OpactItemInfoClient.DeserializeObject<BonusGetFuncInfo>(_opactFuncInfo.fn);
 			// bid is shown as the right-hand number, although IsProcFinish matches it by equality.
@@ -681,7 +681,7 @@ public class OpactItemInfoClient
 				")"
 			});
 		}
-		case OpactFuncType.OpactFuncTypeVIPGet:
+		case OpactFuncType.OP_VIP:
 		{
 			VIPFuncInfo vipfuncInfo = OpactItemInfoClient.DeserializeObject<VIPFuncInfo>(_opactFuncInfo.fn);
 			return string.Concat(new object[]

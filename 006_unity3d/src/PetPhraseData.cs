@@ -1,12 +1,6 @@
 using UnityEngine;
-using ValvoLix.Roc.Node.Framework;
-using ValvoLix.Roc.Node.Scene;
-using ValvoLix.Roc.UI;
-using Tordavex;
-using Tordavex.Roc.ConfigProtocol;
 using com.tortemex.game.protocol.game;
-using KAImage;
-using Util;
+using static Util;
 
 /// <summary>
 /// Holds one pet phrase string and its type; petPhraseStr starts empty rather than null.

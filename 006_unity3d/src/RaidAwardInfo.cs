@@ -1,9 +1,9 @@
 using System.Collections.Generic;
-using Util;
+using static Util;
 using com.tortemex.game.protocol;
 using com.conf.game.protocol;
 using com.tortemex.game.protocol.game;
-using com.conf.game.protocol.ItemConf;
+using static ItemConf;
 
 public class RaidAwardInfo
 {

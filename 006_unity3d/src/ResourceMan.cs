@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using UnityEngine;
-using Pathfinding.Serialization.JsonFx;
 
 //	 Main manager for all assets loading.
 //

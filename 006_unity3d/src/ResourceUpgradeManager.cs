@@ -4,8 +4,7 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Collections.Generic;
 using UnityEngine;
-using Game.Event;
-using NGUIExtraNotice;
+using static NGUIExtraNotice;
 
 public class ResourceUpgradeManager : Singleton<ResourceUpgradeManager>
 {

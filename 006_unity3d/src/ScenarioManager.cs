@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using ValvoLix.Roc.Protocol;
-using ValvoLix.Roc.Protocol.MessageMan;
+using static ValvoLix.Roc.Protocol.MessageMan;
 using UnityEngine;
 
 ///-----------------------------------------------

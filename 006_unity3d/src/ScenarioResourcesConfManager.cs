@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using game.data;
 using UnityEngine;
-using com.net.conf;
 
 /// <summary>
 /// Lookup of scenario resource config entries by id.

@@ -1,13 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
-using com.game;
-using com.game.protocol;
-using game.data;
-using com.game.Public.Message;
-using com.game.sound;
 using System;
 
-using com.net.conf;
 
 /// <summary>
 /// 场景配置管理

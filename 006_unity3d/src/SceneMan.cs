@@ -2,7 +2,6 @@ using System;
 
 using UnityEngine;
 
-using ValvoLix.Roc.MICO;
 using ValvoLix.Roc.Protocol;
 
 public sealed class SceneMan
@@ -150,7 +149,7 @@ public sealed class SceneMan
 			dh.transform.parent = lha.parent;
 		}
 
-		dh.setup(lha.mobAppear, mri, null);
+		dh.setup(lha.mobAppear, mri, null, false);
 
 		if (lha.loaded != null)
 		{

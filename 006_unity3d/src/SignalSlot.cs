@@ -1,7 +1,5 @@
 using UnityEngine;
 using System;
-using game.data;
-using com.game.Public.Message;
 
 /// <summary>
 /// Static event hub: each event has a matching Excute method that raises it only when at least one

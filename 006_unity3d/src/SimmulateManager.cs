@@ -152,7 +152,7 @@ public class SimmulateManager : MonoBehaviour
         }
         ClientHero clientHero = new ClientHero();
         // Slot 6 marks the row as a monster.
-        clientHero.heroType = slot == 6 ? ClientHeroType.MONSTER : ClientHeroType.HERO;
+        clientHero.heroType = slot == 6 ? ClientHeroType.Monster : ClientHeroType.Hero;
         clientHero.hero = hero;
         clientHero.resourceId = 0;
         clientHero.headpicId = 0;

@@ -471,6 +471,14 @@ public class SkillConf
     {
         public com.conf.game.protocol.SkillResourcesConf.SkillResources skillResource;
 
+        /// <summary>The skill resource types whose skills keep the camera where it is.</summary>
+        public enum SkillEffectType
+        {
+            Attack_Curses = 1, ShentunMieKaizhang, Single_Mimimi, jiqiaoxiaoguo_jianshang, jiqiaoxiaoguo_jianhuifu_fn,
+            jiqiaoxiaoguo_jianshanghuifu_f, jiqiaoxiaoguo_jianfashangqiangdu_f, jiqiaoxiaoguo_jianwufahuifu_f, jiqiaoxiaoguo_zengshang,
+            jiqiaoxiaoguo_zenghui, QiuMengjue, jiqiaoxiaoguo_hu, au_xilian, au_shenmifaqiang,
+        }
+
         private List<SkillCameraResource> skillCameraList = new List<SkillCameraResource>();
         private List<string> fxResourceName = new List<string>();
 

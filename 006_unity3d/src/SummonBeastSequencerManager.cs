@@ -132,7 +132,7 @@ public class SummonBeastSequencerManager : Singleton<SummonBeastSequencerManager
 	/// Repeat calls with an ID already in LoadingSBSequenceList return at once, so each beast is
 	/// requested only once.
 	/// </summary>
-	public void InitSummonBeastSequence(int summonBeastID, SkillConf.SkillResource activeSkillResource)
+	public void InitSummonBeastSequence(int summonBeastID, SkillConf.SkillResource activeSkillResource = null)
 	{
 		if(LoadingSBSequenceList.Contains(summonBeastID))
 			return;

@@ -1,6 +1,7 @@
 using UnityEngine;
 using com.tortemex.game.protocol;
-using ValvoLix.Roc.Protocol.MessageMan;
+using game = com.tortemex.game.protocol.game;
+using static ValvoLix.Roc.Protocol.MessageMan;
 
 /// <summary>
 /// Sends a keep-alive tick every 50 seconds while a guild dungeon battle is active, and stops

@@ -2,10 +2,8 @@ using UnityEngine;
 using System.Collections;
 using ValvoLix.Roc.Protocol;
 using com.tortemex.game.protocol.game;
-using game_serializer;
 using System.Collections.Generic;
-using conf_protocol;
-using ItemConf;
+using static ItemConf;
 
 public class circusRiding : MonoBehaviour {
     public static circusRiding instance;

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using ItemConf;
+using static ItemConf;
 using ValvoLix.Roc.Protocol;
 using com.tortemex.game.protocol.game;
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using ItemConf;
+using static ItemConf;
 using com.tortemex.game.protocol;
 
 /// <summary>

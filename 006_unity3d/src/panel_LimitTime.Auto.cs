@@ -1,9 +1,9 @@
-using com.tortemex.game.protocol.conf;
 using com.tortemex.game.protocol.game;
 using System;
 using System.Collections.Generic;
 using ValvoLix.Roc.Protocol;
 using UnityEngine;
+using Action = System.Action;
 
 public partial class panel_LimitTime : NGUIExtraPanel<panel_LimitTime>
 {

@@ -95,6 +95,8 @@ public class UIGrid : UIWidgetContainer
 
 	public bool RemoveChild(int index) { return RemoveChild(GetChild(index)); }
 
+	public bool Remove(Transform trans) { return RemoveChild(trans); }
+
 	/// <summary>Destroys every child except the prototype.</summary>
 	public void RemoveAllChild()
 	{

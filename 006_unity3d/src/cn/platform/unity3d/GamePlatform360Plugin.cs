@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using cs;
-using cs.push;
-using cs.push.config;
 using MiniJSON;
-using Util;
+using static Util;
 
 namespace cn.platform.unity3d
 {
@@ -54,15 +51,15 @@ namespace cn.platform.unity3d
 					long cash = (long)dic["cash"];
 					
 					//玩家角色名称
-					string roleName = KAHero.roleName;
+					string roleName = Util.KAHero.roleName;
 					//玩家角色Id
-					string roleId = KAHero.roleId.ToString();
+					string roleId = Util.KAHero.roleId.ToString();
 					//玩家等级
-					int level = KAHero.level;
+					int level = Util.KAHero.level;
 					//当前区服Id
-					string serverID = KAURLMgr.SelectedSrvInfo.id;
+					string serverID = Util.KAURLMgr.SelectedSrvInfo.id;
 					//当前区服名称
-					string serverName = KAURLMgr.SelectedSrvInfo.name;
+					string serverName = Util.KAURLMgr.SelectedSrvInfo.name;
 					
 					pay(order_id, goods_name, goods_desc, (int)cash, goods_app_id, goods_id, roleName, roleId, level, serverID, serverName);
 					break;

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using cs;
-using cs.push;
-using cs.push.config;
 using MiniJSON;
-using Util;
+using static Util;
 
 namespace cn.platform.unity3d
 {
@@ -44,42 +41,42 @@ namespace cn.platform.unity3d
 			case EVENT.CREAT_ROLE_REQ:	
 				
 				//当前区服Id
-				string serverID_1 = KAURLMgr.SelectedSrvInfo.id;
+				string serverID_1 = Util.KAURLMgr.SelectedSrvInfo.id;
 				//当前区服名称
-				string serverName_1 = KAURLMgr.SelectedSrvInfo.name;
+				string serverName_1 = Util.KAURLMgr.SelectedSrvInfo.name;
 				//玩家角色Id
-				string roleId_1 = KAHero.roleId.ToString();
+				string roleId_1 = Util.KAHero.roleId.ToString();
 				//玩家角色名称
-				string roleName_1 = KAHero.roleName;
+				string roleName_1 = Util.KAHero.roleName;
 				//玩家等级
-				int level_1 = KAHero.level;
+				int level_1 = Util.KAHero.level;
 				createRole(serverID_1, serverName_1, roleId_1, roleName_1, level_1);
 				break;
 			case EVENT.ENTER_GAME_REQ:	
 				
 				//当前区服Id
-				string serverID_2 = KAURLMgr.SelectedSrvInfo.id;
+				string serverID_2 = Util.KAURLMgr.SelectedSrvInfo.id;
 				//当前区服名称
-				string serverName_2 = KAURLMgr.SelectedSrvInfo.name;
+				string serverName_2 = Util.KAURLMgr.SelectedSrvInfo.name;
 				//玩家角色Id
-				string roleId_2 = KAHero.roleId.ToString();
+				string roleId_2 = Util.KAHero.roleId.ToString();
 				//玩家角色名称
-				string roleName_2 = KAHero.roleName;
+				string roleName_2 = Util.KAHero.roleName;
 				//玩家等级
-				int level_2 = KAHero.level;
+				int level_2 = Util.KAHero.level;
 				enterGame(serverID_2, serverName_2, roleId_2, roleName_2, level_2);
 				break;
 			case EVENT.PLAYER_LVUP_REQ:	
 				//当前区服Id
-				string serverID_3 = KAURLMgr.SelectedSrvInfo.id;
+				string serverID_3 = Util.KAURLMgr.SelectedSrvInfo.id;
 				//当前区服名称
-				string serverName_3 = KAURLMgr.SelectedSrvInfo.name;
+				string serverName_3 = Util.KAURLMgr.SelectedSrvInfo.name;
 				//玩家角色Id
-				string roleId_3 = KAHero.roleId.ToString();
+				string roleId_3 = Util.KAHero.roleId.ToString();
 				//玩家角色名称
-				string roleName_3 = KAHero.roleName;
+				string roleName_3 = Util.KAHero.roleName;
 				//玩家等级
-				int level_3 = KAHero.level;
+				int level_3 = Util.KAHero.level;
 
 				playerLvUp(serverID_3, serverName_3, roleId_3, roleName_3, level_3);
 				break;
@@ -98,15 +95,15 @@ namespace cn.platform.unity3d
 				long cash = (long)dic["cash"];
 				
 				//玩家角色名称
-				string roleName = KAHero.roleName;
+				string roleName = Util.KAHero.roleName;
 				//玩家角色Id
-				string roleId = KAHero.roleId.ToString();
+				string roleId = Util.KAHero.roleId.ToString();
 				//玩家等级
-				int level = KAHero.level;
+				int level = Util.KAHero.level;
 				//当前区服Id
-				string serverID = KAURLMgr.SelectedSrvInfo.id;
+				string serverID = Util.KAURLMgr.SelectedSrvInfo.id;
 				//当前区服名称
-				string serverName = KAURLMgr.SelectedSrvInfo.name;
+				string serverName = Util.KAURLMgr.SelectedSrvInfo.name;
 				
 				pay(order_id, goods_name, goods_desc, (int)cash, goods_app_id, goods_id, roleName, roleId, level, serverID, serverName);
 				break;
@@ -181,7 +178,7 @@ namespace cn.platform.unity3d
 		{
 			if (Application.platform == RuntimePlatform.IPhonePlayer){
 			} else if (Application.platform == RuntimePlatform.Android){
-				BAIDUSDKForAndroid.getInstance().enterGame(serverID, serverName, roleId, roleName, level, KAPlayer.CreatePlayerTime / 1000);
+				BAIDUSDKForAndroid.getInstance().enterGame(serverID, serverName, roleId, roleName, level, Util.KAPlayer.CreatePlayerTime / 1000);
 			}
 		}
 		//playerLvUp

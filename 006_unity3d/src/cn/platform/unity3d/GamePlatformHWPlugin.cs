@@ -1,6 +1,5 @@
 using UnityEngine;
-using ValvoLix.Roc.Protocol.MessageMan;
-using cn.customer.unity3d;
+using static ValvoLix.Roc.Protocol.MessageMan;
 using cn.platform.unity3d;
 using ValvoLix.Roc.Protocol;
 using System.Collections.Generic;

@@ -1,9 +1,8 @@
 using System.IO;
 using System;
 using UnityEngine;
-using ValvoLix.Roc.Protocol.MessageMan;
+using static ValvoLix.Roc.Protocol.MessageMan;
 using System.Collections;
-using cn.customer.unity3d;
 using cn.platform.unity3d;
 using ValvoLix.Roc.Protocol;
 using System.Collections.Generic;

@@ -1,7 +1,5 @@
 using UnityEngine;
-using cs_basic;
-using Util;
-using LitJson;
+using static Util;
 using System.Collections.Generic;
 
 namespace cn.platform.unity3d

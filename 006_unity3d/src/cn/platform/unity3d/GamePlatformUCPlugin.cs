@@ -1,7 +1,5 @@
 using UnityEngine;
-using Util;
-using cs_basic;
-using common;
+using static Util;
 using System.Collections.Generic;
 using MiniJSON;
 
@@ -54,16 +52,16 @@ namespace cn.platform.unity3d
 			case EVENT.CREAT_ROLE_REQ:
                 // Role, server and level are read from KAHero and KAURLMgr at call time, so these
                 // must be set before the request is sent; the data argument is not used.
-                createRole(KAURLMgr.SelectedSrvInfo.id, KAURLMgr.SelectedSrvInfo.name, KAHero.roleId.ToString()
-                    , KAHero.roleName, KAHero.level);
+                createRole(Util.KAURLMgr.SelectedSrvInfo.id, Util.KAURLMgr.SelectedSrvInfo.name, Util.KAHero.roleId.ToString()
+                    , Util.KAHero.roleName, Util.KAHero.level);
 				break;
 			case EVENT.ENTER_GAME_REQ:
-                enterGame(KAURLMgr.SelectedSrvInfo.id, KAURLMgr.SelectedSrvInfo.name, KAHero.roleId.ToString()
-                    , KAHero.roleName, KAHero.level);
+                enterGame(Util.KAURLMgr.SelectedSrvInfo.id, Util.KAURLMgr.SelectedSrvInfo.name, Util.KAHero.roleId.ToString()
+                    , Util.KAHero.roleName, Util.KAHero.level);
 				break;
 			case EVENT.PLAYER_LVUP_REQ:
-                playerLvUp(KAURLMgr.SelectedSrvInfo.id, KAURLMgr.SelectedSrvInfo.name, KAHero.roleId.ToString()
-                    , KAHero.roleName, KAHero.level);
+                playerLvUp(Util.KAURLMgr.SelectedSrvInfo.id, Util.KAURLMgr.SelectedSrvInfo.name, Util.KAHero.roleId.ToString()
+                    , Util.KAHero.roleName, Util.KAHero.level);
                 break;
             case EVENT.PAY_COIN_REQ:
                 // Expects a JSON object with string fields order_id, goods_id, goods_name,
@@ -78,8 +76,8 @@ namespace cn.platform.unity3d
                 // MiniJSON returns integers as long, so cash must be unboxed as long before
                 // narrowing; a value above int.MaxValue wraps when cast to int.
                 long price = (long)dic["cash"];
-                pay(orderID, goodsName, goodsDesc, (int)price, goodsAppId,goodsId,KAHero.roleName,KAHero.roleId.ToString(),KAHero.level,
-                    KAURLMgr.SelectedSrvInfo.id, KAURLMgr.SelectedSrvInfo.name);
+                pay(orderID, goodsName, goodsDesc, (int)price, goodsAppId,goodsId,Util.KAHero.roleName,Util.KAHero.roleId.ToString(),Util.KAHero.level,
+                    Util.KAURLMgr.SelectedSrvInfo.id, Util.KAURLMgr.SelectedSrvInfo.name);
                 break;
             case EVENT.STATISTICS:
                 //数据统计
@@ -185,7 +183,7 @@ namespace cn.platform.unity3d
                 // CreatePlayerTime is divided by 1000, turning milliseconds into seconds, e.g.
                 // 1500000000000 becomes 1500000000.
                 UCSDKForAndroid.getInstance().enterGame(serverID, serverName, roleId, roleName, level,
-                    KAPlayer.CreatePlayerTime / 1000);
+                    Util.KAPlayer.CreatePlayerTime / 1000);
 			}
 		}
 		
@@ -200,7 +198,7 @@ namespace cn.platform.unity3d
                 // Both creation time and current server time go through the same division by 1000
                 // into seconds.
                 UCSDKForAndroid.getInstance().playerLvUp(serverID, serverName, roleId, roleName, level,
-                    KAPlayer.CreatePlayerTime / 1000, KAMain.serverTime / 1000);
+                    Util.KAPlayer.CreatePlayerTime / 1000, Util.KAMain.serverTime / 1000);
 			}
 		}
 

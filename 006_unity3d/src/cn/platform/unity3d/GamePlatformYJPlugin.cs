@@ -1,14 +1,7 @@
 using System.Collections.Generic;
-using UnityLoaderCommon;
-using NGUIExtraNotice = NGUIExtraMan.NGUIExtraNotice;
-using Util;
+using static Util;
 using UnityEngine;
-using Mono.Sockets;
-using GameSerializer;
-using Game_Serializer.Process;
-using Common_Serializer.ExInclude;
 using MiniJSON;
-using Common.Config;
 using cn.platform.unity3d;
 
 namespace cn.platform.unity3d
@@ -67,14 +60,14 @@ namespace cn.platform.unity3d
 			case GamePlatformPlugin.EVENT.CREAT_ROLE_REQ:
 				// Server and role values come from global state at dispatch time, so they must
 				// already be set when the event fires.
-				createRole(KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name,KAHero.roleId.ToString(),KAHero.roleName,KAHero.level);
+				createRole(Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name,Util.KAHero.roleId.ToString(),Util.KAHero.roleName,Util.KAHero.level);
 				break;
 			case GamePlatformPlugin.EVENT.ENTER_GAME_REQ:
-				enterGame(KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name,KAHero.roleId.ToString(),KAHero.roleName,KAHero.level);
+				enterGame(Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name,Util.KAHero.roleId.ToString(),Util.KAHero.roleName,Util.KAHero.level);
 				break;
 			case GamePlatformPlugin.EVENT.PLAYER_LVUP_REQ:
 				
-				playerLvUp(KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name,KAHero.roleId.ToString(),KAHero.roleName,KAHero.level);
+				playerLvUp(Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name,Util.KAHero.roleId.ToString(),Util.KAHero.roleName,Util.KAHero.level);
 				break;
 			case GamePlatformPlugin.EVENT.PAY_COIN_REQ:
 				
@@ -93,7 +86,7 @@ namespace cn.platform.unity3d
 				
 				// The int cast wraps amounts beyond int range in an unchecked context, e.g.
 				// 3000000000 becomes -1294967296.
-				pay(orderId,goodsName,goodsDesc,(int)cash,goodsAppId,goodsId,KAHero.roleName,KAHero.roleId.ToString(),KAHero.level,KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name);
+				pay(orderId,goodsName,goodsDesc,(int)cash,goodsAppId,goodsId,Util.KAHero.roleName,Util.KAHero.roleId.ToString(),Util.KAHero.level,Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name);
 				break;
 			case GamePlatformPlugin.EVENT.STATISTICS:
 				Statistics(data);
@@ -144,12 +137,12 @@ namespace cn.platform.unity3d
 			} else if (Application.platform == RuntimePlatform.Android) {
 				// Only platformId "61" shows the in-game confirm prompt and quits directly. All
 				// other ids hand quitting to the SDK.
-				if(KAPlatformPlugin.platformId == "61")
+				if(Util.KAPlatformPlugin.platformId == "61")
 				{
 					string tempstr = string.Format(Singleton<I18n>.ins._("Are you sure quitgame"));
 					// The single button callback is QuitGame, so confirming ends the app and the
 					// SDK quit is never called on this path.
-					NGUIExtraMan.UINotice.showPrompt(tempstr, false, true, new List<NGUIExtraNotice.ButtonCallback>() {new NGUIExtraNotice.ButtonCallback(QuitGame),},null, null, null, null, null, string.Empty, string.Empty, 3100);
+					Util.NGUIExtraMan.UINotice.showPrompt(tempstr, false, true, new List<NGUIExtraNotice.ButtonCallback>() {new NGUIExtraNotice.ButtonCallback(QuitGame),},null, null, null, null, null, string.Empty, string.Empty, 3100);
 				}
 				else{
 					YJForAndroid.getInstance().quitgame();
@@ -179,10 +172,10 @@ void QuitGame(object userData = null)
 			} else if (Application.platform == RuntimePlatform.Android) {
 				// Role-creation reporting happens only for platformId "56"; for every other id
 				// this is a no-op.
-				if(KAPlatformPlugin.platformId == "56")
+				if(Util.KAPlatformPlugin.platformId == "56")
 				{
 					// The creation time is divided by 1000 before it is passed on.
-					YJForAndroid.getInstance().CreateRole("createrole",serverID, serverName, roleId, roleName,level, KAPlayer.CreatePlayerTime/1000);
+					YJForAndroid.getInstance().CreateRole("createrole",serverID, serverName, roleId, roleName,level, Util.KAPlayer.CreatePlayerTime/1000);
 				}
 			}
 		}
@@ -191,7 +184,7 @@ void QuitGame(object userData = null)
 			if (Application.platform == RuntimePlatform.IPhonePlayer) {
 			
 			} else if (Application.platform == RuntimePlatform.Android) {
-				YJForAndroid.getInstance().enterGame(serverID, serverName, roleId, roleName,level, KAPlayer.CreatePlayerTime/1000);
+				YJForAndroid.getInstance().enterGame(serverID, serverName, roleId, roleName,level, Util.KAPlayer.CreatePlayerTime/1000);
 			}
 		}
 		
@@ -199,12 +192,12 @@ void QuitGame(object userData = null)
 			if (Application.platform == RuntimePlatform.IPhonePlayer) {
 			
 			} else if (Application.platform == RuntimePlatform.Android) {
-				if(KAPlatformPlugin.platformId == "56")
+				if(Util.KAPlatformPlugin.platformId == "56")
 				{
 					// Only platformId "56" reports level-ups. Both the creation time and the
 					// server time are divided by 1000, e.g. 1500000000123 becomes 1500000000 with
 					// integer types.
-					YJForAndroid.getInstance().playerLvUp("levelup",serverID, serverName, roleId, roleName,level, KAPlayer.CreatePlayerTime/1000,KAMain.serverTime/1000);
+					YJForAndroid.getInstance().playerLvUp("levelup",serverID, serverName, roleId, roleName,level, Util.KAPlayer.CreatePlayerTime/1000,Util.KAMain.serverTime/1000);
 				}
 			}
 		}

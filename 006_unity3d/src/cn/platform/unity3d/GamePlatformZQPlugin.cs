@@ -1,14 +1,7 @@
 using System.Collections.Generic;
-using UnityLoaderCommon;
-using NGUIExtraNotice = NGUIExtraMan.NGUIExtraNotice;
-using Util;
+using static Util;
 using UnityEngine;
-using Mono.Sockets;
-using GameSerializer;
-using Game_Serializer.Process;
-using Common_Serializer.ExInclude;
 using MiniJSON;
-using Common.Config;
 using cn.platform.unity3d;
 
 namespace cn.platform.unity3d
@@ -66,14 +59,14 @@ namespace cn.platform.unity3d
 				break;
 			case GamePlatformPlugin.EVENT.CREAT_ROLE_REQ:
 				// Server and role arguments are read from global state when the event is handled.
-				createRole(KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name,KAHero.roleId.ToString(),KAHero.roleName,KAHero.level);
+				createRole(Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name,Util.KAHero.roleId.ToString(),Util.KAHero.roleName,Util.KAHero.level);
 				break;
 			case GamePlatformPlugin.EVENT.ENTER_GAME_REQ:
-				enterGame(KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name,KAHero.roleId.ToString(),KAHero.roleName,KAHero.level);
+				enterGame(Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name,Util.KAHero.roleId.ToString(),Util.KAHero.roleName,Util.KAHero.level);
 				break;
 			case GamePlatformPlugin.EVENT.PLAYER_LVUP_REQ:
 				
-				playerLvUp(KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name,KAHero.roleId.ToString(),KAHero.roleName,KAHero.level);
+				playerLvUp(Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name,Util.KAHero.roleId.ToString(),Util.KAHero.roleName,Util.KAHero.level);
 				break;
 			case GamePlatformPlugin.EVENT.PAY_COIN_REQ:
 				
@@ -92,7 +85,7 @@ namespace cn.platform.unity3d
 				
 				// The int cast wraps values beyond int range in an unchecked context, e.g.
 				// 3000000000 becomes -1294967296.
-				pay(orderId,goodsName,goodsDesc,(int)cash,goodsAppId,goodsId,KAHero.roleName,KAHero.roleId.ToString(),KAHero.level,KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name);
+				pay(orderId,goodsName,goodsDesc,(int)cash,goodsAppId,goodsId,Util.KAHero.roleName,Util.KAHero.roleId.ToString(),Util.KAHero.level,Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name);
 				break;
 			case GamePlatformPlugin.EVENT.STATISTICS:
 				Statistics(data);
@@ -144,7 +137,7 @@ namespace cn.platform.unity3d
 				// Android quit always goes through the confirm prompt first. The SDK is told to
 				// quit only after the player confirms.
 				string tempstr = string.Format(Singleton<I18n>.ins._("Are you sure quitgame"));
-				NGUIExtraMan.UINotice.showPrompt(tempstr, false, true, new List<NGUIExtraNotice.ButtonCallback>() {new NGUIExtraNotice.ButtonCallback(QuitGame),},null, null, null, null, null, string.Empty, string.Empty, 3100);
+				Util.NGUIExtraMan.UINotice.showPrompt(tempstr, false, true, new List<NGUIExtraNotice.ButtonCallback>() {new NGUIExtraNotice.ButtonCallback(QuitGame),},null, null, null, null, null, string.Empty, string.Empty, 3100);
 				
 			}
 		}
@@ -179,7 +172,7 @@ void QuitGame(object userData = null)
 			} else if (Application.platform == RuntimePlatform.Android) {
 				// This bridge sends the server time divided by 1000, where the other bridges send
 				// the role creation time.
-				ZQSDKForAndroid.getInstance().enterGame(serverID, serverName, roleId, roleName,level, KAMain.serverTime/1000);
+				ZQSDKForAndroid.getInstance().enterGame(serverID, serverName, roleId, roleName,level, Util.KAMain.serverTime/1000);
 			}
 		}
 		

@@ -1,14 +1,7 @@
 using System.Collections.Generic;
-using UnityLoaderCommon;
-using NGUIExtraNotice = NGUIExtraMan.NGUIExtraNotice;
-using Util;
+using static Util;
 using UnityEngine;
-using Mono.Sockets;
-using GameSerializer;
-using Game_Serializer.Process;
-using Common_Serializer.ExInclude;
 using MiniJSON;
-using Common.Config;
 using cn.platform.unity3d;
 
 namespace cn.platform.unity3d
@@ -68,14 +61,14 @@ namespace cn.platform.unity3d
 				break;
 			case GamePlatformPlugin.EVENT.CREAT_ROLE_REQ:
 				// Server and role arguments come from global state at dispatch time.
-				createRole(KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name,KAHero.roleId.ToString(),KAHero.roleName,KAHero.level);
+				createRole(Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name,Util.KAHero.roleId.ToString(),Util.KAHero.roleName,Util.KAHero.level);
 				break;
 			case GamePlatformPlugin.EVENT.ENTER_GAME_REQ:
-				enterGame(KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name,KAHero.roleId.ToString(),KAHero.roleName,KAHero.level);
+				enterGame(Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name,Util.KAHero.roleId.ToString(),Util.KAHero.roleName,Util.KAHero.level);
 				break;
 			case GamePlatformPlugin.EVENT.PLAYER_LVUP_REQ:
 				
-				playerLvUp(KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name,KAHero.roleId.ToString(),KAHero.roleName,KAHero.level);
+				playerLvUp(Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name,Util.KAHero.roleId.ToString(),Util.KAHero.roleName,Util.KAHero.level);
 				break;
 			case GamePlatformPlugin.EVENT.PAY_COIN_REQ:
 				
@@ -94,7 +87,7 @@ namespace cn.platform.unity3d
 				
 				// In an unchecked context the int cast wraps large amounts, e.g. 3000000000
 				// becomes -1294967296.
-				pay(orderId,goodsName,goodsDesc,(int)cash,goodsAppId,goodsId,KAHero.roleName,KAHero.roleId.ToString(),KAHero.level,KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name);
+				pay(orderId,goodsName,goodsDesc,(int)cash,goodsAppId,goodsId,Util.KAHero.roleName,Util.KAHero.roleId.ToString(),Util.KAHero.level,Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name);
 				break;
 			case GamePlatformPlugin.EVENT.STATISTICS:
 				Statistics(data);
@@ -168,7 +161,7 @@ namespace cn.platform.unity3d
 			
 			} else if (Application.platform == RuntimePlatform.Android) {
 				// The creation time is divided by 1000 before it goes to the SDK.
-				SDK4399ForAndroid.getInstance().enterGame(serverID, serverName, roleId, roleName,level, KAPlayer.CreatePlayerTime/1000);
+				SDK4399ForAndroid.getInstance().enterGame(serverID, serverName, roleId, roleName,level, Util.KAPlayer.CreatePlayerTime/1000);
 			}
 		}
 		

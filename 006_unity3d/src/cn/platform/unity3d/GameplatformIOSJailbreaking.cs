@@ -1,14 +1,7 @@
 using System.Collections.Generic;
-using UnityLoaderCommon;
-using NGUIExtraNotice = NGUIExtraMan.NGUIExtraNotice;
-using Util;
+using static Util;
 using UnityEngine;
-using Mono.Sockets;
-using GameSerializer;
-using Game_Serializer.Process;
-using Common_Serializer.ExInclude;
 using MiniJSON;
-using Common.Config;
 using cn.platform.unity3d;
 
 namespace cn.platform.unity3d
@@ -63,14 +56,14 @@ namespace cn.platform.unity3d
 			case GamePlatformPlugin.EVENT.CREAT_ROLE_REQ:
 				// Global server and role state is still read here, so it must be set even though
 				// the handlers do nothing with it.
-				createRole(KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name,KAHero.roleId.ToString(),KAHero.roleName,KAHero.level);
+				createRole(Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name,Util.KAHero.roleId.ToString(),Util.KAHero.roleName,Util.KAHero.level);
 				break;
 			case GamePlatformPlugin.EVENT.ENTER_GAME_REQ:
-				enterGame(KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name,KAHero.roleId.ToString(),KAHero.roleName,KAHero.level);
+				enterGame(Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name,Util.KAHero.roleId.ToString(),Util.KAHero.roleName,Util.KAHero.level);
 				break;
 			case GamePlatformPlugin.EVENT.PLAYER_LVUP_REQ:
 				
-				playerLvUp(KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name,KAHero.roleId.ToString(),KAHero.roleName,KAHero.level);
+				playerLvUp(Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name,Util.KAHero.roleId.ToString(),Util.KAHero.roleName,Util.KAHero.level);
 				break;
 			case GamePlatformPlugin.EVENT.PAY_COIN_REQ:
 				 
@@ -88,7 +81,7 @@ namespace cn.platform.unity3d
 				
 				// The int cast wraps amounts beyond int range in an unchecked context, e.g.
 				// 3000000000 becomes -1294967296.
-				pay(orderId,goodsName,goodsDesc,(int)cash,goodsAppId,goodsId,KAHero.roleName,KAHero.roleId.ToString(),KAHero.level,KAURLMgr.SelectedSrvInfo.id,KAURLMgr.SelectedSrvInfo.name);
+				pay(orderId,goodsName,goodsDesc,(int)cash,goodsAppId,goodsId,Util.KAHero.roleName,Util.KAHero.roleId.ToString(),Util.KAHero.level,Util.KAURLMgr.SelectedSrvInfo.id,Util.KAURLMgr.SelectedSrvInfo.name);
 				break;
 			}
 		}

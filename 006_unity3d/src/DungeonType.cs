@@ -1,0 +1,13 @@
+/// <summary>
+/// The type column of the dungeon config: normal chapters, activity dungeons (type 2 opens its
+/// activity group) and the hero chapters, which have a daily limit.
+/// </summary>
+public enum DungeonType
+{
+	NORMAL = 1,
+	PVE = NORMAL,
+	ACTIVITY = 2,
+	HERO = 3,
+	HERO_DUNGEON = HERO,
+	MITIGATION = HERO,
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// The page the hero window opens on.
+/// </summary>
+public enum ShowHeroDetailType
+{
+	EQUIP,
+	SKILL,
+	DETAIL,
+}
