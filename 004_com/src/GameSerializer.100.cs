@@ -948,7 +948,7 @@ public sealed partial class GameSerializer : TypeModel
                             }
                         }
                         else {
-                            header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
+                            header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                         }
                     }
                     else {

@@ -352,287 +352,287 @@ using com.tortemex.game.protocol.game;
                             case (int)UGHeader.SALARY_OBTAIN://2102 请求开始挖矿
                                 value.header = UGHeader.SALARY_OBTAIN;
                                 break;
-                            case (int)UGHeader.POWER_ADD://2201 财神开始显示
-                                value.header = UGHeader.POWER_ADD;
-                                break;
-                            case (int)UGHeader.AC_LEVEL://2202 请求开始摇奖
-                                value.header = UGHeader.AC_LEVEL;
-                                break;
-                            case (int)UGHeader.INACT_GROWTH_FUND_GAIN://2203 请求开始摇金
-                                value.header = UGHeader.INACT_GROWTH_FUND_GAIN;
-                                break;
-                            case (int)UGHeader.INACT_GROWTH_FUND_BUY://2204 请求停止摇金
-                                value.header = UGHeader.INACT_GROWTH_FUND_BUY;
-                                break;
-                            case (int)UGHeader.CHAT_OPEN://2205 设置自动生息
+                            case (int)UGHeader.CHAT_OPEN://2201 财神开始显示
                                 value.header = UGHeader.CHAT_OPEN;
                                 break;
-                            case (int)UGHeader.CHAT_CLOSE://2206 财富十大
+                            case (int)UGHeader.CHAT_CLOSE://2202 请求开始摇奖
                                 value.header = UGHeader.CHAT_CLOSE;
                                 break;
-                            case (int)UGHeader.CHAT_PUBLIC://2301 已领取的济民金
+                            case (int)UGHeader.CHAT_PUBLIC://2203 请求开始摇金
                                 value.header = UGHeader.CHAT_PUBLIC;
                                 break;
-                            case (int)UGHeader.CHAT_PRIVATE://2302 
+                            case (int)UGHeader.CHAT_PRIVATE://2204 请求停止摇金
                                 value.header = UGHeader.CHAT_PRIVATE;
                                 break;
-                            case (int)UGHeader.CHAT_OTHER_INFO://2303 
+                            case (int)UGHeader.CHAT_OTHER_INFO://2205 设置自动生息
                                 value.header = UGHeader.CHAT_OTHER_INFO;
                                 break;
-                            case (int)UGHeader.CHAT_UNION://2304 
+                            case (int)UGHeader.CHAT_UNION://2206 财富十大
                                 value.header = UGHeader.CHAT_UNION;
                                 break;
-                            case (int)UGHeader.FRIEND_LIST_INFO://2305 
+                            case (int)UGHeader.FRIEND_LIST_INFO://2301 已领取的济民金
                                 value.header = UGHeader.FRIEND_LIST_INFO;
                                 break;
-                            case (int)UGHeader.FRIEND_OPERATION://2306 
+                            case (int)UGHeader.FRIEND_OPERATION://2302 
                                 value.header = UGHeader.FRIEND_OPERATION;
                                 break;
-                            case (int)UGHeader.FRIEND_SEARCH://2307 
+                            case (int)UGHeader.FRIEND_SEARCH://2303 
                                 value.header = UGHeader.FRIEND_SEARCH;
                                 break;
-                            case (int)UGHeader.FRIEND_RECOMMEND://2308 
+                            case (int)UGHeader.FRIEND_RECOMMEND://2304 
                                 value.header = UGHeader.FRIEND_RECOMMEND;
                                 break;
-                            case (int)UGHeader.FRIEND_MANA_SEND://2351 
+                            case (int)UGHeader.FRIEND_MANA_SEND://2305 
                                 value.header = UGHeader.FRIEND_MANA_SEND;
                                 break;
-                            case (int)UGHeader.FRIEND_MANA_DRAW://2401 初始化或更新
+                            case (int)UGHeader.FRIEND_MANA_DRAW://2306 
                                 value.header = UGHeader.FRIEND_MANA_DRAW;
                                 break;
-                            case (int)UGHeader.FRIEND_JJC_INFO://2402 请求开始抢金
+                            case (int)UGHeader.FRIEND_JJC_INFO://2307 
                                 value.header = UGHeader.FRIEND_JJC_INFO;
                                 break;
-                            case (int)UGHeader.FRIEND_BATTLE://2403 查看抢金状态
+                            case (int)UGHeader.FRIEND_BATTLE://2308 
                                 value.header = UGHeader.FRIEND_BATTLE;
                                 break;
-                            case (int)UGHeader.REDEEM_CODE_USE://2404 请求踢馆
+                            case (int)UGHeader.REDEEM_CODE_USE://2351 
                                 value.header = UGHeader.REDEEM_CODE_USE;
                                 break;
-                            case (int)UGHeader.RUNE_BOSS_OPEN://2405 踢馆对手列表
+                            case (int)UGHeader.RUNE_BOSS_OPEN://2401 初始化或更新
                                 value.header = UGHeader.RUNE_BOSS_OPEN;
                                 break;
-                            case (int)UGHeader.RUNE_BOSS_INFO://2406 请求守卫对手列表
+                            case (int)UGHeader.RUNE_BOSS_INFO://2402 请求开始抢金
                                 value.header = UGHeader.RUNE_BOSS_INFO;
                                 break;
-                            case (int)UGHeader.RUNE_BOSS_BATTLE://2407 请求守护
+                            case (int)UGHeader.RUNE_BOSS_BATTLE://2403 查看抢金状态
                                 value.header = UGHeader.RUNE_BOSS_BATTLE;
                                 break;
-                            case (int)UGHeader.RUNE_BOSS_REFRESH://2501 
+                            case (int)UGHeader.RUNE_BOSS_REFRESH://2404 请求踢馆
                                 value.header = UGHeader.RUNE_BOSS_REFRESH;
                                 break;
-                            case (int)UGHeader.RUNE_BOSS_GET_REWARD://2502 
+                            case (int)UGHeader.RUNE_BOSS_GET_REWARD://2405 踢馆对手列表
                                 value.header = UGHeader.RUNE_BOSS_GET_REWARD;
                                 break;
-                            case (int)UGHeader.RUNE_BOSS_CLEAR_CD://2503 
+                            case (int)UGHeader.RUNE_BOSS_CLEAR_CD://2406 请求守卫对手列表
                                 value.header = UGHeader.RUNE_BOSS_CLEAR_CD;
                                 break;
-                            case (int)UGHeader.RUNE_BOSS_BUY_TOKEN://2504 
+                            case (int)UGHeader.RUNE_BOSS_BUY_TOKEN://2407 请求守护
                                 value.header = UGHeader.RUNE_BOSS_BUY_TOKEN;
                                 break;
-                            case (int)UGHeader.UNION_CREATE://2505 
+                            case (int)UGHeader.UNION_CREATE://2501 
                                 value.header = UGHeader.UNION_CREATE;
                                 break;
-                            case (int)UGHeader.UNION_APPLY://2506 
+                            case (int)UGHeader.UNION_APPLY://2502 
                                 value.header = UGHeader.UNION_APPLY;
                                 break;
-                            case (int)UGHeader.UNION_APPLY_LIST://2507 
+                            case (int)UGHeader.UNION_APPLY_LIST://2503 
                                 value.header = UGHeader.UNION_APPLY_LIST;
                                 break;
-                            case (int)UGHeader.UNION_APPLY_HANDLE://2508 
+                            case (int)UGHeader.UNION_APPLY_HANDLE://2504 
                                 value.header = UGHeader.UNION_APPLY_HANDLE;
                                 break;
-                            case (int)UGHeader.UNION_QUIT://2509 
+                            case (int)UGHeader.UNION_QUIT://2505 
                                 value.header = UGHeader.UNION_QUIT;
                                 break;
-                            case (int)UGHeader.UNION_APPLY_CANCEL://2510 
+                            case (int)UGHeader.UNION_APPLY_CANCEL://2506 
                                 value.header = UGHeader.UNION_APPLY_CANCEL;
                                 break;
-                            case (int)UGHeader.UNION_KICK://2511 
+                            case (int)UGHeader.UNION_KICK://2507 
                                 value.header = UGHeader.UNION_KICK;
                                 break;
-                            case (int)UGHeader.UNION_APPOINT://2512 
+                            case (int)UGHeader.UNION_APPOINT://2508 
                                 value.header = UGHeader.UNION_APPOINT;
                                 break;
-                            case (int)UGHeader.UNION_SET_NOTICE://2513 
+                            case (int)UGHeader.UNION_SET_NOTICE://2509 
                                 value.header = UGHeader.UNION_SET_NOTICE;
                                 break;
-                            case (int)UGHeader.UNION_SET_SUMMARY://2514 
+                            case (int)UGHeader.UNION_SET_SUMMARY://2510 
                                 value.header = UGHeader.UNION_SET_SUMMARY;
                                 break;
-                            case (int)UGHeader.UNION_SET_APPLY_LIMIT://2515 
+                            case (int)UGHeader.UNION_SET_APPLY_LIMIT://2511 
                                 value.header = UGHeader.UNION_SET_APPLY_LIMIT;
                                 break;
-                            case (int)UGHeader.UNION_DONATE://2516 
+                            case (int)UGHeader.UNION_DONATE://2512 
                                 value.header = UGHeader.UNION_DONATE;
                                 break;
-                            case (int)UGHeader.UNION_DUNGEON_INFO://2517 
+                            case (int)UGHeader.UNION_DUNGEON_INFO://2513 
                                 value.header = UGHeader.UNION_DUNGEON_INFO;
                                 break;
-                            case (int)UGHeader.UNION_DUNGEON_BATTLE_START://2518 
+                            case (int)UGHeader.UNION_DUNGEON_BATTLE_START://2514 
                                 value.header = UGHeader.UNION_DUNGEON_BATTLE_START;
                                 break;
-                            case (int)UGHeader.UNION_DUNGEON_BATTLE_FINISH://2519 
+                            case (int)UGHeader.UNION_DUNGEON_BATTLE_FINISH://2515 
                                 value.header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                                 break;
-                            case (int)UGHeader.UNION_LIST://2520 
+                            case (int)UGHeader.UNION_LIST://2516 
                                 value.header = UGHeader.UNION_LIST;
                                 break;
-                            case (int)UGHeader.UNION_SEARCH://2521 
+                            case (int)UGHeader.UNION_SEARCH://2517 
                                 value.header = UGHeader.UNION_SEARCH;
                                 break;
-                            case (int)UGHeader.UNION_LOG://2522 
+                            case (int)UGHeader.UNION_LOG://2518 
                                 value.header = UGHeader.UNION_LOG;
                                 break;
-                            case (int)UGHeader.UNION_INFO://2523 
+                            case (int)UGHeader.UNION_INFO://2519 
                                 value.header = UGHeader.UNION_INFO;
                                 break;
-                            case (int)UGHeader.UNION_MEMBER_LIST://2524 
+                            case (int)UGHeader.UNION_MEMBER_LIST://2520 
                                 value.header = UGHeader.UNION_MEMBER_LIST;
                                 break;
-                            case (int)UGHeader.UNION_RESET://2525 
+                            case (int)UGHeader.UNION_RESET://2521 
                                 value.header = UGHeader.UNION_RESET;
                                 break;
-                            case (int)UGHeader.UNION_SHOP_UP://2526 
+                            case (int)UGHeader.UNION_SHOP_UP://2522 
                                 value.header = UGHeader.UNION_SHOP_UP;
                                 break;
-                            case (int)UGHeader.UNION_DUNGEON_BATTLE_TICK://2527 
+                            case (int)UGHeader.UNION_DUNGEON_BATTLE_TICK://2523 
                                 value.header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                                 break;
-                            case (int)UGHeader.UNION_DUNGEON_CHAPTER_INFO://2528 
+                            case (int)UGHeader.UNION_DUNGEON_CHAPTER_INFO://2524 
                                 value.header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                                 break;
-                            case (int)UGHeader.UNION_DRAW://2701 好友界面显示
+                            case (int)UGHeader.UNION_DRAW://2525 
                                 value.header = UGHeader.UNION_DRAW;
                                 break;
-                            case (int)UGHeader.UNION_DAMAGE://2702 搜索好友
+                            case (int)UGHeader.UNION_DAMAGE://2526 
                                 value.header = UGHeader.UNION_DAMAGE;
                                 break;
-                            case (int)UGHeader.UNION_READY://2703 申请添加好友
+                            case (int)UGHeader.UNION_READY://2527 
                                 value.header = UGHeader.UNION_READY;
                                 break;
-                            case (int)UGHeader.UNION_DUNGEON_DETAIL_INFO://2751 好友推荐列表
+                            case (int)UGHeader.UNION_DUNGEON_DETAIL_INFO://2528 
                                 value.header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                                 break;
-                            case (int)UGHeader.CITY_RDM_ONLINE_PLAYER://2752 同意申请好友
+                            case (int)UGHeader.CITY_RDM_ONLINE_PLAYER://2701 好友界面显示
                                 value.header = UGHeader.CITY_RDM_ONLINE_PLAYER;
                                 break;
-                            case (int)UGHeader.CITY_CHANGE://2753 拒绝申请好友
+                            case (int)UGHeader.CITY_CHANGE://2702 搜索好友
                                 value.header = UGHeader.CITY_CHANGE;
                                 break;
-                            case (int)UGHeader.CITY_PLAYER_DETAIL://2754 设置黑名单
+                            case (int)UGHeader.CITY_PLAYER_DETAIL://2703 申请添加好友
                                 value.header = UGHeader.CITY_PLAYER_DETAIL;
                                 break;
-                            case (int)UGHeader.SUMMON_ENHANCE://2755 管理好友
+                            case (int)UGHeader.SUMMON_ENHANCE://2751 好友推荐列表
                                 value.header = UGHeader.SUMMON_ENHANCE;
                                 break;
-                            case (int)UGHeader.SUMMON_IMPROVE://2801 仰望好友
+                            case (int)UGHeader.SUMMON_IMPROVE://2752 同意申请好友
                                 value.header = UGHeader.SUMMON_IMPROVE;
                                 break;
-                            case (int)UGHeader.SUMMON_UPGRADE_STAR://2802 仰望加人
+                            case (int)UGHeader.SUMMON_UPGRADE_STAR://2753 拒绝申请好友
                                 value.header = UGHeader.SUMMON_UPGRADE_STAR;
                                 break;
-                            case (int)UGHeader.SUMMON_CONVET_SOUL_STONE://2803 囚龙魔头确认
+                            case (int)UGHeader.SUMMON_CONVET_SOUL_STONE://2754 设置黑名单
                                 value.header = UGHeader.SUMMON_CONVET_SOUL_STONE;
                                 break;
-                            case (int)UGHeader.SUMMON_UPGRADE_SKILL://2804 索回物品
+                            case (int)UGHeader.SUMMON_UPGRADE_SKILL://2755 管理好友
                                 value.header = UGHeader.SUMMON_UPGRADE_SKILL;
                                 break;
-                            case (int)UGHeader.PVP_MATCH://2805 狩猎战斗场景
+                            case (int)UGHeader.PVP_MATCH://2801 仰望好友
                                 value.header = UGHeader.PVP_MATCH;
                                 break;
-                            case (int)UGHeader.PVP_REMOVE_HERO://2806 迁移武将
+                            case (int)UGHeader.PVP_REMOVE_HERO://2802 仰望加人
                                 value.header = UGHeader.PVP_REMOVE_HERO;
                                 break;
-                            case (int)UGHeader.PVP_SET_TEAM://2807 确认武将迁移完成
+                            case (int)UGHeader.PVP_SET_TEAM://2803 囚龙魔头确认
                                 value.header = UGHeader.PVP_SET_TEAM;
                                 break;
-                            case (int)UGHeader.PVP_INFO://2808 世界BOSS崇拜
+                            case (int)UGHeader.PVP_INFO://2804 索回物品
                                 value.header = UGHeader.PVP_INFO;
                                 break;
-                            case (int)UGHeader.PVP_CANCEL://2809 世界BOSS崇拜加
+                            case (int)UGHeader.PVP_CANCEL://2805 狩猎战斗场景
                                 value.header = UGHeader.PVP_CANCEL;
                                 break;
-                            case (int)UGHeader.PVP_QUIT://2851 天界之战查看
+                            case (int)UGHeader.PVP_QUIT://2806 迁移武将
                                 value.header = UGHeader.PVP_QUIT;
                                 break;
-                            case (int)UGHeader.PVP_REWARD://2852 天界之战挑战
+                            case (int)UGHeader.PVP_REWARD://2807 确认武将迁移完成
                                 value.header = UGHeader.PVP_REWARD;
                                 break;
-                            case (int)UGHeader.PVP_SET_SUMMON://2853 天界战斗加速
+                            case (int)UGHeader.PVP_SET_SUMMON://2808 世界BOSS崇拜
                                 value.header = UGHeader.PVP_SET_SUMMON;
                                 break;
-                            case (int)UGHeader.PVP_LOG_LIST://2854 天界之战领取
+                            case (int)UGHeader.PVP_LOG_LIST://2809 世界BOSS崇拜加
                                 value.header = UGHeader.PVP_LOG_LIST;
                                 break;
-                            case (int)UGHeader.BATTLE_CASE_SKILL://2855 天界之战重新生成
+                            case (int)UGHeader.BATTLE_CASE_SKILL://2851 天界之战查看
                                 value.header = UGHeader.BATTLE_CASE_SKILL;
                                 break;
-                            case (int)UGHeader.BATTLE_CLIENT_PLAY_FINISH://2951 未发送列表
+                            case (int)UGHeader.BATTLE_CLIENT_PLAY_FINISH://2852 天界之战挑战
                                 value.header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                                 break;
-                            case (int)UGHeader.BATTLE_EXIT://2952 发送文字
+                            case (int)UGHeader.BATTLE_EXIT://2853 天界战斗加速
                                 value.header = UGHeader.BATTLE_EXIT;
                                 break;
-                            case (int)UGHeader.BATTLE_START_TEST://2953 赠送物品
+                            case (int)UGHeader.BATTLE_START_TEST://2854 天界之战领取
                                 value.header = UGHeader.BATTLE_START_TEST;
                                 break;
-                            case (int)UGHeader.BATTLE_SUMMON_CALL://3001 查看泉涌云深
+                            case (int)UGHeader.BATTLE_SUMMON_CALL://2855 天界之战重新生成
                                 value.header = UGHeader.BATTLE_SUMMON_CALL;
                                 break;
-                            case (int)UGHeader.PLAYER_WORD_SET://3002 查看排名
+                            case (int)UGHeader.PLAYER_WORD_SET://2951 未发送列表
                                 value.header = UGHeader.PLAYER_WORD_SET;
                                 break;
-                            case (int)UGHeader.PLAYER_INFO://3003 泉涌云深发起战斗
+                            case (int)UGHeader.PLAYER_INFO://2952 发送文字
                                 value.header = UGHeader.PLAYER_INFO;
                                 break;
-                            case (int)UGHeader.PLAYER_CHANGE_NAME://3004 泉涌云深停止战斗
+                            case (int)UGHeader.PLAYER_CHANGE_NAME://2953 赠送物品
                                 value.header = UGHeader.PLAYER_CHANGE_NAME;
                                 break;
-                            case (int)UGHeader.OPACT_CUMULATIVE_TOP_UP://3005 泉涌云深移动
+                            case (int)UGHeader.OPACT_CUMULATIVE_TOP_UP://3001 查看泉涌云深
                                 value.header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                                 break;
-                            case (int)UGHeader.OPACT_CUMULATIVE_COMSUME://3006 泉涌云深退出
+                            case (int)UGHeader.OPACT_CUMULATIVE_COMSUME://3002 查看排名
                                 value.header = UGHeader.OPACT_CUMULATIVE_COMSUME;
                                 break;
-                            case (int)UGHeader.OPACT_CONTINUE_TOP_UP://3007 泉涌云深退出
+                            case (int)UGHeader.OPACT_CONTINUE_TOP_UP://3003 泉涌云深发起战斗
                                 value.header = UGHeader.OPACT_CONTINUE_TOP_UP;
                                 break;
-                            case (int)UGHeader.OPACT_SLOT_MACHINE://3301 精英战场进入
+                            case (int)UGHeader.OPACT_SLOT_MACHINE://3004 泉涌云深停止战斗
                                 value.header = UGHeader.OPACT_SLOT_MACHINE;
                                 break;
-                            case (int)UGHeader.OPACT_DRAW_TOP_UP_RANK://3302 精英战场战斗
+                            case (int)UGHeader.OPACT_DRAW_TOP_UP_RANK://3005 泉涌云深移动
                                 value.header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                                 break;
-                            case (int)UGHeader.OPACT_DRAW_REWARD://3303 请求退出精英战场
+                            case (int)UGHeader.OPACT_DRAW_REWARD://3006 泉涌云深退出
                                 value.header = UGHeader.OPACT_DRAW_REWARD;
                                 break;
-                            case (int)UGHeader.OPACT_OPEN://3304 行军打开
+                            case (int)UGHeader.OPACT_OPEN://3007 泉涌云深退出
                                 value.header = UGHeader.OPACT_OPEN;
                                 break;
-                            case (int)UGHeader.CASUAL_CIRCLE_START://3305 领取宝箱
+                            case (int)UGHeader.CASUAL_CIRCLE_START://3301 精英战场进入
                                 value.header = UGHeader.CASUAL_CIRCLE_START;
                                 break;
-                            case (int)UGHeader.CASUAL_CIRCLE_FINISH://3351 进入跨服竞技场
+                            case (int)UGHeader.CASUAL_CIRCLE_FINISH://3302 精英战场战斗
                                 value.header = UGHeader.CASUAL_CIRCLE_FINISH;
                                 break;
-                            case (int)UGHeader.CASUAL_INFO://3352 跨服竞技场人物信息
+                            case (int)UGHeader.CASUAL_INFO://3303 请求退出精英战场
                                 value.header = UGHeader.CASUAL_INFO;
                                 break;
-                            case (int)UGHeader.CASUAL_JUMP_START://3353 跨服竞技场战斗
+                            case (int)UGHeader.CASUAL_JUMP_START://3304 行军打开
                                 value.header = UGHeader.CASUAL_JUMP_START;
                                 break;
-                            case (int)UGHeader.CASUAL_JUMP_FINISH://3354 跨服竞技场战报
+                            case (int)UGHeader.CASUAL_JUMP_FINISH://3305 领取宝箱
                                 value.header = UGHeader.CASUAL_JUMP_FINISH;
                                 break;
-                            case (int)UGHeader.PLAYER_MINE_INFO://3355 跨服竞技场每日奖励
+                            case (int)UGHeader.PLAYER_MINE_INFO://3351 进入跨服竞技场
                                 value.header = UGHeader.PLAYER_MINE_INFO;
                                 break;
-                            case (int)UGHeader.MINE_INFO://3356 跨服竞技场每日奖励
+                            case (int)UGHeader.MINE_INFO://3352 跨服竞技场人物信息
                                 value.header = UGHeader.MINE_INFO;
                                 break;
-                            case (int)UGHeader.MINE_DETAIL_INFO://3357 退出
+                            case (int)UGHeader.MINE_DETAIL_INFO://3353 跨服竞技场战斗
                                 value.header = UGHeader.MINE_DETAIL_INFO;
+                                break;
+                            case (int)UGHeader.MINE_BATTLE://3354 跨服竞技场战报
+                                value.header = UGHeader.MINE_BATTLE;
+                                break;
+                            case (int)UGHeader.MINE_SET_DEFEND://3355 跨服竞技场每日奖励
+                                value.header = UGHeader.MINE_SET_DEFEND;
+                                break;
+                            case (int)UGHeader.MINE_GIVE_UP://3356 跨服竞技场每日奖励
+                                value.header = UGHeader.MINE_GIVE_UP;
+                                break;
+                            case (int)UGHeader.PLAYER_MINE_LOG://3357 退出
+                                value.header = UGHeader.PLAYER_MINE_LOG;
                                 break;
                             // Reached for any code with no case above. The code is either accepted
                             // from the unnamed set or rejected.

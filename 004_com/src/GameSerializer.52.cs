@@ -823,6 +823,12 @@
           case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
+          case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+            ProtoWriter.WriteInt32((int) x, writer);
+            break;
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
+            ProtoWriter.WriteInt32((int) x, writer);
+            break;
           // Any header value not named above, such as an integer cast into the enum, is rejected
           // here instead of being sent. A new UGHeader member therefore needs its own case before
           // it can be written.
