@@ -1098,11 +1098,14 @@ public static class Util
 	}
 
 	/// <summary>
-	/// -1 (the target's own count) when the effects deal damage or heal; 1 when they only add
-	/// buffs or change attributes, which must happen once.
+	/// -1 (the target's own count) when an ATTACK_RANDOM target deals damage or heals: its hits are
+	/// spread over the targets into AttackCount. 1 for every other target pattern, and for effects
+	/// that only add buffs or change attributes, which must happen once.
 	/// </summary>
 	public static int BattleActionAttackCount(SkillConf.SkillEffectInfo effectInfo)
 	{
+		if (effectInfo.targetType % 100 != (int)SkillSecondTargetType.ATTACK_RANDOM)
+			return 1;
 		for (int i = 0; i < effectInfo.EffectTypeList.Count; i++)
 		{
 			switch ((SkillEffectType)effectInfo.EffectTypeList[i].effectType)
