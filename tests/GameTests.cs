@@ -77,7 +77,7 @@ namespace Tests
     public class CoroutineHost : MonoBehaviour { }
 
     [Collection("Engine")]
-    public class GameTests
+    public partial class GameTests
     {
         readonly GameObject systems;
 
