@@ -89,7 +89,11 @@ namespace Tests
         static void StepUntil(Func<bool> done, int maxFrames = 500)
         {
             for (int i = 0; i < maxFrames && !done(); i++)
+            {
                 Host.Step(0.01f);
+                if (i >= 100)
+                    System.Threading.Thread.Sleep(10); // file and HTTP reads finish on other threads, in real time
+            }
         }
 
         // The server's answer in the client's packet layout: u16 id, u16 receipt, u16 error, u8 compressed, body.

@@ -4,10 +4,10 @@
 /// </summary>
 public enum DungeonType
 {
-	NORMAL = 1,
+	NORMAL = 0,
 	PVE = NORMAL,
 	ACTIVITY = 2,
-	HERO = 3,
+	HERO = 1,
 	HERO_DUNGEON = HERO,
 	MITIGATION = HERO,
 }

@@ -627,9 +627,9 @@ public class KAPVP : MonoBehaviour
             return false;
         }
         this.hasJJCChallengeTimes = msgRev.fight_count;
-        // Stores the larger number as the best rank. Note that with ranks a larger number is a
-        // lower position.
-        this.bestJJCRank = msgRev.cur_rank > this.bestJJCRank ? msgRev.cur_rank : this.bestJJCRank;
+        // Stores the smaller number as the best rank: with ranks a smaller number is a higher
+        // position.
+        this.bestJJCRank = msgRev.cur_rank < this.bestJJCRank ? msgRev.cur_rank : this.bestJJCRank;
         ExcuteJJCBestRankUpdateCallBack();
         this.lastJJCFightTime = Util.unixTimeInMillisToDateTime(msgRev.battle_cd);
         return true;

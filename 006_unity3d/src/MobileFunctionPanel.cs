@@ -17,8 +17,6 @@ public class MobileFunctionPanel : NGUIExtraSubWidget
 
 	public void extendMenu()
 	{
-		if (menuExtended)
-			return;
 		menuExtended = true;
 		if (tweenerMenu != null)
 			tweenerMenu.Play(true);

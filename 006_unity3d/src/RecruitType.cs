@@ -3,7 +3,7 @@
 /// </summary>
 public enum RecruitType
 {
-	GOLD = 1,
-	DIAMOND = 2,
-	SOUL_POCKET = 3,
+	GOLD = 1001,
+	DIAMOND = 1002,
+	SOUL_POCKET = 1003,
 }

@@ -196,12 +196,11 @@ public static class Util
 	}
 
 	/// <summary>
-	/// Time left from the server clock until the given time; zero once it has passed.
+	/// Time left from the server clock until the given time; negative once it has passed (KAPVP.isJJCInCD).
 	/// </summary>
 	public static TimeSpan RemainSpanTime(DateTime time)
 	{
-		TimeSpan span = time - KAMain.ServerTime;
-		return span < TimeSpan.Zero ? TimeSpan.Zero : span;
+		return time - KAMain.ServerTime;
 	}
 
 	// 01:02:03 (hours may pass 24)
@@ -708,7 +707,7 @@ public static class Util
 	public static void clearTexPool(bool all = false)
 	{
 		if (KAMain != null && texDic.Count > 0)
-			KAMain.StartCoroutine(KAMain.yieldClearLoadedTex());
+			KAMain.clearLoadedTex();
 		if (all)
 		{
 			unDestoryTexDic.Clear();
@@ -1250,8 +1249,26 @@ public static class Util
 		ch.resourceId = info.mobMonsterInfo.resourceId;
 		ch.headpicId = info.mobMonsterInfo.headPicId;
 		ch.skillsequence = info.mobMonsterInfo.skillsequence;
-		ch.maxHP = ch.currentHP = info.mobMonsterInfo.hp;
+		// Its stats and skills as the monster's own InitAttributes reads them (config values scaled by
+		// the attribute's rate), for the code that sets it up as a hero (BattleScene.BattleAddHero).
+		com.conf.game.protocol.MobMonsterConf.MobMonsterInfo m = info.mobMonsterInfo;
+		Dictionary<AttributeType, float> stats = new Dictionary<AttributeType, float> {
+			{ AttributeType.HP, m.hp }, { AttributeType.PHY_ATTACK, m.phyAttack }, { AttributeType.MAG_ATTACK, m.magAttack },
+			{ AttributeType.PHY_DEFENCE, m.phyDefence }, { AttributeType.MAG_DEFENCE, m.magDefence }, { AttributeType.SPEED, m.speed },
+			{ AttributeType.CRIT, m.crit }, { AttributeType.CRITRATING, m.critDamage }, { AttributeType.DODGE, m.dodge },
+			{ AttributeType.THORNS, m.thorns }, { AttributeType.SUCKBLOOD, m.suckBlood }, { AttributeType.CURE_INCREASE, m.cureIncrease },
+			{ AttributeType.PHY_DAMAGE_REDUCE, m.phyDamageReduce }, { AttributeType.PHY_DAMAGE_INCREASE, m.phyDamageIncrease },
+			{ AttributeType.MAGIC_DAMAGE_REDUCE, m.magicDamageReduce }, { AttributeType.MAGIC_DAMAGE_INCREASE, m.magicDamageIncrease } };
+		foreach (KeyValuePair<AttributeType, float> stat in stats)
+			ch.attribute[stat.Key] = stat.Value * ClientEnumCollectionOp.GetAttributeRate(stat.Key);
+		ch.maxHP = ch.currentHP = (int)ch.attribute[AttributeType.HP];
 		ch.currentMP = info.mobMonsterInfo.initialMP;
+		// Normal and active skill, then the condition skills, which a level of 0 leaves out.
+		int[] skillIds = { m.normalSkillId, m.activeSkillId, m.conditionSkillId1, m.conditionSkillId2, m.conditionSkillId3 };
+		int[] skillLvs = { m.normalSkillLv, m.activeSkillLv, m.conditionSkill1Lv, m.conditionSkill2Lv, m.conditionSkill3Lv };
+		for (int i = 0; i < skillIds.Length; i++)
+			if (skillIds[i] != 0 && (i < 2 || skillLvs[i] != 0))
+				ch.skills.Add(new Skill { sid = skillIds[i], lv = skillLvs[i] });
 		return ch;
 	}
 	#endregion

@@ -1,0 +1,397 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using com.tortemex.game.protocol.game;
+using UnityEngine;
+using ValvoLix.Roc.Protocol;
+using Xunit;
+using Conf = com.conf.game.protocol;
+
+namespace Tests
+{
+    public partial class GameTests
+    {
+        // A hero of the roster as the server pushes it: six equip slots, the given skills, three talent slots.
+        static Hero RosterHero(int id, int lv, int qua, int star, int eid, params (int sid, int lv)[] skills)
+        {
+            Hero hero = new Hero { hero_id = id, lv = lv, qua = qua, star = star };
+            hero.equips.AddRange(Enumerable.Range(0, 6).Select(i => new Hero.Equip { eid = eid }));
+            hero.talents.AddRange(Enumerable.Range(0, 3).Select(i => new Hero.Talent()));
+            hero.skills.AddRange(skills.Select(s => new Skill { sid = s.sid, lv = s.lv }));
+            return hero;
+        }
+
+        static void PushHeroes(params Hero[] heroes)
+        {
+            PlayerHeroNotify push = new PlayerHeroNotify();
+            push.hero.AddRange(heroes);
+            Answer(Util.KAMain.GameMessageMan, 0, push);
+        }
+
+        static void PushItems(params (int id, int count)[] items)
+        {
+            PlayerItemNotify push = new PlayerItemNotify();
+            push.items.AddRange(items.Select(i => new Item { id = i.id, count = i.count }));
+            Answer(Util.KAMain.GameMessageMan, 0, push);
+        }
+
+        static Conf.ItemBaseConf.ItemBaseInfo ItemRow(int id, int btype, int stype, int level = 1, int synthesisId = 0, string baseValue = "")
+        {
+            return new Conf.ItemBaseConf.ItemBaseInfo { id = id, btype = btype, stype = stype, level = level, synthesisId = synthesisId, baseValue = baseValue, maxStackCount = 999, iconFilename = "" };
+        }
+
+        // LoadConf, waiting also in real time: the stand-in WWW reads the files on a worker thread.
+        void LoadTables(string version, params (string name, object table)[] tables)
+        {
+            LoadConf(version, tables);
+            for (int i = 0; i < 500 && !ConfMan.ins.IsInitialized; i++)
+            {
+                System.Threading.Thread.Sleep(10);
+                Host.Step(0.01f);
+            }
+            Assert.True(ConfMan.ins.IsInitialized);
+        }
+
+        // Job 20 (hero level, quality, star, skills): KAStorage's checks against the hero tables (level cap at the
+        // leader's level and its exp row, soul cost of the next star, full equipment to promote, skills at the hero's
+        // level) and the answers to UpStar / UpQuality / UpSkill that change the hero in the roster.
+        [Fact]
+        public void HeroUpgradeAnswersChangeTheRosterAsTheChecksAllow()
+        {
+            LoadTables("120", ("mob_hero", new Conf.MobHeroConf { mobHeroList = { new Conf.MobHeroConf.MobHeroInfo { id = 2001, name = "Brannoc", star = 1, spid = 62001, star2 = 10, star3 = 20 } } }),
+                ("mob_levelup", new Conf.MobLevelUpConf { mobLevelUpList = { new Conf.MobLevelUpConf.MobLevelUpInfo { id = 10, exp = 100, leaderExp = 100 } } }));
+            KAStorage storage = Util.KAStorage;
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Util.KAHero.setHeroNormalInfo(9001, 1001, "Aldric", 1, 2);
+            PushHeroes(new Hero { hero_id = 1001, lv = 10 }, RosterHero(2001, 10, 2, 1, 63001, (11, 10), (0, 0)));
+            PushItems((62001, 15));
+            Hero hero = storage.getArmyInfoByID(2001);
+
+            Assert.True(storage.canArmyLevelUp(2001));
+            Answer(man, 0, new PlayerHeroExpNotify { hero_id = 2001, lv = 10, exp = 100 });
+            Assert.False(storage.canArmyLevelUp(2001));
+
+            Assert.True(storage.canStarUp(2001));
+            Answer(man, 0, new UpStarResponse { hero_id = 2001, star = 2 });
+            Assert.False(storage.canStarUp(2001));
+
+            // Promotion takes the equipment and brings a new skill into the empty slot.
+            Assert.True(storage.canStageUp(2001));
+            Answer(man, 0, new UpQualityResponse { hero_id = 2001, skill_id = 12 });
+            Assert.Equal(3, hero.qua);
+            Assert.False(storage.canStageUp(2001));
+            Assert.Equal(new[] { 11, 12 }, hero.skills.Select(s => s.sid));
+
+            Assert.Equal(new[] { 11 }, storage.canLvUpSkills(2001));
+            Answer(man, 0, new UpSkillResponse { hero_id = 2001, skill_id = 12 });
+            Assert.Equal(new[] { 10, 2 }, hero.skills.Select(s => s.lv));
+        }
+
+        // Job 21 (equip): KAStorage offers the empty slots' stage items the hero owns and is high enough for; the
+        // SetEquip answer (1-based slots) puts the item on the hero.
+        [Fact]
+        public void EquipOffersOwnedItemsAndTheAnswerFillsTheSlot()
+        {
+            Conf.MobArmyStageUpConf stages = new Conf.MobArmyStageUpConf { mobArmyStageUpList = { new Conf.MobArmyStageUpConf.MobArmyStageUpInfo { id = 1, heroId = 2002, qua = 1, eq1 = 63001, eq2 = 63002, eq3 = 63003, eq4 = 63004, eq5 = 63005, eq6 = 63006 } } };
+            Conf.ItemBaseConf items = new Conf.ItemBaseConf();
+            foreach (int id in new[] { 63001, 63003, 63004, 63005, 63006 })
+                items.itemBaseList.Add(ItemRow(id, 6, 1, 5));
+            items.itemBaseList.Add(ItemRow(63002, 6, 1, 20));
+            LoadTables("121", ("mob_armystagelup", stages), ("item_base", items));
+            KAStorage storage = Util.KAStorage;
+            PushHeroes(RosterHero(2002, 10, 1, 1, 0));
+            PushItems((63001, 1), (63002, 1));
+
+            Assert.Equal(new[] { 63001 }, storage.canEquipItem(2002));
+            Assert.True(storage.isCanEquipItem(storage.getArmyInfoByID(2002)));
+
+            Answer(Util.KAMain.GameMessageMan, 0, new SetEquipResponse { hero_id = 2002, eq_id = { 63001 }, eq_idx = { 1 } });
+
+            Assert.Equal(63001, storage.getArmyInfoByID(2002).equips[0].eid);
+            Assert.Empty(storage.canEquipItem(2002));
+            Assert.False(storage.isCanEquipItem(storage.getArmyInfoByID(2002)));
+        }
+
+        // Job 22 (runes): the rune push fills the bag; SetRune puts a bag rune in a hero's (1-based) slot, its exp push
+        // reaches the worn rune, an upgrade answer removes the runes queued as fodder and OffRune takes it off again.
+        [Fact]
+        public void RuneAnswersMoveRunesBetweenBagAndHero()
+        {
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAStorage storage = Util.KAStorage;
+            PushHeroes(RosterHero(2003, 10, 1, 1, 0));
+            PlayerRuneNotify bag = new PlayerRuneNotify();
+            bag.rune.AddRange(new long[] { 7001, 7002, 7003 }.Select(id => new Rune { id = id, item_id = 64001, lv = 1 }));
+            Answer(man, 0, bag);
+
+            Answer(man, 0, new SetRuneResponse { hero_id = 2003, rid = { 7001 }, idx = { 3 } });
+            Hero hero = storage.getArmyInfoByID(2003);
+            Assert.Same(storage.getRune(7001), hero.runes[2]);
+            Assert.Equal(2003, storage.getRune(7001).hero_id);
+
+            Answer(man, 0, new PlayerRuneExpNotify { rid = 7001, lv = 4, exp = 30 });
+            Assert.Equal(4, hero.runes[2].lv);
+
+            storage.setUsedToLvUpRune(new List<long> { 7002, 7003 });
+            Answer(man, 0, new UpRuneResponse { hero_id = 2003, rune = new Rune { id = 7001, lv = 5, exp = 0, item_id = 64001, hero_id = 2003 } });
+            Assert.Null(storage.getRune(7002));
+            Assert.Null(storage.getRune(7003));
+            Assert.Equal(5, hero.runes[2].lv);
+
+            Answer(man, 0, new OffRuneResponse { hero_id = 2003, idx = { 3 } });
+            Assert.Null(hero.runes[2]);
+            Assert.Equal(0, storage.getRune(7001).hero_id);
+        }
+
+        // Job 23 (talents): the UpTalent answer writes the talent into its (1-based) slot and tells listeners whether
+        // that slot's level rose.
+        [Fact]
+        public void TalentAnswerWritesTheSlotAndReportsLevelUps()
+        {
+            MessageMan man = Util.KAMain.GameMessageMan;
+            PushHeroes(RosterHero(2004, 10, 1, 1, 0));
+            List<(int, bool)> updates = new List<(int, bool)>();
+            Action<Hero, int, bool> onTalent = (hero, index, up) => updates.Add((index, up));
+            KAStorage.ArmyTalentUpdate += onTalent;
+            try
+            {
+                Answer(man, 0, new UpTalentResponse { hero_id = 2004, tal_idx = 2, tal_id = 8101, lv = 3, exp = 5 });
+                Answer(man, 0, new UpTalentResponse { hero_id = 2004, tal_idx = 2, tal_id = 8101, lv = 3, exp = 9 });
+            }
+            finally
+            {
+                KAStorage.ArmyTalentUpdate -= onTalent;
+            }
+            Hero.Talent talent = Util.KAStorage.getArmyInfoByID(2004).talents[1];
+            Assert.Equal((8101, 3, 9), (talent.eid, talent.lv, talent.exp));
+            Assert.Equal(new[] { (1, true), (1, false) }, updates);
+        }
+
+        // Job 24 (hero from soul stones): a soul stone (hero debris naming its hero) recruits once the stones reach the
+        // hero's total soul cost; the strengthen tip lights, and the server's hero push takes it off the recruit list.
+        [Fact]
+        public void SoulStonesRecruitTheHeroOnceEnough()
+        {
+            LoadTables("124", ("mob_hero", new Conf.MobHeroConf { mobHeroList = { new Conf.MobHeroConf.MobHeroInfo { id = 2005, name = "Cerys", star = 2, spid = 62005, star1 = 10, star2 = 20 } } }),
+                ("item_base", new Conf.ItemBaseConf { itemBaseList = { ItemRow(62005, 3, 1, baseValue: "2005") } }));
+            KAStorage storage = Util.KAStorage;
+            List<bool> tips = new List<bool>();
+            Action<ShowTipsType, bool> onTip = (type, on) => { if (type == ShowTipsType.HERO_STRENGTHEN) tips.Add(on); };
+            SignalSlot.showTispChangeCallBack += onTip;
+            try
+            {
+                PushItems((62005, 29));
+                Assert.False(storage.hasHeroCanRecruit());
+                Answer(Util.KAMain.GameMessageMan, 0, new ItemGetNotify { item = { new Item { id = 62005, count = 30 } } });
+                Assert.True(storage.hasHeroCanRecruit());
+                Assert.Equal((62005, 30), storage.getNoRecuitSouls().Select(i => (i.id, i.count)).Single());
+
+                Answer(Util.KAMain.GameMessageMan, 0, new HeroGetNotify { hero = { new Hero { hero_id = 2005, lv = 1, qua = 1, star = 2 } } });
+            }
+            finally
+            {
+                SignalSlot.showTispChangeCallBack -= onTip;
+            }
+            Assert.True(storage.hasHero(2005));
+            Assert.False(storage.hasHeroCanRecruit());
+            Assert.Empty(storage.getNoRecuitSouls());
+            Assert.Equal(new[] { false, true }, tips);
+        }
+
+        // Job 25 (recruit): the lottery info answer sets the free draws' cool-downs from the recruit table; KAPlayer's
+        // countdown opens the gold draw once its cool-down is over and keeps it shut when the day's free draws are used.
+        [Fact]
+        public void LotteryInfoOpensTheFreeDrawsAfterTheirCooldown()
+        {
+            LoadTables("125", ("hero_recruit", new Conf.RecruitConf { recruitList = { new Conf.RecruitConf.RecruitInfo { id = 1001, free = 5, cd = 10 }, new Conf.RecruitConf.RecruitInfo { id = 1002, free = 1, cd = 60 } } }));
+            KAPlayer player = Util.KAPlayer;
+            DateTime now = Util.KAMain.ServerTime;
+
+            Answer(Util.KAMain.GameMessageMan, 0, new LotteryInfoResponse { gold_free = 2, last_gold_free = Util.dateTimeToUnixTimeInMillis(now.AddMinutes(-20)), last_dai_free = Util.dateTimeToUnixTimeInMillis(now.AddMinutes(-30)) });
+            StepUntil(() => player.isCanHeroGoldRecruit, 20);
+            Assert.True(player.isCanHeroGoldRecruit);
+            Assert.False(player.isCanHeroDiamondRecruit);
+
+            Answer(Util.KAMain.GameMessageMan, 0, new LotteryInfoResponse { gold_free = 5, last_gold_free = Util.dateTimeToUnixTimeInMillis(now.AddMinutes(-20)), last_dai_free = Util.dateTimeToUnixTimeInMillis(now.AddMinutes(-90)) });
+            StepUntil(() => player.isCanHeroDiamondRecruit, 20);
+            Assert.False(player.isCanHeroGoldRecruit);
+            Assert.True(player.isCanHeroDiamondRecruit);
+        }
+
+        // Job 26 (treasure draws): the soul pocket shows only inside a configured window and where the VIP row allows
+        // it; buying a pocket or a guardian draw needs the VIP row's draw flags.
+        [Fact]
+        public void TreasureDrawsFollowTheWindowAndTheVipFlags()
+        {
+            DateTime now = Util.KAMain.ServerTime;
+            Conf.SoulPocketConf pockets = new Conf.SoulPocketConf { soulPocketInfoList = { new Conf.SoulPocketConf.SoulPocketInfo { id = 1, start = now.AddHours(-1).ToString("yyyy-MM-dd HH:mm:ss"), end = now.AddHours(1).ToString("yyyy-MM-dd HH:mm:ss") } } };
+            Conf.VipConf vip = new Conf.VipConf { vipInfoList = { new Conf.VipConf.VipInfo { id = Util.KAPlayer.VIP, ulShowLottery = 1, ulLottery = 0, ulSumLottery = 1 } } };
+            LoadTables("126", ("soul_pocket", pockets), ("vip", vip));
+            KAPlayer player = Util.KAPlayer;
+
+            Assert.True(player.isSoulPocketCanShow());
+            Assert.False(player.isSoulPocketCanBuy(false));
+            Assert.True(player.isGFRecruitCanBuy(false));
+
+            pockets.soulPocketInfoList[0].end = now.AddMinutes(-1).ToString("yyyy-MM-dd HH:mm:ss");
+            vip.vipInfoList[0].ulLottery = 1;
+            LoadTables("132", ("soul_pocket", pockets), ("vip", vip));
+            Assert.False(player.isSoulPocketCanShow());
+            Assert.False(player.isSoulPocketCanBuy(false));
+        }
+
+        // Job 27 (guardian force): a summoned beast comes with its table's skills and star; enhance, improve, star and
+        // skill answers change it in KAStorage and tell the panels (the enhance event tells whether the level rose).
+        [Fact]
+        public void GuardianForceAnswersGrowTheSummon()
+        {
+            LoadTables("127", ("guardian_force_base", new Conf.GuardianForceBaseConf { guardianForceList = { new Conf.GuardianForceBaseConf.GuardianForceBaseInfo { id = 3001, name = "Ifra", star = 2, normalSkillId = 31, activeSkillId = 32 } } }));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            List<(GFOPType, bool)> updates = new List<(GFOPType, bool)>();
+            Action<GFOPType, int, bool> onUpdate = (op, id, flag) => updates.Add((op, flag));
+            KAStorage.SummonUpdateCallBack += onUpdate;
+            try
+            {
+                Answer(man, 0, new PlayerGetSummonNotify { summon_id = 3001 });
+                Answer(man, 0, new EnhanceResponse { summon_id = 3001, level = 1, exp = 40 });
+                Answer(man, 0, new EnhanceResponse { summon_id = 3001, level = 2, exp = 5 });
+                Answer(man, 0, new ImproveResponse { summon_id = 3001 });
+                Answer(man, 0, new SummonStarResponse { summon_id = 3001, star = 3 });
+                Answer(man, 0, new SummonUpSkillResponse { summon_id = 3001, skill_id = 32 });
+            }
+            finally
+            {
+                KAStorage.SummonUpdateCallBack -= onUpdate;
+            }
+            Summon summon = Util.KAStorage.getSummon(3001);
+            Assert.Equal((3, 0, 1, 3), (summon.level, summon.exp, summon.ipv, summon.star));
+            Assert.Equal(new[] { (31, 1), (32, 2) }, summon.skills.Take(2).Select(s => (s.sid, s.lv)));
+            Assert.Equal(new[] { (GFOPType.Recruit, true), (GFOPType.Enhance, false), (GFOPType.Enhance, true), (GFOPType.Improve, true), (GFOPType.StarUp, true), (GFOPType.SkillUp, true) }, updates);
+        }
+
+        // Job 28 (formation): a team saved by an earlier session is read back from the player's file ("slot_hero;"),
+        // dropping heroes no longer owned; a new team is written back in the same form and its ids feed the requests.
+        [Fact]
+        public void FormationIsReadFromTheSavedFileAndWrittenBack()
+        {
+            Conf.MobHeroConf heroes = new Conf.MobHeroConf();
+            heroes.mobHeroList.AddRange(new[] { 2006, 2007 }.Select(id => new Conf.MobHeroConf.MobHeroInfo { id = id, name = "H" + id, star = 1 }));
+            LoadTables("128", ("mob_hero", heroes));
+            KAStorage storage = Util.KAStorage;
+            PushHeroes(RosterHero(2006, 5, 1, 1, 0), RosterHero(2007, 5, 1, 1, 0));
+            string file = ResourceMan.SavedDataPath + Util.localSavedDataKey + "formation_" + FormationType.MINE_DEFEND + ".txt";
+            File.WriteAllText(file, "0_2006;1_9999;2_x;3_2007;");
+
+            Dictionary<int, ClientHero> team = storage.getHeroFormation(FormationType.MINE_DEFEND);
+            Assert.Equal(new[] { 0, 3 }, team.Keys.OrderBy(k => k));
+            Assert.Equal(2007, team[3].hero.hero_id);
+
+            team.Remove(0);
+            team[1] = new ClientHero(storage.getArmyInfoByID(2006), true);
+            storage.setHeroFormation(FormationType.MINE_DEFEND, team);
+            Assert.Equal(new[] { "", "1_2006", "3_2007" }, File.ReadAllText(file).Split(';').OrderBy(p => p));
+            Assert.Equal(new[] { 2006, 2007 }, storage.getHeroIdsInFormation(FormationType.MINE_DEFEND).OrderBy(i => i));
+        }
+
+        // Job 29 (item compound): KAStorage's synthesis check walks the recipe tree, counting stock shared between
+        // branches once; an item push that tops up the missing material makes the compound possible.
+        [Fact]
+        public void CompoundCheckWalksTheRecipeTreeAndFollowsItemPushes()
+        {
+            // 63101 = 2 x 63102 + 1 x 63103; 63102 = 3 x 63104.
+            Conf.ItemBaseConf items = new Conf.ItemBaseConf { itemBaseList = { ItemRow(63101, 6, 1, synthesisId: 1), ItemRow(63102, 2, 1, synthesisId: 2), ItemRow(63103, 2, 1), ItemRow(63104, 2, 1) } };
+            Conf.ItemSynthesisConf recipes = new Conf.ItemSynthesisConf { itemSynthesisList = {
+                new Conf.ItemSynthesisConf.ItemSynthesisInfo { id = 1, newId = 63101, costId1 = 63102, costNum1 = 2, costId2 = 63103, costNum2 = 1 },
+                new Conf.ItemSynthesisConf.ItemSynthesisInfo { id = 2, newId = 63102, costId1 = 63104, costNum1 = 3 } } };
+            LoadTables("129", ("item_base", items), ("item_synthesis", recipes));
+            KAStorage storage = Util.KAStorage;
+            PushItems((63102, 1), (63103, 1), (63104, 2));
+
+            Assert.False(storage.canSynthesis(63101));
+            Answer(Util.KAMain.GameMessageMan, 0, new ItemGetNotify { item = { new Item { id = 63104, count = 3 } } });
+            Assert.True(storage.canSynthesis(63101));
+            Assert.False(storage.canSynthesisDirect(63101));
+            Assert.True(storage.canSynthesisDirect(63102));
+        }
+
+        // Job 30 (shops): the shop config push marks a shop whose refresh hour has passed since its last refresh as new;
+        // opening it asks the server for the stock, whose answer is kept and served without asking again.
+        [Fact]
+        public void ShopConfigPushAndDetailAnswerFillTheShop()
+        {
+            // Refresh hours: every hour.
+            LoadTables("130", ("shop", new Conf.ShopConf { shopConfInfoList = { new Conf.ShopConf.ShopConfInfo { id = 1, shopId = (int)KAShop.SHopType.NORMAL_SHOP, lstRefresh = string.Join(",", Enumerable.Range(0, 24)) } } }),
+                ("new_function", new Conf.NewFunctionConf { newFunctionInfoList = { new Conf.NewFunctionConf.NewFunctionInfo { id = (int)GameFunctionType.SHOP, openLv = 1 } } }));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAShop shop = Util.KAShop;
+            DateTime now = Util.KAMain.ServerTime;
+            List<Shop> refreshed = new List<Shop>();
+            Action<Shop> onRefresh = refreshed.Add;
+            KAShop.ShopRefreshCallBack += onRefresh;
+            try
+            {
+                Answer(man, 0, new PlayerShopConfigNotify { sc = { new ShopConfig { shopId = (int)KAShop.SHopType.NORMAL_SHOP, last_time = Util.dateTimeToUnixTimeInMillis(now.AddHours(-2)) } } });
+                Assert.True(shop.hasNewRefresh(KAShop.SHopType.NORMAL_SHOP));
+
+                Assert.Null(shop.getShopInfo(KAShop.SHopType.NORMAL_SHOP));
+                MessagePackage sent = man.OuputMessageDeque.Last.Value;
+                Assert.Equal((int)UGHeader.SHOP_DETAIL, sent.minorId);
+                int queued = man.OuputMessageDeque.Count;
+
+                Answer(man, sent.minorId, new ShopDetailResponse { shopId = (int)KAShop.SHopType.NORMAL_SHOP, next_refresh = Util.dateTimeToUnixTimeInMillis(now.AddHours(1)), refresh_count = 2,
+                    items = { new ShopDetailResponse.ShopItem { id = 1, isBuy = 0 }, new ShopDetailResponse.ShopItem { id = 2, isBuy = 1 } } });
+
+                Shop open = shop.getShopInfo(KAShop.SHopType.NORMAL_SHOP);
+                Assert.Same(refreshed.Single(), open);
+                Assert.Equal(new[] { false, true }, open.shopSupplys.Select(i => i.hasBuyed));
+                Assert.Equal(2, open.refreshCnt);
+                Assert.Equal(queued, man.OuputMessageDeque.Count);
+                Assert.False(shop.hasNewRefresh(KAShop.SHopType.NORMAL_SHOP));
+            }
+            finally
+            {
+                KAShop.ShopRefreshCallBack -= onRefresh;
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
+        // Job 31 (buying gold and stamina): today's purchases come from the player's action push (AID 7 stamina, AID 4
+        // gold, counted only when changed today); KAPlayer allows buying up to the VIP row's daily limits, and the gold
+        // price grows 4% a purchase up to the last priced step.
+        [Fact]
+        public void PurchasesStopAtTheVipDailyLimits()
+        {
+            LoadTables("131", ("vip", new Conf.VipConf { vipInfoList = { new Conf.VipConf.VipInfo { id = Util.KAPlayer.VIP, buyPowCnt = 2, buyGoldCnt = 3 } } }),
+                ("gold_buy", new Conf.GoldBuyConf { goldBuyList = { new Conf.GoldBuyConf.GoldBuyInfo { id = 1, amount = 10 }, new Conf.GoldBuyConf.GoldBuyInfo { id = 2, amount = 20 } } }));
+            KAPlayer player = Util.KAPlayer;
+            long yesterday = Util.dateTimeToUnixTimeInMillis(Util.KAMain.NextDailyRefreshTime.AddDays(-1).AddMinutes(-1));
+            long today = Util.dateTimeToUnixTimeInMillis(Util.KAMain.ServerTime);
+            PlayerActionNotify actions = new PlayerActionNotify { action = { new PlayerAction { aid = (int)ActionType.AID_7, count = 2, modify = yesterday }, new PlayerAction { aid = (int)ActionType.AID_4, count = 2, modify = today } } };
+            Answer(Util.KAMain.GameMessageMan, 0, actions);
+            Assert.Equal(0, player.buyPowerTimes);
+            Assert.True(player.isCanBuyPower(true));
+            Assert.True(player.isCanBuyGold());
+            Assert.Equal(21840, ConfMan.ins.GameShopConf.getBuyGoldValue(player.buyGoldTimes + 2, 10));
+
+            actions.action[0].modify = today;
+            actions.action[1].count = 3;
+            Answer(Util.KAMain.GameMessageMan, 0, actions);
+            Assert.Equal(2, player.buyPowerTimes);
+            // At a limit KAPlayer prompts the player; the notice panel stands bare here (no prompt prefabs).
+            NGUIExtraNotice notice = Util.NGUIExtraMan.UINotice;
+            Util.NGUIExtraMan.UINotice = notice ?? new GameObject("notice").AddComponent<NGUIExtraNotice>();
+            try
+            {
+                Assert.False(player.isCanBuyPower(true));
+                Assert.False(player.isCanBuyGold());
+            }
+            finally
+            {
+                if (notice == null)
+                    UnityEngine.Object.DestroyImmediate(Util.NGUIExtraMan.UINotice.gameObject);
+                Util.NGUIExtraMan.UINotice = notice;
+            }
+        }
+    }
+}

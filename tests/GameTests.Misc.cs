@@ -1,0 +1,338 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using cn.platform.unity3d;
+using com.tortemex.game.protocol.game;
+using UnityEngine;
+using ValvoLix.Roc.Protocol;
+using Xunit;
+using Conf = com.conf.game.protocol;
+
+namespace Tests
+{
+    // Section G: recharge/VIP, settings, board, broadcast ticker, telemetry.
+    public partial class GameTests
+    {
+        // VIP levels 0-3, as every VIP push reads them (skill point limit).
+        static Conf.VipConf VipLevels()
+        {
+            Conf.VipConf vip = new Conf.VipConf();
+            for (int lv = 0; lv <= 3; lv++)
+                vip.vipInfoList.Add(new Conf.VipConf.VipInfo { id = lv, skillPointLimit = 10 + lv });
+            return vip;
+        }
+
+        // Job 50 (VIP): the server's recharge push gives KAPlayer the VIP level, the first-recharge list and the claimed
+        // VIP gifts; the VIP gift tip is lit while a gift up to the level is unclaimed.
+        [Fact]
+        public void ImprestPushSetsVipStateAndGiftTip()
+        {
+            LoadConf("50", ("vip", VipLevels()));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAPlayer player = Util.KAPlayer;
+            List<bool> tips = new List<bool>();
+            Action<ShowTipsType, bool> onTip = (type, on) => { if (type == ShowTipsType.VIP_GIFT) tips.Add(on); };
+            SignalSlot.showTispChangeCallBack += onTip;
+            try
+            {
+                PlayerImprestNotify vip = new PlayerImprestNotify { lv = 3, total_diamond = 980 };
+                vip.first.Add(2);
+                vip.vip_gift.AddRange(new[] { 1, 3 });
+                Answer(man, 0, vip);
+                Assert.Equal(3, player.VIP);
+                Assert.True(player.hasRecharged);
+                Assert.Equal(980, player.GetTotalDiamond);
+                Assert.Equal(2, player.getVipRewardLatestIndex());
+
+                vip = new PlayerImprestNotify { lv = 2 };
+                vip.vip_gift.AddRange(new[] { 1, 2 });
+                Answer(man, 0, vip);
+                Assert.False(player.hasRecharged);
+                Assert.Equal(-1, player.getVipRewardLatestIndex());
+                Assert.Equal(new[] { true, false }, tips);
+            }
+            finally
+            {
+                SignalSlot.showTispChangeCallBack -= onTip;
+            }
+        }
+
+        // The StoreKit plugin, noting each event the game hands it before doing its own work.
+        class NotedStorePlugin : GamePlatformFBIOSPlugin
+        {
+            public readonly List<string> sent = new List<string>();
+
+            public override void sendData(GamePlatformPlugin.EVENT eventId, string data)
+            {
+                sent.Add(eventId + " " + data);
+                base.sendData(eventId, data);
+            }
+        }
+
+        // Job 50 (recharge): the server's bill number (PlayerImprestNoNotify) becomes a pay request for the goods of the
+        // recharge conf, with the first-recharge bonus text while the goods is not in the VIP push's first list. With
+        // platform type 0 (NONE) it reaches no store; on a store platform it reaches the StoreKit plugin, whose purchase
+        // check refuses while the store takes no payments: no pending order is kept.
+        [Fact]
+        public void BillNumberPaysNothingOnNoneAndTheStoreRefusesUnpaid()
+        {
+            Conf.FirstRechargeConf recharge = new Conf.FirstRechargeConf();
+            recharge.firstRechargeInfoList.Add(new Conf.FirstRechargeConf.FirstRechargeInfo { id = 3, diamond = 300, cash = 30, token = 30, first = 300, appProductId = "diamond_300", gProductId = "" });
+            LoadConf("51", ("vip", VipLevels()), ("first_recharge", recharge));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAPlatformPlugin platform = Util.KAPlatformPlugin;
+            GamePlatformPlugin shipped = platform.plugin;
+            NotedStorePlugin store = new NotedStorePlugin();
+            KAURLMgr shippedUrls = Util.KAURLMgr;
+            GameObject urlHolder = new GameObject("urls");
+            urlHolder.SetActive(false);
+            Util.KAURLMgr = urlHolder.AddComponent<KAURLMgr>();
+            Util.KAURLMgr.SelectedSrvInfo = new ServerInfo { id = "7", name = "Test" };
+            string pending = ResourceMan.SavedDataPath + Util.localSavedDataKey + "NoCompleteTransactions";
+            platform.plugin = store;
+            try
+            {
+                Answer(man, 0, new PlayerImprestNotify { lv = 0 });
+                PlayerImprestNoNotify bill = new PlayerImprestNoNotify { bill_id = "B-17", buy_id = 3, create_time = "" };
+                Answer(man, 0, bill);
+                Assert.Empty(store.sent);
+
+                platform.gamePlatformType = GamePlatformPlugin.TYPE.PLAT_GOOGLEPLAY;
+                Answer(man, 0, bill);
+                string order = Assert.Single(store.sent);
+                Assert.StartsWith("PAY_COIN_REQ ", order);
+                Assert.Contains("\"order_id\":\"B-17\"", order);
+                Assert.Contains("\"goods_app_id\":\"diamond_300\"", order);
+                Assert.Contains("\"cash\":30", order);
+                Assert.Contains("first recharge present 300 diamond", order);
+                Assert.False(File.Exists(pending));
+                Assert.True(Util.KAPlayer.canRecharge);
+            }
+            finally
+            {
+                platform.gamePlatformType = GamePlatformPlugin.TYPE.NONE;
+                platform.plugin = shipped;
+                store.removeRegisterNetwork();
+                Util.KAURLMgr = shippedUrls;
+                UnityEngine.Object.DestroyImmediate(urlHolder);
+            }
+        }
+
+        // Job 51 (settings): KASetting keeps the options as bits of one saved int per player. The first start saves all
+        // on but "skill point full"; the panel's toggles flip single bits (audio also mutes the listener), and the next
+        // start reads them back, audio first from its own key on Awake.
+        [Fact]
+        public void SettingsSavedByTogglesComeBackOnTheNextStart()
+        {
+            string key = Util.localSavedDataKey + "setting";
+            PlayerPrefs.DeleteKey(key);
+            GameObject first = new GameObject("first start"), next = new GameObject("next start");
+            try
+            {
+                KASetting setting = first.AddComponent<KASetting>();
+                setting.init();
+                Assert.Equal(int.MaxValue ^ 1 << 4, PlayerPrefs.GetInt(key));
+                Assert.False(setting.SkillPointFullNotify);
+                Assert.True(setting.AudioOpen && setting.JJCNotify && setting.ShopRefreshNotify);
+
+                setting.AudioOpen = false;
+                setting.JJCNotify = false;
+                setting.SkillPointFullNotify = true;
+                Assert.Equal(0f, AudioListener.volume);
+
+                KASetting again = next.AddComponent<KASetting>();
+                Assert.False(again.AudioOpen);
+                again.init();
+                Assert.False(again.AudioOpen);
+                Assert.False(again.JJCNotify);
+                Assert.True(again.SkillPointFullNotify && again.ShopRefreshNotify && again.GetPowerNotify);
+            }
+            finally
+            {
+                UnityEngine.Object.DestroyImmediate(first);
+                UnityEngine.Object.DestroyImmediate(next);
+                Util.KASetting.AudioOpen = true;
+                PlayerPrefs.DeleteKey(key);
+            }
+        }
+
+        // A loopback web endpoint of the test's own: notes each request's path and query and answers with the reply.
+        static HttpListener LocalWebForMisc(string reply, List<string> asked, out string root)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            root = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            HttpListener web = new HttpListener();
+            web.Prefixes.Add(root);
+            web.Start();
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                while (true)
+                {
+                    HttpListenerContext context;
+                    try { context = web.GetContext(); } catch { return; }
+                    lock (asked) asked.Add(context.Request.Url.PathAndQuery);
+                    byte[] body = Encoding.UTF8.GetBytes(reply);
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }
+            });
+            return web;
+        }
+
+        // Frames in real time, for the WWW requests that finish in the background.
+        static void StepInRealTime(Func<bool> done)
+        {
+            for (int i = 0; i < 300 && !done(); i++)
+            {
+                Host.Step(0.01f);
+                Thread.Sleep(10);
+            }
+        }
+
+        // Job 52 (announcements board): the board panel fetches the board address of the settings with the operator id
+        // and keeps the notices that have an id, a title and a content. The shipped settings leave it empty, and an
+        // empty address reaches no one.
+        [Fact]
+        public void BoardFetchesTheConfiguredAddressWithTheOperator()
+        {
+            List<string> asked = new List<string>();
+            HttpListener web = LocalWebForMisc("{\"noticList\":[{\"id\":\"4\",\"title\":\"Maintenance\",\"content\":\"Tonight\"},{\"id\":\"5\",\"title\":\" \",\"content\":\"x\"}]}", asked, out string root);
+            KAURLMgr shippedUrls = Util.KAURLMgr;
+            GameObject urlHolder = new GameObject("urls");
+            urlHolder.SetActive(false);
+            Util.KAURLMgr = urlHolder.AddComponent<KAURLMgr>();
+            GameObject unset = new GameObject("board unset"), board = new GameObject("board");
+            try
+            {
+                MobileGameBoardPanel panel = unset.AddComponent<MobileGameBoardPanel>();
+                panel.usedAtlas = new UIAtlas[0];
+                panel.usedFont = new UIFont[0];
+                Util.KAURLMgr.gameBoardInfoURL = root + "board?op={0}";
+                panel = board.AddComponent<MobileGameBoardPanel>();
+                panel.usedAtlas = new UIAtlas[0];
+                panel.usedFont = new UIFont[0];
+                List<GameBoardContent> notices = (List<GameBoardContent>)typeof(MobileGameBoardPanel)
+                    .GetField("m_contentLst", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(panel);
+                StepInRealTime(() => notices.Count > 0);
+
+                Assert.Equal(new[] { "/board?op=1000" }, asked);
+                Assert.Equal("Maintenance", Assert.Single(notices).GetTitle());
+                Assert.Equal(4, notices[0].GetID());
+            }
+            finally
+            {
+                web.Close();
+                UnityEngine.Object.DestroyImmediate(unset);
+                UnityEngine.Object.DestroyImmediate(board);
+                Util.KAURLMgr = shippedUrls;
+                UnityEngine.Object.DestroyImmediate(urlHolder);
+            }
+        }
+
+        // Job 53 (broadcast ticker): KANormal queues the game's broadcasts in their conf format (a hero's name from the
+        // hero conf, VIP heroes coloured; mines by kind; types without a format dropped) and the system broadcasts at
+        // once, then again each time their interval (0 = 3 minutes) has passed when the ticker takes a line.
+        [Fact]
+        public void BroadcastsQueueFormattedAndSystemOnesRepeat()
+        {
+            Conf.GameBroadcastFormatConf formats = new Conf.GameBroadcastFormatConf();
+            formats.infoList.Add(new Conf.GameBroadcastFormatConf.GameBroadcastFormatInfo { id = 1, content = "{0} recruited {1}" });
+            formats.infoList.Add(new Conf.GameBroadcastFormatConf.GameBroadcastFormatInfo { id = 6, content = "{0} took {1} {2}" });
+            Conf.MobHeroConf heroes = new Conf.MobHeroConf();
+            heroes.mobHeroList.Add(new Conf.MobHeroConf.MobHeroInfo { id = 101, name = "Aldric", vipHero = 1 });
+            LoadConf("53", ("game_broadcast_format_info", formats), ("mob_hero", heroes));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KANormal normal = Util.KANormal;
+            normal.systemBoardcastsStrs.Clear();
+            normal.systemBroadcasts.Clear();
+            long now = Util.KAMain.serverTime;
+            try
+            {
+                GameBroadcastNotify cast = new GameBroadcastNotify { bty = 1 };
+                cast.param.AddRange(new[] { "Mara", "101" });
+                Answer(man, 0, cast);
+                cast.bty = 9;
+                Answer(man, 0, cast);
+                SystemBroadcastNotify system = new SystemBroadcastNotify();
+                system.content.AddRange(new[] { "Maintenance at 5", "Double drops", "no times" });
+                system.start.AddRange(new[] { now - 3600000, now - 3600000 });
+                system.end.AddRange(new[] { now + 3600000, now + 3600000 });
+                system.interval.AddRange(new[] { 0, 10 });
+                Answer(man, 0, system);
+
+                Util.KAMain.serverTime += 4 * 60000;
+                normal.removeBroadAtIndex(0);
+                cast = new GameBroadcastNotify { bty = 6 };
+                cast.param.AddRange(new[] { "Mara", "13" });
+                Answer(man, 0, cast);
+
+                Assert.Equal(new[] { "Maintenance at 5", "Double drops", "Maintenance at 5", "Mara took mat mine 3" }, normal.systemBoardcastsStrs);
+                Assert.Equal(2, normal.systemBroadcasts.Count);
+            }
+            finally
+            {
+                Util.KAMain.serverTime -= 4 * 60000;
+            }
+        }
+
+        // Job 54 (telemetry): the FPS label reports the average frame rate (ClientFpsRequest) for a logged-in player
+        // below level 6 when its interval is over a second; toTellServer reports device, platform, account and step to
+        // the tell-server address, with the server id only on entering the game (step 4).
+        [Fact]
+        public void TelemetryReportsFpsAndEntrySteps()
+        {
+            MessageMan man = Util.KAMain.GameMessageMan;
+            List<string> asked = new List<string>();
+            HttpListener web = LocalWebForMisc("ok", asked, out string root);
+            KAURLMgr shippedUrls = Util.KAURLMgr;
+            GameObject urlHolder = new GameObject("urls");
+            urlHolder.SetActive(false);
+            Util.KAURLMgr = urlHolder.AddComponent<KAURLMgr>();
+            Util.KAURLMgr.SelectedSrvInfo = new ServerInfo { id = "7", name = "Test" };
+            Util.KAURLMgr.tellServerEnterGameURL = root + "tell?flag={3}&user={2}&plat={1}&proc={7}&op={8}&srv={9}";
+            Util.KAPlayer.userPassPort = "test";
+            Hero leader = Util.KAHero.selfHero;
+            GameObject label = new GameObject("panel_fps", typeof(UILabel));
+            try
+            {
+                Util.KAHero.selfHero = new Hero { hero_id = 1001, lv = 5 };
+                Util.KAMain.GameServerLoggedIn = true;
+                man.OuputMessageDeque.Clear();
+                NGUIExtraFPSLabel fps = label.AddComponent<NGUIExtraFPSLabel>();
+                fps.labText = label.GetComponent<UILabel>();
+                fps.updateInterval = 1.5f;
+                Host.Step(1f / 32);
+                MessagePackage sent = Assert.Single(man.OuputMessageDeque);
+                Assert.Equal((int)UGHeader.CLIENT_FPS, sent.minorId);
+                MemoryStream wire = new MemoryStream();
+                man.build(sent, ref wire);
+                ClientFpsRequest report = (ClientFpsRequest)MessageMan.GameSerializer.Deserialize(new MemoryStream(wire.ToArray(), 5, (int)wire.Length - 5), null, typeof(ClientFpsRequest));
+                Assert.Equal(32, report.fps);
+                Answer(man, 0, new ClientFpsResponse());
+
+                Util.KAPlatformPlugin.toTellServer("1", 3);
+                Util.KAPlatformPlugin.toTellServer("1", 4);
+                StepInRealTime(() => { lock (asked) return asked.Count == 2; });
+                Assert.Equal(new[] { "/tell?flag=1&user=74657374&plat=1000&proc=3&op=1000&srv=", "/tell?flag=1&user=74657374&plat=1000&proc=4&op=1000&srv=7" }, asked.OrderBy(a => a));
+            }
+            finally
+            {
+                web.Close();
+                UnityEngine.Object.DestroyImmediate(label);
+                Util.KAMain.GameServerLoggedIn = false;
+                man.OuputMessageDeque.Clear();
+                MessageMan.sendMsgIds.Clear();
+                Util.KAHero.selfHero = leader;
+                Util.KAURLMgr = shippedUrls;
+                UnityEngine.Object.DestroyImmediate(urlHolder);
+            }
+        }
+    }
+}

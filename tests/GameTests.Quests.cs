@@ -1,0 +1,398 @@
+using System;
+using System.IO;
+using System.Linq;
+using com.tortemex.game.protocol.game;
+using UnityEngine;
+using ValvoLix.Roc.Protocol;
+using Xunit;
+using Conf = com.conf.game.protocol;
+
+namespace Tests
+{
+    public partial class GameTests
+    {
+        // A conf row as the tables ship it: every text column present, empty where the test doesn't care.
+        static T QuestRow<T>(T row)
+        {
+            foreach (System.Reflection.PropertyInfo p in typeof(T).GetProperties())
+                if (p.PropertyType == typeof(string) && p.CanWrite && p.GetValue(row) == null)
+                    p.SetValue(row, "");
+            return row;
+        }
+
+        // The leader (hero 1001) at the given level, as the hero push brings it.
+        static void QuestLeaderAt(int lv)
+        {
+            Util.KAHero.setHeroNormalInfo(9001, 1001, "Aldric", 1, 2);
+            Answer(Util.KAMain.GameMessageMan, 0, new PlayerHeroNotify { hero = { new Hero { hero_id = 1001, lv = lv, qua = 2, star = 1 } } });
+        }
+
+        // The server clock moved by the test to a local time, and put back as the test found it for the tests after it.
+        sealed class QuestClock : IDisposable
+        {
+            readonly long kept = Util.KAMain.serverTime;
+            public void At(DateTime local) { Util.KAMain.serverTime = Util.dateTimeToUnixTimeInMillis(local); }
+            public void Dispose() { Util.KAMain.serverTime = kept; }
+        }
+
+        // A part of a panel or view, as its prefab would hold it.
+        static T QuestPart<T>(GameObject owner, string name) where T : Component
+        {
+            GameObject part = new GameObject(name);
+            part.transform.parent = owner.transform;
+            return part.AddComponent<T>();
+        }
+
+        // Job 39 (main quests): the offer push puts a main-line quest on its NPC's offer list, the accept answer moves it
+        // to the accepted list, the progress push reaching the count (challenge condition) makes it ready to hand in,
+        // and the finish answer takes it away.
+        [Fact]
+        public void MainQuestGoesFromOfferToHandInAndFinishes()
+        {
+            LoadConf("39", ("quest_base", new Conf.QuestBaseConf { questBaseList = {
+                QuestRow(new Conf.QuestBaseConf.QuestBaseInfo { id = 19001, type = 1, aid = "1503", param = "10101", count = 3, publishNPC = 7, finishNPC = 8 }) } }));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAQuest kaQuest = Util.KAQuest;
+            Answer(man, 0, new TaskAcceptNotify { tid = { 19001 } });
+            Assert.True(kaQuest.hasCanAcceptQuest(19001));
+            Answer(man, 0, new TaskAcceptResponse { task = new Task { tid = 19001, status = (int)KAQuest.Status.ACCEPTED } });
+            Assert.True(kaQuest.hasAccptedQuest(19001));
+            Assert.False(kaQuest.hasCanAcceptQuest(19001));
+            foreach (int proc in new[] { 2, 3 })
+            {
+                Assert.False(kaQuest.hasSubmitQuest(19001));
+                Answer(man, 0, new TaskProcNotify { task = { new Task { tid = 19001, proc = proc, status = (int)KAQuest.Status.ACCEPTED } } });
+            }
+            Assert.True(kaQuest.hasSubmitQuest(19001));
+            Assert.True(kaQuest.hasSubmitMainLineQuest());
+            Assert.False(kaQuest.hasAccptedQuest(19001));
+            Assert.False(kaQuest.hasQuestPassed(19001));
+            Answer(man, 0, new TaskFinishResponse { tid = 19001 });
+            Assert.False(kaQuest.hasSubmitQuest(19001));
+            Assert.True(kaQuest.isQuestPassed(19001));
+            Assert.True(kaQuest.hasQuestPassed(19001));
+        }
+
+        // Job 40 (hero biography): the biography push makes the quest current; the hero's promotion (quality condition)
+        // makes it ready to hand in; the finish answer closes it and counts it as passed until the full list replaces it.
+        [Fact]
+        public void BiographyQuestCompletesOnPromotionAndFinishes()
+        {
+            LoadConf("40", ("hero_biography_quest", new Conf.BiographyQuestBaseConf { biographyQuestBaseList = {
+                QuestRow(new Conf.BiographyQuestBaseConf.BiographyQuestBaseInfo { id = 70001, heroId = 1002, qua = 1, aid = "1756", param2 = "1002", count = 2 }) } }));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAQuest kaQuest = Util.KAQuest;
+            Answer(man, 0, new PlayerHeroNotify { hero = { new Hero { hero_id = 1002, lv = 3, qua = 1, star = 2 } } });
+            Answer(man, 0, new TaskHeroNotify { task = new Task { tid = 70001, status = (int)KAQuest.Status.ACCEPTED } });
+            Assert.Equal((int)KAQuest.Status.ACCEPTED, kaQuest.curBiographyQuest.status);
+            Answer(man, 0, new UpQualityResponse { hero_id = 1002 });
+            Assert.Equal((int)KAQuest.Status.SUBMIT, kaQuest.curBiographyQuest.status);
+            Answer(man, 0, new TaskHeroFinishResponse { tid = 70001 });
+            Assert.Null(kaQuest.curBiographyQuest);
+            Assert.True(kaQuest.hasBiographyQuestPass(70001));
+            Answer(man, 0, new TaskHeroFinishNotify { tid = { 70002 } });
+            Assert.False(kaQuest.hasBiographyQuestPass(70001));
+            Assert.True(kaQuest.hasBiographyQuestPass(70002));
+        }
+
+        // Job 41 (daily quests and activity chest): the open answer lists the day's tasks; a task at its count and not
+        // claimed today can be claimed, a chest whose score is reached can be opened unless its bit in the flag says
+        // it was; claiming counts the task as done, and the progress push brings the next one.
+        [Fact]
+        public void DailyTasksAndChestsTellWhatCanBeClaimed()
+        {
+            using QuestClock clock = new QuestClock();
+            LoadConf("41",
+                ("dailyquest", new Conf.DailyQuestConf { dailyQuestList = {
+                    QuestRow(new Conf.DailyQuestConf.DailyQuestInfo { id = 31, num = 3, openLv = 1 }),
+                    QuestRow(new Conf.DailyQuestConf.DailyQuestInfo { id = 32, num = 1, openLv = 1 }) } }),
+                ("dailyquestactive", new Conf.DailyQuestActiveConf { dailyQuestActiveList = {
+                    new Conf.DailyQuestActiveConf.DailyQuestActiveInfo { id = 1, score = 20, diamond = 10 },
+                    new Conf.DailyQuestActiveConf.DailyQuestActiveInfo { id = 2, score = 60, diamond = 30 } } }),
+                ("new_function", new Conf.NewFunctionConf { newFunctionInfoList = {
+                    QuestRow(new Conf.NewFunctionConf.NewFunctionInfo { id = (int)GameFunctionType.DAILY_TASK, openLv = 1 }) } }));
+            QuestLeaderAt(10);
+            clock.At(DateTime.Today.AddHours(12));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAActivity activity = Util.KAActivity;
+            // Score 30 with chest 1 (bit 2^1) already opened; task 31 done, task 32 not.
+            Answer(man, 0, new TaskDailyOpenResponse { score = 30, flag = 2, task = { new TaskDaily { tid = 31, proc = 3 }, new TaskDaily { tid = 32, proc = 0 } } });
+            Assert.True(activity.hasDailyTaskRewardToGet());
+            Assert.Equal("0/2", activity.getDailyTaskProgress());
+            Answer(man, 0, new TaskDailyRewardResponse { tid = 31, score = 30, reward_time = Util.KAMain.serverTime });
+            Assert.Equal("1/2", activity.getDailyTaskProgress());
+            Assert.False(activity.hasDailyTaskRewardToGet());
+            Answer(man, 0, new TaskDailyProcNotify { task = { new TaskDaily { tid = 32, proc = 1 } } });
+            Assert.True(activity.hasDailyTaskRewardToGet());
+            man.OuputMessageDeque.Clear();
+        }
+
+        // Job 42 (limited-time quests): when the main menu shows, a leader from level 13 asks the server for a
+        // limited-time task; once the push has brought one, the client shows it instead of asking again.
+        [Fact]
+        public void LimitedTimeTaskIsAskedForFromLevelThirteen()
+        {
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAActivity activity = Util.KAActivity;
+            Func<bool> asked = () => man.OuputMessageDeque.Any(p => p.minorId == (int)UGHeader.TASK_LIMIT_CHECK);
+            man.OuputMessageDeque.Clear();
+            QuestLeaderAt(12);
+            SignalSlot.ExcuteMainMenuVisibleCallBack(true);
+            Assert.False(asked());
+            QuestLeaderAt(13);
+            SignalSlot.ExcuteMainMenuVisibleCallBack(true);
+            Assert.True(asked());
+            Assert.True(activity.isNewLimitTask);
+            man.OuputMessageDeque.Clear();
+            Answer(man, 0, new TaskLimitedNotify { taskLimit = new TaskLimit { tid = 5, proc = 1, lv = 13 } });
+            Assert.Equal(5, activity.m_tlMessage.tid);
+            SignalSlot.ExcuteMainMenuVisibleCallBack(true);
+            Assert.False(asked());
+            Assert.False(activity.isNewLimitTask);
+            man.OuputMessageDeque.Clear();
+        }
+
+        // Job 43 (achievements): the achievement push keeps the server's progress, but the client counts the hero roster
+        // itself (hero count achievement), so a new hero makes the achievement claimable; claimed ones never are.
+        [Fact]
+        public void AchievementCountsTheRosterAndIgnoresClaimedOnes()
+        {
+            MessageMan man = Util.KAMain.GameMessageMan;
+            QuestLeaderAt(10);
+            int owned = Util.KAStorage.ownHeroNum;
+            LoadConf("43", ("game_achievement", new Conf.GameAchievementConf { infoList = {
+                QuestRow(new Conf.GameAchievementConf.GameAchievementInfo { id = 1, aid = 1762, count = owned + 1 }),
+                QuestRow(new Conf.GameAchievementConf.GameAchievementInfo { id = 2, aid = 1799, count = 5 }) } }));
+            try
+            {
+                Answer(man, 0, new PlayerAchieveNotify { achieve = { new Achieve { id = 1, proc = 99 }, new Achieve { id = 2, proc = 5, reward = 1 } } });
+                Assert.Equal(owned, Util.KAActivity.achievementId[1].proc);
+                Assert.False(Util.KAActivity.hasAchieveRewardGet());
+                Answer(man, 0, new PlayerHeroNotify { hero = { new Hero { hero_id = 4301, lv = 1, qua = 1, star = 1 } } });
+                Assert.True(Util.KAActivity.hasAchieveRewardGet());
+            }
+            finally
+            {
+                Answer(man, 0, new PlayerAchieveNotify());
+            }
+        }
+
+        // Job 44 (7-day rewards): the 7-day push marks tasks claimed or counts their progress; the client unlocks the
+        // tasks of the days since the first login (counted from the daily refresh) and judges what it can count itself.
+        [Fact]
+        public void SevenDayPushUnlocksTodaysTasks()
+        {
+            using QuestClock clock = new QuestClock();
+            LoadConf("44", ("game_active_reward", new Conf.GameActiveRewardTaskConf { infoList = {
+                QuestRow(new Conf.GameActiveRewardTaskConf.GameActiveRewardTaskInfo { id = 1, day = 1, type = 10, aid = "2206", count = 3 }),
+                QuestRow(new Conf.GameActiveRewardTaskConf.GameActiveRewardTaskInfo { id = 2, day = 1, type = 30, aid = "1779", count = 1 }),
+                QuestRow(new Conf.GameActiveRewardTaskConf.GameActiveRewardTaskInfo { id = 3, day = 2, type = 30, aid = "1779", count = 1 }) } }));
+            QuestLeaderAt(10);
+            // 3:00, before the daily refresh, the day after the first login: still the first of the seven days.
+            clock.At(DateTime.Today.AddHours(3));
+            KAActivity activity = Util.KAActivity;
+            activity.firstloginTime = DateTime.Today.AddHours(-18);
+            Answer(Util.KAMain.GameMessageMan, 0, new TaskDay7ProcNotify { task = {
+                new TaskDay7 { tid = 1, proc = 3 }, new TaskDay7 { tid = 2, proc = 1, reward = Util.KAMain.serverTime } } });
+            Assert.True(activity.getSevenDayRewardInfo(1).IsCanGetReward);
+            Assert.True(activity.getSevenDayRewardInfo(2).IsGetReward);
+            Assert.False(activity.getSevenDayRewardInfo(3).IsCanGetReward);
+            Assert.True(activity.has7RewardToGet());
+        }
+
+        // Job 45 (sign-in, online reward, closed-beta sign): today's sign-in leaves the VIP double claim open only for
+        // the VIP level the day asks; a new day's online reward restarts; the closed beta counts unsigned days.
+        [Fact]
+        public void SignInOnlineRewardAndClosedBetaFollowTheDay()
+        {
+            using QuestClock clock = new QuestClock();
+            DateTime noon = DateTime.Today.AddHours(12);
+            LoadConf("45",
+                ("game_sign", new Conf.SignRewardConf { signRewardInfoList = {
+                    new Conf.SignRewardConf.SignRewardInfo { id = 1, year = noon.Year, month = noon.Month, day = 1, vipLv = 2, itemId = 50001, count = 10 } } }),
+                ("close_beta_test_login_reward", new Conf.CloseBetaTestRewardConf { infoList = {
+                    new Conf.CloseBetaTestRewardConf.CloseBetaTestRewardInfo { day = 1, rewardId = "" },
+                    new Conf.CloseBetaTestRewardConf.CloseBetaTestRewardInfo { day = 2, rewardId = "" }, new Conf.CloseBetaTestRewardConf.CloseBetaTestRewardInfo { day = 3, rewardId = "" } } }),
+                ("vip", new Conf.VipConf { vipInfoList = {
+                    QuestRow(new Conf.VipConf.VipInfo { id = 1, skillPointLimit = 10 }), QuestRow(new Conf.VipConf.VipInfo { id = 2, skillPointLimit = 10 }) } }));
+            clock.At(noon);
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAPlayer player = Util.KAPlayer;
+            long hourAgo = Util.KAMain.serverTime - 3600000, dayAgo = Util.KAMain.serverTime - 86400000;
+            Answer(man, 0, new PlayerLoginVONotify { day = 1 });
+            Answer(man, 0, new SignNotify { sign_count = 1, last_sign = hourAgo, flag = 0, online_rid = 4 });
+            Answer(man, 0, new PlayerImprestNotify { lv = 1 });
+            Assert.False(player.IsHaveDataToSign());
+            Answer(man, 0, new PlayerImprestNotify { lv = 2 });
+            Assert.True(player.IsHaveDataToSign());
+            Answer(man, 0, new SignNotify { sign_count = 1, last_sign = hourAgo, flag = 1, online_rid = 4 });
+            Assert.False(player.IsHaveDataToSign());
+            Answer(man, 0, new SignNotify { sign_count = 1, last_sign = dayAgo, flag = 1, online_rid = 4 });
+            Assert.True(player.IsHaveDataToSign());
+            clock.At(noon.AddDays(1));
+            player.refushOnlineRewardTimes();
+            Assert.Equal(0, player.m_actNotify.online_rid);
+            Assert.Equal(Util.KAMain.serverTime, player.m_actNotify.online_time);
+            TestLoginInfoResponse closedBeta = new TestLoginInfoResponse { day = 5, index = { 1, 3 } };
+            Answer(man, 0, closedBeta);
+            Assert.True(player.hasCloseBetaTestSignReward());
+            closedBeta.index.Add(2);
+            Answer(man, 0, closedBeta);
+            Assert.False(player.hasCloseBetaTestSignReward());
+        }
+
+        // Job 46 (operation activities): the activity push builds the list; a reward item opens once the progress
+        // push reaches its goal (cumulative top-up), and the claim answer counts it as taken and restarts its progress.
+        [Fact]
+        public void OperationActivityRewardOpensWithProgressAndCloses()
+        {
+            using QuestClock clock = new QuestClock();
+            clock.At(DateTime.Today.AddHours(12));
+            long now = Util.KAMain.serverTime, day = 86400000;
+            MemoryStream goal = new MemoryStream();
+            MessageMan.GameSerializer.Serialize(goal, new AccTopUpFuncInfo { min = 100 });
+            OpactItemInfo item = new OpactItemInfo { rid = 2, cycle_count = 1, draw_type = 1, reward = "50001_10",
+                func = { new OpactFuncInfo { ty = (int)OpactFuncType.OP_ACCU_TOP_UP, id = 11, fn = goal.ToArray() } } };
+            OpactInfo info = new OpactInfo { pid = 1, order = 1, show_start = now - day, show_end = now + day, valid_start = now - day, valid_end = now + day, name = "Top-up", item = { item } };
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KADynamicActivity activities = Util.KADynamicActivity;
+            Answer(man, 0, new OpactInfoNotify { version = 7, opact_info = { info } });
+            Assert.Equal(7, KADynamicActivity.DynamicVersionID);
+            Assert.False(activities.IsCanGetReward());
+            Answer(man, 0, new PlayerOpactFuncProcNotify { proc = { new OpactFuncProc { id = 11, proc = 120 } } });
+            Assert.True(activities.IsCanGetReward());
+            Assert.Equal("(120/100)", activities.GetOpactItemInfo(1, 2).ProcDesc(item.func[0]));
+            Answer(man, 0, new DrawOpactRewardResponse { pid = 1, rid = 2, count = 1, total_count = 1 });
+            Assert.False(activities.IsCanGetReward());
+            Assert.True(activities.GetOpactInfo(1).IsGetReward(2, Util.KAMain.ServerTime));
+            Assert.Equal(0, activities.GetOpactItemInfo(1, 2)._OpactFuncProcList[0].proc);
+        }
+
+        // Job 46 (cumulative top-up, slot machine): the operation push lists each activity's tiers ("threshold#reward"
+        // joined by '@') and the slot machine's spins; the player's push brings the total and the tiers taken, and a
+        // reached tier not yet taken can be claimed.
+        [Fact]
+        public void TopUpTiersOpenWithTheTotalAndTheSlotMachineCountsItsSpins()
+        {
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAActivity activity = Util.KAActivity;
+            Answer(man, 0, new ActivityNotify { act = {
+                new Activity { pid = 4601, atype = 1001, conf = "100#50001_10@500#50001_60" }, new Activity { pid = 4602, atype = 1004, conf = "100#2@300#3" } } });
+            Assert.Equal(2, activity.diaRedoubleCountList.Count);
+            PlayerActivityNotify push = new PlayerActivityNotify { act = {
+                new PlayerActivity { pid = 4601, conf = "300", reward = "100" }, new PlayerActivity { pid = 4602, conf = "1", reward = "" } } };
+            Answer(man, 0, push);
+            Assert.Equal(1, activity.diaRedoubleCount);
+            Assert.False(activity.CanGetTotalRechargeReward());
+            push.act[0].conf = "600";
+            Answer(man, 0, push);
+            Assert.True(activity.CanGetTotalRechargeReward());
+        }
+
+        // Job 47 (level-up gifts, growth fund): the player activity push says which level gifts and fund rebates were
+        // taken and which fund was bought; a gift or rebate opens once the leader reaches its level.
+        [Fact]
+        public void LevelGiftsAndGrowthFundOpenWithTheLeadersLevel()
+        {
+            LoadConf("47",
+                ("level_up_activity", new Conf.LevelUpActConf { levelUpActInfoList = {
+                    new Conf.LevelUpActConf.LevelUpActInfo { id = 5, bonus = "50001_10" }, new Conf.LevelUpActConf.LevelUpActInfo { id = 10, bonus = "50001_20" } } }),
+                ("level_up_fund_rebate_activity", new Conf.LevelUpFundRebateConf { infoList = {
+                    new Conf.LevelUpFundRebateConf.LevelUpFundRebateInfo { id = 1, gfid = 1, lv = 5, gain = 100 },
+                    new Conf.LevelUpFundRebateConf.LevelUpFundRebateInfo { id = 2, gfid = 1, lv = 10, gain = 200 } } }));
+            KAActivity activity = Util.KAActivity;
+            Assert.False(activity.CanGetGrowthFundReabte());
+            Answer(Util.KAMain.GameMessageMan, 0, new PlayerActivityNotify { act = {
+                new PlayerActivity { pid = 102, conf = "", reward = "5," }, new PlayerActivity { pid = 103, conf = "1", reward = "1" } } });
+            QuestLeaderAt(9);
+            Assert.False(activity.CanGetLevelUpReward());
+            Assert.False(activity.CanGetGrowthFundReabte());
+            QuestLeaderAt(10);
+            Assert.True(activity.CanGetLevelUpReward());
+            Assert.True(activity.CanGetGrowthFundReabte());
+        }
+
+        // Job 47 (eat-chicken stamina, month card salary) on the server clock: one chicken leg in each meal window
+        // (none before 7:00), and a live month or lifelong card pays once each daily period.
+        [Fact]
+        public void ChickenLegAndCardSalaryFollowTheServerClock()
+        {
+            using QuestClock clock = new QuestClock();
+            DateTime today = DateTime.Today;
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAActivity activity = Util.KAActivity;
+            activity.lastEatChickenTime = -1;
+            clock.At(today.AddHours(13));
+            Assert.True(activity.CanEatLeg());
+            Answer(man, 0, new PowerAddResponse());
+            Assert.False(activity.CanEatLeg());
+            clock.At(today.AddHours(18.5));
+            Assert.True(activity.CanEatLeg());
+            clock.At(today.AddHours(6));
+            Assert.False(activity.CanEatLeg());
+            Assert.False(activity.InEatLegTime());
+            clock.At(today.AddHours(13));
+            long now = Util.KAMain.serverTime, day = 86400000;
+            Answer(man, 0, new PlayerSalaryNotify { monthly_end = now + 10 * day, last_monthly = now - day });
+            Assert.True(Util.KAPlayer.canGetSalary());
+            Answer(man, 0, new PlayerSalaryNotify { monthly_end = now + 10 * day, last_monthly = now - 60000, lifelong_end = now - day });
+            Assert.False(Util.KAPlayer.canGetSalary());
+            Answer(man, 0, new PlayerSalaryNotify { monthly_end = now - day, lifelong_end = now + 100 * day, last_lifelong = now - day });
+            Assert.True(Util.KAPlayer.canGetSalary());
+        }
+
+        // Job 48 (redeem code): the code panel's OK button sends the typed code with REDEEM_CODE_USE.
+        [Fact]
+        public void RedeemCodePanelSendsTheTypedCode()
+        {
+            MessageMan man = Util.KAMain.GameMessageMan;
+            GameObject go = new GameObject("panel_activation_code");
+            go.SetActive(false);
+            MobileActivationCode panel = go.AddComponent<MobileActivationCode>();
+            panel.btnOk = QuestPart<UIButton>(go, "btn_ok");
+            panel.btnClose = QuestPart<UIButton>(go, "btn_close");
+            panel.inputActivationCode = QuestPart<UIInput>(go, "input");
+            panel.labActivationCode = QuestPart<UILabel>(go, "lab");
+            go.SetActive(true);
+            panel.labActivationCode.text = "SPRING-2026";
+            EventDelegate.Execute(panel.btnOk.onClick);
+            UnityEngine.Object.DestroyImmediate(go);
+            MessagePackage sent = man.OuputMessageDeque.Last.Value;
+            man.OuputMessageDeque.Clear();
+            Assert.Equal((int)UGHeader.REDEEM_CODE_USE, sent.minorId);
+            // Bodies from 11 bytes on leave QuickLZ-packed; the package unpacks its own.
+            sent.decompress();
+            Assert.Equal("SPRING-2026", ((RedeemCodeUseRequest)MessageMan.GameSerializer.Deserialize(new MemoryStream(sent.data), null, typeof(RedeemCodeUseRequest))).code);
+        }
+
+        // Job 49 (circus mini-games, messages): the circus view asks for the day's attempts when it starts; the answer
+        // shows the attempts left for each game and the best records ("name_seconds").
+        [Fact]
+        public void CircusViewShowsAttemptsAndRecordsFromTheAnswer()
+        {
+            MessageMan man = Util.KAMain.GameMessageMan;
+            GameObject go = new GameObject("circus");
+            go.SetActive(false);
+            MobileCircusTroupeView view = go.AddComponent<MobileCircusTroupeView>();
+            UILabel Label(string name) => QuestPart<UILabel>(go, name);
+            view.btnRingOfFire = QuestPart<NGUIExtraButton>(go, "btn_fire");
+            view.btnRingOfFire.labText = Label("fire_text");
+            view.btnSlidePlate = QuestPart<NGUIExtraButton>(go, "btn_plate");
+            view.btnSlidePlate.labText = Label("plate_text");
+            view.labRingOfFireRecord = Label("fire_record");
+            view.labRingOfFireRecordTime = Label("fire_time");
+            view.lab_RingOfFireRecord_name = Label("fire_record_name");
+            view.lab_RingOfFireRecord_time = Label("fire_record_time");
+            go.SetActive(true);
+            Host.Step(0.01f);
+            Assert.Equal((int)UGHeader.CASUAL_INFO, man.OuputMessageDeque.Last.Value.minorId);
+            man.OuputMessageDeque.Clear();
+            Answer(man, 0, new CasualInfoResponse { ccount = 1, jcount = 0, circle = "Aldric_12", jumper = "" });
+            UnityEngine.Object.DestroyImmediate(go);
+            Assert.Equal("0/1", view.btnRingOfFire.labText.text);
+            Assert.Equal("1/1", view.btnSlidePlate.labText.text);
+            Assert.Equal("Aldric", view.labRingOfFireRecord.text);
+            Assert.Equal("12S", view.labRingOfFireRecordTime.text);
+        }
+    }
+}

@@ -1,0 +1,331 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using com.tortemex.game.protocol.game;
+using UnityEngine;
+using ValvoLix.Roc.Protocol;
+using Xunit;
+using Conf = com.conf.game.protocol;
+
+namespace Tests
+{
+    public partial class GameTests
+    {
+        // The leader at a level, as the hero push makes it (the friend tip waits for level 11).
+        static void SocialLeader(MessageMan man, int lv)
+        {
+            Util.KAHero.setHeroNormalInfo(9001, 1001, "Aldric", 1, 2);
+            PlayerHeroNotify heroes = new PlayerHeroNotify();
+            heroes.hero.Add(new Hero { hero_id = 1001, lv = lv });
+            Answer(man, 0, heroes);
+        }
+
+        // The notice panel the launch scene opens from its prefab (none here), for the answers that show a notice.
+        static void SocialNotice()
+        {
+            if (Util.NGUIExtraMan.UINotice == null)
+                Util.NGUIExtraMan.UINotice = new GameObject("panel_notice").AddComponent<NGUIExtraNotice>();
+        }
+
+        // The last request queued, read back from the client's packet (u16 id, u16 receipt, u8 compressed, body).
+        static T SocialSent<T>(MessageMan man)
+        {
+            System.IO.MemoryStream wire = new System.IO.MemoryStream();
+            man.build(man.OuputMessageDeque.Last.Value, ref wire);
+            byte[] bytes = wire.ToArray(), body = bytes.Skip(5).ToArray();
+            if (bytes[4] != 0)
+                body = ValvoLix.Roc.QuickLZ.decompress(body);
+            return (T)MessageMan.GameSerializer.Deserialize(new System.IO.MemoryStream(body), null, typeof(T));
+        }
+
+        // The server's refusal: its error code and no body, which reaches the listeners with no message.
+        static void SocialRefuse(MessageMan man, UGHeader id, int error)
+        {
+            System.IO.MemoryStream ms = new System.IO.MemoryStream(new byte[] { (byte)((int)id >> 8), (byte)id, 0, 0, (byte)(error >> 8), (byte)error, 0 });
+            MessagePackage pkg = man.parse(ref ms);
+            man.receive(pkg);
+            man.msgPackagePool.release(pkg);
+            man.update();
+        }
+
+        static PlayerInfo SocialFriend(long roleId, int lv, int relation)
+        {
+            return new PlayerInfo { playerDetail = new PlayerDetail { roleid = roleId, name = "p" + roleId, lv = lv }, relation = relation };
+        }
+
+        // Job 33 (friends): once the friend function is open KAPlayer asks for the list; the answer replaces its list
+        // (highest level first); a friend's stamina gift is waiting to be drawn, a blacklisted player's is not; a stranger's
+        // request lights the friend tip, accepting it (op 2) makes him a friend and puts the tip out; deleting (op 4)
+        // drops the friend.
+        [Fact]
+        public void FriendPushesAndOperationsKeepTheFriendList()
+        {
+            Conf.NewFunctionConf functions = new Conf.NewFunctionConf();
+            functions.newFunctionInfoList.Add(new Conf.NewFunctionConf.NewFunctionInfo { id = (int)GameFunctionType.FRIEND, openLv = 15, functionName = "" });
+            LoadConf("19", ("new_function", functions));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAPlayer player = Util.KAPlayer;
+            SocialLeader(man, 20);
+            SocialNotice();
+            man.OuputMessageDeque.Clear();
+            player.requestFriendLst();
+            Assert.Equal((int)UGHeader.FRIEND_LIST_INFO, man.OuputMessageDeque.Single().minorId);
+            List<bool> tips = new List<bool>();
+            Action<ShowTipsType, bool> onTip = (type, on) => { if (type == ShowTipsType.FRIEND) tips.Add(on); };
+            SignalSlot.showTispChangeCallBack += onTip;
+            try
+            {
+                FriendListResponse list = new FriendListResponse { draw = 9 };
+                list.friend.Add(SocialFriend(501, 12, 2));
+                list.friend.Add(SocialFriend(502, 30, 2));
+                list.friend.Add(SocialFriend(503, 25, 3));
+                Answer(man, 0, list);
+                Assert.Equal(new long[] { 502, 503, 501 }, player.friendPlayerInfo.Select(f => f.playerDetail.roleid));
+                Assert.False(player.isHaveFriendPowerToget());
+
+                Answer(man, 0, new PlayerFriendManaSendNotify { roleid = 501 });
+                Answer(man, 0, new PlayerFriendManaSendNotify { roleid = 503 });
+                Assert.True(player.isHaveFriendPowerToget());
+                Assert.Equal(0, player.friendPlayerInfo.Single(f => f.playerDetail.roleid == 503).last_receive);
+
+                Answer(man, 0, new PlayerFriendAddRequestNotify { role_id = 504, role_name = "Bram", lv = 18, relation = 1 });
+                Assert.Equal(1, player.getNumberOfType(1));
+                Answer(man, 0, new PlayerOperateResponse { op = 2, role_id = 504, friend = SocialFriend(504, 18, 2) });
+                Assert.NotNull(player.findplayerInFriends(504));
+                Answer(man, 0, new PlayerOperateResponse { op = 4, role_id = 501 });
+
+                Assert.Null(player.findplayerInFriends(501));
+                Assert.Equal(new long[] { 502, 503, 504 }, player.friendPlayerInfo.Select(f => f.playerDetail.roleid));
+                Assert.Equal(new[] { false, false, false, true, false, false }, tips);
+            }
+            finally
+            {
+                SignalSlot.showTispChangeCallBack -= onTip;
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
+        // Job 34 (union): the enter push makes the player a member and the info answer gives his post and its rights and
+        // whether he drew today's power; a donation adds the configured wealth and marks that kind done today; the shop
+        // upgrade raises the shop level; being kicked leaves the union. The log shows a lower post number as a promotion.
+        [Fact]
+        public void UnionAnswersKeepKAUnionsMembership()
+        {
+            Conf.UnionContributionConf donations = new Conf.UnionContributionConf();
+            donations.unionContributionInfoList.Add(new Conf.UnionContributionConf.UnionContributionInfo { id = 2, num = 150, type = 2, count = 50 });
+            LoadConf("20", ("union_contribution", donations));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAUnion union = Util.KAUnion;
+            SocialNotice();
+
+            Answer(man, 0, new PlayerEnterUnionNotify { uid = 77 });
+            Assert.True(union.isInUnion);
+            Answer(man, 0, new UnionInfoResponse
+            {
+                unionInfo = new UnionInfo { uid = 77, name = "Lions", wealth = 1000, lv = 2, slv = 1 },
+                member = new UnionMember { n_roleid = 9001, role = (int)UnionPost.Union_Senator, role_name = "Aldric", d_last_draw = Util.KAMain.serverTime }
+            });
+            Assert.True(union.hasTodaySign());
+            Assert.True(union.hasAuthorityKickingPlayer);
+            Assert.False(union.hasAuthorityOpPost);
+
+            Answer(man, 0, new UnionDonateResponse { id = 2 });
+            Assert.Equal(1150, union.unionInfo.wealth);
+            Assert.True(union.hasTodayContribute(2));
+            Assert.False(union.hasTodayContribute(1));
+            Answer(man, 0, new UnionShopUpgradeResponse());
+            Assert.Equal(2, union.unionInfo.slv);
+
+            Answer(man, 0, new PlayerKickUnionNotify());
+            Assert.False(union.isInUnion);
+
+            List<UnionLog> logs = new List<UnionLog>
+            {
+                new UnionLog { role_name = "Aldric", aid = (int)ActionType.AID_2556, desc = "Bram_3_2" },
+                new UnionLog { role_name = "Aldric", aid = (int)ActionType.AID_2556, desc = "Cora_2_3" },
+            };
+            string[] lines = KAUnion.getLogStr(logs).Split('\n');
+            Assert.StartsWith("[faa217]Aldric[-]promote[83c7ff]Bram[-]", lines[0]);
+            Assert.StartsWith("[faa217]Aldric[-]demote[83c7ff]Cora[-]", lines[1]);
+        }
+
+        // Job 35 (union dungeon): KAUnion's chapter progress counts passed stages and the share of the current stage's
+        // monster HP taken (earlier parties whole); the keep-alive tick (2523) goes out with the dungeon and union ids
+        // while a union battle runs and stops itself once none does.
+        [Fact]
+        public void UnionDungeonProgressAndBattleTick()
+        {
+            Conf.UnionDunConf stages = new Conf.UnionDunConf();
+            foreach ((int id, int p1) in new[] { (901, 601), (902, 611) })
+                stages.unionDunInfoList.Add(new Conf.UnionDunConf.UnionDunInfo { id = id, cid = 9, partyCode1 = p1, partyCode2 = p1 + 1, partyCode3 = p1 + 2, dropIds = "", name = "", icon = "", desc = "", drop = "" });
+            Conf.MobPartyConf parties = new Conf.MobPartyConf();
+            Conf.MobMonsterConf monsters = new Conf.MobMonsterConf();
+            foreach ((int party, int monster, int hp) in new[] { (611, 7101, 200), (612, 7102, 200), (613, 7103, 400) })
+            {
+                parties.mobPartyList.Add(new Conf.MobPartyConf.MobPartyInfo { id = party, step1HeroCode1 = monster });
+                monsters.mobMonsterList.Add(new Conf.MobMonsterConf.MobMonsterInfo { id = monster, level = 5, hp = hp * 10000 });
+            }
+            LoadConf("21", ("union_dun", stages), ("mob_party", parties), ("mob_monster", monsters));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAUnion union = Util.KAUnion;
+            Answer(man, 0, new PlayerEnterUnionNotify { uid = 78 });
+
+            // On the second of two stages, the first passed: the first party down and 150 of the second's 200 HP taken.
+            union.curInBattleChapterId = 9;
+            union.curInBattleDunState = KAUnion.unionDunStateConstructor(902);
+            Assert.Equal(611, union.curInBattleDunState.pid);
+            float progress = 0, added = 0;
+            union.getProgress(ref progress, ref added, 612, new List<Monster> { new Monster { id = 7102, hp = 50 } });
+            Assert.Equal(0.5f + 0.5f * 350 / 800, progress, 4);
+            Assert.Equal(0.5f * 350 / 800, added, 4);
+
+            // Entering asks the server to start the stage for the union; a running union battle ticks every 50 s.
+            Util.EnterUnionDungeon(new Dictionary<int, ClientHero>(), new Dictionary<int, ClientHero>(), 902, 611);
+            UnionDungeonStartRequest start = SocialSent<UnionDungeonStartRequest>(man);
+            Assert.Equal((78L, 902), (start.uid, start.dun_id));
+            // A union battle running, its data as BattleScene.enter keeps it.
+            BattleScene battle = new BattleScene(SceneMan.SceneType.Fight);
+            typeof(BattleScene).GetProperty("battleUD").SetValue(battle, new BattleSceneData { fightReason = BATTLEREASON.UNIONDUNGEON, unionDunInfo = ConfMan.ins.UnionConf.getUnionDunInfo(902) });
+            Util.BattleScene = battle;
+            try
+            {
+                man.OuputMessageDeque.Clear();
+                Singleton<UnionBattleServerCheck>.ins.InitCheckState();
+                StepUntil(() => man.OuputMessageDeque.Count > 0, 100);
+                Assert.Equal((int)UGHeader.UNION_DUNGEON_BATTLE_TICK, man.OuputMessageDeque.Last.Value.minorId);
+                UnionDungeonBattleTickRequest tick = SocialSent<UnionDungeonBattleTickRequest>(man);
+                Assert.Equal((78L, 902), (tick.uid, tick.dun_id));
+                Util.BattleScene = null;
+                StepUntil(() => !Singleton<UnionBattleServerCheck>.HasInstance(), 6000);
+                Assert.False(Singleton<UnionBattleServerCheck>.HasInstance());
+                Assert.Single(man.OuputMessageDeque);
+            }
+            finally
+            {
+                Util.BattleScene = null;
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
+        // Job 36 (chat): the chat recorder keeps each private conversation under the partner's role id and the
+        // world chat as one list, in the hero's own saved prefs, and reads them back whole.
+        [Fact]
+        public void ChatRecorderSavesAndRestoresTheConversations()
+        {
+            Util.KAHero.setHeroNormalInfo(9002, 1001, "Aldric", 1, 2);
+            MobileChatRecorder recorder = new GameObject("chat").AddComponent<MobileChatRecorder>();
+            Assert.Same(recorder, MobileChatRecorder.getInstance());
+            Dictionary<long, List<ChatInfo>> talks = new Dictionary<long, List<ChatInfo>>
+            {
+                { 77, new List<ChatInfo> { new ChatInfo { roleid = 77, name = "Bram", cont = "hi e012", vip = 3, time = 1700000000000, channel = 2 },
+                                           new ChatInfo { roleid = 77, name = "Aldric", cont = "hello", time = 1700000005000, channel = 2 } } },
+                { 78, new List<ChatInfo> { new ChatInfo { roleid = 78, name = "Cora", cont = "gg", vip = 1, time = 1700000009000, channel = 2 } } },
+            };
+            recorder.SeriData(talks);
+            recorder.SeriSocialData(new List<ChatInfo> { new ChatInfo { roleid = 80, name = "Dov", cont = "world", time = 1700000010000, channel = 1 } });
+
+            Util.KAHero.setHeroNormalInfo(9003, 1001, "Other", 1, 2);
+            Assert.Equal(string.Empty, recorder.LoadData());
+            Util.KAHero.setHeroNormalInfo(9002, 1001, "Aldric", 1, 2);
+            Dictionary<long, List<ChatInfo>> back = recorder.DeriData(recorder.LoadData());
+            List<ChatInfo> world = recorder.DeriSocialData(recorder.LoadSocialData());
+            UnityEngine.Object.Destroy(recorder.gameObject);
+
+            Assert.Equal(new long[] { 77, 78 }, back.Keys.OrderBy(k => k));
+            Func<ChatInfo, string> show = c => $"{c.roleid}|{c.name}|{c.cont}|{c.vip}|{c.time}|{c.channel}";
+            Assert.Equal(talks[77].Select(show), back[77].Select(show));
+            Assert.Equal(talks[78].Select(show), back[78].Select(show));
+            Assert.Equal("80|Dov|world|0|1700000010000|1", show(world.Single()));
+        }
+
+        // Job 36 (chat lines and the player card): MobileInputManager shows a line with the sender's name up to the '_'
+        // (the hero's own as "myself") and an emoticon code (e0xx) as a gap in the text with the code in the icon line
+        // above it; clicking another player's line asks the server for his card (2205), one's own asks nothing.
+        [Fact]
+        public void ChatLinesShowTheSenderAndAClickAsksForHisCard()
+        {
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Util.KAHero.setHeroNormalInfo(9002, 1001, "Aldric", 1, 2);
+            GameObject box = new GameObject("chat");
+            box.SetActive(false);
+            MobileInputManager input = box.AddComponent<MobileInputManager>();
+            input.m_uiParent = new GameObject("list", typeof(UITable)).AddComponent<UIGrid>();
+            input.m_scroll = new GameObject("scroll").AddComponent<UIScrollView>();
+            GameObject line = new GameObject("line");
+            line.SetActive(false);
+            line.transform.parent = input.m_uiParent.transform;
+            input.m_uiParent.prototype = line;
+            MobilePrivateChatItem item = line.AddComponent<MobilePrivateChatItem>();
+            item.labName = new GameObject("name").AddComponent<UILabel>();
+            item.labContent = new GameObject("text").AddComponent<UILabel>();
+            item.labContentIcon = new GameObject("icons").AddComponent<UILabel>();
+            foreach (UILabel label in new[] { item.labName, item.labContent, item.labContentIcon })
+                label.transform.parent = line.transform;
+            item.m_btnToggle = line.AddComponent<NGUIExtraButton>();
+            box.SetActive(true);
+            try
+            {
+                input.Add(new ChatInfo { roleid = 77, name = "Bram_12", cont = "hi e012", vip = 2 });
+                input.Add(new ChatInfo { roleid = 9002, name = "Aldric_1", cont = "ok" });
+                MobilePrivateChatItem[] lines = input.m_uiParent.GetChildList().Select(t => t.GetComponent<MobilePrivateChatItem>()).ToArray();
+                Assert.Equal(new[] { "Bram", Singleton<I18n>.ins._("myself") }, lines.Select(l => l.labName.text));
+                Assert.Equal("hi    ", lines[0].labContent.text);
+                Assert.Equal(new string(' ', 13) + "e012", lines[0].labContentIcon.text);
+
+                man.OuputMessageDeque.Clear();
+                lines[1].m_btnToggle.SendMessage("OnClick");
+                Assert.Empty(man.OuputMessageDeque);
+                lines[0].m_btnToggle.SendMessage("OnClick");
+                Assert.Equal(77, SocialSent<ChatInfoRequest>(man).roleid);
+            }
+            finally
+            {
+                UnityEngine.Object.Destroy(box);
+                UnityEngine.Object.Destroy(input.m_uiParent.gameObject);
+                UnityEngine.Object.Destroy(input.m_scroll.gameObject);
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
+        // Job 38 (player info): the honor push sets KAPlayer's title, shown before the name by PlayerNameWithHonor;
+        // the rename answer (2953) renames the hero and tells the name boards; the player-info answer (2952) fills the
+        // pet phrases the battles speak (a refused one leaves them).
+        [Fact]
+        public void HonorRenameAndPetPhraseAnswersUpdateThePlayer()
+        {
+            Conf.HonorConf honors = new Conf.HonorConf();
+            honors.honorInfoList.Add(new Conf.HonorConf.HonorInfo { id = 3, honorName = "Champion", honorIcon = "honor3" });
+            LoadConf("22", ("honor_info", honors));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            SocialNotice();
+            int renamed = 0;
+            System.Action onRename = () => renamed++;
+            SignalSlot.LeadActorNameChangeCallBack += onRename;
+            try
+            {
+                SocialRefuse(man, UGHeader.PLAYER_INFO, 1);
+                Assert.Equal(string.Empty, Util.KAPlayer.petPhrase[PetPhraseType.InCity]);
+                Answer(man, 0, new PlayerHonorNotify { honor_id = 3 });
+                Answer(man, 0, new PlayerChangeNameResponse { role_name = "Aldric II" });
+                Answer(man, 0, new PlayerInfoResponse { scene_word = "Hail", start_word = "Charge", win_word = "Victory", lost_word = "Retreat" });
+            }
+            finally
+            {
+                SignalSlot.LeadActorNameChangeCallBack -= onRename;
+            }
+
+            Assert.Equal(1, renamed);
+            Assert.Equal("Aldric II", Util.KAHero.roleName);
+            Assert.Equal(new[] { "Hail", "Charge", "Victory", "Retreat" }, new[] { PetPhraseType.InCity, PetPhraseType.BattleStart, PetPhraseType.BattleWin, PetPhraseType.BattleLose }.Select(t => Util.KAPlayer.petPhrase[t]));
+
+            GameObject board = new GameObject("name");
+            PlayerNameWithHonor nameBoard = board.AddComponent<PlayerNameWithHonor>();
+            nameBoard.labHonor = new GameObject("honor").AddComponent<UILabel>();
+            nameBoard.labPlayerName = new GameObject("player").AddComponent<UILabel>();
+            nameBoard.setup(Util.KAPlayer.CurHonorId, Util.KAHero.roleName);
+            Assert.Equal("Champion", nameBoard.labHonor.text);
+            Assert.Equal("Aldric II", nameBoard.labPlayerName.text);
+            UnityEngine.Object.Destroy(board);
+        }
+    }
+}
