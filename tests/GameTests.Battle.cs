@@ -1,0 +1,459 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using com.tortemex.game.protocol.game;
+using ValvoLix.Roc.Protocol;
+using Xunit;
+using Conf = com.conf.game.protocol;
+
+namespace Tests
+{
+    // Battle jobs (section C, 12-19) and the battle rules under the campaign battle.
+    public partial class GameTests
+    {
+        static readonly DateTime BattleNow = new DateTime(2026, 3, 1, 20, 30, 0, DateTimeKind.Utc);
+
+        static long BattleMillis(DateTime time) => new DateTimeOffset(time).ToUnixTimeMilliseconds();
+
+        // The request the client queued last, as the server reads it: its header id, then the body unpacked.
+        static T BattleSent<T>(UGHeader id)
+        {
+            MessagePackage sent = Util.KAMain.GameMessageMan.OuputMessageDeque.Last.Value;
+            Assert.Equal((int)id, sent.minorId);
+            sent.decompress();
+            return (T)MessageMan.GameSerializer.Deserialize(new MemoryStream(sent.data), null, typeof(T));
+        }
+
+        // The server clock as it was before the test moved it, for the tests after it; KADungeon's own day check then
+        // drops the day's counts it kept under the moved clock.
+        sealed class BattleClockKept : IDisposable
+        {
+            readonly long kept = Util.KAMain.serverTime;
+            public void Dispose() { Util.KAMain.serverTime = kept; Util.KADungeon.GetResetTimes(0); }
+        }
+
+        // The feature gates (new_function) open from level 1, the server clock at BattleNow, and the leader 1001 (role 9001)
+        // with a second hero 1002 in the roster; the other side's heroes 2001, 5001, 5002 in mob_hero.
+        BattleClockKept BattleWorld(string version, params (string name, object table)[] tables)
+        {
+            Conf.NewFunctionConf gates = new Conf.NewFunctionConf();
+            foreach (GameFunctionType f in new[] { GameFunctionType.EXPEDITION, GameFunctionType.ARENA, GameFunctionType.LES_FORMIDABLES, GameFunctionType.SCARLET_ARENAS, GameFunctionType.GOLD_MINE, GameFunctionType.MAT_MINE })
+                gates.newFunctionInfoList.Add(new Conf.NewFunctionConf.NewFunctionInfo { id = (int)f, openLv = 1, functionName = "" });
+            Conf.MobHeroConf mobs = new Conf.MobHeroConf();
+            foreach (int id in new[] { 1001, 1002, 2001, 5001, 5002 })
+                mobs.mobHeroList.Add(new Conf.MobHeroConf.MobHeroInfo { id = id, name = "H" + id, normalSkillId = 11 });
+            LoadConf(version, tables.Append(("new_function", (object)gates)).Append(("mob_hero", mobs)).ToArray());
+            MessageMan man = Util.KAMain.GameMessageMan;
+            BattleClockKept clock = new BattleClockKept();
+            Answer(man, 0, new GetServerTimeResponse { time = BattleMillis(BattleNow) });
+            Util.KAHero.setHeroNormalInfo(9001, 1001, "Aldric", 1, 2);
+            PlayerHeroNotify heroes = new PlayerHeroNotify();
+            heroes.hero.Add(new Hero { hero_id = 1001, lv = 10, qua = 2, star = 1 });
+            heroes.hero.Add(new Hero { hero_id = 1002, lv = 8, qua = 1, star = 1 });
+            Answer(man, 0, heroes);
+            man.OuputMessageDeque.Clear();
+            return clock;
+        }
+
+        static Conf.DungeonInfoConf.DungeonInfo BattleDungeonRow(int id, int type, int stype, int dayLimit)
+        {
+            return new Conf.DungeonInfoConf.DungeonInfo
+            {
+                id = id, type = type, stype = stype, lv = 1, dayLimit = dayLimit, partyCode1 = 501, dungeonMaxTurnNum = 10,
+                name = "", prevId = "", weekdays = "", start = "", end = "", dropIds = "", talkContent = "", descInfo = "", dungeonSkillID_Self = "", dungeonSkillID_Enemy = ""
+            };
+        }
+
+        static BattlerAppearance Battler(int slot, int id, int hp, int maxHp, int skill)
+        {
+            BattlerAppearance b = new BattlerAppearance { slot = slot, id = id, hp = hp, maxHp = maxHp, mp = 100, lv = 20, star = 3, qua = 4 };
+            b.skill.Add(new Skill { sid = skill, lv = 2 });
+            return b;
+        }
+
+        // The server's pass push: dungeon, stars, passes today, resets today.
+        static void BattlePassPush(params (int code, int stars, int pass, int reset)[] rates)
+        {
+            DungeonPassNotify passed = new DungeonPassNotify();
+            foreach ((int code, int stars, int pass, int reset) in rates)
+                passed.rates.Add(new DungeonPassNotify.Rate { dungeon_code = code, level = stars, pass = pass, reset = reset });
+            Answer(Util.KAMain.GameMessageMan, 0, passed);
+        }
+
+        // A level 10 hero for the battle logic: HP, physical attack, speed, skills (level 1; the first is its sequence).
+        static ClientHero BattleFighter(int id, int hp, int attack, int speed, params int[] skills)
+        {
+            ClientHero ch = new ClientHero { heroType = ClientHeroType.Hero, hero = new Hero { hero_id = id, lv = 10 }, skillsequence = skills[0] + ",", currentHP = hp, maxHP = hp };
+            ch.skills.AddRange(skills.Select(sid => new Skill { sid = sid, lv = 1 }));
+            ch.attribute[AttributeType.HP] = hp;
+            ch.attribute[AttributeType.PHY_ATTACK] = attack;
+            ch.attribute[AttributeType.SPEED] = speed;
+            return ch;
+        }
+
+        // Sweep, reset and chapter rewards (job 12). A hero dungeon (config type 1, the "hero dun" of the item panels) is
+        // swept from three stars and reset only once the day's entries are spent; after the reset the server's pass push
+        // gives them back. The chapter reward push marks the tiers taken (bit = tier); a tier whose stars the normal and
+        // hero dungeons of the chapter reach, and not yet taken, lights the chapter.
+        [Fact]
+        public void HeroDungeonResetsWhenSpentAndChapterRewardsFollowTheStars()
+        {
+            Conf.DungeonInfoConf dungeons = new Conf.DungeonInfoConf();
+            dungeons.dungeonInfoList.Add(BattleDungeonRow(10201, 0, 0, 0));
+            dungeons.dungeonInfoList.Add(BattleDungeonRow(11201, 1, 0, 2));
+            Conf.DungeonChapterInfoConf chapters = new Conf.DungeonChapterInfoConf();
+            chapters.dungeonChapterList.Add(new Conf.DungeonChapterInfoConf.DungeonChapterInfo { partId = DungeonConf.NORMAL_CHPATER_ID_BASE + 2, dunId = 10201 });
+            chapters.dungeonChapterList.Add(new Conf.DungeonChapterInfoConf.DungeonChapterInfo { partId = DungeonConf.HERO_CHPATER_ID_BASE + 2, dunId = 11201 });
+            Conf.DunChapterRewardInfoConf rewards = new Conf.DunChapterRewardInfoConf();
+            rewards.dunChapterRewardInfoList.Add(new Conf.DunChapterRewardInfoConf.DunChapterRewardInfo { code = 2, order = 1, stars = 3, fixId = "" });
+            rewards.dunChapterRewardInfoList.Add(new Conf.DunChapterRewardInfoConf.DunChapterRewardInfo { code = 2, order = 2, stars = 6, fixId = "" });
+            using BattleClockKept clock = BattleWorld("21", ("dungeon_info", dungeons), ("dungeon_chapter", chapters), ("dungeon_chapter_reward", rewards));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KADungeon dun = Util.KADungeon;
+            BattlePassPush((10201, 2, 4, 0), (11201, 3, 2, 0));
+            Assert.Equal((int.MaxValue, false), (dun.remainEnterCount(10201), dun.canReset(10201)));
+            Assert.True(dun.canMopup(11201) && dun.canReset(11201));
+            Util.MsgSend(new DungeonMopUpRequest { dungeon_code = 11201, count = 10 });
+            Assert.Equal(10, BattleSent<DungeonMopUpRequest>(UGHeader.DUNGEON_MOBUP).count);
+            BattlePassPush((11201, 3, 0, 1));
+            Assert.Equal((2, 1, false), (dun.remainEnterCount(11201), dun.GetResetTimes(11201), dun.canReset(11201)));
+            DungeonRewardNotify taken = new DungeonRewardNotify();
+            taken.part.Add(new DungeonRewardNotify.Part { code = 2, flag = 1 << 1 });
+            Answer(man, 0, taken);
+            Assert.Equal((true, 5, false), (dun.isChapterRewarded(2, 1), dun.getChapterStars(2), dun.hasChapterReward(2)));
+            BattlePassPush((10201, 3, 5, 0));
+            Assert.True(dun.canChapterReward(2, 2) && dun.hasChapterReward(2));
+            man.OuputMessageDeque.Clear();
+        }
+
+        // Activity dungeons (job 13): type 2 dungeons count their entries over their activity (its codes); a group with
+        // times caps the passes of all its activities together, one without falls back to the dungeon's day limit.
+        // Activity dungeons are neither swept, auto-fought nor reset one by one; the group view's reset clears all codes.
+        [Fact]
+        public void ActivityDungeonsShareTheirGroupsDailyEntries()
+        {
+            Conf.DungeonInfoConf dungeons = new Conf.DungeonInfoConf();
+            dungeons.dungeonInfoList.Add(BattleDungeonRow(12001, 2, 501, 2));
+            dungeons.dungeonInfoList.Add(BattleDungeonRow(12002, 2, 501, 2));
+            dungeons.dungeonInfoList.Add(BattleDungeonRow(12101, 2, 502, 2));
+            Conf.ActivityDungeonInfoConf acts = new Conf.ActivityDungeonInfoConf();
+            foreach ((int id, string codes, int group) in new[] { (501, "12001,12002,", 7), (502, "12101", 8) })
+                acts.activityDungeonInfoList.Add(new Conf.ActivityDungeonInfoConf.ActivityDungeonInfo
+                {
+                    id = id, partIds = codes, groupId = group, dayLimit = 2, actName = "", actBk = "", weekdays = "", start = "", end = "", tips = "",
+                    heroIds = "", actIcon = "", actNameIcon = "", recHeroes = "", dungeonSummonBeastID = ""
+                });
+            Conf.ActDunGroupInfoConf groups = new Conf.ActDunGroupInfoConf();
+            groups.actDunGroupInfoList.Add(new Conf.ActDunGroupInfoConf.ActDunGroupInfo { id = 7, times = 3, actDunIds = "501,x", icon = "", backIcon = "", name = "", descInfo = "" });
+            groups.actDunGroupInfoList.Add(new Conf.ActDunGroupInfoConf.ActDunGroupInfo { id = 8, times = 0, actDunIds = "502", icon = "", backIcon = "", name = "", descInfo = "" });
+            using BattleClockKept clock = BattleWorld("22", ("dungeon_info", dungeons), ("activity_dungeon", acts), ("activity_dungeon_group", groups));
+            KADungeon dun = Util.KADungeon;
+            BattlePassPush((12001, 3, 1, 0), (12002, 3, 1, 0), (12101, 3, 1, 0));
+            Assert.Equal((1, 1), (dun.remainEnterCount(12002), dun.remainEnterCount(12101)));
+            Assert.False(dun.canMopup(12001) || dun.canAutoFight(12001) || dun.canReset(12001));
+            dun.resetDun(12001);
+            dun.resetDun(12002);
+            Assert.Equal((3, 1), (dun.remainEnterCount(12001), dun.GetResetTimes(12002)));
+        }
+
+        // Arena (job 14): the open answer sets the fights used, the cooldown end and the best rank (a fight is allowed);
+        // requestJJCBattleStart sends the team by slot; the server's battle start fills both formations from its sides
+        // (self_team 1: the player is blue) with the server's HP and skills; the battle answer uses the last fight, starts
+        // the cooldown and keeps the better (lower) rank as the best. The replay of the server's actions (without a scene).
+        [Fact]
+        public void ArenaOpenFightAndBattleStartFollowTheServer()
+        {
+            using BattleClockKept clock = BattleWorld("23");
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAPVP pvp = Util.KAPVP;
+            Answer(man, 0, new JJCOpenResponse { fight_count = 4, best = 57, buy_cd = 2, buy_count = 1, battle_cd = BattleMillis(BattleNow.AddMinutes(-1)) });
+            Assert.True(pvp.canJJCChanglle());
+            Assert.Equal(57, pvp.BestJJCRank);
+
+            Dictionary<int, ClientHero> team = new Dictionary<int, ClientHero> { { 2, new ClientHero(Util.KAStorage.getArmyInfoByID(1001)) } };
+            Dictionary<int, ClientHero> enemies = new Dictionary<int, ClientHero> { { 4, new ClientHero { hero = new Hero { hero_id = 3999 } } } };
+            pvp.requestJJCBattleStart(12, 7007, team, enemies);
+            JJCBattleRequest request = BattleSent<JJCBattleRequest>(UGHeader.JJC_BATTLE);
+            Assert.Equal((12, 7007L, 1001, 2), (request.rank, request.roleid, request.team.unit.Single().hero.hero_id, request.team.unit[0].slot));
+            BattleStartNotify start = new BattleStartNotify { self_team = 1, battle_id = 88 };
+            start.red.Add(Battler(0, 2001, 900, 1000, 31));
+            start.blue.Add(Battler(2, 1001, 700, 800, 11));
+            Answer(man, 0, start);
+            Assert.Equal((700, 800, 11), (team[2].currentHP, team[2].maxHP, team[2].skills.Single().sid));
+            Assert.Equal((0, 2001), (enemies.Single().Key, enemies.Single().Value.hero.hero_id));
+
+            Answer(man, 0, new JJCBattleResponse { fight_count = 5, cur_rank = 12, battle_cd = BattleMillis(BattleNow.AddMinutes(10)) });
+            Assert.True(pvp.isJJCInCD);
+            Assert.False(pvp.canJJCChanglle());
+            Assert.Equal(12, pvp.BestJJCRank);
+            man.OuputMessageDeque.Clear();
+
+            // The replay turns the server's actions to the player's view (Util.ServerToClient): the player's server team
+            // (here 1) is client team 0, the other team 1; buff actions go apart from the hits.
+            com.tortemex.game.protocol.game.BattleAction served = new com.tortemex.game.protocol.game.BattleAction { bout = 2, team = 1, slot = 2, skill = 11 };
+            served.action.Add(new com.tortemex.game.protocol.game.BattleAction.Action { team = 0, slot = 0, type = com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_CHANGE_HP, param1 = -1200 });
+            served.action.Add(new com.tortemex.game.protocol.game.BattleAction.Action { team = 1, slot = 2, type = com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_ADD_BUFF, param1 = 9 });
+            global::BattleAction seen = Util.ServerToClient(start.self_team, served);
+            Assert.Equal((0, 2, 11), (seen.SourceTeam, seen.SourceSlot, seen.skillID));
+            global::BattleAction.Action hit = seen.targetAction.Single();
+            Assert.Equal((1, 0, -1200, global::BattleAction.Action.ACTIONTYPE.ACTION_TYPE_CHANGE_HP), (hit.Team, hit.Slot, hit.Param1, hit.ActionType));
+            Assert.Equal((0, 2, 9), (seen.buffAction.Single().Team, seen.buffAction[0].Slot, seen.buffAction[0].Param1));
+        }
+
+        // Scarlet arenas (job 15): the info answer opens the season and the evening window with entries left; a match
+        // push reports success (status 0); the hanging-hero push replaces the list and the player's pick goes out as
+        // PVPRemoveRequest with its own header; the over push keeps the old level/score, counts the entry and asks for
+        // the reward, after which no entry is left.
+        [Fact]
+        public void ScarletArenaMatchRemoveAndOverFollowTheServer()
+        {
+            using BattleClockKept clock = BattleWorld("24");
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAPVP pvp = Util.KAPVP;
+            List<bool> matched = new List<bool>();
+            Action<bool> onMatch = matched.Add;
+            KAPVP.ScarletArenasMatchResult += onMatch;
+            Answer(man, 0, new PVPInfoResponse { start_date = BattleMillis(BattleNow.AddDays(-1)), end_date = BattleMillis(BattleNow.AddDays(6)),
+                start_hour = 20, end_hour = 22, total = 5, count = 4, lv = 3, score = 1200 });
+            Assert.True(pvp.canSA());
+            Answer(man, 0, new PPNotify { status = 0 });
+            Assert.Equal(new[] { true }, matched);
+            PPRemoveNotify hanging = new PPRemoveNotify();
+            hanging.heroId.AddRange(new[] { 1001, 1002 });
+            Answer(man, 0, hanging);
+            hanging = new PPRemoveNotify();
+            hanging.heroId.Add(1002);
+            Answer(man, 0, hanging);
+            Assert.Equal(new[] { 1002 }, pvp.saSuspensionHeroIds);
+            Util.MsgSend(new PVPRemoveRequest { hero_id = 1002 });
+            Assert.Equal(1002, BattleSent<PVPRemoveRequest>(UGHeader.PVP_REMOVE_HERO).hero_id);
+            Answer(man, 0, new PPOverNotify { result = 1, lv = 4, score = 1300 });
+            BattleSent<PVPRewardRequest>(UGHeader.PVP_REWARD);
+            Assert.Equal((3, 1200), (pvp.saOldLevel, pvp.saOldIntergral));
+            Assert.Equal(0, pvp.todayPvpRemainTimes);
+            Assert.False(pvp.canSA());
+            KAPVP.ScarletArenasMatchResult -= onMatch;
+            man.OuputMessageDeque.Clear();
+        }
+
+        // Expedition (job 16): KAActivityDun asks for the expedition, keeps the 15 stages and the lines from the current
+        // stage on, and the heroes' state from the server's team: a fallen hero leaves the formation. A won stage moves
+        // the step on; the reset (YuanzhengResetRequest, its own header) starts over and clears the expedition team.
+        [Fact]
+        public void ExpeditionKeepsStagesAndDropsFallenHeroes()
+        {
+            using BattleClockKept clock = BattleWorld("25");
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAActivityDun act = Util.KAActivityDun;
+            act.sendYuanzhengOpenRequest();
+            BattleSent<YuanzhengOpenRequest>(UGHeader.YUANZHENG_OPEN);
+
+            YuanzhengOpenResponse open = new YuanzhengOpenResponse { step = 2, count = 1, sum_mp = 40, unit15 = new YZUnit15(), self_team = new YZSelfTeam() };
+            for (int i = 0; i < 15; i++)
+                open.unit15.unit.Add(new YZUnit());
+            open.startWord.Add("onward");
+            open.self_team.unit.Add(new com.tortemex.game.protocol.game.BattleUnit { hero = new Hero { hero_id = 1001 }, slot = 0, hp = 0 });
+            open.self_team.unit.Add(new com.tortemex.game.protocol.game.BattleUnit { hero = new Hero { hero_id = 1002 }, slot = 1, hp = 300, mp = 200 });
+            Answer(man, 0, open);
+            Assert.Equal("onward", act.getYZStartWord(1));
+            Assert.True(act.isYZLevelPassed(1) && !act.isYZLevelPassed(2));
+            Assert.Equal((300, 200), (act.HeroCurSituation[1002].currentHP, act.HeroCurSituation[1002].currentMP));
+            Assert.Equal(40, Util.KAStorage.onExpeditionSummonMp);
+            Util.KAStorage.setHeroFormation(FormationType.EXPEDITION_BATTLE, new Dictionary<int, ClientHero>
+                { { 0, new ClientHero(Util.KAStorage.getArmyInfoByID(1001)) }, { 1, new ClientHero(Util.KAStorage.getArmyInfoByID(1002)) } });
+            Assert.Equal(new[] { 1 }, act.YZFormation.Keys);
+            YZUnit beaten = new YZUnit { yz_team = new YZTeam { role_name = "beaten" } };
+            Answer(man, 0, new YuanzhengBattleFinishResponse { step = 3, self_team = open.self_team, unit = beaten });
+            Assert.True(act.isYZLevelPassed(2));
+            Assert.Equal("beaten", act.getYZUnit(1).yz_team.role_name);
+            Util.MsgSend(new YuanzhengResetRequest());
+            BattleSent<YuanzhengResetRequest>(UGHeader.YUANZHENG_RESET);
+            Answer(man, 0, new YuanzhengResetResponse { step = 1, count = 2, unit15 = new YZUnit15(), self_team = new YZSelfTeam() });
+            Assert.Equal((false, 2), (act.isYZLevelPassed(1), act.TodayBattleTimes));
+            Assert.Empty(Util.KAStorage.getHeroFormation(FormationType.EXPEDITION_BATTLE));
+            man.OuputMessageDeque.Clear();
+        }
+
+        // Rune boss / friend help (job 17): the open answer lists the bosses: one alive in its hour and not yet hit is new,
+        // one dead that the player hit has a reward; kill tickets come one an hour. The refresh answer kills the boss, the
+        // reward answer takes the reward. The boss battle request sends the team; the server's start keeps the caller's
+        // boss (its HP from the server).
+        [Fact]
+        public void RuneBossesListRefreshRewardAndBattle()
+        {
+            using BattleClockKept clock = BattleWorld("26");
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAActivityDun act = Util.KAActivityDun;
+            act.requestRuneBoss();
+            BattleSent<RuneBossOpenRequest>(UGHeader.RUNE_BOSS_OPEN);
+
+            RuneBossOpenResponse open = new RuneBossOpenResponse { rbtk = 2, last_rbtk = BattleMillis(BattleNow.AddMinutes(-1)), token_time = BattleMillis(BattleNow.AddHours(-3.5)) };
+            open.boss.Add(new RuneBossInfo { uid = 1, rbid = 9, hp = 5000, ctime = BattleMillis(BattleNow.AddMinutes(-10)), cname = "" });
+            open.boss.Add(new RuneBossInfo { uid = 2, rbid = 9, hp = 0, ctime = BattleMillis(BattleNow.AddHours(-3)), ftime = BattleMillis(BattleNow.AddHours(-2)), damage = 300, cname = "" });
+            open.boss.Add(new RuneBossInfo { uid = 3, rbid = 9, hp = 100, ctime = BattleMillis(BattleNow.AddHours(-2)), cname = "" });
+            Answer(man, 0, open);
+            Assert.Equal(new[] { 1 }, act.togglingLesIds);
+            Assert.True(act.hasNewLesFormidables() && act.hasRewardLesFormidables());
+            Assert.Equal((3, 2), (act.LesKillTicket, act.LesKillTicketBuyTimes));
+
+            Dictionary<int, ClientHero> team = new Dictionary<int, ClientHero> { { 0, new ClientHero(Util.KAStorage.getArmyInfoByID(1002)) } };
+            ClientHero boss = new ClientHero { hero = new Hero { hero_id = 8001 }, currentHP = 5000 };
+            Util.KAPVP.requestLesFormidablesBattleStart(1, team, new Dictionary<int, ClientHero> { { 1, boss } });
+            RuneBossBattleRequest request = BattleSent<RuneBossBattleRequest>(UGHeader.RUNE_BOSS_BATTLE);
+            Assert.Equal((1, 1002), (request.uid, request.team.unit.Single().hero.hero_id));
+            BattleStartNotify start = new BattleStartNotify { self_team = 0 };
+            start.red.Add(Battler(0, 1002, 600, 600, 11));
+            start.blue.Add(Battler(1, 8001, 4200, 90000, 41));
+            Answer(man, 0, start);
+            Assert.Equal(4200, boss.currentHP);
+
+            RuneBossRefreshResponse refresh = new RuneBossRefreshResponse();
+            refresh.rid.Add(1);
+            refresh.hp.Add(0);
+            Answer(man, 0, refresh);
+            Assert.False(act.togglingLesIds.Any() || act.hasNewLesFormidables());
+            Answer(man, 0, new RuneBossGetRewardResponse { rid = 2, reward = "" });
+            Assert.False(act.hasRewardLesFormidables());
+            man.OuputMessageDeque.Clear();
+        }
+
+        // Friend battle (job 18): the request names the friend and sends the team (the beast slot as the summon, none
+        // here); the server's start (self_team 0: the player is red) replaces the enemy formation with the friend's heroes.
+        [Fact]
+        public void FriendBattleSendsTheTeamAndTakesTheFriendsHeroes()
+        {
+            using BattleClockKept clock = BattleWorld("27");
+            Dictionary<int, ClientHero> team = new Dictionary<int, ClientHero> { { 1, new ClientHero(Util.KAStorage.getArmyInfoByID(1001)) } };
+            Dictionary<int, ClientHero> enemies = new Dictionary<int, ClientHero> { { 5, new ClientHero { hero = new Hero { hero_id = 3999 } } } };
+            Util.KAPVP.requestFriendBattleStart(4242, team, enemies);
+            FriendBattleRequest request = BattleSent<FriendBattleRequest>(UGHeader.FRIEND_BATTLE);
+            Assert.Equal((4242L, 1001, null), (request.roleid, request.team.unit.Single().hero.hero_id, request.team.summon));
+            BattleStartNotify start = new BattleStartNotify { self_team = 0 };
+            start.red.Add(Battler(1, 1001, 500, 500, 11));
+            start.blue.Add(Battler(0, 5001, 650, 700, 21));
+            start.blue.Add(Battler(3, 5002, 300, 300, 21));
+            Answer(Util.KAMain.GameMessageMan, 0, start);
+            Assert.Equal(new[] { (0, 5001), (3, 5002) }, enemies.OrderBy(p => p.Key).Select(p => (p.Key, p.Value.hero.hero_id)));
+            Util.KAMain.GameMessageMan.OuputMessageDeque.Clear();
+        }
+
+        // Mine (job 19): the player's mines fill the gold and material slots by the pit's type; a slot held past its six
+        // hours lets the player occupy again. Asking for a group drops its pits; the answer clears a slot another player
+        // took and names the union holding every pit; a battle push on a mine removes it.
+        [Fact]
+        public void MinesFollowTheOwnersAndBattles()
+        {
+            Conf.MinePitConf pits = new Conf.MinePitConf();
+            pits.infoList.Add(new Conf.MinePitConf.MinePitInfo { id = 301, gid = 30, type = (int)KAPVP.MineType.Gold });
+            pits.infoList.Add(new Conf.MinePitConf.MinePitInfo { id = 302, gid = 30, type = (int)KAPVP.MineType.Mat });
+            Conf.MineGroupConf groups = new Conf.MineGroupConf();
+            groups.infoList.Add(new Conf.MineGroupConf.MineGroupInfo { id = 30, mids = "301,302" });
+            using BattleClockKept clock = BattleWorld("28", ("mine_pit_conf", pits), ("mine_group_conf", groups));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAPVP pvp = Util.KAPVP;
+
+            GetPlayerMineInfoResponse mine = new GetPlayerMineInfoResponse { count = 2 };
+            mine.mine.Add(new Mine { mid = 301, roleid = 9001, start = BattleMillis(BattleNow.AddHours(-1)) });
+            mine.mine.Add(new Mine { mid = 302, roleid = 9001, start = BattleMillis(BattleNow.AddHours(-7)) });
+            Answer(man, 0, mine);
+            Assert.True(pvp.hasOccupyGoldMine && pvp.hasOccupyMatMine);
+            Assert.True(pvp.canOccupyMine());
+
+            pvp.reqGetMineInfo(30);
+            Assert.Equal(30, BattleSent<GetMineInfoRequest>(UGHeader.MINE_INFO).gid);
+            Assert.Empty(pvp.mineDic);
+            GetMineInfoResponse group = new GetMineInfoResponse();
+            group.mine.Add(new Mine { mid = 301, roleid = 555, union_name = "Wolves" });
+            group.mine.Add(new Mine { mid = 302, roleid = 9001, union_name = "Wolves" });
+            Answer(man, 0, group);
+            Assert.False(pvp.hasOccupyGoldMine);
+            Assert.Equal("Wolves", pvp.mineOccpuyByUnion(30));
+
+            Answer(man, 0, new PlayerMineBattleNotify { mid = 302 });
+            Assert.False(pvp.hasOccupyMatMine);
+            Assert.Equal("", pvp.mineOccpuyByUnion(30));
+            man.OuputMessageDeque.Clear();
+        }
+
+        // Battle rules under the campaign battle (BattleLogic, BattleActionLogic): each plain blow gives MP; at full MP the
+        // active skill fires at once (here a heal on the caster, capped at max HP) and empties MP; a battle that outlasts
+        // the round limit is lost, except in a dungeon won by holding out (KILL_ALL_ENEMY_OR_TURNOVER).
+        [Fact]
+        public void ActiveSkillFiresOnFullMpAndTheRoundLimitLoses()
+        {
+            Conf.SkillInfoConf skills = StrikeSkill();
+            skills.skillInfoList.Add(new Conf.SkillInfoConf.SkillInfo { id = 2, name = "mend", skilltype = (int)SkillType.ACTIVE_SKILL, target1 = 110, target1_effect1 = (int)SkillEffectType.CURE, target1_effect1_paramA = "2" });
+            Conf.BattleConfig rules = new Conf.BattleConfig();
+            rules.configList.Add(new Conf.BattleConfig.BattleConfigInfo { MaxRoundNum = 4, MaxMP = 1000, NormalAttackAddMP = 500 });
+            Conf.DungeonInfoConf dungeons = new Conf.DungeonInfoConf();
+            dungeons.dungeonInfoList.Add(BattleDungeonRow(10301, 0, 0, 0));
+            dungeons.dungeonInfoList[0].dungeonMaxTurnNum = 2;
+            dungeons.dungeonInfoList[0].dungeonSuccessType = (int)BattleResultType.KILL_ALL_ENEMY_OR_TURNOVER;
+            Conf.MobPartyConf parties = new Conf.MobPartyConf();
+            parties.mobPartyList.Add(new Conf.MobPartyConf.MobPartyInfo { id = 501, step1HeroCode1 = 7001 });
+            Conf.MobMonsterConf monsters = new Conf.MobMonsterConf();
+            monsters.mobMonsterList.Add(new Conf.MobMonsterConf.MobMonsterInfo { id = 7001, level = 5, hp = 1000000000, speed = 500000, normalSkillId = 1, normalSkillLv = 1 });
+            LoadConf("29", ("SkillAction", skills), ("battleconfig", rules), ("dungeon_info", dungeons), ("mob_party", parties), ("mob_monster", monsters));
+
+            // The hero: 1000 HP, 100 attack, faster; the foe: 150 attack, too strong to fall in four rounds.
+            ClientHero self = BattleFighter(1001, 1000, 100, 100, 1, 2);
+            Util.SetBattleRandom(3);
+            BattleSimulateManager battle = new BattleSimulateManager(new Dictionary<int, ClientHero> { { 0, self } }, new Dictionary<int, ClientHero> { { 0, BattleFighter(2001, 100000, 150, 50, 1) } }, BATTLEREASON.ARENA, null);
+            battle.BattleInit(true);
+            BattleLogic logic = battle.mBattleLogic;
+            logic.ClearSignalSlot();
+
+            // Rounds 2 and 4 end in the heal (2 x attack): 1000-150 -> 1000 (capped) -> 850 -> 700 -> 900 -> 750.
+            Assert.Equal((4, false), (logic.TurnNum, logic.IsWin));
+            Assert.Equal((750f, 0), (logic.SelfTeam[0].Attributes.HP, logic.SelfTeam[0].Attributes.MP));
+            Assert.Equal(99600, logic.EnemyTeam[0].Attributes.HP);
+            Assert.Equal(400, logic.BattleData.BattleCureDataDic[0]);
+
+            battle = new BattleSimulateManager(new Dictionary<int, ClientHero> { { 0, self } }, 10301, BATTLEREASON.DUNGEON, null);
+            battle.BattleInit(true);
+            battle.mBattleLogic.ClearSignalSlot();
+            Assert.Equal((2, true), (battle.mBattleLogic.TurnNum, battle.mBattleLogic.IsWin));
+        }
+
+        // A monster brought into a running battle (BattleScene.BattleAddHero, the guide's helper) is built by
+        // Util.MobMonsterToClientHero and set up as a hero: it fights with its config stats (stored in ten-thousandths)
+        // and its config skills.
+        [Fact]
+        public void MonsterJoiningABattleKeepsItsConfigStatsAndSkills()
+        {
+            Conf.MobMonsterConf monsters = new Conf.MobMonsterConf();
+            monsters.mobMonsterList.Add(new Conf.MobMonsterConf.MobMonsterInfo { id = 7001, level = 5, hp = 2000000, phyAttack = 500000, speed = 800000, normalSkillId = 1, normalSkillLv = 2, skillsequence = "1," });
+            LoadConf("30", ("SkillAction", StrikeSkill()), ("battleconfig", BattleRules()), ("mob_monster", monsters));
+
+            BattleUnitAppearStruct unit = new BattleUnitAppearStruct { Team = 0, Slot = 3 };
+            unit.InitAttributes(Util.MobMonsterToClientHero(7001));
+            Assert.Equal((200f, 200f), (unit.Attributes.MaxHP, unit.Attributes.HP));
+            Assert.Equal((50f, 80f), (unit.Attributes.PhyAttack, unit.Attributes.Speed));
+            Assert.Equal((1, 2), (unit.Attributes.CommonSkill.skillInfo.id, unit.Attributes.CommonSkill.SkillLv));
+        }
+
+        // Buffs (BuffManager, the buff logics): a blow that also lays a one-round stun (effect 101, sure to hit) keeps
+        // the slower foe from ever acting, so the hero takes no damage while the foe's HP drops each round.
+        [Fact]
+        public void StunnedFoeLosesItsTurns()
+        {
+            Conf.SkillInfoConf skills = StrikeSkill();
+            skills.skillInfoList[0].target1_effect2 = (int)SkillEffectType.ADD_BUFF;
+            skills.skillInfoList[0].target1_effect2_paramA = "9";
+            Conf.BuffConf buffs = new Conf.BuffConf();
+            buffs.buffInfoList.Add(new Conf.BuffConf.BuffInfo { id = 9, name = "stun", effectid = (int)BuffType.DIZZINESS, ishit = 1, turnnum = 1, iconname = "", param1 = "", param2 = "", fxbone = "", fxname = "", triggerfxbone = "", triggerfxname = "" });
+            LoadConf("31", ("SkillAction", skills), ("battleconfig", BattleRules()), ("BuffInfo", buffs));
+
+            Util.SetBattleRandom(5);
+            BattleSimulateManager battle = new BattleSimulateManager(new Dictionary<int, ClientHero> { { 0, BattleFighter(1001, 1000, 100, 100, 1) } },
+                new Dictionary<int, ClientHero> { { 0, BattleFighter(2001, 500, 400, 50, 1) } }, BATTLEREASON.ARENA, null);
+            battle.BattleInit(true);
+            BattleLogic logic = battle.mBattleLogic;
+            logic.ClearSignalSlot();
+            // Unstunned, the foe's 400 blows would fell the hero in the third round; stunned, it falls in the fifth.
+            Assert.Equal((5, true), (logic.TurnNum, logic.IsWin));
+            Assert.Equal((1000f, 0f), (logic.SelfTeam[0].Attributes.HP, logic.EnemyTeam[0].Attributes.HP));
+        }
+    }
+}
