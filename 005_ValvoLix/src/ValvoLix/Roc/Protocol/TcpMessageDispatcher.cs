@@ -45,6 +45,7 @@ namespace ValvoLix.Roc.Protocol
                 {
                     if (reconnecting)
                         notify("onNetworkFault", "Can't connect to " + hostname + ":" + port + "|game");
+                    stopReconnect();
                     return false;
                 }
             }
@@ -152,6 +153,7 @@ namespace ValvoLix.Roc.Protocol
             {
                 close();
                 notify("onNetworkFault", "Disconnected from " + hostname + ":" + port + "|game");
+                stopReconnect();
             }
         }
 
