@@ -190,10 +190,10 @@ namespace Tests
             man.OuputMessageDeque.Clear();
 
             // The replay turns the server's actions to the player's view (Util.ServerToClient): the player's server team
-            // (here 1) is client team 0, the other team 1; buff actions go apart from the hits.
+            // (here 1) is client team 0, the other team 1; the source's own buff ticks go apart from the hits.
             com.tortemex.game.protocol.game.BattleAction served = new com.tortemex.game.protocol.game.BattleAction { bout = 2, team = 1, slot = 2, skill = 11 };
             served.action.Add(new com.tortemex.game.protocol.game.BattleAction.Action { team = 0, slot = 0, type = com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_CHANGE_HP, param1 = -1200 });
-            served.action.Add(new com.tortemex.game.protocol.game.BattleAction.Action { team = 1, slot = 2, type = com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_ADD_BUFF, param1 = 9 });
+            served.action.Add(new com.tortemex.game.protocol.game.BattleAction.Action { team = 1, slot = 2, type = com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_BUFFACTION, param1 = 9 });
             global::BattleAction seen = Util.ServerToClient(start.self_team, served);
             Assert.Equal((0, 2, 11), (seen.SourceTeam, seen.SourceSlot, seen.skillID));
             global::BattleAction.Action hit = seen.targetAction.Single();

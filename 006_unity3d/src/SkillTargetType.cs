@@ -1,9 +1,9 @@
 /// <summary>
-/// Where an area skill lands.
+/// Where an area skill lands: the skill resource type that BattleSkillArea plays (SkillLogicType 4-7).
 /// </summary>
 public enum SkillTargetType
 {
-	All = 0,
-	SelfCenter = 1,
-	EnemyCenter = 2,
+	All = 4,
+	SelfCenter = 6,
+	EnemyCenter = 7,
 }

@@ -1172,7 +1172,8 @@ public static class Util
 		return (team == selfTeamId ? 0 : 1) * 100 + slot;
 	}
 
-	// A server battle action as the client plays it.
+	// A server battle action as the client plays it; as in BattleLogic, only the source's own buff
+	// ticks and removals go to buffAction/removeBuffAction, the rest (added buffs...) to targetAction.
 	public static BattleAction ServerToClient(int selfTeamId, com.tortemex.game.protocol.game.BattleAction serverAction)
 	{
 		BattleAction action = new BattleAction();
@@ -1190,14 +1191,12 @@ public static class Util
 				sa.param1, sa.param2, sa.param3, sa.param4, sa.param5, sa.param6);
 			ca.ActionIndex = sa.actionIndex;
 			ca.IsComeFromServer = true;
-			switch (ca.ActionType)
+			switch (target == source ? ca.ActionType : 0)
 			{
-				case BattleAction.Action.ACTIONTYPE.ACTION_TYPE_ADD_BUFF:
 				case BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION:
 					action.buffAction.Add(ca);
 					break;
 				case BattleAction.Action.ACTIONTYPE.ACTION_TYPE_REMOVE_BUFF:
-				case BattleAction.Action.ACTIONTYPE.ACTION_TYPE_REMOVE_ALL_DEBUFF:
 					action.removeBuffAction.Add(ca);
 					break;
 				default:
@@ -1537,20 +1536,21 @@ public static class Util
 
 	/// <summary>
 	/// A live PVP (scarlet arena) battle: the actions arrive from the server while it runs.
+	/// The callers pass the red team (server team 0) first; words are the opponent's.
 	/// </summary>
-	public static void OnEnterPVP(Dictionary<int, ClientHero> selfTeam, Dictionary<int, ClientHero> enemyTeam, long battleId, int selfTeamId, int maxTurnNum,
+	public static void OnEnterPVP(Dictionary<int, ClientHero> redTeam, Dictionary<int, ClientHero> blueTeam, long battleId, int selfTeamId, int maxTurnNum,
 		Dictionary<PetPhraseType, string> words)
 	{
 		BattleSceneData data = new BattleSceneData();
 		data.fightReason = BATTLEREASON.PVP;
 		SetBattleGround(data);
-		data.SelfTeamFormationHeros = CopyFormation(selfTeam);
-		data.EnemyTeamFormationHeros = CopyFormation(enemyTeam);
+		data.SelfTeamFormationHeros = CopyFormation(selfTeamId == 0 ? redTeam : blueTeam);
+		data.EnemyTeamFormationHeros = CopyFormation(selfTeamId == 0 ? blueTeam : redTeam);
 		data.BattleGID = battleId;
 		data.SelfTeamID = selfTeamId;
 		if (maxTurnNum > 0)
 			data.MaxTurnNum = maxTurnNum;
-		SetWords(data, words, null);
+		SetWords(data, null, words);
 		SceneMan.changeTo(SceneMan.SceneType.Fight, data);
 	}
 
