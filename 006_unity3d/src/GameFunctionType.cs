@@ -1,6 +1,6 @@
 /// <summary>
 /// The game's functions, by the id the function config (GameSystemConf new-function rows, NPC
-/// function lists, guide steps) gives them; guide function 12 is the daily tasks, 16 the runes.
+/// function lists, guide steps) gives them; guide function 12 is the daily tasks, 16 the rune box.
 /// </summary>
 public enum GameFunctionType
 {
@@ -18,17 +18,17 @@ public enum GameFunctionType
 	CHAT_SYSTEM = 11,
 	DAILY_TASK = 12,
 	HERO_TALENT = 13,
-	ACTIVITY = 14,
+	ACTIVITY = 16,
 	SIGN = 15,
-	HERO_RUNE = 16,
+	HERO_RUNE = 14,
 	FRIEND = 17,
 	LES_FORMIDABLES = 18,
 	UNION = 19,
-	LIMIT_TIME_TASK = 20,
-	ACTIVITY_DUN = 21,
-	SKILL_LV_UP = 22,
-	GUARDIAN_FORCE = 23,
-	SCARLET_ARENAS = 24,
+	LIMIT_TIME_TASK = 23,
+	ACTIVITY_DUN = 24,
+	SKILL_LV_UP = 20,
+	GUARDIAN_FORCE = 21,
+	SCARLET_ARENAS = 22,
 	CIRCUS_TROUPE = 25,
 	GOLD_MINE = 26,
 	MAT_MINE = 27,
