@@ -3,11 +3,11 @@
 /// </summary>
 public enum HeroOccupation
 {
-	NULL = 0,
-	T = 1,
-	PHY_T = 2,
-	MAGIC_T = 3,
-	PHY_DPS = 4,
-	MAGIC_DPS = 5,
-	CURE = 6,
+	NULL = -1,
+	T = 0,
+	PHY_T = 0,
+	MAGIC_T = 1,
+	PHY_DPS = 2,
+	MAGIC_DPS = 3,
+	CURE = 4,
 }

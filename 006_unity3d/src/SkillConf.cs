@@ -471,10 +471,10 @@ public class SkillConf
     {
         public com.conf.game.protocol.SkillResourcesConf.SkillResources skillResource;
 
-        /// <summary>The skill resource types whose skills keep the camera where it is.</summary>
+        /// <summary>The skill resource types whose skills keep the camera where it is (numbered after the skill logics).</summary>
         public enum SkillEffectType
         {
-            Attack_Curses = 1, ShentunMieKaizhang, Single_Mimimi, jiqiaoxiaoguo_jianshang, jiqiaoxiaoguo_jianhuifu_fn,
+            Attack_Curses = 100, ShentunMieKaizhang, Single_Mimimi, jiqiaoxiaoguo_jianshang, jiqiaoxiaoguo_jianhuifu_fn,
             jiqiaoxiaoguo_jianshanghuifu_f, jiqiaoxiaoguo_jianfashangqiangdu_f, jiqiaoxiaoguo_jianwufahuifu_f, jiqiaoxiaoguo_zengshang,
             jiqiaoxiaoguo_zenghui, QiuMengjue, jiqiaoxiaoguo_hu, au_xilian, au_shenmifaqiang,
         }
