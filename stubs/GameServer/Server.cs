@@ -1,6 +1,8 @@
 // Stand-in for the game server (not a rebuilt server): enough of it for the client to log in and enter
 // the city. It serves the server list over HTTP and the game protocol over TCP on 127.0.0.1 only,
-// answering from a small in-memory player. Unknown requests get no answer.
+// answering from a small in-memory player. A request it doesn't handle gets the response class that shares
+// its UGHeader id, with the fields that the request also has copied over by name; one whose id has no
+// response class gets no answer. The job areas' handlers stand in Server.<area>.cs.
 // TCP framing (the same as the client's TcpMessageDispatcher): u32 big-endian length, then one packet.
 // Packet layout (fixed by the client's MessageMan/MessagePackage):
 //   client -> server: u16 minorId | u16 receiptNum | u8 isCompressed | body (QuickLZ stand-in when flagged)
@@ -8,10 +10,12 @@
 // After LoginResponse (which goes out plain) every packet, both ways, is XOR-scrambled with its secrit
 // (the client's DesSecurity.sampleEncrypt/sampleDecrypt).
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
@@ -49,7 +53,7 @@ namespace GameServer
     }
 
     /// <summary>The in-memory player: one role per passport.</summary>
-    public sealed class Player
+    public sealed partial class Player
     {
         public long roleId;
         public string passport, roleName;
@@ -59,7 +63,7 @@ namespace GameServer
         public readonly Dictionary<int, int> items = new Dictionary<int, int>();
     }
 
-    public sealed class Server : IDisposable
+    public sealed partial class Server : IDisposable
     {
         // Lead hero ids by vocation (KAHero.MALE_LEAD_ACTOR_ID / FEMALE_LEAD_ACTOR_ID; 0 warrior, 1 mage).
         const int MaleLead = 40901, FemaleLead = 40902;
@@ -173,7 +177,7 @@ namespace GameServer
 
         // ---- TCP: the game protocol ----
 
-        sealed class Session
+        internal sealed class Session
         {
             public NetworkStream stream;
             public byte[] key;
@@ -223,9 +227,72 @@ namespace GameServer
                     send(session, new ChangeCityResponse());
                     break;
                 default:
-                    Console.WriteLine("[server] no answer for " + id);
+                    bool handled = false;
+                    handleAccount(session, id, body, ref handled);
+                    handleBattle(session, id, body, ref handled);
+                    handleHeroes(session, id, body, ref handled);
+                    handleSocial(session, id, body, ref handled);
+                    handleQuests(session, id, body, ref handled);
+                    if (!handled)
+                        answerPlainly(session, id, body);
                     break;
             }
+        }
+
+        // The job areas' handlers (Server.<area>.cs); each sets handled when it answered.
+        partial void handleAccount(Session session, UGHeader id, byte[] body, ref bool handled);
+        partial void handleBattle(Session session, UGHeader id, byte[] body, ref bool handled);
+        partial void handleHeroes(Session session, UGHeader id, byte[] body, ref bool handled);
+        partial void handleSocial(Session session, UGHeader id, byte[] body, ref bool handled);
+        partial void handleQuests(Session session, UGHeader id, byte[] body, ref bool handled);
+
+        // Requests and responses by their UGHeader id (the default of their header).
+        static readonly Dictionary<UGHeader, Type> requests = new Dictionary<UGHeader, Type>();
+        static readonly Dictionary<UGHeader, Type> responses = new Dictionary<UGHeader, Type>();
+
+        static Server()
+        {
+            foreach (Type t in typeof(LoginRequest).Assembly.GetTypes())
+            {
+                PropertyInfo header = t.GetProperty("header");
+                if (header == null || header.PropertyType != typeof(UGHeader) || t.IsAbstract || t.GetConstructor(Type.EmptyTypes) == null)
+                    continue;
+                UGHeader id = (UGHeader)header.GetValue(Activator.CreateInstance(t), null);
+                Dictionary<UGHeader, Type> map = t.Name.EndsWith("Response") ? responses : t.Name.EndsWith("Request") ? requests : null;
+                if (map != null && !map.ContainsKey(id))
+                    map[id] = t;
+            }
+        }
+
+        /// <summary>The plain answer: the response of the request's id, with the request's fields of the same name.</summary>
+        void answerPlainly(Session session, UGHeader id, byte[] body)
+        {
+            Type responseType, requestType;
+            if (!responses.TryGetValue(id, out responseType))
+            {
+                Console.WriteLine("[server] no answer for " + id);
+                return;
+            }
+            object response = Activator.CreateInstance(responseType);
+            if (requests.TryGetValue(id, out requestType))
+            {
+                object request;
+                lock (model)
+                    request = model.Deserialize(new MemoryStream(body), null, requestType);
+                foreach (PropertyInfo to in responseType.GetProperties())
+                {
+                    PropertyInfo from = requestType.GetProperty(to.Name);
+                    if (to.Name == "header" || from == null || !to.PropertyType.IsAssignableFrom(from.PropertyType))
+                        continue;
+                    object value = from.GetValue(request, null);
+                    if (to.CanWrite)
+                        to.SetValue(response, value, null);
+                    else if (value is IList && to.GetValue(response, null) is IList)
+                        foreach (object e in (IList)value)
+                            ((IList)to.GetValue(response, null)).Add(e);
+                }
+            }
+            send(session, response);
         }
 
         void onLogin(Session session, LoginRequest req)
