@@ -11,6 +11,10 @@ namespace GameServer
         /// <summary>Today's counts of the daily actions (PlayerAction aid: 4 gold bought, 7 stamina bought, 9 skill points bought).</summary>
         public readonly Dictionary<int, int> actions = new Dictionary<int, int>();
         public int power, skillPoints;
+        /// <summary>The goods (shop_goods ids) on sale in each shop, index by index, with the indexes bought; refreshes so far.</summary>
+        public readonly Dictionary<int, List<int>> shopGoods = new Dictionary<int, List<int>>();
+        public readonly Dictionary<int, HashSet<int>> shopBought = new Dictionary<int, HashSet<int>>();
+        public readonly Dictionary<int, int> shopRefreshes = new Dictionary<int, int>();
     }
 
     public sealed partial class Server
@@ -21,6 +25,13 @@ namespace GameServer
         const int PowerBuyValue = 60, SkillPointBuyCost = 20, SkillPointBuyValue = 10;
         const int PowerPeriodMin = 6, SkillPointPeriodMin = 5;   // KATokens' refill periods
         const int ErrorNotEnoughDiamond = 1448;
+        // shop_goods rows: id -> item, count of it, price resource and price; refresh_shop: diamonds by refresh.
+        static readonly Dictionary<int, int[]> Goods = new Dictionary<int, int[]>
+        {
+            { 1, new[] { 61001, 5, Gold, 1000 } }, { 2, new[] { 61002, 1, Diamond, 20 } },
+            { 3, new[] { 61003, 1, Gold, 2000 } }, { 4, new[] { 61001, 10, Gold, 2000 } },
+        };
+        static readonly int[] StartGoods = { 1, 2, 3 }, RefreshCost = { 10, 20 };
 
         partial void handleHeroes(Session session, UGHeader id, byte[] body, ref bool handled)
         {
@@ -30,6 +41,18 @@ namespace GameServer
             {
                 case UGHeader.RES_BUY:
                     onResourceBuy(session, p, decode<ResourceBuyRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.SHOP_DETAIL:
+                    onShopDetail(session, p, decode<ShopDetailRequest>(body).shopId);
+                    handled = true;
+                    break;
+                case UGHeader.SHOP_BUY:
+                    onShopBuy(session, p, decode<ShopBuyRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.SHOP_REFRESH:
+                    onShopRefresh(session, p, decode<ShopRefreshRequest>(body).shopId);
                     handled = true;
                     break;
             }
@@ -83,6 +106,81 @@ namespace GameServer
             send(session, actions);
             send(session, resources);
             send(session, new ResourceBuyResponse { type = req.type, amount = amount });
+        }
+    
+        List<int> shopGoods(Player p, int shopId)
+        {
+            List<int> goods;
+            if (!p.shopGoods.TryGetValue(shopId, out goods))
+            {
+                p.shopGoods[shopId] = goods = new List<int>(StartGoods);
+                p.shopBought[shopId] = new HashSet<int>();
+            }
+            return goods;
+        }
+
+        void onShopDetail(Session session, Player p, int shopId)
+        {
+            ShopDetailResponse detail = new ShopDetailResponse { shopId = shopId, next_refresh = nowMs() + 3 * 3600000L };
+            lock (players)
+            {
+                List<int> goods = shopGoods(p, shopId);
+                for (int i = 0; i < goods.Count; i++)
+                    detail.items.Add(new ShopDetailResponse.ShopItem { id = goods[i], isBuy = p.shopBought[shopId].Contains(i) ? 1 : 0 });
+                int refreshes;
+                p.shopRefreshes.TryGetValue(shopId, out refreshes);
+                detail.refresh_count = refreshes;
+            }
+            send(session, detail);
+        }
+
+        // A purchase (by its index in the shop's list): the price goes, the goods come, the index is sold out.
+        void onShopBuy(Session session, Player p, ShopBuyRequest req)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            lock (players)
+            {
+                List<int> list = shopGoods(p, req.shopId);
+                int[] goods = Goods[list[req.id]];
+                long have;
+                p.resources.TryGetValue(goods[2], out have);
+                p.shopBought[req.shopId].Add(req.id);
+                p.resources[goods[2]] = have - goods[3];
+                resources.kv.Add(new KeyValue { key = goods[2], value = p.resources[goods[2]] });
+                int count;
+                p.items.TryGetValue(goods[0], out count);
+                p.items[goods[0]] = count + goods[1];
+                items.items.Add(new Item { id = goods[0], count = count + goods[1] });
+            }
+            send(session, resources);
+            send(session, items);
+            send(session, new ShopBuyResponse { shopId = req.shopId, id = req.id });
+        }
+
+        // A refresh for diamonds: the list turns by one and nothing is sold out.
+        void onShopRefresh(Session session, Player p, int shopId)
+        {
+            ShopRefreshResponse refreshed = new ShopRefreshResponse();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            lock (players)
+            {
+                List<int> goods = shopGoods(p, shopId);
+                int refreshes;
+                p.shopRefreshes.TryGetValue(shopId, out refreshes);
+                int cost = RefreshCost[Math.Min(refreshes, RefreshCost.Length - 1)];
+                p.resources[Diamond] -= cost;
+                p.shopRefreshes[shopId] = refreshes + 1;
+                resources.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
+                int first = goods[0];
+                goods.RemoveAt(0);
+                goods.Add(Goods.ContainsKey(first + StartGoods.Length) ? first + StartGoods.Length : first);
+                p.shopBought[shopId].Clear();
+                refreshed.id.AddRange(goods);
+                refreshed.refresh_count = refreshes + 1;
+            }
+            send(session, resources);
+            send(session, refreshed);
         }
     }
 }
