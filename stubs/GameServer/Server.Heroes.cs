@@ -32,6 +32,9 @@ namespace GameServer
             { 3, new[] { 61003, 1, Gold, 2000 } }, { 4, new[] { 61001, 10, Gold, 2000 } },
         };
         static readonly int[] StartGoods = { 1, 2, 3 }, RefreshCost = { 10, 20 };
+        // item_base rows: sale prices (basePrice), and what a used item gives (stype 6: stamina, stype 5: its value in gold).
+        static readonly Dictionary<int, int> ItemPrice = new Dictionary<int, int> { { 61001, 10 }, { 61002, 50 }, { 61003, 20 }, { 61004, 100 }, { 61005, 500 } };
+        static readonly Dictionary<int, int[]> ItemGives = new Dictionary<int, int[]> { { 61003, new[] { Power, 30 } }, { 61004, new[] { Gold, 5000 } } };
 
         partial void handleHeroes(Session session, UGHeader id, byte[] body, ref bool handled)
         {
@@ -41,6 +44,14 @@ namespace GameServer
             {
                 case UGHeader.RES_BUY:
                     onResourceBuy(session, p, decode<ResourceBuyRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.ITEM_SELL:
+                    onItemSell(session, p, decode<ItemSellRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.ITEM_USE:
+                    onItemUse(session, p, decode<ItemUseRequest>(body).id);
                     handled = true;
                     break;
                 case UGHeader.SHOP_DETAIL:
@@ -181,6 +192,60 @@ namespace GameServer
             }
             send(session, resources);
             send(session, refreshed);
+        }
+    
+        // Selling: the items go, their price in gold comes.
+        void onItemSell(Session session, Player p, ItemSellRequest req)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            long amount = 0;
+            lock (players)
+            {
+                foreach (Item sold in req.items)
+                {
+                    int count;
+                    p.items.TryGetValue(sold.id, out count);
+                    p.items[sold.id] = count - sold.count;
+                    items.items.Add(new Item { id = sold.id, count = count - sold.count });
+                    amount += (long)ItemPrice[sold.id] * sold.count;
+                }
+                p.resources[Gold] += amount;
+                resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
+            }
+            send(session, items);
+            send(session, resources);
+            send(session, new ItemSellResponse { amount = amount });
+        }
+
+        // Using an item: one goes, and what it gives comes in the resource push.
+        void onItemUse(Session session, Player p, int itemId)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            lock (players)
+            {
+                int count;
+                p.items.TryGetValue(itemId, out count);
+                p.items[itemId] = count - 1;
+                items.items.Add(new Item { id = itemId, count = count - 1 });
+                int[] gives = ItemGives[itemId];
+                if (gives[0] == Power)
+                {
+                    long now = nowMs();
+                    p.power += gives[1];
+                    resources.kv.Add(new KeyValue { key = Power, value = now - p.power * PowerPeriodMin * 60000L });
+                    resources.kv.Add(new KeyValue { key = Power + 1, value = now });
+                }
+                else
+                {
+                    p.resources[gives[0]] += gives[1];
+                    resources.kv.Add(new KeyValue { key = gives[0], value = p.resources[gives[0]] });
+                }
+            }
+            send(session, items);
+            send(session, resources);
+            send(session, new ItemUseResponse());
         }
     }
 }
