@@ -53,6 +53,69 @@ namespace Tests
             Assert.True(ConfMan.ins.IsInitialized);
         }
 
+        // The shipped config rows (006_unity3d/Configure/<entry>.json), loaded by ConfMan as the game loads its bundle.
+        void LoadShipped(string version, params string[] entries)
+        {
+            System.Text.Json.JsonSerializerOptions options = new System.Text.Json.JsonSerializerOptions
+            {
+                PreferredObjectCreationHandling = System.Text.Json.Serialization.JsonObjectCreationHandling.Populate,
+                Converters = { new System.Text.Json.Serialization.JsonStringEnumConverter() },
+            };
+            LoadTables(version, entries.Select(entry =>
+            {
+                string json = File.ReadAllText(Path.Combine(ShippedConfigure(), entry + ".json"));
+                Type type = typeof(Conf.ShopConf).Assembly.GetType("com.conf.game.protocol." + System.Text.Json.JsonDocument.Parse(json).RootElement.GetProperty("class").GetString());
+                return (entry, System.Text.Json.JsonSerializer.Deserialize(json, type, options));
+            }).ToArray());
+        }
+
+        static string ShippedConfigure([System.Runtime.CompilerServices.CallerFilePath] string thisFile = "")
+        {
+            return Path.Combine(Path.GetDirectoryName(thisFile), "..", "006_unity3d", "Configure");
+        }
+
+        // The screen as the start's commands see it: objects by their path under the UI root, a tap as UICamera does it.
+        static GameObject Ui(string path)
+        {
+            return GameObject.Find("/UI Root (2D)/" + path);
+        }
+
+        static string Text(string path)
+        {
+            return Ui(path).GetComponent<UILabel>().text;
+        }
+
+        // The labels of a grid's rows (the grid's own list, without its prototype).
+        static string[] RowTexts(string grid, string label)
+        {
+            return Ui(grid).GetComponent<UIGrid>().GetChildList().Select(t => t.FindChild(label).GetComponent<UILabel>().text).ToArray();
+        }
+
+        static void Click(string path)
+        {
+            Tap(Ui(path));
+        }
+
+        static void Tap(GameObject go)
+        {
+            Assert.NotNull(go);
+            go.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
+            go.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
+            go.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+            Host.Step(0.01f);
+        }
+
+        // The request the panel queued last (the launch scene's dispatcher stays unconnected).
+        static T Sent<T>() where T : class
+        {
+            MessagePackage sent = Util.KAMain.GameMessageMan.OuputMessageDeque.Last.Value;
+            Assert.Equal(MessageClassName.ins.MsgGetID(Activator.CreateInstance<T>()), sent.minorId);
+            MemoryStream wire = new MemoryStream();
+            Util.KAMain.GameMessageMan.build(sent, ref wire);
+            byte[] bytes = wire.ToArray();
+            return (T)MessageMan.GameSerializer.Deserialize(new MemoryStream(bytes, 5, bytes.Length - 5), null, typeof(T));
+        }
+
         // Job 20 (hero level, quality, star, skills): KAStorage's checks against the hero tables (level cap at the
         // leader's level and its exp row, soul cost of the next star, full equipment to promote, skills at the hero's
         // level) and the answers to UpStar / UpQuality / UpSkill that change the hero in the roster.
@@ -315,82 +378,124 @@ namespace Tests
             Assert.True(storage.canSynthesisDirect(63102));
         }
 
-        // Job 30 (shops): the shop config push marks a shop whose refresh hour has passed since its last refresh as new;
-        // opening it asks the server for the stock, whose answer is kept and served without asking again.
+        // Job 29 (item use and sell): a tap on a pack cell opens the item's form; a stamina potion's second button reads
+        // "use" and sends its use, whose item push brings the cell's count down; selling sends the chosen count.
         [Fact]
-        public void ShopConfigPushAndDetailAnswerFillTheShop()
+        public void ItemPackUsesAndSellsThroughTheItemForm()
         {
-            // Refresh hours: every hour.
-            LoadTables("130", ("shop", new Conf.ShopConf { shopConfInfoList = { new Conf.ShopConf.ShopConfInfo { id = 1, shopId = (int)KAShop.SHopType.NORMAL_SHOP, lstRefresh = string.Join(",", Enumerable.Range(0, 24)) } } }),
-                ("new_function", new Conf.NewFunctionConf { newFunctionInfoList = { new Conf.NewFunctionConf.NewFunctionInfo { id = (int)GameFunctionType.SHOP, openLv = 1 } } }));
+            LoadShipped("229", "item_base");
             MessageMan man = Util.KAMain.GameMessageMan;
-            KAShop shop = Util.KAShop;
-            DateTime now = Util.KAMain.ServerTime;
-            List<Shop> refreshed = new List<Shop>();
-            Action<Shop> onRefresh = refreshed.Add;
-            KAShop.ShopRefreshCallBack += onRefresh;
+            PushItems((61003, 2), (61005, 1));
+            Func<int, GameObject> cell = id => new[] { "packGrid1", "packGridR" }.SelectMany(g => Ui("panel_item_pack/" + g).GetComponent<UIGrid>().GetChildList())
+                .Single(t => (t.GetComponent<NGUIExtraIconButton2>().UserData as Item)?.id == id).gameObject;
             try
             {
-                Answer(man, 0, new PlayerShopConfigNotify { sc = { new ShopConfig { shopId = (int)KAShop.SHopType.NORMAL_SHOP, last_time = Util.dateTimeToUnixTimeInMillis(now.AddHours(-2)) } } });
-                Assert.True(shop.hasNewRefresh(KAShop.SHopType.NORMAL_SHOP));
+                MobileItemPack.Show();
+                Host.Step(0.01f);
+                Assert.Equal("2", cell(61003).GetComponent<NGUIExtraIconButton2>().labText.text);
 
-                Assert.Null(shop.getShopInfo(KAShop.SHopType.NORMAL_SHOP));
-                MessagePackage sent = man.OuputMessageDeque.Last.Value;
-                Assert.Equal((int)UGHeader.SHOP_DETAIL, sent.minorId);
-                int queued = man.OuputMessageDeque.Count;
+                Tap(cell(61003));
+                Assert.Equal("Stamina potion", Text("panel_item_info/labItemName"));
+                Assert.Equal("use", Text("panel_item_info/btnDetail/labText"));
+                Click("panel_item_info/btnDetail");
+                Assert.Equal(61003, Sent<ItemUseRequest>().id);
+                PushItems((61003, 1));
+                Answer(man, 0, new ItemUseResponse());
+                Assert.Equal("1", cell(61003).GetComponent<NGUIExtraIconButton2>().labText.text);
 
-                Answer(man, sent.minorId, new ShopDetailResponse { shopId = (int)KAShop.SHopType.NORMAL_SHOP, next_refresh = Util.dateTimeToUnixTimeInMillis(now.AddHours(1)), refresh_count = 2,
-                    items = { new ShopDetailResponse.ShopItem { id = 1, isBuy = 0 }, new ShopDetailResponse.ShopItem { id = 2, isBuy = 1 } } });
-
-                Shop open = shop.getShopInfo(KAShop.SHopType.NORMAL_SHOP);
-                Assert.Same(refreshed.Single(), open);
-                Assert.Equal(new[] { false, true }, open.shopSupplys.Select(i => i.hasBuyed));
-                Assert.Equal(2, open.refreshCnt);
-                Assert.Equal(queued, man.OuputMessageDeque.Count);
-                Assert.False(shop.hasNewRefresh(KAShop.SHopType.NORMAL_SHOP));
+                Tap(cell(61005));
+                Click("panel_item_info/btnSell");
+                Click("panel_item_info/mis/btnSellConfirm");
+                Assert.Equal((61005, 1), Sent<ItemSellRequest>().items.Select(i => (i.id, i.count)).Single());
             }
             finally
             {
-                KAShop.ShopRefreshCallBack -= onRefresh;
+                MobileItemInfo.Hide();
+                MobileItemPack.Hide();
                 man.OuputMessageDeque.Clear();
             }
         }
 
-        // Job 31 (buying gold and stamina): today's purchases come from the player's action push (AID 7 stamina, AID 4
-        // gold, counted only when changed today); KAPlayer allows buying up to the VIP row's daily limits, and the gold
-        // price grows 4% a purchase up to the last priced step.
+        // Job 30 (shops): the shop opens on the general store, asks the server for its stock and lists the goods; a tap
+        // on one opens the buy form, whose buy button sends the purchase by the goods' index in the list; the answer marks
+        // it sold out, and a second tap on it sends nothing more.
         [Fact]
-        public void PurchasesStopAtTheVipDailyLimits()
+        public void ShopListsTheStockAndBuysByIndex()
         {
-            LoadTables("131", ("vip", new Conf.VipConf { vipInfoList = { new Conf.VipConf.VipInfo { id = Util.KAPlayer.VIP, buyPowCnt = 2, buyGoldCnt = 3 } } }),
-                ("gold_buy", new Conf.GoldBuyConf { goldBuyList = { new Conf.GoldBuyConf.GoldBuyInfo { id = 1, amount = 10 }, new Conf.GoldBuyConf.GoldBuyInfo { id = 2, amount = 20 } } }));
-            KAPlayer player = Util.KAPlayer;
-            long yesterday = Util.dateTimeToUnixTimeInMillis(Util.KAMain.NextDailyRefreshTime.AddDays(-1).AddMinutes(-1));
-            long today = Util.dateTimeToUnixTimeInMillis(Util.KAMain.ServerTime);
-            PlayerActionNotify actions = new PlayerActionNotify { action = { new PlayerAction { aid = (int)ActionType.AID_7, count = 2, modify = yesterday }, new PlayerAction { aid = (int)ActionType.AID_4, count = 2, modify = today } } };
-            Answer(Util.KAMain.GameMessageMan, 0, actions);
-            Assert.Equal(0, player.buyPowerTimes);
-            Assert.True(player.isCanBuyPower(true));
-            Assert.True(player.isCanBuyGold());
-            Assert.Equal(21840, ConfMan.ins.GameShopConf.getBuyGoldValue(player.buyGoldTimes + 2, 10));
-
-            actions.action[0].modify = today;
-            actions.action[1].count = 3;
-            Answer(Util.KAMain.GameMessageMan, 0, actions);
-            Assert.Equal(2, player.buyPowerTimes);
-            // At a limit KAPlayer prompts the player; the notice panel stands bare here (no prompt prefabs).
-            NGUIExtraNotice notice = Util.NGUIExtraMan.UINotice;
-            Util.NGUIExtraMan.UINotice = notice ?? new GameObject("notice").AddComponent<NGUIExtraNotice>();
+            LoadShipped("230", "shop", "shop_goods", "new_function", "city_castlenpc", "item_base");
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Util.KAHero.setHeroNormalInfo(9001, 1001, "Aldric", 1, 2);
+            PushHeroes(new Hero { hero_id = 1001, lv = 1 });
+            Answer(man, 0, new PlayerResourceNotify { kv = { new KeyValue { key = (int)KATokens.Type.GOLD, value = 10000 } } });
+            GameObject panels = AccountPanels();
             try
             {
-                Assert.False(player.isCanBuyPower(true));
-                Assert.False(player.isCanBuyGold());
+                MobileShopMain.Show(KAShop.SHopType.NORMAL_SHOP);
+                Host.Step(0.01f);
+                Assert.Equal("General store", Text("panel_shop_main/shop/m_labType"));
+                Assert.Equal((int)KAShop.SHopType.NORMAL_SHOP, Sent<ShopDetailRequest>().shopId);
+                Answer(man, 0, new ShopDetailResponse { shopId = (int)KAShop.SHopType.NORMAL_SHOP, next_refresh = Util.dateTimeToUnixTimeInMillis(Util.KAMain.ServerTime.AddHours(3)),
+                    items = { new ShopDetailResponse.ShopItem { id = 1 }, new ShopDetailResponse.ShopItem { id = 3 } } });
+                Assert.Equal(new[] { "Small exp potion x5", "Stamina potion" }, RowTexts("panel_shop_main/shop/m_gridParent", "m_labName"));
+
+                Click("panel_shop_main/shop/m_gridParent/1");
+                Assert.Equal("Stamina potion", Text("panel_item_info_buy/labItemName"));
+                Click("panel_item_info_buy/btnBuy");
+                ShopBuyRequest buy = Sent<ShopBuyRequest>();
+                Assert.Equal((1, (int)KAShop.SHopType.NORMAL_SHOP), (buy.id, buy.shopId));
+                Answer(man, 0, new ShopBuyResponse { shopId = buy.shopId, id = buy.id });
+                Assert.True(Ui("panel_shop_main/shop/m_gridParent/1/m_sprSellout").activeSelf);
+                Assert.False(Ui("panel_shop_main/shop/m_gridParent/0/m_sprSellout").activeSelf);
+
+                int queued = man.OuputMessageDeque.Count;
+                Click("panel_shop_main/shop/m_gridParent/1");
+                Assert.Equal(queued, man.OuputMessageDeque.Count);
+                Assert.False(MobileItemInfo.IsShowing());
             }
             finally
             {
-                if (notice == null)
-                    UnityEngine.Object.DestroyImmediate(Util.NGUIExtraMan.UINotice.gameObject);
-                Util.NGUIExtraMan.UINotice = notice;
+                MobileItemInfo.Hide();
+                MobileShopMain.Hide();
+                DropAccountPanels(panels);
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
+        // Job 31 (buying gold): the buy-gold panel shows today's purchases against the VIP row's limit and the next
+        // price; OK sends the gold purchase, whose answer (after the day's count in the action push) adds a history row
+        // and moves the price on; at the limit OK closes the panel with the code's own prompt.
+        [Fact]
+        public void BuyGoldPanelBuysUpToTheVipLimit()
+        {
+            LoadShipped("231", "vip", "gold_buy");
+            MessageMan man = Util.KAMain.GameMessageMan;
+            GameObject panels = AccountPanels();
+            try
+            {
+                BuyGoldPanel.Show();
+                Host.Step(0.01f);
+                Assert.Equal("today buy gold times 0/2", Text("panel_buy_gold/labBuyTimesInfo"));
+                Assert.Equal("10", Text("panel_buy_gold/labUsedDia"));
+
+                Click("panel_buy_gold/btnOk");
+                Assert.Equal(ResourceBuyType.RB_GOLD, Sent<ResourceBuyRequest>().type);
+                long today = Util.dateTimeToUnixTimeInMillis(Util.KAMain.ServerTime);
+                Answer(man, 0, new PlayerActionNotify { action = { new PlayerAction { aid = (int)ActionType.AID_4, count = 1, modify = today } } });
+                Answer(man, 0, new ResourceBuyResponse { type = ResourceBuyType.RB_GOLD, amount = 20100 });
+                Assert.Equal(new[] { "[f7fbbe]10" }, RowTexts("panel_buy_gold/gridBuyHis", "labCost"));
+                Assert.Equal(new[] { "[f7fbbe]20100" }, RowTexts("panel_buy_gold/gridBuyHis", "labGain"));
+                Assert.Equal("today buy gold times 1/2", Text("panel_buy_gold/labBuyTimesInfo"));
+                Assert.Equal("20", Text("panel_buy_gold/labUsedDia"));
+
+                Answer(man, 0, new PlayerActionNotify { action = { new PlayerAction { aid = (int)ActionType.AID_4, count = 2, modify = today } } });
+                Click("panel_buy_gold/btnOk");
+                Assert.False(BuyGoldPanel.IsShowing());
+            }
+            finally
+            {
+                BuyGoldPanel.Hide();
+                DropAccountPanels(panels);
+                man.OuputMessageDeque.Clear();
             }
         }
     }
