@@ -24,6 +24,7 @@ namespace Tests
         {
             ForgetCachedPaths();
             Application.SetPaths(Path.Combine(root, "persistent"), Path.Combine(root, "StreamingAssets"), Path.Combine(root, "data"), Path.Combine(root, "cache"));
+            Resources.root = Path.Combine(AppContext.BaseDirectory, "Resources");
             GameObject mainCamera = new GameObject("Main Camera", typeof(Camera));
             GameObject uiRoot = new GameObject("UI Root (2D)", typeof(UIRoot));
             GameObject uiCamera = new GameObject("Camera", typeof(Camera), typeof(UICamera));
@@ -174,6 +175,28 @@ namespace Tests
                     name = "", weekdays = "", start = "", end = "", dropIds = "", talkContent = "", descInfo = "", dungeonSkillID_Self = "", dungeonSkillID_Enemy = ""
                 });
             return dungeons;
+        }
+
+        // A panel opens from its view: showWidget loads the view asset by the panel's component and puts a copy under
+        // the UI root; the copy's fields point into the copy and it wakes (initialize), the asset stays asleep.
+        [Fact]
+        public void PanelOpensAsAWakeCopyOfItsSleepingView()
+        {
+            NGUIExtraNetBlock block = NGUIExtraNetBlock.Show();
+            try
+            {
+                NGUIExtraNetBlock asset = (NGUIExtraNetBlock)Resources.Load("MenuPrefabs/panel_net_block", typeof(NGUIExtraNetBlock));
+                Assert.Equal("UI Root (2D)", block.transform.parent.name);
+                Assert.Same(block.transform.Find("sprLoading").GetComponent<UISprite>(), block.sprLoading);
+                Assert.Same(block.transform.Find("collBlock").GetComponent<Collider>(), block.collBlock);
+                Assert.False(block.collBlock.enabled);
+                Assert.True(asset.collBlock.enabled);
+                Assert.DoesNotContain(asset, UnityEngine.Object.FindObjectsOfType<NGUIExtraNetBlock>());
+            }
+            finally
+            {
+                UnityEngine.Object.DestroyImmediate(block.gameObject);
+            }
         }
 
         // Job 5 (server time) over the message layer every job uses: Util.MsgSend queues the packed request with its

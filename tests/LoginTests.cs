@@ -29,6 +29,7 @@ namespace Tests
             string persistent = Path.Combine(Path.GetTempPath(), "login-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(persistent);
             Application.SetPaths(persistent, Path.Combine(DataDir(), "StreamingAssets"), DataDir(), Path.Combine(persistent, "cache"));
+            Resources.root = Path.Combine(AppContext.BaseDirectory, "Resources");
 
             GameObject mainCamera = new GameObject("Main Camera", typeof(Camera));
             GameObject uiRoot = new GameObject("UI Root (2D)", typeof(UIRoot));

@@ -107,6 +107,7 @@ namespace UnityEngine
         internal readonly List<Component> m_components = new List<Component>();
         internal bool m_activeSelf = true;
         internal bool m_dontDestroy;
+        internal bool m_asset;   // part of a view asset (Views.cs): outside the scene, never active in the hierarchy
         Transform m_transform;
         public int layer;
         string m_tag = "Untagged";
@@ -135,7 +136,7 @@ namespace UnityEngine
             {
                 for (Transform t = m_transform; t != null; t = t.m_parent)
                     if (!t.m_gameObject.m_activeSelf) return false;
-                return !m_destroyed;
+                return !m_destroyed && !m_asset;
             }
         }
         [Obsolete] public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
@@ -143,7 +144,7 @@ namespace UnityEngine
         public void SetActive(bool value)
         {
             if (m_destroyed || m_activeSelf == value) return;
-            bool parentActive = m_transform.m_parent == null || m_transform.m_parent.m_gameObject.activeInHierarchy;
+            bool parentActive = !m_asset && (m_transform.m_parent == null || m_transform.m_parent.m_gameObject.activeInHierarchy);
             if (!parentActive) { m_activeSelf = value; return; }
             if (value)
             {
