@@ -142,6 +142,21 @@ namespace Tests
         void LoadConf(string version, params (string name, object table)[] tables)
         {
             WriteConfBundle(version, tables);
+            RunConfLoad();
+        }
+
+        // The shipped bundle (the build makes it from 006_unity3d/Configure into the tests' Configure folder) in the
+        // app's bundled folder, over whatever an earlier load saved.
+        void LoadShippedConf()
+        {
+            Directory.CreateDirectory(ResourceMan.BundleInApkPath + "/Configure");
+            foreach (string file in new[] { "conf", "conf_ver.txt" })
+                File.Copy(Path.Combine(AppContext.BaseDirectory, "Configure", file), ResourceMan.BundleInApkPath + "/Configure/" + file, true);
+            RunConfLoad();
+        }
+
+        void RunConfLoad()
+        {
             ConfMan.Release();
             systems.AddComponent<CoroutineHost>().StartCoroutine(ConfMan.ins.initialize(string.Empty));
             StepUntil(() => ConfMan.ins.IsInitialized);
@@ -214,21 +229,20 @@ namespace Tests
         }
 
         // Config loading: ConfMan reads the bundled conf (version stamp, zip bundle, QuickLZ, ConfSerializer) into its
-        // managers, keeps a saved copy and signals the end.
+        // managers, keeps a saved copy and signals the end; the shipped bundle's new stamp wins over the copy an earlier
+        // run saved.
         [Fact]
-        public void ConfManLoadsTheBundledTablesIntoItsManagers()
+        public void ConfManLoadsTheShippedTablesOverAnOlderSavedCopy()
         {
-            Conf.MobHeroConf heroes = new Conf.MobHeroConf();
-            heroes.mobHeroList.Add(new Conf.MobHeroConf.MobHeroInfo { id = 101, name = "Aldric", star = 3, hp = 1250 });
-            heroes.mobHeroList.Add(new Conf.MobHeroConf.MobHeroInfo { id = 101, name = "duplicate" });
-            Conf.BattleConfig battle = new Conf.BattleConfig();
-            battle.configList.Add(new Conf.BattleConfig.BattleConfigInfo { MaxRoundNum = 12, MaxMP = 1000 });
+            Conf.CityCastleConf older = new Conf.CityCastleConf();
+            older.cityCastleList.Add(new Conf.CityCastleConf.CityCastleInfo { id = 101, name = "older", music = "older" });
+            LoadConf("1", ("city_castle", older));
             int finished = 0;
             System.Action onFinish = () => finished++;
             SignalSlot.ConfLoadFinishNullCallBack += onFinish;
             try
             {
-                LoadConf("7", ("mob_hero", heroes), ("battleconfig", battle));
+                LoadShippedConf();
             }
             finally
             {
@@ -237,11 +251,9 @@ namespace Tests
 
             Assert.True(ConfMan.ins.IsInitialized);
             Assert.Equal(1, finished);
-            Assert.Equal("Aldric", ConfMan.ins.MobConf.getMobHeroInfo(101).mobHeroInfo.name);
-            Assert.Equal(1250, ConfMan.ins.MobConf.getMobHeroInfo(101).mobHeroInfo.hp);
-            Assert.Equal(12, ConfMan.ins.BattleConf.battleConfigInfo.battleConfig.MaxRoundNum);
-            Assert.Equal(7, ConfMan.ins.getFileVer("conf"));
-            Assert.True(File.Exists(ResourceMan.SavedDataPath + "/Configure/conf"));
+            Assert.Equal("Southperry", ConfMan.ins.CityConf.getCityCastleInfo(101).cityCastleInfo.name);
+            Assert.Equal(int.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Configure", "conf_ver.txt"))), ConfMan.ins.getFileVer("conf"));
+            Assert.Equal(File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "Configure", "conf")), File.ReadAllBytes(ResourceMan.SavedDataPath + "/Configure/conf"));
         }
 
         // The battle simulator: SimmulateManager loads the conf, reads the sheet of teams on the begin button, lets
