@@ -252,6 +252,7 @@ namespace Tests
             Assert.True(ConfMan.ins.IsInitialized);
             Assert.Equal(1, finished);
             Assert.Equal("Southperry", ConfMan.ins.CityConf.getCityCastleInfo(101).cityCastleInfo.name);
+            Assert.Equal(40901, ConfMan.ins.MobConf.getMobResourceInfo(ConfMan.ins.MobConf.getMobHeroInfo(KAHero.MALE_LEAD_ACTOR_ID).mobHeroInfo.resourceId).mobResourceInfo.id);
             Assert.Equal(int.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Configure", "conf_ver.txt"))), ConfMan.ins.getFileVer("conf"));
             Assert.Equal(File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "Configure", "conf")), File.ReadAllBytes(ResourceMan.SavedDataPath + "/Configure/conf"));
         }
