@@ -53,27 +53,6 @@ namespace Tests
             Assert.True(ConfMan.ins.IsInitialized);
         }
 
-        // The shipped config rows (006_unity3d/Configure/<entry>.json), loaded by ConfMan as the game loads its bundle.
-        void LoadShipped(string version, params string[] entries)
-        {
-            System.Text.Json.JsonSerializerOptions options = new System.Text.Json.JsonSerializerOptions
-            {
-                PreferredObjectCreationHandling = System.Text.Json.Serialization.JsonObjectCreationHandling.Populate,
-                Converters = { new System.Text.Json.Serialization.JsonStringEnumConverter() },
-            };
-            LoadTables(version, entries.Select(entry =>
-            {
-                string json = File.ReadAllText(Path.Combine(ShippedConfigure(), entry + ".json"));
-                Type type = typeof(Conf.ShopConf).Assembly.GetType("com.conf.game.protocol." + System.Text.Json.JsonDocument.Parse(json).RootElement.GetProperty("class").GetString());
-                return (entry, System.Text.Json.JsonSerializer.Deserialize(json, type, options));
-            }).ToArray());
-        }
-
-        static string ShippedConfigure([System.Runtime.CompilerServices.CallerFilePath] string thisFile = "")
-        {
-            return Path.Combine(Path.GetDirectoryName(thisFile), "..", "006_unity3d", "Configure");
-        }
-
         // The screen as the start's commands see it: objects by their path under the UI root, a tap as UICamera does it.
         static GameObject Ui(string path)
         {
@@ -383,7 +362,7 @@ namespace Tests
         [Fact]
         public void ItemPackUsesAndSellsThroughTheItemForm()
         {
-            LoadShipped("229", "item_base");
+            LoadShippedConf();
             MessageMan man = Util.KAMain.GameMessageMan;
             PushItems((61003, 2), (61005, 1));
             Func<int, GameObject> cell = id => new[] { "packGrid1", "packGridR" }.SelectMany(g => Ui("panel_item_pack/" + g).GetComponent<UIGrid>().GetChildList())
@@ -401,6 +380,8 @@ namespace Tests
                 Assert.Equal(61003, Sent<ItemUseRequest>().id);
                 PushItems((61003, 1));
                 Answer(man, 0, new ItemUseResponse());
+                Click("panel_item_info/btnClose");
+                StepUntil(() => !MobileItemInfo.IsShowing() && Ui("panel_item_pack") != null, 100);
                 Assert.Equal("1", cell(61003).GetComponent<NGUIExtraIconButton2>().labText.text);
 
                 Tap(cell(61005));
@@ -412,6 +393,7 @@ namespace Tests
             {
                 MobileItemInfo.Hide();
                 MobileItemPack.Hide();
+                StepUntil(() => Ui("panel_item_info") == null && Ui("panel_item_pack") == null, 100);
                 man.OuputMessageDeque.Clear();
             }
         }
@@ -422,11 +404,13 @@ namespace Tests
         [Fact]
         public void ShopListsTheStockAndBuysByIndex()
         {
-            LoadShipped("230", "shop", "shop_goods", "new_function", "city_castlenpc", "item_base");
+            LoadShippedConf();
             MessageMan man = Util.KAMain.GameMessageMan;
             Util.KAHero.setHeroNormalInfo(9001, 1001, "Aldric", 1, 2);
             PushHeroes(new Hero { hero_id = 1001, lv = 1 });
             Answer(man, 0, new PlayerResourceNotify { kv = { new KeyValue { key = (int)KATokens.Type.GOLD, value = 10000 } } });
+            Answer(man, 0, new PlayerImprestNotify { lv = 0 });
+            PushItems((61005, 0));
             GameObject panels = AccountPanels();
             try
             {
@@ -444,8 +428,7 @@ namespace Tests
                 ShopBuyRequest buy = Sent<ShopBuyRequest>();
                 Assert.Equal((1, (int)KAShop.SHopType.NORMAL_SHOP), (buy.id, buy.shopId));
                 Answer(man, 0, new ShopBuyResponse { shopId = buy.shopId, id = buy.id });
-                Assert.True(Ui("panel_shop_main/shop/m_gridParent/1/m_sprSellout").activeSelf);
-                Assert.False(Ui("panel_shop_main/shop/m_gridParent/0/m_sprSellout").activeSelf);
+                Assert.Equal(new[] { false, true }, new[] { "0", "1" }.Select(i => Ui("panel_shop_main/shop/m_gridParent/" + i).transform.FindChild("m_sprSellout").gameObject.activeSelf));
 
                 int queued = man.OuputMessageDeque.Count;
                 Click("panel_shop_main/shop/m_gridParent/1");
@@ -456,6 +439,7 @@ namespace Tests
             {
                 MobileItemInfo.Hide();
                 MobileShopMain.Hide();
+                StepUntil(() => Ui("panel_item_info_buy") == null && Ui("panel_shop_main") == null, 100);
                 DropAccountPanels(panels);
                 man.OuputMessageDeque.Clear();
             }
@@ -467,8 +451,9 @@ namespace Tests
         [Fact]
         public void BuyGoldPanelBuysUpToTheVipLimit()
         {
-            LoadShipped("231", "vip", "gold_buy");
+            LoadShippedConf();
             MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new PlayerImprestNotify { lv = 0 });
             GameObject panels = AccountPanels();
             try
             {
@@ -494,6 +479,7 @@ namespace Tests
             finally
             {
                 BuyGoldPanel.Hide();
+                StepUntil(() => Ui("panel_buy_gold") == null, 100);
                 DropAccountPanels(panels);
                 man.OuputMessageDeque.Clear();
             }

@@ -368,6 +368,7 @@ namespace GameServer
                 foreach (KeyValuePair<int, int> kv in p.items)
                     items.items.Add(new Item { id = kv.Key, count = kv.Value });
             send(session, items);
+            send(session, new PlayerImprestNotify());   // VIP level 0: the VIP row's daily limits apply
 
             send(session, new EnterGameResponse { role_id = p.roleId, hero_id = p.leader });
         }
