@@ -11,7 +11,7 @@ dotnet build stubs/GameServer/GameServer.csproj -v q -nologo -clp:ErrorsOnly
 dotnet build start/Start.csproj -v q -nologo -clp:ErrorsOnly
 
 set -m   # the server gets a process group of its own, stopped as a whole at the end
-dotnet run --project stubs/GameServer --no-build -- --tcp "$TCP_PORT" --http "$HTTP_PORT" &
+dotnet run --project stubs/GameServer --no-build -- --tcp "$TCP_PORT" --http "$HTTP_PORT" < /dev/null &
 SERVER=$!
 trap 'kill -TERM -- -$SERVER 2>/dev/null || true' EXIT
 for i in $(seq 150); do

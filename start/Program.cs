@@ -1,6 +1,7 @@
 // The start: plays the Unity player's part and no more. It loads the launch scene (builds the objects
 // the code implies and sets the values the scene holds), points the engine stand-in at the project's
-// data and runs its frame loop until stopped (Ctrl+C, or --frames N / --seconds N).
+// data and runs its frame loop until stopped (Ctrl+C, or --frames N / --seconds N, or the quit command).
+// It reads host commands (screen, click, type, wait, quit) from standard input and runs them between frames.
 //   Start [--server-port 7001] [--frames N] [--seconds N] [--data DIR] [--run-dir DIR]
 // --server-port is the HTTP port of the game server stand-in (the server list); the IpConfigs asset
 // names 127.0.0.1:7001, and another port replaces that one.
@@ -9,6 +10,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using UnityEngine;
 using ValvoLix.Roc.Protocol;
 using Stopwatch = System.Diagnostics.Stopwatch;
@@ -59,9 +61,11 @@ namespace Start
             Application.LoadLevel(LaunchLevel);
 
             Console.CancelKeyPress += (s, e) => { e.Cancel = true; Host.Stop(); };
+            Thread reader = new Thread(ReadCommands) { IsBackground = true };
+            reader.Start();
             Stopwatch clock = Stopwatch.StartNew();
             int frame = 0;
-            Host.Run(1f / 30f, () => (frames < 0 || frame++ < frames) && (seconds < 0 || clock.Elapsed.TotalSeconds < seconds));
+            Host.Run(1f / 30f, () => RunCommands(clock) && (frames < 0 || frame++ < frames) && (seconds < 0 || clock.Elapsed.TotalSeconds < seconds));
 
             KAURLMgr urls = Util.KAURLMgr;
             ServerInfo selected = urls == null ? null : urls.SelectedSrvInfo;
@@ -69,6 +73,155 @@ namespace Start
                 (urls == null ? "-" : urls.FetchServerStatus + ", " + urls.SrvInfoList.Count + " server(s)") +
                 (selected == null ? "" : "; selected " + selected.name + " at " + selected.gameHost + ":" + selected.gamePort));
             return 0;
+        }
+
+        // The host commands (the screen and touch), one a line from standard input, run between frames:
+        //   screen | click <path> | type <path> <text> | wait <seconds> | quit
+        // Paths are object names joined by "/" from under the UI root. Their output lines start with "> ".
+        static readonly Queue<string> commands = new Queue<string>();
+        static double waitUntil;
+
+        static void ReadCommands()
+        {
+            string line;
+            while ((line = Console.In.ReadLine()) != null)
+                lock (commands)
+                    commands.Enqueue(line.Trim());
+        }
+
+        // Runs the commands that are due; false after quit.
+        static bool RunCommands(Stopwatch clock)
+        {
+            while (clock.Elapsed.TotalSeconds >= waitUntil)
+            {
+                string line;
+                lock (commands)
+                {
+                    if (commands.Count == 0)
+                        return true;
+                    line = commands.Dequeue();
+                }
+                if (line.Length == 0)
+                    continue;
+                Console.WriteLine("> " + line);
+                int space = line.IndexOf(' ');
+                string verb = space < 0 ? line : line.Substring(0, space);
+                string rest = space < 0 ? "" : line.Substring(space + 1).Trim();
+                try
+                {
+                    switch (verb)
+                    {
+                        case "screen": ShowScreen(); break;
+                        case "click": Click(rest); break;
+                        case "type": TypeText(rest); break;
+                        case "wait": waitUntil = clock.Elapsed.TotalSeconds + double.Parse(rest, System.Globalization.CultureInfo.InvariantCulture); break;
+                        case "quit": return false;
+                        default: Console.WriteLine("> error: unknown command " + verb + " (screen, click, type, wait, quit)"); break;
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("> error: " + e);
+                }
+            }
+            return true;
+        }
+
+        static Transform UIRootTransform()
+        {
+            GameObject root = GameObject.Find("/UI Root (2D)");
+            return root == null ? null : root.transform;
+        }
+
+        // Every active object under the UI root with a widget or a control, in tree order.
+        static void ShowScreen()
+        {
+            Transform root = UIRootTransform();
+            if (root != null)
+                foreach (Transform child in root)
+                    ShowScreen(child, child.name);
+        }
+
+        static void ShowScreen(Transform at, string path)
+        {
+            if (!at.gameObject.activeInHierarchy)
+                return;
+            UIInput input = at.GetComponent<UIInput>();
+            UIToggle toggle = at.GetComponent<UIToggle>();
+            UILabel label = at.GetComponent<UILabel>();
+            if (input != null)
+                Console.WriteLine(">   " + path + "  input " + Quote(input.value));
+            else if (toggle != null)
+                Console.WriteLine(">   " + path + "  " + (toggle.value ? "[x]" : "[ ]"));
+            else if (at.GetComponent<UIButton>() != null || at.GetComponent<UIEventTrigger>() != null || at.GetComponent<NGUIExtraControl>() != null)
+                Console.WriteLine(">   " + path + "  [button]" + (label != null ? " " + Quote(label.text) : ""));
+            else if (label != null)
+                Console.WriteLine(">   " + path + "  " + Quote(label.text));
+            else if (at.GetComponent<UIWidget>() != null)
+                Console.WriteLine(">   " + path);
+            foreach (Transform child in at)
+                ShowScreen(child, path + "/" + child.name);
+        }
+
+        static string Quote(string text)
+        {
+            return "\"" + (text ?? "").Replace("\n", "\\n") + "\"";
+        }
+
+        // The active object at a path under the UI root (an active one where names repeat).
+        static GameObject Find(Transform at, string[] names, int index)
+        {
+            if (index == names.Length)
+                return at.gameObject;
+            foreach (Transform child in at)
+            {
+                if (child.name != names[index] || !child.gameObject.activeInHierarchy)
+                    continue;
+                GameObject found = Find(child, names, index + 1);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        static GameObject Find(string path)
+        {
+            Transform root = UIRootTransform();
+            return root == null || path.Length == 0 ? null : Find(root, path.Split('/'), 0);
+        }
+
+        // What UICamera sends on a tap of the object.
+        static void Click(string path)
+        {
+            GameObject target = Find(path);
+            if (target == null)
+            {
+                Console.WriteLine("> error: no active object " + path);
+                return;
+            }
+            target.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
+            target.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
+            target.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+        }
+
+        // type <path> <text>: the path is the longest start of the line that names an active object.
+        static void TypeText(string rest)
+        {
+            for (int end = rest.Length; end > 0; end = rest.LastIndexOf(' ', end - 1))
+            {
+                GameObject target = Find(rest.Substring(0, end));
+                if (target == null)
+                    continue;
+                UIInput input = target.GetComponent<UIInput>();
+                if (input == null)
+                {
+                    Console.WriteLine("> error: " + rest.Substring(0, end) + " has no UIInput");
+                    return;
+                }
+                input.value = end < rest.Length ? rest.Substring(end + 1) : "";
+                return;
+            }
+            Console.WriteLine("> error: no active object " + rest);
         }
 
         // The launch scene: the main camera, the NGUI root with its camera, and "Systems". The cameras and the
