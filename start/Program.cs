@@ -121,7 +121,7 @@ namespace Start
                 }
                 catch (Exception e)
                 {
-                    Console.WriteLine("> error: " + e);
+                    Console.WriteLine("> error: " + e.GetType().Name + ": " + e.Message);
                 }
             }
             return true;
