@@ -1,5 +1,6 @@
 // The battle jobs' answers (area C): the campaign's progress that the client reads from the pass push
 // (stars, passes and resets today by dungeon) and the chapter rewards taken, kept on the in-memory player.
+using System;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
 
@@ -15,6 +16,9 @@ namespace GameServer
 
     public sealed partial class Server
     {
+        // The sweep ticket (item_base 61002: consumable, stype 3).
+        const int SweepTicket = 61002;
+
         partial void handleBattle(Session session, UGHeader id, byte[] body, ref bool handled)
         {
             Player p = session.player;
@@ -32,7 +36,7 @@ namespace GameServer
                         DungeonPassNotify.Rate rate = dungeonRate(p, req.dunId);
                         lock (players)
                         {
-                            rate.level = System.Math.Max(rate.level, req.star);
+                            rate.level = Math.Max(rate.level, req.star);
                             rate.pass++;
                         }
                         sendPass(session, rate);
@@ -44,9 +48,21 @@ namespace GameServer
                 {
                     DungeonMopUpRequest req = decode<DungeonMopUpRequest>(body);
                     DungeonPassNotify.Rate rate = dungeonRate(p, req.dungeon_code);
+                    PlayerItemNotify tickets = new PlayerItemNotify();
                     lock (players)
+                    {
                         rate.pass += req.count;
+                        // A sweep takes a ticket each (the client asks for diamonds where tickets run short).
+                        int held;
+                        if (p.items.TryGetValue(SweepTicket, out held) && held > 0)
+                        {
+                            p.items[SweepTicket] = held = Math.Max(0, held - req.count);
+                            tickets.items.Add(new Item { id = SweepTicket, count = held });
+                        }
+                    }
                     sendPass(session, rate);
+                    if (tickets.items.Count > 0)
+                        send(session, tickets);
                     DungeonMopUpResponse rsp = new DungeonMopUpResponse { extra = new Reward() };
                     for (int i = 0; i < req.count; i++)
                         rsp.reward.Add(new Reward());
