@@ -16,8 +16,8 @@ namespace GameServer
 
     public sealed partial class Server
     {
-        // The sweep ticket (item_base 61002: consumable, stype 3).
-        const int SweepTicket = 61002;
+        // The sweep ticket (item_base 61006: consumable, stype 3).
+        const int SweepTicket = 61006;
 
         partial void handleBattle(Session session, UGHeader id, byte[] body, ref bool handled)
         {
