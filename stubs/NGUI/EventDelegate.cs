@@ -1,17 +1,37 @@
-// Stand-in for NGUI's EventDelegate (the UI kit's callback lists): holds callbacks, runs them on Execute.
+// Stand-in for NGUI's EventDelegate (the UI kit's callback lists): holds callbacks, runs them on Execute; one that a
+// view sets (a prefab's serialized target, method name and object parameters) calls that method of its target.
 using System.Collections.Generic;
 using UnityEngine;
 
+[System.Serializable]
 public class EventDelegate
 {
+	[System.Serializable]
+	public class Parameter
+	{
+		public Object obj;
+	}
+
 	public delegate void Callback();
 
 	Callback mCallback;
+	[SerializeField] MonoBehaviour mTarget;
+	[SerializeField] string mMethodName;
+	[SerializeField] Parameter[] mParameters;
+
+	public EventDelegate() { }
 
 	public EventDelegate(Callback call) { mCallback = call; }
 
 	public bool Execute()
 	{
+		if (mCallback == null && mTarget != null && !string.IsNullOrEmpty(mMethodName))
+		{
+			object[] args = new object[mParameters == null ? 0 : mParameters.Length];
+			for (int i = 0; i < args.Length; i++) args[i] = mParameters[i].obj;
+			mTarget.GetType().GetMethod(mMethodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).Invoke(mTarget, args);
+			return true;
+		}
 		if (mCallback == null) return false;
 		mCallback();
 		return true;

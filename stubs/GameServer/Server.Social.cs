@@ -1,0 +1,240 @@
+// Social jobs of the stand-in: mail (the player's letters, read and claimed); friends (a few stand-in roles to find,
+// who take a friend request at once); player info (rename, the first one free, then 100 diamonds; pet phrases).
+using System.Collections.Generic;
+using com.tortemex.game.protocol.game;
+
+namespace GameServer
+{
+    public sealed partial class Player
+    {
+        /// <summary>The player's letters, newest last; attach is "itemId_count,..." (the client's own form).</summary>
+        public readonly List<Letter> letters = new List<Letter>();
+        public bool lettersGiven;
+        /// <summary>Friends (relation 2) and blacklisted roles (3), by role id.</summary>
+        public readonly Dictionary<long, PlayerInfo> friends = new Dictionary<long, PlayerInfo>();
+        public int renames;
+        public string sceneWord = "", startWord = "", winWord = "", lostWord = "";
+    }
+
+    public sealed class Letter
+    {
+        public long id, sendTime;
+        public string sender, title, content, attach;
+        public bool read;
+    }
+
+    public sealed partial class Server
+    {
+        // Resource items of the shipped item_base rows (btype 5): diamond and gold.
+        const int DiamondItem = 90001, GoldItem = 90004;
+
+        partial void handleSocial(Session session, UGHeader id, byte[] body, ref bool handled)
+        {
+            Player p = session.player;
+            if (p == null)
+                return;
+            handled = true;
+            switch (id)
+            {
+                case UGHeader.LETT_QUERY_LIST:
+                    send(session, letterList(p));
+                    break;
+                case UGHeader.LETT_READ:
+                    onReadLetter(session, p, decode<LettReadResquest>(body).lett_id);
+                    break;
+                case UGHeader.LETT_ATTACHED:
+                    onClaimLetter(session, p, decode<LettAttachedRequest>(body).lett_id);
+                    break;
+                case UGHeader.FRIEND_LIST_INFO:
+                    onFriendList(session, p);
+                    break;
+                case UGHeader.FRIEND_RECOMMEND:
+                    FriendRecommendResponse recommend = new FriendRecommendResponse();
+                    lock (players)
+                        foreach (PlayerInfo other in standInRoles())
+                            if (!p.friends.ContainsKey(other.playerDetail.roleid))
+                                recommend.recommend.Add(other);
+                    send(session, recommend);
+                    break;
+                case UGHeader.FRIEND_SEARCH:
+                    string name = decode<PlayerSearchRequest>(body).role_name ?? string.Empty;
+                    PlayerSearchResponse found = new PlayerSearchResponse();
+                    foreach (PlayerInfo other in standInRoles())
+                        if (other.playerDetail.name.Contains(name))
+                            found.search_info.Add(other);
+                    send(session, found);
+                    break;
+                case UGHeader.FRIEND_OPERATION:
+                    onFriendOperation(session, p, decode<PlayerOperateRequest>(body));
+                    break;
+                case UGHeader.PLAYER_CHANGE_NAME:
+                    onRename(session, p, decode<PlayerChangeNameRequest>(body).role_name);
+                    break;
+                case UGHeader.PLAYER_WORD_SET:
+                    PlayerWordRequest words = decode<PlayerWordRequest>(body);
+                    lock (players)
+                    {
+                        p.sceneWord = words.scene_word;
+                        p.startWord = words.start_word;
+                        p.winWord = words.win_word;
+                        p.lostWord = words.lost_word;
+                    }
+                    send(session, new PlayerWordResponse());
+                    break;
+                case UGHeader.PLAYER_INFO:
+                    lock (players)
+                        send(session, new PlayerInfoResponse { scene_word = p.sceneWord, start_word = p.startWord, win_word = p.winWord, lost_word = p.lostWord });
+                    break;
+                default:
+                    handled = false;
+                    break;
+            }
+        }
+
+        /// <summary>A new role's mailbox: a welcome letter with gold and diamonds, and a notice.</summary>
+        static void giveFirstLetters(Player p)
+        {
+            long now = nowMs();
+            p.letters.Add(new Letter { id = 1, sendTime = now - 60000, sender = "Steward", title = "Welcome", content = "Welcome to the city. A gift for the road.", attach = GoldItem + "_500," + DiamondItem + "_20" });
+            p.letters.Add(new Letter { id = 2, sendTime = now, sender = "Herald", title = "Notice", content = "The arena opens at level 10." });
+        }
+
+        LettQueryListResponse letterList(Player p)
+        {
+            LettQueryListResponse list = new LettQueryListResponse();
+            lock (players)
+            {
+                if (!p.lettersGiven)
+                {
+                    giveFirstLetters(p);
+                    p.lettersGiven = true;
+                }
+                foreach (Letter l in p.letters)
+                    list.letts.Add(new LettQueryListResponse.LettVO
+                    {
+                        lett_id = l.id, send_name = l.sender, send_time = l.sendTime, title = l.title,
+                        read_state = l.read ? 1 : 0, attach = string.IsNullOrEmpty(l.attach) ? 0 : 1
+                    });
+            }
+            return list;
+        }
+
+        void onReadLetter(Session session, Player p, long letterId)
+        {
+            Letter l;
+            lock (players)
+            {
+                l = p.letters.Find(x => x.id == letterId);
+                if (l != null)
+                    l.read = true;
+            }
+            if (l == null)
+            {
+                sendError(session, UGHeader.LETT_READ, 1);
+                return;
+            }
+            send(session, new LettReadResponse { lett_id = l.id, content = l.content, attach = l.attach ?? string.Empty });
+        }
+
+        void onClaimLetter(Session session, Player p, long letterId)
+        {
+            Letter l;
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            lock (players)
+            {
+                l = p.letters.Find(x => x.id == letterId);
+                if (l == null || string.IsNullOrEmpty(l.attach))
+                    l = null;
+                else
+                {
+                    p.letters.Remove(l);
+                    foreach (string part in l.attach.Split(','))
+                    {
+                        string[] kv = part.Split('_');
+                        int key = int.Parse(kv[0]) == GoldItem ? Gold : Diamond;
+                        p.resources[key] = (p.resources.TryGetValue(key, out long had) ? had : 0) + long.Parse(kv[1]);
+                        resources.kv.Add(new KeyValue { key = key, value = p.resources[key] });
+                    }
+                }
+            }
+            if (l == null)
+            {
+                sendError(session, UGHeader.LETT_ATTACHED, 1);
+                return;
+            }
+            send(session, resources);
+            send(session, new LettAttachedResponse());
+        }
+    
+        // The roles a player meets here: fixed stand-ins, each answering a friend request at once.
+        static List<PlayerInfo> standInRoles()
+        {
+            List<PlayerInfo> roles = new List<PlayerInfo>();
+            foreach ((long id, string name, int lv, int combat) in new[] { (20001L, "Bram", 12, 1800), (20002L, "Cora", 15, 2400), (20003L, "Dov", 9, 1100) })
+                roles.Add(new PlayerInfo { playerDetail = new PlayerDetail { roleid = id, name = name, lv = lv, combat = combat, leader_id = MaleLead }, vip_lv = 0 });
+            return roles;
+        }
+
+        void onFriendList(Session session, Player p)
+        {
+            FriendListResponse list = new FriendListResponse();
+            lock (players)
+                list.friend.AddRange(p.friends.Values);
+            send(session, list);
+        }
+
+        // op: 1 ask, 2 accept, 3 blacklist, 4 delete, 5 refuse, 6 off the blacklist (PlayerOperateRequest.EnumOp).
+        void onFriendOperation(Session session, Player p, PlayerOperateRequest req)
+        {
+            PlayerInfo role = standInRoles().Find(r => r.playerDetail.roleid == req.role_id);
+            PlayerOperateResponse answer = new PlayerOperateResponse { op = req.op, role_id = req.role_id };
+            lock (players)
+            {
+                if (req.op == 2 || req.op == 3)
+                {
+                    if (role != null)
+                    {
+                        role.relation = req.op;
+                        p.friends[req.role_id] = role;
+                        answer.friend = role;
+                    }
+                }
+                else if (req.op != 1)
+                    p.friends.Remove(req.role_id);
+            }
+            send(session, answer);
+            // The stand-in asked takes the request: he becomes a friend, as his own acceptance tells the client.
+            if (req.op == 1 && role != null)
+            {
+                role.relation = 2;
+                lock (players)
+                    p.friends[req.role_id] = role;
+                send(session, new PlayerFriendAddRequestNotify
+                {
+                    role_id = role.playerDetail.roleid, role_name = role.playerDetail.name, lv = role.playerDetail.lv,
+                    combat = role.playerDetail.combat, head_pic = role.playerDetail.leader_id, relation = 2
+                });
+            }
+        }
+    
+        // The client checks the price (100 diamonds after the first rename); the stand-in takes it.
+        void onRename(Session session, Player p, string name)
+        {
+            PlayerResourceNotify resources = null;
+            lock (players)
+            {
+                if (p.renames > 0)
+                {
+                    p.resources[Diamond] -= 100;
+                    resources = new PlayerResourceNotify();
+                    resources.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
+                }
+                p.renames++;
+                p.roleName = name;
+            }
+            if (resources != null)
+                send(session, resources);
+            send(session, new PlayerChangeNameResponse { role_name = name });
+        }
+    }
+}
