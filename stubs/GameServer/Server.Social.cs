@@ -1,5 +1,7 @@
 // Social jobs of the stand-in: mail (the player's letters, read and claimed); friends (a few stand-in roles to find,
-// who take a friend request at once); player info (rename, the first one free, then 100 diamonds; pet phrases).
+// who take a friend request at once); player info (rename, the first one free, then 100 diamonds; pet phrases); rank boards
+// (the stand-in roles and the player); unions (two stand-in unions that take an applicant at once, and the ones
+// players found).
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
 
@@ -14,6 +16,8 @@ namespace GameServer
         public readonly Dictionary<long, PlayerInfo> friends = new Dictionary<long, PlayerInfo>();
         public int renames;
         public string sceneWord = "", startWord = "", winWord = "", lostWord = "";
+        public long union;
+        public int unionPost;
     }
 
     public sealed class Letter
@@ -27,6 +31,17 @@ namespace GameServer
     {
         // Resource items of the shipped item_base rows (btype 5): diamond and gold.
         const int DiamondItem = 90001, GoldItem = 90004;
+        // Union posts (the client's UnionPost): 0 president, 3 member; the price of a new union (KAUnion.establishUnionNeeedDiamond).
+        const int UnionPostLeader = 0, UnionPostMember = 3, EstablishUnionDiamonds = 1000;
+        const int ErrorNoUnion = 2517;
+
+        // Unions by id: two stand-ins from the start, then the ones players found.
+        readonly Dictionary<long, UnionInfo> unions = new Dictionary<long, UnionInfo>
+        {
+            { 501, new UnionInfo { uid = 501, name = "Lions", lv = 1, count = 12, energy = 340, leader_name = "Cora", hero_id = MaleLead, summary = "Pride of the south.", notice = "Donate daily.", limit_lv = 1 } },
+            { 502, new UnionInfo { uid = 502, name = "Ravens", lv = 2, count = 20, energy = 560, leader_name = "Bram", hero_id = MaleLead, summary = "We watch.", notice = "Dungeon at dusk.", limit_lv = 1 } },
+        };
+        long nextUnion = 601;
 
         partial void handleSocial(Session session, UGHeader id, byte[] body, ref bool handled)
         {
@@ -84,6 +99,102 @@ namespace GameServer
                 case UGHeader.PLAYER_INFO:
                     lock (players)
                         send(session, new PlayerInfoResponse { scene_word = p.sceneWord, start_word = p.startWord, win_word = p.winWord, lost_word = p.lostWord });
+                    break;
+                case UGHeader.TOP_JJC_REAL:
+                    JJCRealTopResponse arena = new JJCRealTopResponse();
+                    foreach (AbsTopVO top in ranking(p, 0))
+                    {
+                        arena.top_unit.Add(new JJCTopVO { abs_top = top, defend = new BattleTeam() });
+                        if (top.role_id == p.roleId)
+                            arena.rank = top.rank;
+                    }
+                    send(session, arena);
+                    break;
+                case UGHeader.TOP_COMBAT:
+                    int type = decode<TopCombatRequest>(body).type;
+                    TopCombatResponse combat = new TopCombatResponse { type = type };
+                    foreach (AbsTopVO top in ranking(p, type))
+                    {
+                        combat.top_unit.Add(top);
+                        if (top.role_id == p.roleId)
+                            combat.rank = top.rank;
+                    }
+                    send(session, combat);
+                    break;
+                case UGHeader.UNION_LIST:
+                    UnionListResponse unionList = new UnionListResponse();
+                    lock (players)
+                        unionList.unionInfo.AddRange(unions.Values);
+                    unionList.total = unionList.unionInfo.Count;
+                    send(session, unionList);
+                    break;
+                case UGHeader.UNION_SEARCH:
+                    UnionInfo searched;
+                    lock (players)
+                        unions.TryGetValue(decode<UnionSearchRequest>(body).uid, out searched);
+                    if (searched == null)
+                        sendError(session, id, ErrorNoUnion);
+                    else
+                        send(session, new UnionSearchResponse { unionInfo = searched });
+                    break;
+                case UGHeader.UNION_APPLY:
+                    long applied = decode<UnionApplyRequest>(body).uid;
+                    send(session, new UnionApplyResponse { uid = applied });
+                    // The stand-in union takes the applicant at once: he is told he entered it.
+                    lock (players)
+                    {
+                        p.union = applied;
+                        p.unionPost = UnionPostMember;
+                        unions[applied].count++;
+                    }
+                    send(session, new PlayerEnterUnionNotify { uid = applied });
+                    break;
+                case UGHeader.UNION_CREATE:
+                    UnionCreateResponse created = new UnionCreateResponse();
+                    PlayerResourceNotify paid = new PlayerResourceNotify();
+                    lock (players)
+                    {
+                        created.uid = nextUnion++;
+                        unions[created.uid] = new UnionInfo { uid = created.uid, name = decode<UnionCreateRequest>(body).name, lv = 1, count = 1,
+                            leader_name = p.roleName, hero_id = p.leader, create = nowMs(), summary = "", notice = "" };
+                        p.union = created.uid;
+                        p.unionPost = UnionPostLeader;
+                        p.resources[Diamond] -= EstablishUnionDiamonds;
+                        paid.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
+                    }
+                    send(session, paid);
+                    send(session, created);
+                    break;
+                case UGHeader.UNION_INFO:
+                    UnionInfoResponse info = new UnionInfoResponse();
+                    lock (players)
+                    {
+                        if (p.union != 0)
+                            info.unionInfo = unions[p.union];
+                        info.member = new UnionMember { n_roleid = p.roleId, role = p.unionPost, role_name = p.roleName, level = 1, n_hero_id = p.leader };
+                    }
+                    if (info.unionInfo == null)
+                        sendError(session, id, ErrorNoUnion);
+                    else
+                        send(session, info);
+                    break;
+                case UGHeader.UNION_MEMBER_LIST:
+                    UnionMemberListResponse members = new UnionMemberListResponse();
+                    lock (players)
+                        members.member.Add(new UnionMember { n_roleid = p.roleId, role = p.unionPost, role_name = p.roleName, level = 1, n_hero_id = p.leader });
+                    foreach (PlayerInfo r in standInRoles())
+                        members.member.Add(new UnionMember { n_roleid = r.playerDetail.roleid, role = UnionPostMember, role_name = r.playerDetail.name,
+                            level = r.playerDetail.lv, combat = r.playerDetail.combat, n_hero_id = r.playerDetail.leader_id });
+                    send(session, members);
+                    break;
+                case UGHeader.UNION_QUIT:
+                    lock (players)
+                    {
+                        if (p.union != 0)
+                            unions[p.union].count--;
+                        p.union = 0;
+                    }
+                    send(session, new UnionQuitResponse());
                     break;
                 default:
                     handled = false;
@@ -235,6 +346,22 @@ namespace GameServer
             if (resources != null)
                 send(session, resources);
             send(session, new PlayerChangeNameResponse { role_name = name });
+        }
+    
+        // A board of the stand-in roles and the player (combat 0 here: the stand-in keeps no team), highest first;
+        // board 1 (team combat) counts three quarters of a role's combat.
+        List<AbsTopVO> ranking(Player p, int board)
+        {
+            List<AbsTopVO> tops = new List<AbsTopVO>();
+            foreach (PlayerInfo r in standInRoles())
+                tops.Add(new AbsTopVO { role_id = r.playerDetail.roleid, role_name = r.playerDetail.name, lv = r.playerDetail.lv,
+                    head_pic = r.playerDetail.leader_id, combat = board == 1 ? r.playerDetail.combat * 3 / 4 : r.playerDetail.combat });
+            lock (players)
+                tops.Add(new AbsTopVO { role_id = p.roleId, role_name = p.roleName, lv = 1, head_pic = p.leader });
+            tops.Sort((a, b) => b.combat.CompareTo(a.combat));
+            for (int i = 0; i < tops.Count; i++)
+                tops[i].rank = i + 1;
+            return tops;
         }
     }
 }
