@@ -48,9 +48,110 @@ namespace Tests
             man.update();
         }
 
+        // A tap on the object, as UICamera gives it.
+        static void SocialClick(Component target)
+        {
+            target.gameObject.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
+            target.gameObject.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
+            target.gameObject.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+        }
+
+        // Job 32 (mail): the mailbox asks for the list and shows it unread first; once it has slid in, the first letter
+        // opens (its read request answered with the text and a gold attachment); tapping another letter reads that one.
+        [Fact]
+        public void MailboxListsLettersAndOpensTheTappedOne()
+        {
+            Conf.ItemBaseConf items = new Conf.ItemBaseConf();
+            items.itemBaseList.Add(new Conf.ItemBaseConf.ItemBaseInfo { id = 90004, name = "Gold", btype = 5, stype = 4, maxStackCount = 999999, desc = "", iconFilename = "", spriteName = "", dungeonIdx = "", baseValue = "" });
+            LoadConf("23", ("item_base", items));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            man.OuputMessageDeque.Clear();
+            MobileMailPanel mailbox = MobileMailPanel.Show();
+            try
+            {
+                StepUntil(() => man.OuputMessageDeque.Count > 0, 10);
+                Assert.Equal((int)UGHeader.LETT_QUERY_LIST, man.OuputMessageDeque.Last.Value.minorId);
+                LettQueryListResponse list = new LettQueryListResponse();
+                list.letts.Add(new LettQueryListResponse.LettVO { lett_id = 31, title = "Notice", send_name = "Herald", read_state = 1, send_time = 1700000000000 });
+                list.letts.Add(new LettQueryListResponse.LettVO { lett_id = 32, title = "Welcome", send_name = "Steward", read_state = 0, attach = 1, send_time = 1690000000000 });
+                Answer(man, 0, list);
+
+                StepUntil(() => man.OuputMessageDeque.Last.Value.minorId == (int)UGHeader.LETT_READ, 300);
+                Assert.Equal(32, SocialSent<LettReadResquest>(man).lett_id);
+                MobileMailItem[] letters = mailbox.uiMailList.GetChildList().Select(t => t.GetComponent<MobileMailItem>()).ToArray();
+                Assert.Equal(new[] { "Steward", "Herald" }, letters.Select(l => l.getChildControl<UILabel>("lab_sender_name").text));
+                Answer(man, 0, new LettReadResponse { lett_id = 32, content = "A gift for the road.", attach = "90004_500" });
+                MobileMailContentPanel letter = mailbox.m_ContentPanelInstance;
+                Assert.True(letter.gameObject.activeSelf);
+                Assert.Equal(("Welcome", "A gift for the road.", "500"), (letter.m_labTitle.text, letter.m_labMailDesc.text, letter.m_labStone.text));
+                Assert.True(letter.btnGetAttach.gameObject.activeSelf);
+
+                SocialClick(letters[1].getBtnSelf);
+                Assert.Equal(31, SocialSent<LettReadResquest>(man).lett_id);
+                Answer(man, 0, new LettReadResponse { lett_id = 31, content = "The arena opens at level 10." });
+                Assert.Equal(("Notice", "The arena opens at level 10."), (letter.m_labTitle.text, letter.m_labMailDesc.text));
+                Assert.False(letter.btnGetAttach.gameObject.activeSelf);
+            }
+            finally
+            {
+                MobileMailPanel.Hide();
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
         static PlayerInfo SocialFriend(long roleId, int lv, int relation)
         {
             return new PlayerInfo { playerDetail = new PlayerDetail { roleid = roleId, name = "p" + roleId, lv = lv }, relation = relation };
+        }
+
+        // Job 33 (friends): the friend panel asks for the list and shows its empty tip; the "add friends" tab asks for
+        // recommendations, and asking one of them (op 1) takes him off the list; his acceptance (a friend push) puts him
+        // on the friends tab.
+        [Fact]
+        public void FriendPanelAddsARecommendedPlayer()
+        {
+            Conf.NewFunctionConf functions = new Conf.NewFunctionConf();
+            functions.newFunctionInfoList.Add(new Conf.NewFunctionConf.NewFunctionInfo { id = (int)GameFunctionType.FRIEND, openLv = 1, functionName = "" });
+            LoadConf("24", ("new_function", functions));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            SocialLeader(man, 20);
+            SocialNotice();
+            man.OuputMessageDeque.Clear();
+            MobileFriendMainPanel panel = MobileFriendMainPanel.Show();
+            try
+            {
+                Assert.Equal((int)UGHeader.FRIEND_LIST_INFO, man.OuputMessageDeque.Single().minorId);
+                Answer(man, 0, new FriendListResponse());
+                StepUntil(() => panel.m_friendPanel.gameObject.activeSelf, 10);
+                Assert.Same(panel.m_friendPanel, panel.getCurrentPanel());
+
+                SocialClick(panel.transform.Find("btn_recommend_tog"));
+                Assert.Same(panel.m_recoPanel, panel.getCurrentPanel());
+                Assert.False(panel.m_friendPanel.gameObject.activeSelf);
+                Assert.Equal((int)UGHeader.FRIEND_RECOMMEND, man.OuputMessageDeque.Last.Value.minorId);
+                FriendRecommendResponse recommended = new FriendRecommendResponse();
+                recommended.recommend.Add(SocialFriend(20001, 12, 0));
+                recommended.recommend.Add(SocialFriend(20002, 15, 0));
+                Answer(man, 0, recommended);
+                MobileFriendItem[] shown = panel.m_recoPanel.m_gridReco.GetChildList().Select(t => t.GetComponent<MobileFriendItem>()).ToArray();
+                Assert.Equal(new[] { "p20001", "p20002" }, shown.Select(i => i.m_labName.text));
+
+                SocialClick(shown[1].m_btnOperator);
+                PlayerOperateRequest asked = SocialSent<PlayerOperateRequest>(man);
+                Assert.Equal((20002L, 1), (asked.role_id, asked.op));
+                Assert.Equal(new[] { "p20001" }, panel.m_recoPanel.m_gridReco.GetChildList().Select(t => t.GetComponent<MobileFriendItem>().m_labName.text));
+                Answer(man, 0, new PlayerOperateResponse { op = 1, role_id = 20002 });
+                Answer(man, 0, new PlayerFriendAddRequestNotify { role_id = 20002, role_name = "p20002", lv = 15, relation = 2 });
+
+                SocialClick(panel.m_btnfriendtog);
+                StepUntil(() => panel.m_friendPanel.m_gridfriend.GetChildList().Count > 0, 100);
+                Assert.Equal(new[] { "p20002" }, panel.m_friendPanel.m_gridfriend.GetChildList().Select(t => t.GetComponent<MobileFriendItem>().m_labName.text));
+            }
+            finally
+            {
+                MobileFriendMainPanel.Hide();
+                man.OuputMessageDeque.Clear();
+            }
         }
 
         // Job 33 (friends): once the friend function is open KAPlayer asks for the list; the answer replaces its list
