@@ -368,6 +368,8 @@ namespace GameServer
                 foreach (KeyValuePair<int, int> kv in p.items)
                     items.items.Add(new Item { id = kv.Key, count = kv.Value });
             send(session, items);
+            // The VIP state: level 0, nothing recharged (KAPlayer reads it from the main panel on).
+            send(session, new PlayerImprestNotify());
 
             send(session, new EnterGameResponse { role_id = p.roleId, hero_id = p.leader });
         }
