@@ -1,0 +1,251 @@
+// The heroes-and-items jobs' answers (area D): what the client's own flow waits for beyond the plain answer.
+// Prices and gains mirror the shipped config rows (006_unity3d/Configure: gold_buy, power_buy, skill_point_buy).
+using System;
+using System.Collections.Generic;
+using com.tortemex.game.protocol.game;
+
+namespace GameServer
+{
+    public sealed partial class Player
+    {
+        /// <summary>Today's counts of the daily actions (PlayerAction aid: 4 gold bought, 7 stamina bought, 9 skill points bought).</summary>
+        public readonly Dictionary<int, int> actions = new Dictionary<int, int>();
+        public int power, skillPoints;
+        /// <summary>The goods (shop_goods ids) on sale in each shop, index by index, with the indexes bought; refreshes so far.</summary>
+        public readonly Dictionary<int, List<int>> shopGoods = new Dictionary<int, List<int>>();
+        public readonly Dictionary<int, HashSet<int>> shopBought = new Dictionary<int, HashSet<int>>();
+        public readonly Dictionary<int, int> shopRefreshes = new Dictionary<int, int>();
+    }
+
+    public sealed partial class Server
+    {
+        // gold_buy amounts (diamonds) by purchase; power_buy and skill_point_buy: diamonds and the amount bought.
+        static readonly int[] GoldBuyCost = { 10, 20, 30 };
+        static readonly int[] PowerBuyCost = { 50, 100 };
+        const int PowerBuyValue = 60, SkillPointBuyCost = 20, SkillPointBuyValue = 10;
+        const int PowerPeriodMin = 6, SkillPointPeriodMin = 5;   // KATokens' refill periods
+        const int ErrorNotEnoughDiamond = 1448;
+        // shop_goods rows: id -> item, count of it, price resource and price; refresh_shop: diamonds by refresh.
+        static readonly Dictionary<int, int[]> Goods = new Dictionary<int, int[]>
+        {
+            { 1, new[] { 61001, 5, Gold, 1000 } }, { 2, new[] { 61002, 1, Diamond, 20 } },
+            { 3, new[] { 61003, 1, Gold, 2000 } }, { 4, new[] { 61001, 10, Gold, 2000 } },
+        };
+        static readonly int[] StartGoods = { 1, 2, 3 }, RefreshCost = { 10, 20 };
+        // item_base rows: sale prices (basePrice), and what a used item gives (stype 6: stamina, stype 5: its value in gold).
+        static readonly Dictionary<int, int> ItemPrice = new Dictionary<int, int> { { 61001, 10 }, { 61002, 50 }, { 61003, 20 }, { 61004, 100 }, { 61005, 500 } };
+        static readonly Dictionary<int, int[]> ItemGives = new Dictionary<int, int[]> { { 61003, new[] { Power, 30 } }, { 61004, new[] { Gold, 5000 } } };
+
+        partial void handleHeroes(Session session, UGHeader id, byte[] body, ref bool handled)
+        {
+            Player p = session.player;
+            if (p == null) return;
+            switch (id)
+            {
+                case UGHeader.RES_BUY:
+                    onResourceBuy(session, p, decode<ResourceBuyRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.ITEM_SELL:
+                    onItemSell(session, p, decode<ItemSellRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.ITEM_USE:
+                    onItemUse(session, p, decode<ItemUseRequest>(body).id);
+                    handled = true;
+                    break;
+                case UGHeader.SHOP_DETAIL:
+                    onShopDetail(session, p, decode<ShopDetailRequest>(body).shopId);
+                    handled = true;
+                    break;
+                case UGHeader.SHOP_BUY:
+                    onShopBuy(session, p, decode<ShopBuyRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.SHOP_REFRESH:
+                    onShopRefresh(session, p, decode<ShopRefreshRequest>(body).shopId);
+                    handled = true;
+                    break;
+            }
+        }
+
+        // Buying gold (the amount grows 4% a purchase from 20000 + 100 a leader level: GameShopConf.getBuyGoldValue),
+        // stamina or skill points for diamonds; the day's count goes out in the action push, the amounts in the resource push.
+        void onResourceBuy(Session session, Player p, ResourceBuyRequest req)
+        {
+            int aid = req.type == Gold ? 4 : req.type == Power ? 7 : 9;
+            int times;
+            lock (players) p.actions.TryGetValue(aid, out times);
+            int cost = aid == 4 ? GoldBuyCost[Math.Min(times, GoldBuyCost.Length - 1)]
+                : aid == 7 ? PowerBuyCost[Math.Min(times, PowerBuyCost.Length - 1)] : SkillPointBuyCost;
+            long amount;
+            long now = nowMs();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            lock (players)
+            {
+                if (p.resources[Diamond] < cost)
+                {
+                    sendError(session, UGHeader.RES_BUY, ErrorNotEnoughDiamond);
+                    return;
+                }
+                p.resources[Diamond] -= cost;
+                p.actions[aid] = ++times;
+                resources.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
+                if (aid == 4)
+                {
+                    amount = (long)Math.Ceiling((20000 + 100) * Math.Pow(1.04, times - 1));
+                    p.resources[Gold] += amount;
+                    resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
+                }
+                else if (aid == 7)
+                {
+                    amount = PowerBuyValue;
+                    p.power += PowerBuyValue;
+                    resources.kv.Add(new KeyValue { key = Power, value = now - p.power * PowerPeriodMin * 60000L });
+                    resources.kv.Add(new KeyValue { key = Power + 1, value = now });
+                }
+                else
+                {
+                    amount = SkillPointBuyValue;
+                    p.skillPoints += SkillPointBuyValue;
+                    resources.kv.Add(new KeyValue { key = SkillPoint, value = now - p.skillPoints * SkillPointPeriodMin * 60000L });
+                    resources.kv.Add(new KeyValue { key = SkillPoint + 1, value = now });
+                }
+            }
+            PlayerActionNotify actions = new PlayerActionNotify();
+            actions.action.Add(new PlayerAction { aid = aid, count = times, modify = now });
+            send(session, actions);
+            send(session, resources);
+            send(session, new ResourceBuyResponse { type = req.type, amount = amount });
+        }
+    
+        List<int> shopGoods(Player p, int shopId)
+        {
+            List<int> goods;
+            if (!p.shopGoods.TryGetValue(shopId, out goods))
+            {
+                p.shopGoods[shopId] = goods = new List<int>(StartGoods);
+                p.shopBought[shopId] = new HashSet<int>();
+            }
+            return goods;
+        }
+
+        void onShopDetail(Session session, Player p, int shopId)
+        {
+            ShopDetailResponse detail = new ShopDetailResponse { shopId = shopId, next_refresh = nowMs() + 3 * 3600000L };
+            lock (players)
+            {
+                List<int> goods = shopGoods(p, shopId);
+                for (int i = 0; i < goods.Count; i++)
+                    detail.items.Add(new ShopDetailResponse.ShopItem { id = goods[i], isBuy = p.shopBought[shopId].Contains(i) ? 1 : 0 });
+                int refreshes;
+                p.shopRefreshes.TryGetValue(shopId, out refreshes);
+                detail.refresh_count = refreshes;
+            }
+            send(session, detail);
+        }
+
+        // A purchase (by its index in the shop's list): the price goes, the goods come, the index is sold out.
+        void onShopBuy(Session session, Player p, ShopBuyRequest req)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            lock (players)
+            {
+                List<int> list = shopGoods(p, req.shopId);
+                int[] goods = Goods[list[req.id]];
+                long have;
+                p.resources.TryGetValue(goods[2], out have);
+                p.shopBought[req.shopId].Add(req.id);
+                p.resources[goods[2]] = have - goods[3];
+                resources.kv.Add(new KeyValue { key = goods[2], value = p.resources[goods[2]] });
+                int count;
+                p.items.TryGetValue(goods[0], out count);
+                p.items[goods[0]] = count + goods[1];
+                items.items.Add(new Item { id = goods[0], count = count + goods[1] });
+            }
+            send(session, resources);
+            send(session, items);
+            send(session, new ShopBuyResponse { shopId = req.shopId, id = req.id });
+        }
+
+        // A refresh for diamonds: the list turns by one and nothing is sold out.
+        void onShopRefresh(Session session, Player p, int shopId)
+        {
+            ShopRefreshResponse refreshed = new ShopRefreshResponse();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            lock (players)
+            {
+                List<int> goods = shopGoods(p, shopId);
+                int refreshes;
+                p.shopRefreshes.TryGetValue(shopId, out refreshes);
+                int cost = RefreshCost[Math.Min(refreshes, RefreshCost.Length - 1)];
+                p.resources[Diamond] -= cost;
+                p.shopRefreshes[shopId] = refreshes + 1;
+                resources.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
+                int first = goods[0];
+                goods.RemoveAt(0);
+                goods.Add(Goods.ContainsKey(first + StartGoods.Length) ? first + StartGoods.Length : first);
+                p.shopBought[shopId].Clear();
+                refreshed.id.AddRange(goods);
+                refreshed.refresh_count = refreshes + 1;
+            }
+            send(session, resources);
+            send(session, refreshed);
+        }
+    
+        // Selling: the items go, their price in gold comes.
+        void onItemSell(Session session, Player p, ItemSellRequest req)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            long amount = 0;
+            lock (players)
+            {
+                foreach (Item sold in req.items)
+                {
+                    int count;
+                    p.items.TryGetValue(sold.id, out count);
+                    p.items[sold.id] = count - sold.count;
+                    items.items.Add(new Item { id = sold.id, count = count - sold.count });
+                    amount += (long)ItemPrice[sold.id] * sold.count;
+                }
+                p.resources[Gold] += amount;
+                resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
+            }
+            send(session, items);
+            send(session, resources);
+            send(session, new ItemSellResponse { amount = amount });
+        }
+
+        // Using an item: one goes, and what it gives comes in the resource push.
+        void onItemUse(Session session, Player p, int itemId)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            lock (players)
+            {
+                int count;
+                p.items.TryGetValue(itemId, out count);
+                p.items[itemId] = count - 1;
+                items.items.Add(new Item { id = itemId, count = count - 1 });
+                int[] gives = ItemGives[itemId];
+                if (gives[0] == Power)
+                {
+                    long now = nowMs();
+                    p.power += gives[1];
+                    resources.kv.Add(new KeyValue { key = Power, value = now - p.power * PowerPeriodMin * 60000L });
+                    resources.kv.Add(new KeyValue { key = Power + 1, value = now });
+                }
+                else
+                {
+                    p.resources[gives[0]] += gives[1];
+                    resources.kv.Add(new KeyValue { key = gives[0], value = p.resources[gives[0]] });
+                }
+            }
+            send(session, items);
+            send(session, resources);
+            send(session, new ItemUseResponse());
+        }
+    }
+}
