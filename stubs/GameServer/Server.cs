@@ -368,7 +368,8 @@ namespace GameServer
                 foreach (KeyValuePair<int, int> kv in p.items)
                     items.items.Add(new Item { id = kv.Key, count = kv.Value });
             send(session, items);
-            send(session, new PlayerImprestNotify());   // VIP level 0: the VIP row's daily limits apply
+            // The VIP state: level 0, nothing recharged (KAPlayer reads it from the main panel on).
+            send(session, new PlayerImprestNotify());
 
             send(session, new EnterGameResponse { role_id = p.roleId, hero_id = p.leader });
         }
