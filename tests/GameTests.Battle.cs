@@ -92,39 +92,104 @@ namespace Tests
             return ch;
         }
 
-        // Sweep, reset and chapter rewards (job 12). A hero dungeon (config type 1, the "hero dun" of the item panels) is
-        // swept from three stars and reset only once the day's entries are spent; after the reset the server's pass push
-        // gives them back. The chapter reward push marks the tiers taken (bit = tier); a tier whose stars the normal and
-        // hero dungeons of the chapter reach, and not yet taken, lights the chapter.
-        [Fact]
-        public void HeroDungeonResetsWhenSpentAndChapterRewardsFollowTheStars()
+        // The shipped config, the server clock at BattleNow, the lead 40901 (level 30) with a second hero, a hundred stamina and
+        // five sweep tickets: the player as the server stand-in makes him, some way into the game.
+        BattleClockKept BattleScreens()
         {
-            Conf.DungeonInfoConf dungeons = new Conf.DungeonInfoConf();
-            dungeons.dungeonInfoList.Add(BattleDungeonRow(10201, 0, 0, 0));
-            dungeons.dungeonInfoList.Add(BattleDungeonRow(11201, 1, 0, 2));
-            Conf.DungeonChapterInfoConf chapters = new Conf.DungeonChapterInfoConf();
-            chapters.dungeonChapterList.Add(new Conf.DungeonChapterInfoConf.DungeonChapterInfo { partId = DungeonConf.NORMAL_CHPATER_ID_BASE + 2, dunId = 10201 });
-            chapters.dungeonChapterList.Add(new Conf.DungeonChapterInfoConf.DungeonChapterInfo { partId = DungeonConf.HERO_CHPATER_ID_BASE + 2, dunId = 11201 });
-            Conf.DunChapterRewardInfoConf rewards = new Conf.DunChapterRewardInfoConf();
-            rewards.dunChapterRewardInfoList.Add(new Conf.DunChapterRewardInfoConf.DunChapterRewardInfo { code = 2, order = 1, stars = 3, fixId = "" });
-            rewards.dunChapterRewardInfoList.Add(new Conf.DunChapterRewardInfoConf.DunChapterRewardInfo { code = 2, order = 2, stars = 6, fixId = "" });
-            using BattleClockKept clock = BattleWorld("21", ("dungeon_info", dungeons), ("dungeon_chapter", chapters), ("dungeon_chapter_reward", rewards));
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            BattleClockKept clock = new BattleClockKept();
+            Answer(man, 0, new GetServerTimeResponse { time = BattleMillis(BattleNow) });
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            PlayerHeroNotify heroes = new PlayerHeroNotify();
+            heroes.hero.Add(new Hero { hero_id = 40901, lv = 30, qua = 2, star = 1 });
+            Answer(man, 0, heroes);
+            PlayerResourceNotify power = new PlayerResourceNotify();
+            foreach (KATokens.Type started in new[] { KATokens.Type.POWER, KATokens.Type.SKILL_POINT })
+            {
+                power.kv.Add(new KeyValue { key = (int)started, value = BattleMillis(BattleNow.AddHours(-10)) });
+                power.kv.Add(new KeyValue { key = (int)started + 1, value = BattleMillis(BattleNow) });
+            }
+            Answer(man, 0, power);
+            PlayerItemNotify tickets = new PlayerItemNotify();
+            tickets.items.Add(new Item { id = 61002, count = 5 });
+            Answer(man, 0, tickets);
+            Answer(man, 0, new PlayerImprestNotify { lv = 0 });
+            // The city's token bar, which the battle screens hide and show again.
+            if (Util.KAMain.mobileToken == null)
+                MobileToken.Show();
+            man.OuputMessageDeque.Clear();
+            return clock;
+        }
+
+        // What UICamera does on a tap of the object.
+        static void BattleTap(UnityEngine.Component at)
+        {
+            at.gameObject.SendMessage("OnPress", true, UnityEngine.SendMessageOptions.DontRequireReceiver);
+            at.gameObject.SendMessage("OnPress", false, UnityEngine.SendMessageOptions.DontRequireReceiver);
+            at.gameObject.SendMessage("OnClick", UnityEngine.SendMessageOptions.DontRequireReceiver);
+        }
+
+        static void BattleWait(float seconds)
+        {
+            for (float t = 0; t < seconds; t += 0.05f)
+                UnityEngine.Host.Step(0.05f);
+        }
+
+        // Campaign progress, sweep and chapter rewards (jobs 11, 12) on the chapter and dungeon screens: the pass push
+        // opens the next dungeons (the third waits for level 99); the hero dungeon's tile opens its entry screen with the
+        // day's entries left; ten sweeps ask for what is left (two), and the answer's pass push and rounds empty the
+        // entries; the chapter's stars (normal and hero dungeons) open the first two reward tiers, and a tier's tap asks
+        // for it.
+        [Fact]
+        public void ChapterScreensSweepTheHeroDungeonAndTakeTheChapterReward()
+        {
+            using BattleClockKept clock = BattleScreens();
+            UnityEngine.GameObject notices = AccountPanels();
             MessageMan man = Util.KAMain.GameMessageMan;
             KADungeon dun = Util.KADungeon;
-            BattlePassPush((10201, 2, 4, 0), (11201, 3, 2, 0));
-            Assert.Equal((int.MaxValue, false), (dun.remainEnterCount(10201), dun.canReset(10201)));
-            Assert.True(dun.canMopup(11201) && dun.canReset(11201));
-            Util.MsgSend(new DungeonMopUpRequest { dungeon_code = 11201, count = 10 });
-            Assert.Equal(10, BattleSent<DungeonMopUpRequest>(UGHeader.DUNGEON_MOBUP).count);
-            BattlePassPush((11201, 3, 0, 1));
-            Assert.Equal((2, 1, false), (dun.remainEnterCount(11201), dun.GetResetTimes(11201), dun.canReset(11201)));
-            DungeonRewardNotify taken = new DungeonRewardNotify();
-            taken.part.Add(new DungeonRewardNotify.Part { code = 2, flag = 1 << 1 });
-            Answer(man, 0, taken);
-            Assert.Equal((true, 5, false), (dun.isChapterRewarded(2, 1), dun.getChapterStars(2), dun.hasChapterReward(2)));
-            BattlePassPush((10201, 3, 5, 0));
-            Assert.True(dun.canChapterReward(2, 2) && dun.hasChapterReward(2));
+            BattlePassPush((10101, 3, 1, 0), (10102, 1, 1, 0), (11101, 3, 1, 0));
+            Assert.True(dun.IsDunOpen(10102) && !dun.IsDunOpen(10103));
+            Assert.True(dun.canMopup(11101) && !dun.canMopup(10102) && dun.canAutoFight(10102));
+
+            MobileDunChapter chapter = MobileDunChapter.Show();
+            chapter.setup(1);
+            BattleWait(0.1f);
+            Assert.Equal("Chapter 1: The Forest", chapter.labChapterName.text);
+            Assert.Equal("7/12", chapter.dunChapRewardPanel.labStarProc.text);
+            BattleTap(chapter.heroDunPanel.btnIns);
+            BattleWait(0.3f);
+            BattleTap(chapter.heroDunPanel.instancingItems[0].btnDungeonItem);
+            BattleWait(0.5f);
+            MobileDunEnter enter = MobileDunEnter.Get();
+            Assert.Equal(("Forest Gate (hero)", "2[ffffff]/3"), (enter.labDunName.text, enter.labRemainTimes.text));
+
+            BattleTap(enter.btnRaid);
+            MobileRaidRewardPanel raid = MobileRaidRewardPanel.Get();
+            BattleTap(raid.btnRaidTens);
+            DungeonMopUpRequest sweep = BattleSent<DungeonMopUpRequest>(UGHeader.DUNGEON_MOBUP);
+            Assert.Equal((11101, 2), (sweep.dungeon_code, sweep.count));
+            BattlePassPush((11101, 3, 3, 0));
+            DungeonMopUpResponse swept = new DungeonMopUpResponse { extra = new Reward() };
+            swept.reward.Add(new Reward());
+            swept.reward.Add(new Reward());
+            Answer(man, 0, swept);
+            BattleWait(5f);
+            Assert.Equal("[ff0000]0[ffffff]/3", enter.labRemainTimes.text);
+            Assert.Equal(3, raid.transRound.Cast<UnityEngine.Transform>().Count(row => row.gameObject.activeSelf));
+            Assert.False(raid.btnRaidTens.gameObject.activeSelf);
+            raid.ThisHide();
+            enter.ThisHide();
+
+            BattleTap(chapter.dunChapRewardPanel.rewardBtns[1]);
+            DungeonRewardRequest reward = BattleSent<DungeonRewardRequest>(UGHeader.DUNGEON_REWARD);
+            Assert.Equal((1, 2), (reward.code, reward.order));
             man.OuputMessageDeque.Clear();
+            BattleTap(chapter.dunChapRewardPanel.rewardBtns[2]);
+            Assert.Empty(man.OuputMessageDeque);
+            chapter.ThisHide();
+            BattleWait(0.1f);
+            DropAccountPanels(notices);
         }
 
         // Activity dungeons (job 13): type 2 dungeons count their entries over their activity (its codes); a group with

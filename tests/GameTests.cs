@@ -356,28 +356,6 @@ namespace Tests
             Assert.Equal(900, logic.BattleData.GetSelfTeamAllDamage());
         }
 
-        // Campaign progress, sweep and daily entries: the server's pass push (stars, passes today) opens the next
-        // dungeons, allows auto fight from one star and sweeping from three, and counts down the day's entries.
-        [Fact]
-        public void PassPushOpensDungeonsAndAllowsSweeps()
-        {
-            LoadConf("10", ("dungeon_info", Dungeons()));
-            KADungeon dungeons = Util.KADungeon;
-            DungeonPassNotify passed = new DungeonPassNotify();
-            passed.rates.Add(new DungeonPassNotify.Rate { dungeon_code = 10101, level = 3, pass = 1 });
-            passed.rates.Add(new DungeonPassNotify.Rate { dungeon_code = 10102, level = 1, pass = 2 });
-            Answer(Util.KAMain.GameMessageMan, 0, passed);
-
-            Assert.True(dungeons.IsDunOpen(10103));
-            Assert.False(dungeons.IsDunOpen(10104));
-            Assert.True(dungeons.canMopup(10101));
-            Assert.False(dungeons.canMopup(10102));
-            Assert.True(dungeons.canAutoFight(10102));
-            Assert.False(dungeons.canAutoFight(10103));
-            Assert.Equal(3, dungeons.remainEnterCount(10102));
-            Assert.Equal(5, dungeons.remainEnterCount(10103));
-        }
-
         // Heroes and items: the server's pushes fill KAStorage's roster (the leader becomes KAHero.selfHero and levels
         // up with its exp push) and its item stacks (a count replaces the stack, 0 removes it).
         [Fact]
