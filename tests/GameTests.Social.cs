@@ -388,45 +388,111 @@ namespace Tests
             }
         }
 
-        // Job 38 (player info): the honor push sets KAPlayer's title, shown before the name by PlayerNameWithHonor;
-        // the rename answer (2953) renames the hero and tells the name boards; the player-info answer (2952) fills the
-        // pet phrases the battles speak (a refused one leaves them).
+        // Job 37 (rank boards): the board opens on the arena ranking (asked for at once) and shows the player's own rank
+        // (the arena being open at his level);
+        // the total-combat tab asks for that board (type 2) and shows its roles and combat in the same rows.
         [Fact]
-        public void HonorRenameAndPetPhraseAnswersUpdateThePlayer()
+        public void RankBoardShowsTheArenaAndTheCombatRankings()
         {
-            Conf.HonorConf honors = new Conf.HonorConf();
-            honors.honorInfoList.Add(new Conf.HonorConf.HonorInfo { id = 3, honorName = "Champion", honorIcon = "honor3" });
-            LoadConf("22", ("honor_info", honors));
+            Conf.NewFunctionConf functions = new Conf.NewFunctionConf();
+            functions.newFunctionInfoList.Add(new Conf.NewFunctionConf.NewFunctionInfo { id = (int)GameFunctionType.ARENA, openLv = 10, functionName = "" });
+            LoadConf("26", ("new_function", functions));
             MessageMan man = Util.KAMain.GameMessageMan;
-            SocialNotice();
-            int renamed = 0;
-            System.Action onRename = () => renamed++;
-            SignalSlot.LeadActorNameChangeCallBack += onRename;
+            SocialLeader(man, 12);
+            GameObject tokens = new GameObject("panel_token");
+            man.OuputMessageDeque.Clear();
+            MobileRankBoardPanel board = MobileRankBoardPanel.Show();
             try
             {
-                SocialRefuse(man, UGHeader.PLAYER_INFO, 1);
-                Assert.Equal(string.Empty, Util.KAPlayer.petPhrase[PetPhraseType.InCity]);
-                Answer(man, 0, new PlayerHonorNotify { honor_id = 3 });
-                Answer(man, 0, new PlayerChangeNameResponse { role_name = "Aldric II" });
-                Answer(man, 0, new PlayerInfoResponse { scene_word = "Hail", start_word = "Charge", win_word = "Victory", lost_word = "Retreat" });
+                Host.Step(0.01f);
+                Assert.False(tokens.activeSelf);
+                Assert.Equal((int)UGHeader.TOP_JJC_REAL, man.OuputMessageDeque.Last.Value.minorId);
+                JJCRealTopResponse arena = new JJCRealTopResponse { rank = 2 };
+                foreach ((int rank, string name, int power) in new[] { (1, "Cora", 2400), (2, "Aldric", 900) })
+                    arena.top_unit.Add(new JJCTopVO { abs_top = new AbsTopVO { rank = rank, role_name = name, lv = 10, combat = power }, defend = new BattleTeam() });
+                Answer(man, 0, arena);
+                Func<string[]> rows = () => board.m_grid123.GetChildList().Where(t => t.gameObject.activeSelf)
+                    .Select(t => t.GetComponent<MobileBattleArenaRankItem>()).Select(i => i.m_labName.text + " " + i.m_labFight.text).ToArray();
+                Assert.Equal(new[] { "Cora 2400", "Aldric 900" }, rows());
+                Assert.Equal("2", board.m_labRankNum.text);
+
+                SocialClick(board.m_btnTotalCombatRank);
+                Assert.Equal(2, SocialSent<TopCombatRequest>(man).type);
+                TopCombatResponse combat = new TopCombatResponse { type = 2, rank = 3 };
+                foreach ((int rank, string name, int power) in new[] { (1, "Bram", 3100), (2, "Cora", 2400), (3, "Aldric", 900) })
+                    combat.top_unit.Add(new AbsTopVO { rank = rank, role_name = name, lv = 10, combat = power });
+                Answer(man, 0, combat);
+                Assert.Equal(new[] { "Bram 3100", "Cora 2400", "Aldric 900" }, rows());
+                Assert.Equal("3", board.m_labRankNum.text);
+
+                SocialClick(board.m_btnClose);
+                Assert.True(tokens.activeSelf);
             }
             finally
             {
-                SignalSlot.LeadActorNameChangeCallBack -= onRename;
+                MobileRankBoardPanel.Hide();
+                UnityEngine.Object.Destroy(tokens);
+                man.OuputMessageDeque.Clear();
             }
+        }
 
-            Assert.Equal(1, renamed);
-            Assert.Equal("Aldric II", Util.KAHero.roleName);
-            Assert.Equal(new[] { "Hail", "Charge", "Victory", "Retreat" }, new[] { PetPhraseType.InCity, PetPhraseType.BattleStart, PetPhraseType.BattleWin, PetPhraseType.BattleLose }.Select(t => Util.KAPlayer.petPhrase[t]));
+        // Job 38 (player info): the detail panel shows the leader's name; its rename button opens the rename panel, which
+        // refuses the unchanged name and sends a new one; the answer renames the hero and reopens the detail panel with it.
+        // The pet-phrase panel lists the configured phrases of each kind; a tapped one fills its field and OK sends them.
+        [Fact]
+        public void PlayerDetailRenamesTheLeaderAndSetsPetPhrases()
+        {
+            Conf.MobHeroConf heroes = new Conf.MobHeroConf();
+            heroes.mobHeroList.Add(new Conf.MobHeroConf.MobHeroInfo { id = 1001, name = "Aldric" });
+            Conf.PetPhraseConfig words = new Conf.PetPhraseConfig();
+            foreach ((int id, int type, string text) in new[] { (1, 0, "Well met!"), (2, 0, "The city never sleeps."), (5, 2, "Victory is ours!") })
+                words.infoList.Add(new Conf.PetPhraseConfig.PetPhraseInfo { id = id, type = type, text = text });
+            LoadConf("25", ("mob_hero", heroes), ("pet_phrase_info", words));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            SocialLeader(man, 5);
+            SocialNotice();
+            MobilePlayerDetail detail = MobilePlayerDetail.Show();
+            try
+            {
+                Host.Step(0.01f);
+                Assert.Equal("Aldric", detail.labPlayerName.text);
+                SocialClick(detail.btnChangeName);
+                Assert.False(MobilePlayerDetail.IsShowing());
+                MobileResetActorName rename = MobileResetActorName.Get();
+                man.OuputMessageDeque.Clear();
+                SocialClick(rename.btnConfirm);
+                Assert.Empty(man.OuputMessageDeque);
+                rename.inputName.value = "Aldric II";
+                SocialClick(rename.btnConfirm);
+                Assert.Equal("Aldric II", SocialSent<PlayerChangeNameRequest>(man).role_name);
+                Answer(man, 0, new PlayerChangeNameResponse { role_name = "Aldric II" });
+                Assert.Equal("Aldric II", Util.KAHero.roleName);
+                Assert.False(MobileResetActorName.IsShowing());
+                detail = MobilePlayerDetail.Get();
+                Host.Step(0.01f);
+                Assert.Equal("Aldric II", detail.labPlayerName.text);
 
-            GameObject board = new GameObject("name");
-            PlayerNameWithHonor nameBoard = board.AddComponent<PlayerNameWithHonor>();
-            nameBoard.labHonor = new GameObject("honor").AddComponent<UILabel>();
-            nameBoard.labPlayerName = new GameObject("player").AddComponent<UILabel>();
-            nameBoard.setup(Util.KAPlayer.CurHonorId, Util.KAHero.roleName);
-            Assert.Equal("Champion", nameBoard.labHonor.text);
-            Assert.Equal("Aldric II", nameBoard.labPlayerName.text);
-            UnityEngine.Object.Destroy(board);
+                SocialClick(detail.btnChangePetPhrase);
+                MobileResetPetPhrase phrases = MobileResetPetPhrase.Get();
+                Host.Step(0.01f);
+                NGUIExtraButton[] inCity = phrases.gridPetPhrase[0].GetChildList().Select(t => t.GetComponent<NGUIExtraButton>()).ToArray();
+                Assert.Equal(new[] { "Well met!", "The city never sleeps." }, inCity.Select(b => b.labText.text));
+                Assert.Equal("Victory is ours!", phrases.gridPetPhrase[2].GetChildList().Single().GetComponent<NGUIExtraButton>().labText.text);
+                SocialClick(inCity[1]);
+                Assert.Equal("The city never sleeps.", phrases.inputFields[0].value);
+                SocialClick(phrases.btnConfirm);
+                PlayerWordRequest sent = SocialSent<PlayerWordRequest>(man);
+                Assert.Equal(("The city never sleeps.", ""), (sent.scene_word, sent.win_word));
+                Assert.Equal("The city never sleeps.", Util.KAPlayer.petPhrase[PetPhraseType.InCity]);
+                Assert.True(MobilePlayerDetail.IsShowing());
+            }
+            finally
+            {
+                MobileResetActorName.Hide();
+                MobileResetPetPhrase.Hide();
+                MobilePlayerDetail.Hide();
+                man.OuputMessageDeque.Clear();
+            }
         }
     }
 }
