@@ -142,7 +142,8 @@ namespace GameServer
             }
         }
 
-        // ---- HTTP: the server list (KAURLMgr.handleServerList) and its version (yieldToGetSvrListVersion) ----
+        // ---- HTTP: the server list (KAURLMgr.handleServerList) and its version (yieldToGetSvrListVersion); the
+        // board, feedback, recharge and telemetry addresses in Server.Quests.cs ----
 
         void serveHttp(TcpClient c)
         {
@@ -163,7 +164,7 @@ namespace GameServer
                 body = JsonSerializer.Serialize(new { serverList = new[] { new {
                     id = settings.serverId, name = settings.serverName, host = "127.0.0.1", port = TcpPort.ToString(),
                     httpPort = HttpPort.ToString(), openTime = "0", serverStatus = "2" } } });
-            else
+            else if ((body = answerQuestsHttp(path)) == null)
             {
                 status = "404 Not Found";
                 body = string.Empty;
@@ -245,6 +246,8 @@ namespace GameServer
         partial void handleHeroes(Session session, UGHeader id, byte[] body, ref bool handled);
         partial void handleSocial(Session session, UGHeader id, byte[] body, ref bool handled);
         partial void handleQuests(Session session, UGHeader id, byte[] body, ref bool handled);
+        // The pushes of the quests area that the player gets on entering the game (Server.Quests.cs).
+        partial void enterQuests(Session session);
 
         // Requests and responses by their UGHeader id (the default of their header).
         static readonly Dictionary<UGHeader, Type> requests = new Dictionary<UGHeader, Type>();
@@ -368,6 +371,7 @@ namespace GameServer
                 foreach (KeyValuePair<int, int> kv in p.items)
                     items.items.Add(new Item { id = kv.Key, count = kv.Value });
             send(session, items);
+            enterQuests(session);
 
             send(session, new EnterGameResponse { role_id = p.roleId, hero_id = p.leader });
         }

@@ -1,4 +1,4 @@
-// Stand-in for NGUI's controls (UIButton, UIButtonColor, UIEventTrigger, UIToggle, UIProgressBar, UISlider,
+// Stand-in for NGUI's controls (UIButton, UIButtonColor, UIButtonMessage, UIEventTrigger, UIToggle, UIProgressBar, UISlider,
 // UIScrollBar, UIInput, UICamera, UIPlaySound, UITextList, UISpriteAnimation): values are held and the
 // callbacks run when the engine's messages (OnClick, OnPress...) or the values' setters reach them.
 using System.Collections.Generic;
@@ -92,6 +92,19 @@ public class UIButton : UIButtonColor
 			EventDelegate.Execute(onClick);
 			current = null;
 		}
+	}
+}
+
+/// <summary>Sends functionName to the target (its own object when unset) with this object, on a click.</summary>
+public class UIButtonMessage : MonoBehaviour
+{
+	public GameObject target;
+	public string functionName;
+
+	void OnClick()
+	{
+		if (enabled && !string.IsNullOrEmpty(functionName))
+			(target != null ? target : gameObject).SendMessage(functionName, gameObject, SendMessageOptions.DontRequireReceiver);
 	}
 }
 

@@ -1,0 +1,172 @@
+// Stand-in for the game server: the quests, rewards, activities and billing answers that the client's
+// flow needs beyond the plain answer (Server.cs), and the pushes that no request answers, sent from the
+// in-memory player when it enters the game.
+using System.Collections.Generic;
+using com.tortemex.game.protocol.game;
+
+namespace GameServer
+{
+    public sealed partial class Player
+    {
+        // Quests by id: 1 offered, 2 accepted (the client judges itself when one is done); finished ones leave.
+        public readonly Dictionary<int, int> quests = new Dictionary<int, int> { { 10001, 1 }, { 20001, 1 } };
+        public readonly HashSet<int> finishedQuests = new HashSet<int>();
+        // Achievements by id: the time the reward was taken (0 not yet).
+        public readonly Dictionary<int, long> achieves = new Dictionary<int, long> { { 1, 0 }, { 2, 0 } };
+        // Daily tasks by id: progress and the time the reward was taken; the day's score and the chests' bits.
+        public readonly Dictionary<int, TaskDaily> dailyTasks = new Dictionary<int, TaskDaily>
+        {
+            { 31, new TaskDaily { tid = 31, proc = 1 } }, { 32, new TaskDaily { tid = 32, proc = 3 } }
+        };
+        public int dailyScore, dailyFlag;
+        public int signCount;
+        public long lastSign;
+        public readonly HashSet<string> redeemedCodes = new HashSet<string>();
+    }
+
+    public sealed partial class Server
+    {
+        // A redeem code this player already used: the client shows the error row of that id, else "ERROR_CODE" and the id.
+        const int ErrorCodeUsed = 2351;
+        // What every fresh redeem code gives ("itemId_count" pairs).
+        const string RedeemReward = "50002_5";
+        // The main line, in order: finishing one offers the next.
+        static readonly int[] MainLine = { 10001, 10002, 10003, 10004 };
+        // The daily tasks' scores (the dailyquest rows').
+        static readonly Dictionary<int, int> DailyScores = new Dictionary<int, int> { { 31, 30 }, { 32, 40 } };
+
+        // On entering the game: the player's quests (accepted, then offered) and achievements.
+        partial void enterQuests(Session session)
+        {
+            Player p = session.player;
+            TaskNotify accepted = new TaskNotify();
+            TaskAcceptNotify offered = new TaskAcceptNotify();
+            PlayerAchieveNotify achieves = new PlayerAchieveNotify();
+            lock (players)
+            {
+                foreach (KeyValuePair<int, int> q in p.quests)
+                    if (q.Value == 1) offered.tid.Add(q.Key);
+                    else accepted.task.Add(new Task { tid = q.Key, status = q.Value });
+                foreach (KeyValuePair<int, long> a in p.achieves)
+                    achieves.achieve.Add(new Achieve { id = a.Key, reward = a.Value });
+            }
+            send(session, accepted);
+            send(session, offered);
+            send(session, achieves);
+        }
+
+        partial void handleQuests(Session session, UGHeader id, byte[] body, ref bool handled)
+        {
+            Player p = session.player;
+            if (p == null) return;
+            handled = true;
+            switch (id)
+            {
+                case UGHeader.TASK_ACCEPT:
+                    int tid = decode<TaskAcceptRequest>(body).tid;
+                    lock (players) p.quests[tid] = 2;
+                    send(session, new TaskAcceptResponse { task = new Task { tid = tid, status = 2 } });
+                    break;
+                case UGHeader.TASK_FINISH:
+                    tid = decode<TaskFinishRequest>(body).tid;
+                    TaskAcceptNotify next = new TaskAcceptNotify();
+                    lock (players)
+                    {
+                        p.quests.Remove(tid);
+                        p.finishedQuests.Add(tid);
+                        int at = System.Array.IndexOf(MainLine, tid);
+                        if (at >= 0 && at + 1 < MainLine.Length)
+                        {
+                            p.quests[MainLine[at + 1]] = 1;
+                            next.tid.Add(MainLine[at + 1]);
+                        }
+                    }
+                    send(session, new TaskFinishResponse { tid = tid });
+                    if (next.tid.Count > 0)
+                        send(session, next);
+                    break;
+                case UGHeader.ACHIEVE_FINISH:
+                    // The achievement push first, so the panel's refresh after the answer shows it taken.
+                    int achieve = decode<AchieveFinishRequest>(body).id;
+                    PlayerAchieveNotify achieves = new PlayerAchieveNotify();
+                    lock (players)
+                    {
+                        p.achieves[achieve] = nowMs();
+                        foreach (KeyValuePair<int, long> a in p.achieves)
+                            achieves.achieve.Add(new Achieve { id = a.Key, reward = a.Value });
+                    }
+                    send(session, achieves);
+                    send(session, new AchieveFinishResponse { id = achieve });
+                    break;
+                case UGHeader.TASK_DAILY_OPEN:
+                    TaskDailyOpenResponse open = new TaskDailyOpenResponse();
+                    lock (players)
+                    {
+                        open.score = p.dailyScore;
+                        open.flag = p.dailyFlag;
+                        open.task.AddRange(p.dailyTasks.Values);
+                    }
+                    send(session, open);
+                    break;
+                case UGHeader.TASK_DAILY_REWARD:
+                    tid = decode<TaskDailyRewardRequest>(body).tid;
+                    TaskDailyRewardResponse taken = new TaskDailyRewardResponse { tid = tid };
+                    lock (players)
+                    {
+                        TaskDaily task;
+                        if (p.dailyTasks.TryGetValue(tid, out task) && task.reward == 0)
+                        {
+                            task.reward = nowMs();
+                            p.dailyScore += DailyScores[tid];
+                        }
+                        taken.score = p.dailyScore;
+                        taken.reward_time = task != null ? task.reward : 0;
+                    }
+                    send(session, taken);
+                    break;
+                case UGHeader.TASK_DAILY_SCORE:
+                    int chest = decode<TaskDailyScoreRequest>(body).id;
+                    int flag;
+                    lock (players) flag = p.dailyFlag |= 1 << chest;
+                    send(session, new TaskDailyScoreResponse { flag = flag });
+                    break;
+                case UGHeader.LOGINOUT_ACTIVE_SIGN:
+                    // Signing in counts one more day; a second claim the same day is the VIP double (flag 1).
+                    lock (players)
+                    {
+                        bool today = p.signCount > 0 && p.lastSign / 86400000 == nowMs() / 86400000;
+                        if (!today) p.signCount++;
+                        p.lastSign = nowMs();
+                        send(session, new ActiveRewardResponse { count = p.signCount, last_sign = p.lastSign, flag = today ? 1 : 0, reward = new Reward() });
+                    }
+                    break;
+                case UGHeader.REDEEM_CODE_USE:
+                    string code = decode<RedeemCodeUseRequest>(body).code;
+                    bool fresh;
+                    lock (players) fresh = p.redeemedCodes.Add(code);
+                    if (fresh)
+                        send(session, new RedeemCodeUseResponse { reward = RedeemReward });
+                    else
+                        sendError(session, id, ErrorCodeUsed);
+                    break;
+                default:
+                    handled = false;
+                    break;
+            }
+        }
+
+        // The HTTP addresses of the settings (IpConfigs.json) that the board, feedback and recharge screens fetch:
+        // the board's notices, a plain "ok" for a bug report, and "1" (not paid) for every recharge order.
+        string answerQuestsHttp(string path)
+        {
+            if (path.StartsWith("/board"))
+                return "{\"noticList\":[{\"id\":\"1\",\"title\":\"Welcome\",\"content\":\"Welcome to " + settings.serverName +
+                    ".\"},{\"id\":\"2\",\"title\":\"Maintenance\",\"content\":\"No maintenance is planned.\"}]}";
+            if (path.StartsWith("/feedback") || path.StartsWith("/tell"))
+                return "ok";
+            if (path.StartsWith("/recharge"))
+                return "1";
+            return null;
+        }
+    }
+}
