@@ -341,28 +341,43 @@ namespace Tests
             Assert.True(Util.KAPlayer.canGetSalary());
         }
 
-        // Job 48 (redeem code): the code panel's OK button sends the typed code with REDEEM_CODE_USE.
+        // A click as UICamera gives it: press, release, click.
+        static void QuestClick(Component target)
+        {
+            target.gameObject.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
+            target.gameObject.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
+            target.gameObject.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+        }
+
+        // Job 48 (redeem code): the code panel (from its view) refuses an empty input and sends the typed code; the
+        // answer's reward closes it.
         [Fact]
         public void RedeemCodePanelSendsTheTypedCode()
         {
             MessageMan man = Util.KAMain.GameMessageMan;
-            GameObject go = new GameObject("panel_activation_code");
-            go.SetActive(false);
-            MobileActivationCode panel = go.AddComponent<MobileActivationCode>();
-            panel.btnOk = QuestPart<UIButton>(go, "btn_ok");
-            panel.btnClose = QuestPart<UIButton>(go, "btn_close");
-            panel.inputActivationCode = QuestPart<UIInput>(go, "input");
-            panel.labActivationCode = QuestPart<UILabel>(go, "lab");
-            go.SetActive(true);
-            panel.labActivationCode.text = "SPRING-2026";
-            EventDelegate.Execute(panel.btnOk.onClick);
-            UnityEngine.Object.DestroyImmediate(go);
-            MessagePackage sent = man.OuputMessageDeque.Last.Value;
-            man.OuputMessageDeque.Clear();
-            Assert.Equal((int)UGHeader.REDEEM_CODE_USE, sent.minorId);
-            // Bodies from 11 bytes on leave QuickLZ-packed; the package unpacks its own.
-            sent.decompress();
-            Assert.Equal("SPRING-2026", ((RedeemCodeUseRequest)MessageMan.GameSerializer.Deserialize(new MemoryStream(sent.data), null, typeof(RedeemCodeUseRequest))).code);
+            LoadShippedConf();
+            ClearSent();
+            try
+            {
+                MobileActivationCode panel = MobileActivationCode.Show();
+                Host.Step(0.01f);
+                QuestClick(panel.btnOk);
+                Assert.Empty(Sent<RedeemCodeUseRequest>(man));
+                Assert.Equal("Please input activation code", Util.NGUIExtraMan.UINotice.GetComponentInChildren<NGUIExtraNoticeBoard>().getText());
+                panel.inputActivationCode.value = "SPRING-2026";
+                QuestClick(panel.btnOk);
+                Assert.Equal("SPRING-2026", Assert.Single(Sent<RedeemCodeUseRequest>(man)).code);
+                Answer(man, 0, new RedeemCodeUseResponse { reward = "50002_5" });
+                Host.Step(0.01f);
+                Assert.False(MobileActivationCode.IsShowing());
+                MObileNoticePromptItem prompt = UnityEngine.Object.FindObjectOfType<MObileNoticePromptItem>();
+                Assert.Equal("5", Assert.Single(prompt.gridItem.GetChildList()).GetComponent<NGUIExtraIconButton2>().txtLayers[0].lab.text);
+                UnityEngine.Object.DestroyImmediate(prompt.gameObject);
+            }
+            finally
+            {
+                ClearSent();
+            }
         }
 
         // Job 49 (circus mini-games, messages): the circus view asks for the day's attempts when it starts; the answer
