@@ -123,41 +123,41 @@ namespace Tests
             }
         }
 
-        // Job 51 (settings): KASetting keeps the options as bits of one saved int per player. The first start saves all
-        // on but "skill point full"; the panel's toggles flip single bits (audio also mutes the listener), and the next
-        // start reads them back, audio first from its own key on Awake.
+        // Job 51 (settings): the settings panel (from its view) shows KASetting's options on its toggles; a tap on a toggle
+        // saves that option (audio also mutes the listener), and the panel opened again shows it.
         [Fact]
-        public void SettingsSavedByTogglesComeBackOnTheNextStart()
+        public void SettingsPanelTogglesSaveTheOptions()
         {
             string key = Util.localSavedDataKey + "setting";
-            PlayerPrefs.DeleteKey(key);
-            GameObject first = new GameObject("first start"), next = new GameObject("next start");
+            int kept = PlayerPrefs.GetInt(key);
             try
             {
-                KASetting setting = first.AddComponent<KASetting>();
-                setting.init();
-                Assert.Equal(int.MaxValue ^ 1 << 4, PlayerPrefs.GetInt(key));
-                Assert.False(setting.SkillPointFullNotify);
-                Assert.True(setting.AudioOpen && setting.JJCNotify && setting.ShopRefreshNotify);
-
-                setting.AudioOpen = false;
-                setting.JJCNotify = false;
-                setting.SkillPointFullNotify = true;
+                MobileSetting panel = MobileSetting.Show();
+                Host.Step(0.01f);
+                Assert.True(panel.toggleAudio.value);
+                Assert.Equal(Util.KASetting.SkillPointFullNotify, panel.toggleSkillPointFull.value);
+                QuestClick(panel.toggleAudio);
+                QuestClick(panel.toggleJJC);
+                Assert.False(Util.KASetting.AudioOpen);
                 Assert.Equal(0f, AudioListener.volume);
+                Assert.False(Util.KASetting.JJCNotify);
+                QuestClick(panel.btnClose);
+                Host.Step(0.01f);
+                Assert.False(MobileSetting.IsShowing());
 
-                KASetting again = next.AddComponent<KASetting>();
-                Assert.False(again.AudioOpen);
-                again.init();
-                Assert.False(again.AudioOpen);
-                Assert.False(again.JJCNotify);
-                Assert.True(again.SkillPointFullNotify && again.ShopRefreshNotify && again.GetPowerNotify);
+                panel = MobileSetting.Show();
+                Host.Step(0.01f);
+                Assert.False(panel.toggleAudio.value);
+                Assert.False(panel.toggleJJC.value);
+                Assert.True(panel.toggleShopRefresh.value);
+                QuestClick(panel.btnClose);
+                Host.Step(0.01f);
             }
             finally
             {
-                UnityEngine.Object.DestroyImmediate(first);
-                UnityEngine.Object.DestroyImmediate(next);
                 Util.KASetting.AudioOpen = true;
-                PlayerPrefs.DeleteKey(key);
+                Util.KASetting.JJCNotify = true;
+                PlayerPrefs.SetInt(key, kept);
             }
         }
 
