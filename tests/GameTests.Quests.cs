@@ -200,6 +200,46 @@ namespace Tests
             Assert.True(activity.has7RewardToGet());
         }
 
+        // Job 45 (daily sign-in): the sign panel (from its view) lays out the month's days of the shipped rows and rings
+        // the next one; a tap on it claims it, the answer counts the day, and a second tap on a VIP day below that VIP
+        // level brings the panel's own prompt instead of a claim.
+        [Fact]
+        public void SignPanelClaimsTheRingedDayAndAsksForVipOnTheDouble()
+        {
+            using QuestClock clock = new QuestClock();
+            clock.At(new DateTime(2026, 12, 13, 12, 0, 0));
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new SignNotify());
+            Answer(man, 0, new PlayerLoginVONotify { day = 1 });
+            Answer(man, 0, new PlayerImprestNotify());
+            ClearSent();
+            MobileSignPanel panel = MobileSignPanel.Show();
+            try
+            {
+                StepUntil(() => panel.m_gridParent.GetChildList().Count == 3);
+                MobileSignItem day1 = panel.m_gridParent.transform.Find("1").GetComponent<MobileSignItem>();
+                Assert.True(day1.m_sprRing.gameObject.activeSelf);
+                Assert.False(panel.m_gridParent.transform.Find("2").GetComponent<MobileSignItem>().m_sprRing.gameObject.activeSelf);
+                QuestClick(day1.m_btnSign);
+                Assert.Equal(1, Assert.Single(Sent<ActiveRewardRequest>(man)).index);
+                ClearSent();
+                Answer(man, 0, new ActiveRewardResponse { count = 1, last_sign = Util.KAMain.serverTime, flag = 0, reward = new Reward() });
+                Assert.Equal("1", panel.m_labTotalSignTimes.transform.Find("lab_cnt").GetComponent<UILabel>().text);
+                UnityEngine.Object.DestroyImmediate(UnityEngine.Object.FindObjectOfType<MObileNoticePromptItem>().gameObject);
+                QuestClick(day1.m_btnSign);
+                Assert.Empty(Sent<ActiveRewardRequest>(man));
+                Assert.Single(Util.NGUIExtraMan.UINotice.GetComponentsInChildren<NGUIExtraNoticePrompt>(true));
+                Util.NGUIExtraMan.UINotice.hidePrompt();
+            }
+            finally
+            {
+                MobileSignPanel.Hide();
+                Host.Step(0.01f);
+                ClearSent();
+            }
+        }
+
         // Job 45 (sign-in, online reward, closed-beta sign): today's sign-in leaves the VIP double claim open only for
         // the VIP level the day asks; a new day's online reward restarts; the closed beta counts unsigned days.
         [Fact]

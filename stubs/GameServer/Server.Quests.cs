@@ -19,7 +19,7 @@ namespace GameServer
             { 31, new TaskDaily { tid = 31, proc = 1 } }, { 32, new TaskDaily { tid = 32, proc = 3 } }
         };
         public int dailyScore, dailyFlag;
-        public int signCount;
+        public int signCount, signFlag;
         public long lastSign;
         public readonly HashSet<string> redeemedCodes = new HashSet<string>();
     }
@@ -35,13 +35,15 @@ namespace GameServer
         // The daily tasks' scores (the dailyquest rows').
         static readonly Dictionary<int, int> DailyScores = new Dictionary<int, int> { { 31, 30 }, { 32, 40 } };
 
-        // On entering the game: the player's quests (accepted, then offered) and achievements.
+        // On entering the game: the player's quests (accepted, then offered), achievements, sign-in days, login days,
+        // VIP level and salary cards (none), as the client keeps them from these pushes only.
         partial void enterQuests(Session session)
         {
             Player p = session.player;
             TaskNotify accepted = new TaskNotify();
             TaskAcceptNotify offered = new TaskAcceptNotify();
             PlayerAchieveNotify achieves = new PlayerAchieveNotify();
+            SignNotify sign;
             lock (players)
             {
                 foreach (KeyValuePair<int, int> q in p.quests)
@@ -49,10 +51,15 @@ namespace GameServer
                     else accepted.task.Add(new Task { tid = q.Key, status = q.Value });
                 foreach (KeyValuePair<int, long> a in p.achieves)
                     achieves.achieve.Add(new Achieve { id = a.Key, reward = a.Value });
+                sign = new SignNotify { sign_count = p.signCount, last_sign = p.lastSign, flag = p.signFlag, online_time = nowMs() };
             }
             send(session, accepted);
             send(session, offered);
             send(session, achieves);
+            send(session, sign);
+            send(session, new PlayerLoginVONotify { day = 1 });
+            send(session, new PlayerImprestNotify());
+            send(session, new PlayerSalaryNotify());
         }
 
         partial void handleQuests(Session session, UGHeader id, byte[] body, ref bool handled)
@@ -137,7 +144,8 @@ namespace GameServer
                         bool today = p.signCount > 0 && p.lastSign / 86400000 == nowMs() / 86400000;
                         if (!today) p.signCount++;
                         p.lastSign = nowMs();
-                        send(session, new ActiveRewardResponse { count = p.signCount, last_sign = p.lastSign, flag = today ? 1 : 0, reward = new Reward() });
+                        p.signFlag = today ? 1 : 0;
+                        send(session, new ActiveRewardResponse { count = p.signCount, last_sign = p.lastSign, flag = p.signFlag, reward = new Reward() });
                     }
                     break;
                 case UGHeader.REDEEM_CODE_USE:
