@@ -523,15 +523,12 @@ public static class Util
 			KACity.getNpcFunctions((GameFunctionType)functionType, null);
 	}
 
-	// Tells the player which items were received.
+	// Pops up the items received.
 	public static void PopUpItemPanel(List<Item> items)
 	{
-		if (items == null)
+		if (items == null || items.Count == 0)
 			return;
-		List<KeyValuePair<int, int>> pairs = new List<KeyValuePair<int, int>>();
-		for (int i = 0; i < items.Count; i++)
-			pairs.Add(new KeyValuePair<int, int>(items[i].id, items[i].count));
-		ShowItems(pairs);
+		MObileNoticePromptItem.Show().setUp(null, items);
 	}
 
 	// The same from a reward text "id_count,id_count".
@@ -539,30 +536,15 @@ public static class Util
 	{
 		if (string.IsNullOrEmpty(reward))
 			return;
-		List<KeyValuePair<int, int>> pairs = new List<KeyValuePair<int, int>>();
-		string[] items = reward.Split(',');
-		for (int i = 0; i < items.Length; i++)
+		List<Item> items = new List<Item>();
+		string[] rewards = reward.Split(',');
+		for (int i = 0; i < rewards.Length; i++)
 		{
-			string[] parts = items[i].Split('_');
+			string[] parts = rewards[i].Split('_');
 			if (parts.Length == 2)
-				pairs.Add(new KeyValuePair<int, int>(ToolFunc.StringToInt(parts[0]), ToolFunc.StringToInt(parts[1])));
+				items.Add(new Item { id = ToolFunc.StringToInt(parts[0]), count = ToolFunc.StringToInt(parts[1]) });
 		}
-		ShowItems(pairs);
-	}
-
-	static void ShowItems(List<KeyValuePair<int, int>> items)
-	{
-		if (items.Count == 0 || NGUIExtraMan == null || NGUIExtraMan.UINotice == null)
-			return;
-		List<string> parts = new List<string>();
-		for (int i = 0; i < items.Count; i++)
-		{
-			ItemConf.ItemBaseInfo info = ConfMan.ins.ItemConf.getItemBaseInfo(items[i].Key);
-			if (info != null)
-				parts.Add(info.itemBaseInfo.name + " x" + items[i].Value);
-		}
-		if (parts.Count > 0)
-			NGUIExtraMan.UINotice.showNotice(string.Join(", ", parts.ToArray()));
+		PopUpItemPanel(items);
 	}
 
 	// While resources are checked and downloaded the device must not go to sleep.
@@ -588,8 +570,8 @@ public static class Util
 		GOLD = 4,
 	}
 
-	// Expedition results lay their panel out on the left.
-	public static bool IsChangeCS = true;
+	// Set when an expedition stage ends by the turn limit: its result panel lays out on the left.
+	public static bool IsChangeCS;
 	#endregion
 
 	#region icons and textures
@@ -1577,13 +1559,19 @@ public static class Util
 		YuanzhengBattleFinishRequest req = new YuanzhengBattleFinishRequest();
 		req.id = expeditionLevel;
 		req.data = MakeBattleData(selfTeam, enemyTeam, isWin, 0);
+		IsChangeCS = !isWin && endAttackTeamSlot < -1;
 		MsgSend(req);
 	}
 
+	// A stage ended by the turn limit left no unit to play the win, so its result panel shows at once.
 	public static bool OnExpeditionBattleFinishResponse(int minorId, object msg)
 	{
 		BattleScene scene = BattleScene;
-		if (scene != null)
+		if (scene == null)
+			return true;
+		if (IsChangeCS)
+			scene.Expedition_ChangeCS_Effect_UI();
+		else
 			scene.OnBattleEndResponse(0);
 		return true;
 	}
@@ -1644,17 +1632,32 @@ public static class Util
 		com.tortemex.game.protocol.game.BattleData data = new com.tortemex.game.protocol.game.BattleData();
 		data.win_team = isWin ? 0 : 1;
 		data.fhid = partyId;
+		data.index = round;
 		data.team0 = MakeBattleTeam(selfTeam);
 		data.team1 = MakeBattleTeam(enemyTeam);
+		data.total_damage0 = (int)BattleScene.BattleLogicInc.BattleData.GetSelfTeamAllDamage();
+		data.total_damage1 = (int)BattleScene.BattleLogicInc.BattleData.GetEnemyTeamAllDamage();
 		req.data = data;
+		pendingUnionData = data;
 		MsgSend(req);
 	}
+	static com.tortemex.game.protocol.game.BattleData pendingUnionData;
 
+	// The stage's new state is the reported party with its monsters as the battle left them;
+	// the result panel shows the progress it adds.
 	public static bool OnUnionDungeonFinishResponse(int minorId, object msg)
 	{
+		UnionDungeonFinishResponse resp = msg as UnionDungeonFinishResponse;
 		BattleScene scene = BattleScene;
-		if (scene != null)
-			scene.OnBattleEndResponse(0);
+		if (resp == null || scene == null)
+			return true;
+		scene.battleUD.rewardList.AddRange(resp.reward);
+		List<Monster> monsters = new List<Monster>();
+		foreach (com.tortemex.game.protocol.game.BattleUnit unit in pendingUnionData.team1.unit)
+			monsters.Add(new Monster { id = unit.hero.hero_id, hp = unit.hp, mp = unit.mp });
+		float newProgress = 0f, addProgress = 0f;
+		KAUnion.getProgress(ref newProgress, ref addProgress, pendingUnionData.fhid, monsters);
+		scene.UnioDungeonEnd(addProgress, newProgress);
 		return true;
 	}
 
