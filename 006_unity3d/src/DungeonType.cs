@@ -5,7 +5,7 @@
 public enum DungeonType
 {
 	NORMAL = 0,
-	PVE = NORMAL,
+	PVE = 3,
 	ACTIVITY = 2,
 	HERO = 1,
 	HERO_DUNGEON = HERO,

@@ -471,12 +471,24 @@ public class SkillConf
     {
         public com.conf.game.protocol.SkillResourcesConf.SkillResources skillResource;
 
-        /// <summary>The skill resource types whose skills keep the camera where it is (numbered after the skill logics).</summary>
+        /// <summary>The skill resource types whose skills keep the camera where it is. No code or config gives
+        /// their numbers; they start after the skill logics so that none is taken for one.</summary>
         public enum SkillEffectType
         {
-            Attack_Curses = 100, ShentunMieKaizhang, Single_Mimimi, jiqiaoxiaoguo_jianshang, jiqiaoxiaoguo_jianhuifu_fn,
-            jiqiaoxiaoguo_jianshanghuifu_f, jiqiaoxiaoguo_jianfashangqiangdu_f, jiqiaoxiaoguo_jianwufahuifu_f, jiqiaoxiaoguo_zengshang,
-            jiqiaoxiaoguo_zenghui, QiuMengjue, jiqiaoxiaoguo_hu, au_xilian, au_shenmifaqiang,
+            Attack_Curses = 100,
+            ShentunMieKaizhang,
+            Single_Mimimi,
+            jiqiaoxiaoguo_jianshang,
+            jiqiaoxiaoguo_jianhuifu_fn,
+            jiqiaoxiaoguo_jianshanghuifu_f,
+            jiqiaoxiaoguo_jianfashangqiangdu_f,
+            jiqiaoxiaoguo_jianwufahuifu_f,
+            jiqiaoxiaoguo_zengshang,
+            jiqiaoxiaoguo_zenghui,
+            QiuMengjue,
+            jiqiaoxiaoguo_hu,
+            au_xilian,
+            au_shenmifaqiang,
         }
 
         private List<SkillCameraResource> skillCameraList = new List<SkillCameraResource>();
