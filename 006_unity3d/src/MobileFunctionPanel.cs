@@ -7,8 +7,6 @@ public class MobileFunctionPanel : NGUIExtraSubWidget
 	public UITweener tweenerShowHide;
 	public UITweener tweenerMenu;
 
-	private bool menuExtended = false;
-
 	public void showOrHide(bool show)
 	{
 		if (tweenerShowHide != null)
@@ -17,7 +15,6 @@ public class MobileFunctionPanel : NGUIExtraSubWidget
 
 	public void extendMenu()
 	{
-		menuExtended = true;
 		if (tweenerMenu != null)
 			tweenerMenu.Play(true);
 	}

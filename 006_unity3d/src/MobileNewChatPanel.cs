@@ -13,8 +13,6 @@ public class MobileNewChatPanel : NGUIExtraPanel<MobileNewChatPanel>
 	public MobileBasePanel[] m_panels;
 
 	private MobileBasePanel m_currentPanel;
-	private long privateRoleId;
-	private string privateRoleName = string.Empty;
 
 	public static MobileNewChatPanel Show()
 	{
@@ -47,8 +45,6 @@ public class MobileNewChatPanel : NGUIExtraPanel<MobileNewChatPanel>
 	/// </summary>
 	public void GoToPrivateChatByRoleID(long roleId, string roleName, ChatInfo chatInfo)
 	{
-		privateRoleId = roleId;
-		privateRoleName = roleName;
 		if (m_currentPanel == null)
 			return;
 		if (chatInfo != null)
