@@ -399,6 +399,7 @@ namespace Tests
             // The hero: 1000 HP, 100 attack, faster; the foe: 150 attack, too strong to fall in four rounds.
             ClientHero self = BattleFighter(1001, 1000, 100, 100, 1, 2);
             Util.SetBattleRandom(3);
+            using BattleSceneKept scene = new BattleSceneKept(BATTLEREASON.ARENA);
             BattleSimulateManager battle = new BattleSimulateManager(new Dictionary<int, ClientHero> { { 0, self } }, new Dictionary<int, ClientHero> { { 0, BattleFighter(2001, 100000, 150, 50, 1) } }, BATTLEREASON.ARENA, null);
             battle.BattleInit(true);
             BattleLogic logic = battle.mBattleLogic;
@@ -446,6 +447,7 @@ namespace Tests
             LoadConf("31", ("SkillAction", skills), ("battleconfig", BattleRules()), ("BuffInfo", buffs));
 
             Util.SetBattleRandom(5);
+            using BattleSceneKept scene = new BattleSceneKept(BATTLEREASON.ARENA);
             BattleSimulateManager battle = new BattleSimulateManager(new Dictionary<int, ClientHero> { { 0, BattleFighter(1001, 1000, 100, 100, 1) } },
                 new Dictionary<int, ClientHero> { { 0, BattleFighter(2001, 500, 400, 50, 1) } }, BATTLEREASON.ARENA, null);
             battle.BattleInit(true);

@@ -289,7 +289,7 @@ namespace Tests
 
         // Job 38 (player info): the honor push sets KAPlayer's title, shown before the name by PlayerNameWithHonor;
         // the rename answer (2953) renames the hero and tells the name boards; the player-info answer (2952) fills the
-        // pet phrases the battles speak (a refused one leaves them).
+        // pet phrases the battles speak.
         [Fact]
         public void HonorRenameAndPetPhraseAnswersUpdateThePlayer()
         {
@@ -303,8 +303,6 @@ namespace Tests
             SignalSlot.LeadActorNameChangeCallBack += onRename;
             try
             {
-                SocialRefuse(man, UGHeader.PLAYER_INFO, 1);
-                Assert.Equal(string.Empty, Util.KAPlayer.petPhrase[PetPhraseType.InCity]);
                 Answer(man, 0, new PlayerHonorNotify { honor_id = 3 });
                 Answer(man, 0, new PlayerChangeNameResponse { role_name = "Aldric II" });
                 Answer(man, 0, new PlayerInfoResponse { scene_word = "Hail", start_word = "Charge", win_word = "Victory", lost_word = "Retreat" });

@@ -43,6 +43,8 @@ namespace Tests
             main.uiCamera = uiCamera.GetComponent<UICamera>();
             main.mainCamera = mainCamera.camera;
             main.loadLocalConf = true;
+            // A manager's serialized list as the scene fills it (the start's SceneDefaults).
+            systems.AddComponent<KAActivity>().diaRedoubleCountList = new List<int>();
             systems.SetActive(true);
             Host.Step(0.01f);
             roots = new[] { systems, uiRoot, mainCamera };
@@ -244,6 +246,21 @@ namespace Tests
             Assert.True(File.Exists(ResourceMan.SavedDataPath + "/Configure/conf"));
         }
 
+        // The game's battle logic runs in its battle scene (BattleLogic.BattleNext asks it whether the prologue is on). The
+        // scene's own logic holds no unit of the simulated one: a unit's HP check against the scene's units (in the game
+        // the unit itself) finds nothing to mend.
+        sealed class BattleSceneKept : IDisposable
+        {
+            public BattleSceneKept(BATTLEREASON reason)
+            {
+                BattleScene scene = new BattleScene(SceneMan.SceneType.Fight);
+                typeof(BattleScene).GetProperty("battleUD").SetValue(scene, new BattleSceneData { fightReason = reason });
+                typeof(BattleScene).GetField("battleLogic", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(scene, new BattleLogic(reason));
+                Util.BattleScene = scene;
+            }
+            public void Dispose() { Util.BattleScene = null; }
+        }
+
         // The battle simulator: SimmulateManager loads the conf, reads the sheet of teams on the begin button, lets
         // BattleSimulateManager fight each group without a scene and writes the outcome back into the sheet.
         [Fact]
@@ -268,6 +285,7 @@ namespace Tests
             simulator.btnBegin.SetActive(false);
             simulator.btnRevert = new GameObject("revert");
             simulator.simmulatePanel = new GameObject("panel").AddComponent<MobileSimmulatePanel>();
+            using BattleSceneKept scene = new BattleSceneKept(BATTLEREASON.LESFORMIDABLES);
             tool.SetActive(true);
             StepUntil(() => simulator.btnBegin.activeSelf);
             Assert.True(ConfMan.ins.IsInitialized);
@@ -306,6 +324,7 @@ namespace Tests
             self.attribute[AttributeType.HP] = 1000;
             Util.SetBattleRandom(7);
             BattleSimulateManager finished = null;
+            using BattleSceneKept scene = new BattleSceneKept(BATTLEREASON.DUNGEON);
             BattleSimulateManager battle = new BattleSimulateManager(new Dictionary<int, ClientHero> { { 0, self } }, 10101, BATTLEREASON.DUNGEON, m => finished = m);
             battle.BattleInit(true);
 

@@ -622,7 +622,7 @@ public class BattleLogic
             return;
         }
 
-        if (Util.BattleScene != null && Util.BattleScene.IsPrologueDungeon && Singleton<SummonBeastSequencerManager>.ins.IsPlaySequence)
+        if (Util.BattleScene.IsPrologueDungeon && Singleton<SummonBeastSequencerManager>.ins.IsPlaySequence)
         {
             return;
         }

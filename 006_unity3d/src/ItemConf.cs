@@ -384,6 +384,17 @@ public class ItemConf
         GUARDIAN_FORCE       = 10,       //√ 10.守护神
     }
 
+    // The items whose baseValue lists one item id per sex (btype 7, stype 3 in the other checks).
+    public enum BType
+    {
+        MATERIAL = 7,
+    }
+
+    public enum MaterialSType
+    {
+        AVATAR = 3,
+    }
+
     //资源: 部分资源已经作废，现在以该表现值为准
     public enum ResourcesType
     {

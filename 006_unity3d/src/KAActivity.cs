@@ -43,7 +43,7 @@ public class KAActivity : MonoBehaviour {
 	public int diaRedoubleCount;
 	public long diaRedoublePid;
 	
-	public List<int>  diaRedoubleCountList = new List<int>();
+	public List<int>  diaRedoubleCountList;
 	//活动function-----------end	
 
 	
@@ -575,6 +575,8 @@ public class KAActivity : MonoBehaviour {
 					string[] temp10 = res.act[i].conf.Split('@');
 					for(int k = 0 ; k < temp10.Length ; k++){
 						string[] temp11 = temp10[k].Split('#');
+						// diaRedoubleCountList is never initialised in this class, so this Add
+						// needs it assigned elsewhere first.
 						diaRedoubleCountList.Add(ToolFunc.StringToInt(temp11[0]));
 						diaRedoubleDiaCoune.Add(ToolFunc.StringToInt(temp11[1]));
 					}

@@ -17,7 +17,6 @@ public class KAPVP : MonoBehaviour
 
     private bool needUseServerEnemyData = true;
     private long pvpBattleID;
-    private int pvpSelfTeam;
     private Dictionary<int, ClientHero> pvpFormationHeros = new Dictionary<int, ClientHero>();
     private Dictionary<int, ClientHero> pvpFormationEnemys = new Dictionary<int, ClientHero>();
     private Dictionary<PetPhraseType, string> pvpPetPhrase = new Dictionary<PetPhraseType, string>();
@@ -294,7 +293,6 @@ public class KAPVP : MonoBehaviour
         }
 
         this.pvpBattleID = msgRev.battle_id;
-        this.pvpSelfTeam = msgRev.self_team;
 
         // Only fixed by requestLesFormidablesBattleStart, where needUseServerEnemyData is false:
         // the caller's enemy dictionary survives and server values are merged into the existing
@@ -431,7 +429,7 @@ public class KAPVP : MonoBehaviour
     {
         // The battle id is cast from long to int here. Uses whatever action and end notifies came
         // last, so BattleActionNotify and BattleEndNotify must already have arrived.
-        Util.OnEnterJJC((int)pvpBattleID, pvpFormationHeros, pvpFormationEnemys, pvpBattleActionNotify, pvpBattleEndNotify, Util.KAPlayer.petPhrase, pvpPetPhrase, pvpSelfTeam == 0);
+        Util.OnEnterJJC((int)pvpBattleID, pvpFormationHeros, pvpFormationEnemys, pvpBattleActionNotify, pvpBattleEndNotify, Util.KAPlayer.petPhrase, pvpPetPhrase);
     }
 
     public void enterLesFormBattle()

@@ -1651,7 +1651,6 @@ public class KAPlayer : MonoBehaviour
     bool onPlayerInfoResponse(int minorId, object msg)
     {
         PlayerInfoResponse rep = msg as PlayerInfoResponse;
-        if (rep == null) return true;
         // Replaces the four empty placeholder phrases set in initPetPhrase, then unsubscribes so
         // the info request is sent once.
         petPhrase[PetPhraseType.InCity] = rep.scene_word;

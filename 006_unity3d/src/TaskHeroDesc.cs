@@ -211,7 +211,7 @@ public class TaskHeroDesc : NGUIExtraPanel<TaskHeroDesc>
 				
 				// For avatar materials the real item comes from the id list indexed by the
 				// player's sex.
-				if ((nextinfo.itemBaseInfo.btype == (int)ItemConf.ItemBType.MATERIAL_PROP  &&nextinfo.itemBaseInfo.stype == (int)ItemOtherUseType.ITEM_USE_OTHER_SEX_ITEM)   )
+				if ((nextinfo.itemBaseInfo.btype == (int)ItemConf.BType.MATERIAL  &&nextinfo.itemBaseInfo.stype == (int)ItemConf.MaterialSType.AVATAR)   )
 				{
 				    string[] idList = nextinfo.itemBaseInfo.baseValue.Split(',');
 				    nextinfo = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(idList[(int)Util.KAHero.sex]));
