@@ -104,6 +104,8 @@ public sealed class BattleScene : SceneBase, IScene
         return sceneType;
     }
 
+    SceneObjects IScene._scnObj { get { return _scnObj; } }
+
     public BattleSceneData battleUD { get; private set; }
 
     public CameraManager cameraManager

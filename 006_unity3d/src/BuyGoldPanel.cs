@@ -3,7 +3,6 @@ using UnityEngine;
 using ValvoLix.Roc.Protocol;
 using com.tortemex.game.protocol.game;
 using comproto = com.tortemex.game.protocol.game;
-using static Util;
 
 /// <summary>
 /// Panel for buying gold with diamonds. It shows today's count, the cost and base gain of the next

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Runtime;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using static Util;
 
 public class FBManager : Singleton<FBManager>
 {

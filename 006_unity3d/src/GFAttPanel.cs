@@ -2,7 +2,6 @@ using UnityEngine;
 using com.tortemex.game.protocol;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
-using static Util;
 
 public class GFAttPanel : GFBasePanel
 {

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
 using System.Linq;
-using static Util;
 
 /// <summary>
 /// Panel for one companion: stars, shards, level, experience and the enhance/improve cost lists.

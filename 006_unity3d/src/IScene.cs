@@ -9,12 +9,5 @@ public interface IScene
 	void update();
 
 	// The loaded objects of the scene (terrain, environment, dummies), held by SceneBase.
-	SceneObjects _scnObj
-	{
-		get
-		{
-			SceneBase scene = this as SceneBase;
-			return scene != null ? scene._scnObj : null;
-		}
-	}
+	SceneObjects _scnObj { get; }
 }

@@ -987,7 +987,7 @@ public partial class KAGuide : MonoBehaviour
     /// <summary>
     /// Reads "9:Side,x,y,w,h": Side is a UIAnchor.Side name and the rect is in UI pixels from that
     /// anchor (LimitRect and MobileGuidePanel add the anchor's origin). Arrows read x, y as the tip
-    /// and w as the angle.
+    /// and w as the scale.
     /// </summary>
     bool convertNinePointFormatStr(string formatStr, out Rect rect, out UIAnchor.Side side)
     {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using ValvoLix.Roc.Protocol;
-using static Util;
 using static ValvoLix.Roc.Protocol.MessageMan;
 using com.tortemex.game.protocol.game;
 using Action = System.Action;

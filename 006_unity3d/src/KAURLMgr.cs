@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using MiniJSON;
-using static Util;
  
 /// <summary>
 /// Loads endpoint URLs from a JSON text asset and polls the server list until one fetch succeeds.

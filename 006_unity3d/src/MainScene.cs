@@ -87,6 +87,8 @@ using System.Collections.Generic;
 			return sceneType;
 		}
 
+		SceneObjects IScene._scnObj { get { return _scnObj; } }
+
 		// for IScene
 
 		public override void enter(object userData)

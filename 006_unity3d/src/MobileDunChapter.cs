@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Collections;
 using UnityEngine;
-using static Util;
 using com.tortemex.game.protocol.game;
 
 ///////////////////////////////////////////////////////////

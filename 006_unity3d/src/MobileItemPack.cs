@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
-using static Util;
 
 /// <summary>
 /// 移动端背包

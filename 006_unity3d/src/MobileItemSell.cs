@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using static Util;
 
 public class MobileItemSell : NGUIExtraPanel<MobileItemSell> 
 {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using static Util;
 using com.tortemex.game.protocol;
 using com.conf.game.protocol;
 using com.tortemex.game.protocol.game;

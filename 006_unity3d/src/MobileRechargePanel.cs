@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Text;
-using static Util;
 using static ItemConf;
 using MiniJSON;
 using static RechargeConf;

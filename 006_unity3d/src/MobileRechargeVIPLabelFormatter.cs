@@ -1,5 +1,4 @@
 using UnityEngine;
-using static Util;
 
 public class MobileRechargeVIPLabelFormatter : MobilePrivilegelabelDecorater<Transform>
 {

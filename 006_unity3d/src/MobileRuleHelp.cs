@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using static Util;
 
 public class MobileRuleHelp : NGUIExtraPanel<MobileRuleHelp>
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using com.tortemex.game.protocol.game;
-using static Util;
 
 /// <summary>
 /// Settings panel that mirrors each KASetting flag onto a toggle and writes the toggle back when

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using com.tortemex.game.protocol.game;
-using static Util;
 
 /// <summary>
 /// Rates eight areas of hero and pet growth against a configured tier table, shows each rating as a

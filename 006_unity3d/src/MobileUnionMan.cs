@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
-using static Util;
 
 /// <summary>
 /// Officer screen for a guild: lists join requests, opens editors for description, announcement and

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using com.tortemex.game.protocol.game;
-using static Util;
 using System.Collections.Generic;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using com.tortemex.game.protocol.game;
-using static Util;
 
 /// <summary>
 /// Holds one pet phrase string and its type; petPhraseStr starts empty rather than null.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using static Util;
 using com.tortemex.game.protocol;
 using com.conf.game.protocol;
 using com.tortemex.game.protocol.game;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using MiniJSON;
-using static Util;
 
 namespace cn.platform.unity3d
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using static Util;
 using System.Collections.Generic;
 
 namespace cn.platform.unity3d

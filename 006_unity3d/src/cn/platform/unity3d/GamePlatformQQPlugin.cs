@@ -1,5 +1,4 @@
 using UnityEngine;
-using static Util;
 using System.Collections.Generic;
 using MiniJSON;
 

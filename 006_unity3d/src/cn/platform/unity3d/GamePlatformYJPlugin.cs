@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using static Util;
 using UnityEngine;
 using MiniJSON;
 using cn.platform.unity3d;
