@@ -137,7 +137,8 @@ namespace Tests
         }
 
         // Campaign progress, sweep and chapter rewards (jobs 11, 12) on the chapter and dungeon screens: the pass push
-        // opens the next dungeons (the third waits for level 99); the hero dungeon's tile opens its entry screen with the
+        // opens the next dungeons (the third waits for level 99); the map's jump to a normal dungeon opens its chapter;
+        // the hero dungeon's tile opens its entry screen with the
         // day's entries left; ten sweeps ask for what is left (two), and the answer's pass push and rounds empty the
         // entries; the chapter's stars (normal and hero dungeons) open the first two reward tiers, and a tier's tap asks
         // for it.
@@ -153,7 +154,7 @@ namespace Tests
             Assert.True(dun.canMopup(11101) && !dun.canMopup(10102) && dun.canAutoFight(10102));
 
             MobileDunChapter chapter = MobileDunChapter.Show();
-            chapter.setup(1);
+            chapter.setupWithTargetDun(10102);
             BattleWait(0.1f);
             Assert.Equal("Chapter 1: The Forest", chapter.labChapterName.text);
             Assert.Equal("7/12", chapter.dunChapRewardPanel.labStarProc.text);
