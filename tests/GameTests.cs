@@ -44,10 +44,10 @@ namespace Tests
             main.uiCamera = uiCamera.GetComponent<UICamera>();
             main.mainCamera = mainCamera.camera;
             main.loadLocalConf = true;
-            // A manager's serialized list as the scene fills it (the start's SceneDefaults).
-            systems.AddComponent<KAActivity>().diaRedoubleCountList = new List<int>();
             systems.SetActive(true);
             Host.Step(0.01f);
+            // A manager's serialized list as the scene fills it (the start's SceneDefaults).
+            Util.KAActivity.diaRedoubleCountList = new List<int>();
             roots = new[] { systems, uiRoot, mainCamera };
         }
 
