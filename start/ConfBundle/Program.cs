@@ -10,6 +10,7 @@ using System.IO.Compression;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text.Json;
+using System.Text.Json.Nodes;
 using System.Text.Json.Serialization;
 
 namespace ConfBundle
@@ -21,6 +22,8 @@ namespace ConfBundle
             JsonSerializerOptions options = new JsonSerializerOptions
             {
                 PreferredObjectCreationHandling = JsonObjectCreationHandling.Populate,
+                // A misspelt property name stops the build instead of leaving the field unset.
+                UnmappedMemberHandling = JsonUnmappedMemberHandling.Disallow,
                 ReadCommentHandling = JsonCommentHandling.Skip,
                 AllowTrailingCommas = true,
             };
@@ -34,10 +37,11 @@ namespace ConfBundle
                     foreach (string file in Directory.GetFiles(args[0], "*.json").OrderBy(f => f, StringComparer.Ordinal))
                     {
                         string entry = Path.GetFileNameWithoutExtension(file);
-                        string json = File.ReadAllText(file);
-                        string className = JsonDocument.Parse(json).RootElement.GetProperty("class").GetString();
+                        JsonObject json = JsonNode.Parse(File.ReadAllText(file), null, new JsonDocumentOptions { CommentHandling = JsonCommentHandling.Skip, AllowTrailingCommas = true }).AsObject();
+                        string className = (string)json["class"];
+                        json.Remove("class");
                         Type type = typeof(com.conf.game.protocol.CityCastleConf).Assembly.GetType("com.conf.game.protocol." + className, true);
-                        object table = JsonSerializer.Deserialize(json, type, options);
+                        object table = json.Deserialize(type, options);
                         MemoryStream ms = new MemoryStream();
                         serializer.Serialize(ms, table);
                         byte[] packed = ValvoLix.Roc.QuickLZ.compress(ms.ToArray(), 1);
