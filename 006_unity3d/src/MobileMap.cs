@@ -20,8 +20,8 @@ public GameObject goBackGg;
 public UISprite sprHeadPic;
 public GameObject goBtnClose;
 /// <summary>
-/// Minus one means no plate is targeted; initHeadPicPos and initArrowGuide index plateItems with
-/// it, so they need a target set before they run.
+/// Minus one means no plate is targeted; with no target, initCityInfos sets the plate of the
+/// hero's city, which initHeadPicPos indexes plateItems with.
 /// </summary>
 private int curPlateIndex = -1;
 /// <summary>
@@ -434,6 +434,8 @@ private IEnumerator delayToInitPlate()
             if (info.id == (int)Util.KAHero.HeroInCastleID)
             {
                 curStayCityNodeIndex = info.nodeIndex;
+                // With no target the view stays on the hero's plate, where the head picture goes.
+                if (curPlateIndex < 0) curPlateIndex = info.plateIndex;
             }
         }
     }

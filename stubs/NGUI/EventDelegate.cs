@@ -29,7 +29,9 @@ public class EventDelegate
 		{
 			object[] args = new object[mParameters == null ? 0 : mParameters.Length];
 			for (int i = 0; i < args.Length; i++) args[i] = mParameters[i].obj;
-			mTarget.GetType().GetMethod(mMethodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).Invoke(mTarget, args);
+			// the method of that name taking that many parameters (ThisHide() beside ThisHide(float))
+			System.Array.Find(mTarget.GetType().GetMethods(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic),
+				m => m.Name == mMethodName && m.GetParameters().Length == args.Length).Invoke(mTarget, args);
 			return true;
 		}
 		if (mCallback == null) return false;

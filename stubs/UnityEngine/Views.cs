@@ -40,12 +40,19 @@ namespace UnityEngine
             GameObject root;
             if (s_assets.TryGetValue(file, out root) && root) return root;
             if (!File.Exists(file)) return null;
+            root = Parse(File.ReadAllText(file), path);
+            s_assets[file] = root;
+            return root;
+        }
+
+        // A view's text as an asset (also a view that an asset bundle holds, AssetBundle in WWW.cs).
+        internal static GameObject Parse(string text, string path)
+        {
             JsonElement json;
-            using (JsonDocument doc = JsonDocument.Parse(File.ReadAllText(file), new JsonDocumentOptions { AllowTrailingCommas = true, CommentHandling = JsonCommentHandling.Skip }))
+            using (JsonDocument doc = JsonDocument.Parse(text, new JsonDocumentOptions { AllowTrailingCommas = true, CommentHandling = JsonCommentHandling.Skip }))
                 json = doc.RootElement.Clone();
             List<KeyValuePair<Component, JsonElement>> fields = new List<KeyValuePair<Component, JsonElement>>();
-            root = Build(json, null, fields, path);
-            s_assets[file] = root;
+            GameObject root = Build(json, null, fields, path);
             foreach (KeyValuePair<Component, JsonElement> p in fields)
                 foreach (JsonProperty v in p.Value.EnumerateObject())
                 {

@@ -1,7 +1,8 @@
 // Stand-in for the Unity engine (Unity 4.x API as this project calls it), written for this project.
 // WWW over file:// (and plain paths) and http(s):// with HttpClient, finishing in the background;
-// AssetBundle in its plainest form: a zip archive whose entries are the assets (text assets here),
-// or any other bytes as one TextAsset (the main asset).
+// AssetBundle in its plainest form: a zip archive whose entries are the assets (text assets here, and
+// views, <name>.prefab.json, as GameObjects), or any other bytes as one TextAsset (the main asset; a view's
+// text is that view too).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -194,7 +195,7 @@ namespace UnityEngine
                 }
                 catch (InvalidDataException) { m_entries.Clear(); m_order.Clear(); zip = false; }
             }
-            if (!zip) { TextAsset t = new TextAsset(data); t.name = "main"; m_main = t; }
+            if (!zip) { TextAsset t = new TextAsset(data); t.name = "main"; m_main = t; AddView(data); }
             else if (m_order.Count > 0) m_main = Load(m_order[0]);
         }
         void Add(string fullName, byte[] b)
@@ -204,6 +205,18 @@ namespace UnityEngine
             string bare = Path.GetFileNameWithoutExtension(key);
             if (!m_entries.ContainsKey(bare)) m_entries[bare] = b;
             m_order.Add(key);
+        }
+
+        // A bundle that is one view (a JSON object with a name) also holds that view under its name.
+        void AddView(byte[] data)
+        {
+            try
+            {
+                using (System.Text.Json.JsonDocument doc = System.Text.Json.JsonDocument.Parse(data))
+                    if (doc.RootElement.ValueKind == System.Text.Json.JsonValueKind.Object && doc.RootElement.TryGetProperty("name", out System.Text.Json.JsonElement name))
+                        m_entries[name.GetString() + ".prefab.json"] = data;
+            }
+            catch (System.Text.Json.JsonException) { }
         }
 
         public static AssetBundle CreateFromMemoryImmediate(byte[] binary) { return new AssetBundle(binary); }
@@ -224,8 +237,14 @@ namespace UnityEngine
         public Object Load(string name, Type type)
         {
             byte[] b;
-            if (m_unloaded || name == null || !m_entries.TryGetValue(name.Replace('\\', '/'), out b)) return null;
-            if (type != null && !type.IsAssignableFrom(typeof(TextAsset))) return null;
+            if (m_unloaded || name == null) return null;
+            // a view the bundle holds (<name>.prefab.json, Views.cs) is a GameObject asset
+            if (type != null && !type.IsAssignableFrom(typeof(TextAsset)))
+            {
+                GameObject view = m_entries.TryGetValue(name.Replace('\\', '/') + ".prefab.json", out b) ? Views.Parse(Encoding.UTF8.GetString(b), name) : null;
+                return view == null || type.IsAssignableFrom(typeof(GameObject)) ? view : view.GetComponent(type);
+            }
+            if (!m_entries.TryGetValue(name.Replace('\\', '/'), out b)) return null;
             TextAsset t = new TextAsset(b);
             t.name = Path.GetFileNameWithoutExtension(name);
             return t;
