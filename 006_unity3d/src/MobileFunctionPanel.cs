@@ -9,8 +9,6 @@ public class MobileFunctionPanel : NGUIExtraSubWidget
 	public UITweener tweenerMenu;
 	public NGUIExtraButton[] btnFunctions;
 
-	private bool menuExtended = false;
-
 	public void showOrHide(bool show)
 	{
 		if (tweenerShowHide != null)
@@ -19,7 +17,6 @@ public class MobileFunctionPanel : NGUIExtraSubWidget
 
 	public void extendMenu()
 	{
-		menuExtended = true;
 		if (tweenerMenu != null)
 			tweenerMenu.Play(true);
 	}
