@@ -92,7 +92,10 @@ namespace UnityEngine
         {
             List<Object> list = new List<Object>();
             foreach (Object o in Host.AllLiveObjects(type)) list.Add(o);
-            return list.ToArray();
+            // an array of the type asked for, as the engine gives it (callers cast it, e.g. to GameObject[])
+            Object[] found = (Object[])Array.CreateInstance(type, list.Count);
+            list.CopyTo(found);
+            return found;
         }
         public static T[] FindObjectsOfType<T>() where T : Object
         {
