@@ -36,21 +36,24 @@ namespace Tests
             return row;
         }
 
-        // The notice and limit panels KAMain.Awake shows have no prefabs here: bare components take their place
-        // (prompts and notices then find no prefab and stay unbuilt; the limit's IgnoreLimit is a plain flag).
+        // The notice and limit panels KAMain.Awake shows, from their views (shown again if a test closed them). The
+        // launch scene's resource check (no resources here) leaves the version panel over them: it closes, as at the
+        // check's end.
         static GameObject AccountPanels()
         {
-            GameObject panels = new GameObject("panel_notice");
-            Util.NGUIExtraMan.UINotice = panels.AddComponent<NGUIExtraNotice>();
-            Util.NGUIExtraMan.UILimit = panels.AddComponent<NGUIExtraLimit>();
-            return panels;
+            MobileUpdateVersonPanel.Hide();
+            if (Util.NGUIExtraMan.UINotice == null)
+                Util.NGUIExtraMan.UINotice = NGUIExtraNotice.Show();
+            if (Util.NGUIExtraMan.UILimit == null)
+                Util.NGUIExtraMan.UILimit = NGUIExtraLimit.Show();
+            return Util.NGUIExtraMan.UINotice.gameObject;
         }
 
+        // The prompts a test left open go; the panels stay, as the launch scene has them.
         static void DropAccountPanels(GameObject panels)
         {
-            Util.NGUIExtraMan.UINotice = null;
-            Util.NGUIExtraMan.UILimit = null;
-            UnityEngine.Object.DestroyImmediate(panels);
+            foreach (NGUIExtraNoticePrompt prompt in panels.GetComponentsInChildren<NGUIExtraNoticePrompt>(true))
+                UnityEngine.Object.DestroyImmediate(prompt.gameObject);
         }
 
         // Ends a session the test opened on the launch scene's dispatcher.

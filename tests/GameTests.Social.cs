@@ -20,11 +20,11 @@ namespace Tests
             Answer(man, 0, heroes);
         }
 
-        // The notice panel the launch scene opens from its prefab (none here), for the answers that show a notice.
+        // The notice panel the launch scene opens from its view, for the answers that show a notice.
         static void SocialNotice()
         {
             if (Util.NGUIExtraMan.UINotice == null)
-                Util.NGUIExtraMan.UINotice = new GameObject("panel_notice").AddComponent<NGUIExtraNotice>();
+                Util.NGUIExtraMan.UINotice = NGUIExtraNotice.Show();
         }
 
         // The last request queued, read back from the client's packet (u16 id, u16 receipt, u8 compressed, body).
