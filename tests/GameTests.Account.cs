@@ -37,11 +37,11 @@ namespace Tests
         }
 
         // The notice and limit panels KAMain.Awake shows, from their views (shown again if a test closed them). The
-        // launch scene's resource check (no resources here) leaves the version panel over them: it closes, as at the
-        // check's end.
+        // screens the launch scene's resource check opened over them (the version panel, then the login) close.
         static GameObject AccountPanels()
         {
             MobileUpdateVersonPanel.Hide();
+            MobileLoginPanel.Hide();
             if (Util.NGUIExtraMan.UINotice == null)
                 Util.NGUIExtraMan.UINotice = NGUIExtraNotice.Show();
             if (Util.NGUIExtraMan.UILimit == null)
@@ -133,67 +133,6 @@ namespace Tests
                 Util.KAInit();
                 Util.ResMan.ResourceServerList.RemoveRange(resourceServers, Util.ResMan.ResourceServerList.Count - resourceServers);
                 PlayerPrefs.DeleteKey("recent_login_server");
-                server.Dispose();
-            }
-        }
-
-        // Job 3 (create role): a passport with no role gets error 1408 at login, which KAMain lets pass silently. As the
-        // login and create-player panels do (no prefabs here), the client then sends CreateRoleRequest, on
-        // CreateRoleResponse logs in again with the same passport, and that login enters the game with the new role:
-        // a mage, so the female lead hero (entering the city then stops: the loading panel has no prefab).
-        [Fact]
-        public void PassportWithoutRoleCreatesOneAndEntersTheGame()
-        {
-            Conf.NetWorkErrorConf errors = new Conf.NetWorkErrorConf();
-            errors.netWorkErrorList.Add(new Conf.NetWorkErrorConf.NetWorkErrorInfo { id = 1408, desc = "no role yet" });
-            LoadConf("21", ("network_error", errors));
-            Server server = new Server(new Settings { tcpPort = 0, httpPort = 0 });
-            server.Start();
-            KAMain main = Util.KAMain;
-            MessageDispatcher dispatcher = main.gameMsgDispatcher;
-            main.hostIP = "127.0.0.1";
-            main.hostPort = (ushort)server.TcpPort;
-            List<int> refusals = new List<int>();
-            Action<int> onRefused = code =>
-            {
-                refusals.Add(code);
-                dispatcher.start();
-                Util.KAPlayer.userPassPort = "newcomer";
-                Util.MsgSend(new CreateRoleRequest { passsport = Util.KAPlayer.userPassPort, role_name = "Brienne", sex = (int)KAHero.Sex.FEMALE,
-                    vocation = (int)KAHero.Clazz.MAGE, source = "---", server_id = dispatcher.serverId, opr_id = Util.KAPlatformPlugin.platformId });
-            };
-            MessageMan.MessageCallback onCreated = (id, msg) => msg is CreateRoleResponse
-                && (bool)dispatcher.login(main.hostIP, main.hostPort, main.zoneId, Util.KAPlatformPlugin.platformId, Util.KAPlayer.userPassPort, string.Empty, main.gsZone);
-            MessageMan.MessageCallback onLogin = (id, msg) =>
-            {
-                LoginResponse login = msg as LoginResponse;
-                if (login == null)
-                    return false;
-                MessageMan.messageDesKey = login.secrit;
-                dispatcher.userId = login.role_id;
-                Util.KAHero.setHeroNormalInfo(login.role_id, login.leader, login.role_name, login.sex, login.vocation);
-                main.GameServerLoggedIn = true;
-                Util.MsgSend(new EnterGameRequest { role_id = Util.KAHero.roleId });
-                return true;
-            };
-            MessageErrorEvent.HandleMessageError += onRefused;
-            Util.MsgListen<CreateRoleResponse>(onCreated);
-            Util.MsgListen<LoginResponse>(onLogin);
-            try
-            {
-                Assert.Equal(true, dispatcher.login(main.hostIP, main.hostPort, main.zoneId, Util.KAPlatformPlugin.platformId, "newcomer", string.Empty, main.gsZone));
-                StepUntilAnswered(() => Util.KAHero.selfHero != null && Util.KAHero.selfHero.hero_id == KAHero.FEMALE_LEAD_ACTOR_ID);
-
-                Assert.Equal(new[] { 1408 }, refusals);
-                Assert.Equal((true, "Brienne", KAHero.Sex.FEMALE, KAHero.Clazz.MAGE, KAHero.FEMALE_LEAD_ACTOR_ID),
-                    (main.GameServerLoggedIn, Util.KAHero.roleName, Util.KAHero.sex, Util.KAHero.clazz, Util.KAHero.heroId));
-            }
-            finally
-            {
-                MessageErrorEvent.HandleMessageError -= onRefused;
-                Util.MsgIgnore<CreateRoleResponse>(onCreated);
-                Util.MsgIgnore<LoginResponse>(onLogin);
-                EndSession();
                 server.Dispose();
             }
         }

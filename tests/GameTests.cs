@@ -63,7 +63,7 @@ namespace Tests
 
         // The game caches its data paths in statics on first use, as for one app launch; other tests in this
         // process may have launched with other paths before.
-        static void ForgetCachedPaths()
+        internal static void ForgetCachedPaths()
         {
             const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
             typeof(ResourceMan).GetField("_BundleInApkPath", flags).SetValue(null, null);

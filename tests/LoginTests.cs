@@ -14,24 +14,28 @@ using Xunit;
 
 namespace Tests
 {
-    public class LoginTests
+    // The login jobs as a user plays them: the launch scene as the start builds it (its data, the shipped views and
+    // conf bundle, the server list from the server stand-in), then taps and typing on the login and create-player
+    // screens; the client talks to the server stand-in over the TCP dispatcher.
+    public class LoginTests : IDisposable
     {
-        // The login job over the TCP dispatcher against the server stand-in, with the launch scene's
-        // Systems object (KAMain and the KA* managers). The login panel has no prefab here, so the test
-        // does what MobileLoginPanel.onLoginResponse does; from there the client's own code goes on:
-        // KAStorage takes the lead hero, KATokens the resources, KAPlayer the EnterGameResponse, and
-        // KAHero.HeroInCastleID sends the ChangeCityRequest. All after LoginResponse travels scrambled.
-        [Fact]
-        public void LoginEntersGameAndChangesCity()
+        readonly string root = Path.Combine(Path.GetTempPath(), "login-test-" + Guid.NewGuid().ToString("N"));
+        readonly Server server = new Server(new Settings { tcpPort = 0, httpPort = 0, roles = { new RoleSetting { passport = "tester", roleName = "Aldric" } } });
+        readonly GameObject[] scene;
+
+        public LoginTests()
         {
-            Server server = new Server(new Settings { tcpPort = 0, httpPort = 0, roles = { new RoleSetting { passport = "tester", roleName = "Aldric" } } });
             server.Start();
-            string persistent = Path.Combine(Path.GetTempPath(), "login-test-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(persistent);
-            Application.SetPaths(persistent, Path.Combine(DataDir(), "StreamingAssets"), DataDir(), Path.Combine(persistent, "cache"));
+            LaunchScene.ForgetCachedPaths();
+            ConfMan.Release();
+            CopyFolder(Path.Combine(DataDir(), "persistent"), Path.Combine(root, "persistent"));
+            CopyFolder(Path.Combine(DataDir(), "StreamingAssets"), Path.Combine(root, "StreamingAssets"));
+            CopyFolder(Path.Combine(AppContext.BaseDirectory, "Configure"), Path.Combine(root, "StreamingAssets", "KAPackaged_A", "Configure"));
+            Application.SetPaths(Path.Combine(root, "persistent"), Path.Combine(root, "StreamingAssets"), DataDir(), Path.Combine(root, "cache"));
             Resources.root = Path.Combine(AppContext.BaseDirectory, "Resources");
 
             GameObject mainCamera = new GameObject("Main Camera", typeof(Camera));
+            mainCamera.tag = "MainCamera";
             GameObject uiRoot = new GameObject("UI Root (2D)", typeof(UIRoot));
             GameObject uiCamera = new GameObject("Camera", typeof(Camera), typeof(UICamera));
             uiCamera.transform.parent = uiRoot.transform;
@@ -39,60 +43,145 @@ namespace Tests
             systems.SetActive(false);
             TcpMessageDispatcher dispatcher = systems.AddComponent<TcpMessageDispatcher>();
             dispatcher.errorReceiver = systems;
+            systems.AddComponent<ResourceMan>();
             KAPlatformPlugin platform = systems.AddComponent<KAPlatformPlugin>();
-            platform.gamePlatformConfigs = AssetBundle.CreateFromMemoryImmediate(
-                File.ReadAllBytes(Path.Combine(DataDir(), "Scene", "gamePlatformConfigs.json"))).mainAsset as TextAsset;
+            platform.useResConf = true;
+            platform.gamePlatformConfigs = SceneText("gamePlatformConfigs.json");
+            systems.AddComponent<KAPlayer>().userPassPort = string.Empty;
+            KAURLMgr urls = systems.AddComponent<KAURLMgr>();
+            urls.IpConfigs = SceneText("IpConfigs.json");
+            urls.localServer = true;
             KAMain main = systems.AddComponent<KAMain>();
             main.gameMsgDispatcher = dispatcher;
+            main.uiRoot = uiRoot.GetComponent<UIRoot>();
             main.uiCamera = uiCamera.GetComponent<UICamera>();
             main.mainCamera = mainCamera.camera;
+            main.loadLocalConf = true;
             systems.SetActive(true);
-            Host.Step(0.02f);
+            scene = new[] { systems, uiRoot, mainCamera };
+        }
 
-            LoginResponse login = null;
-            bool cityChanged = false;
-            Util.MsgListen<LoginResponse>((id, msg) =>
-            {
-                if ((login = msg as LoginResponse) == null)
-                    return false;
-                MessageMan.messageDesKey = login.secrit;
-                dispatcher.userId = login.role_id;
-                dispatcher.start();
-                Util.KAMain.GameServerLoggedIn = true;
-                Util.KAHero.setHeroNormalInfo(login.role_id, login.leader, login.role_name, login.sex, login.vocation);
-                Util.MsgSend(new EnterGameRequest { role_id = login.role_id });
-                return true;
-            });
-            Util.MsgListen<ChangeCityResponse>((id, msg) => cityChanged = true);
-            try
-            {
-                Assert.Equal(true, dispatcher.login("127.0.0.1", (ushort)server.TcpPort, "1", platform.platformId, "tester", string.Empty, string.Empty));
-                Stopwatch clock = Stopwatch.StartNew();
-                while (!cityChanged && clock.Elapsed < TimeSpan.FromSeconds(10))
-                {
-                    Host.Step(0.02f);
-                    Thread.Sleep(5);
-                }
+        public void Dispose()
+        {
+            // KAActivity never leaves SignalSlot: the session's achievements go with its scene.
+            Util.KAActivity.achievementId.Clear();
+            Util.KAMain.gameMsgDispatcher.stop();
+            MessageMan.messageDesKey = null;
+            MessageMan.sendMsgIds.Clear();
+            foreach (GameObject go in scene)
+                UnityEngine.Object.DestroyImmediate(go);
+            ConfMan.Release();
+            LaunchScene.ForgetCachedPaths();
+            server.Dispose();
+            Directory.Delete(root, true);
+        }
 
-                Assert.True(cityChanged);
-                Assert.True(Util.KAMain.GameServerLoggedIn && dispatcher.isConnected());
-                Assert.Equal(login.first_login, Util.KAPlayer.CreatePlayerTime);
-                Assert.Equal(login.leader, Util.KAHero.selfHero.hero_id);
-                Assert.Equal(10000, Util.KATokens.values[(int)KATokens.Type.GOLD]);
+        // Jobs 1, 2 and 7 (server list, login, main city): the login screen opens on the fetched list's server; a tap
+        // with no account typed gets the screen's prompt; the typed passport logs in (LoginResponse travels
+        // scrambled), enters the game, and the city's main panel shows the role, with the server's gold.
+        [Fact]
+        public void LoginScreenLogsInAndOpensTheCity()
+        {
+            StepUntil(() => Tappable("panel_login/_rootPanel/startPanel/btn_loginpage"));
+            Assert.Equal("Local(Smoothly)", Label("panel_login/_rootPanel/startPanel/btn_select_server/label"));
+
+            Tap("panel_login/_rootPanel/startPanel/btn_loginpage");
+            Assert.Equal("Please input your account.", Label("panel_notice/anchor_center/panel_notice_prompt/lab_text"));
+            Tap("panel_notice/anchor_center/panel_notice_prompt/btn_ok");
+            Type("panel_login/_rootPanel/startPanel/txt_username", "tester");
+            Tap("panel_login/_rootPanel/startPanel/btn_loginpage");
+            StepUntil(() => Find("panel_main/panel_token/labHeroName") != null);
+
+            Assert.Equal("Aldric", Label("panel_main/panel_token/labHeroName"));
+            Assert.True(Util.KAMain.GameServerLoggedIn && Util.KAMain.gameMsgDispatcher.isConnected());
+            Assert.Equal(SceneMan.SceneType.GaoKaCounty, Util.SceneMan.CurrentSceneType);
+            Assert.Equal(10000, Util.KATokens.values[(int)KATokens.Type.GOLD]);
+            Assert.Equal("tester", PlayerPrefs.GetString("last_username"));
+        }
+
+        // Job 3 (create role): a passport with no role gets error 1408 at login, and the create-player screen opens on the
+        // warrior (its description shows once his picture is asked for); OK sends the typed name with the warrior, logs in again with the same passport, enters the game and
+        // closes; the city shows the new role.
+        [Fact]
+        public void PassportWithoutRoleCreatesOneAndEntersTheGame()
+        {
+            StepUntil(() => Tappable("panel_login/_rootPanel/startPanel/btn_loginpage"));
+            Type("panel_login/_rootPanel/startPanel/txt_username", "newcomer");
+            Tap("panel_login/_rootPanel/startPanel/btn_loginpage");
+            StepUntil(() => Find("panel_createplayer/twnDetail/lab_part_1") != null && Label("panel_createplayer/twnDetail/lab_part_1") != "");
+
+            Type("panel_createplayer/inputName", "Brienne");
+            Tap("panel_createplayer/btnOK");
+            StepUntil(() => Find("panel_main/panel_token/labHeroName") != null && Find("panel_createplayer") == null);
+
+            Assert.Equal("Brienne", Label("panel_main/panel_token/labHeroName"));
+            Assert.Equal((KAHero.Sex.MALE, KAHero.Clazz.WARRIOR, KAHero.MALE_LEAD_ACTOR_ID), (Util.KAHero.sex, Util.KAHero.clazz, Util.KAHero.heroId));
+            Assert.True(Util.KAMain.GameServerLoggedIn);
+        }
+
+        // Frames in real time, for the answers that come over loopback HTTP and TCP.
+        static void StepUntil(Func<bool> done)
+        {
+            Stopwatch clock = Stopwatch.StartNew();
+            while (!done() && clock.Elapsed < TimeSpan.FromSeconds(20))
+            {
+                Host.Step(0.05f);
+                Thread.Sleep(2);
             }
-            finally
+            Assert.True(done());
+        }
+
+        // The active object at a path under the UI root, as the start's commands name it.
+        static GameObject Find(string path)
+        {
+            Transform at = GameObject.Find("UI Root (2D)").transform.Find(path);
+            return at != null && at.gameObject.activeInHierarchy ? at.gameObject : null;
+        }
+
+        static bool Tappable(string path)
+        {
+            GameObject go = Find(path);
+            return go != null && go.GetComponent<NGUIExtraControl>().Enable;
+        }
+
+        static string Label(string path)
+        {
+            return Find(path).GetComponent<UILabel>().text;
+        }
+
+        // What UICamera sends on a tap of the object (the start's click command), then a frame.
+        static void Tap(string path)
+        {
+            GameObject go = Find(path);
+            go.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
+            go.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
+            go.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+            Host.Step(0.05f);
+        }
+
+        static void Type(string path, string text)
+        {
+            Find(path).GetComponent<UIInput>().value = text;
+        }
+
+        // A scene text asset of start/Data/Scene, pointed at this server's list.
+        TextAsset SceneText(string file)
+        {
+            string text = File.ReadAllText(Path.Combine(DataDir(), "Scene", file)).Replace("http://127.0.0.1:7001", "http://127.0.0.1:" + server.HttpPort);
+            return AssetBundle.CreateFromMemoryImmediate(System.Text.Encoding.UTF8.GetBytes(text)).mainAsset as TextAsset;
+        }
+
+        static void CopyFolder(string from, string to)
+        {
+            foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
             {
-                dispatcher.stop();
-                MessageMan.messageDesKey = null;
-                MessageMan.sendMsgIds.Clear();
-                foreach (GameObject go in new[] { systems, uiRoot, mainCamera })
-                    UnityEngine.Object.DestroyImmediate(go);
-                server.Dispose();
-                Directory.Delete(persistent, true);
+                string target = Path.Combine(to, Path.GetRelativePath(from, file));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target, true);
             }
         }
 
-        // The start's data (start/Data): the i18n file KAMain.Awake reads and the platform settings.
+        // The start's data (start/Data): the scene's settings, the streaming assets and the shipped persistent files.
         static string DataDir([CallerFilePath] string thisFile = "")
         {
             return Path.Combine(Path.GetDirectoryName(thisFile), "..", "start", "Data");
