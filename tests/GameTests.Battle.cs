@@ -112,7 +112,7 @@ namespace Tests
             }
             Answer(man, 0, power);
             PlayerItemNotify tickets = new PlayerItemNotify();
-            tickets.items.Add(new Item { id = 61002, count = 5 });
+            tickets.items.Add(new Item { id = 61006, count = 5 });
             Answer(man, 0, tickets);
             Answer(man, 0, new PlayerImprestNotify { lv = 0 });
             // The city's token bar, which the battle screens hide and show again.
