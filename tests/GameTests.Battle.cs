@@ -96,6 +96,9 @@ namespace Tests
         // five sweep tickets: the player as the server stand-in makes him, some way into the game.
         BattleClockKept BattleScreens()
         {
+            // The launch's own start-up first (two seconds in, it opens the resource check's panel), so that it doesn't
+            // come up over the screens under test.
+            StepUntil(() => MobileUpdateVersonPanel.IsShowing() || MobileLoginPanel.IsShowing(), 400);
             LoadShippedConf();
             MessageMan man = Util.KAMain.GameMessageMan;
             BattleClockKept clock = new BattleClockKept();
@@ -222,48 +225,46 @@ namespace Tests
             Assert.Equal((3, 1), (dun.remainEnterCount(12001), dun.GetResetTimes(12002)));
         }
 
-        // Arena (job 14): the open answer sets the fights used, the cooldown end and the best rank (a fight is allowed);
-        // requestJJCBattleStart sends the team by slot; the server's battle start fills both formations from its sides
-        // (self_team 1: the player is blue) with the server's HP and skills; the battle answer uses the last fight, starts
-        // the cooldown and keeps the better (lower) rank as the best. The replay of the server's actions (without a scene).
+        // Arena (job 14) from the PVP menu: the arena button opens the arena panel, which asks for the arena; the open
+        // answer shows the rank, the fights left and the three opponents by rank (a fourth row stays hidden); the
+        // refresh button (no cooldown, fights left) asks for new opponents.
         [Fact]
-        public void ArenaOpenFightAndBattleStartFollowTheServer()
+        public void PvpMenuOpensTheArenaWithTheServersOpponents()
         {
-            using BattleClockKept clock = BattleWorld("23");
+            using BattleClockKept clock = BattleScreens();
+            UnityEngine.GameObject notices = AccountPanels();
             MessageMan man = Util.KAMain.GameMessageMan;
-            KAPVP pvp = Util.KAPVP;
-            Answer(man, 0, new JJCOpenResponse { fight_count = 4, best = 57, buy_cd = 2, buy_count = 1, battle_cd = BattleMillis(BattleNow.AddMinutes(-1)) });
-            Assert.True(pvp.canJJCChanglle());
-            Assert.Equal(57, pvp.BestJJCRank);
-
-            Dictionary<int, ClientHero> team = new Dictionary<int, ClientHero> { { 2, new ClientHero(Util.KAStorage.getArmyInfoByID(1001)) } };
-            Dictionary<int, ClientHero> enemies = new Dictionary<int, ClientHero> { { 4, new ClientHero { hero = new Hero { hero_id = 3999 } } } };
-            pvp.requestJJCBattleStart(12, 7007, team, enemies);
-            JJCBattleRequest request = BattleSent<JJCBattleRequest>(UGHeader.JJC_BATTLE);
-            Assert.Equal((12, 7007L, 1001, 2), (request.rank, request.roleid, request.team.unit.Single().hero.hero_id, request.team.unit[0].slot));
-            BattleStartNotify start = new BattleStartNotify { self_team = 1, battle_id = 88 };
-            start.red.Add(Battler(0, 2001, 900, 1000, 31));
-            start.blue.Add(Battler(2, 1001, 700, 800, 11));
-            Answer(man, 0, start);
-            Assert.Equal((700, 800, 11), (team[2].currentHP, team[2].maxHP, team[2].skills.Single().sid));
-            Assert.Equal((0, 2001), (enemies.Single().Key, enemies.Single().Value.hero.hero_id));
-
-            Answer(man, 0, new JJCBattleResponse { fight_count = 5, cur_rank = 12, battle_cd = BattleMillis(BattleNow.AddMinutes(10)) });
-            Assert.True(pvp.isJJCInCD);
-            Assert.False(pvp.canJJCChanglle());
-            Assert.Equal(12, pvp.BestJJCRank);
+            JJCOpenResponse open = new JJCOpenResponse { rank = 120, best = 97, fight_count = 1, battle_cd = BattleMillis(BattleNow.AddMinutes(-1)) };
+            foreach ((int rank, string name) in new[] { (118, "Brom"), (110, "Cyra"), (115, "Dax") })
+                open.unit.Add(new JJCUnit { rank = rank, role_name = name, lv = 28, headpic = 40901, defend = new com.tortemex.game.protocol.game.BattleTeam() });
+            // The server's answers to what the screens ask: the scarlet arenas (none open) and the arena.
+            System.Action answerPending = () =>
+            {
+                if (MessageMan.sendMsgIds.Contains((int)UGHeader.PVP_INFO))
+                    Answer(man, 0, new PVPInfoResponse());
+                while (MessageMan.sendMsgIds.Contains((int)UGHeader.JJC_OPEN))
+                    Answer(man, 0, open);
+                BattleWait(1f);
+            };
+            MobilePvPMenu menu = MobilePvPMenu.Show();
+            BattleWait(0.1f);
+            answerPending();
+            BattleTap(menu.btnJJC);
+            BattleWait(0.1f);
+            Assert.False(MobilePvPMenu.IsShowing());
+            MobileBattleArenaPanel arena = MobileBattleArenaPanel.Get();
+            BattleSent<JJCOpenRequest>(UGHeader.JJC_OPEN);
+            answerPending();
+            Assert.Equal(("120", "4/5"), (arena.m_labRankNum.text, arena.m_labChalliengeTimes.text));
+            List<MobileBattleArenaEnemyItem> rows = arena.m_gridParentEnemy.GetChildList().Select(t => t.GetComponent<MobileBattleArenaEnemyItem>()).ToList();
+            Assert.Equal(new[] { "Cyra", "Dax", "Brom" }, rows.Where(r => r.gameObject.activeSelf).Select(r => r.m_labName.text));
             man.OuputMessageDeque.Clear();
-
-            // The replay turns the server's actions to the player's view (Util.ServerToClient): the player's server team
-            // (here 1) is client team 0, the other team 1; the source's own buff ticks go apart from the hits.
-            com.tortemex.game.protocol.game.BattleAction served = new com.tortemex.game.protocol.game.BattleAction { bout = 2, team = 1, slot = 2, skill = 11 };
-            served.action.Add(new com.tortemex.game.protocol.game.BattleAction.Action { team = 0, slot = 0, type = com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_CHANGE_HP, param1 = -1200 });
-            served.action.Add(new com.tortemex.game.protocol.game.BattleAction.Action { team = 1, slot = 2, type = com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_BUFFACTION, param1 = 9 });
-            global::BattleAction seen = Util.ServerToClient(start.self_team, served);
-            Assert.Equal((0, 2, 11), (seen.SourceTeam, seen.SourceSlot, seen.skillID));
-            global::BattleAction.Action hit = seen.targetAction.Single();
-            Assert.Equal((1, 0, -1200, global::BattleAction.Action.ACTIONTYPE.ACTION_TYPE_CHANGE_HP), (hit.Team, hit.Slot, hit.Param1, hit.ActionType));
-            Assert.Equal((0, 2, 9), (seen.buffAction.Single().Team, seen.buffAction[0].Slot, seen.buffAction[0].Param1));
+            BattleTap(arena.m_btnRequest);
+            BattleSent<JJCRefreshRequest>(UGHeader.JJC_REFRESH);
+            arena.ThisHide();
+            BattleWait(0.1f);
+            DropAccountPanels(notices);
+            man.OuputMessageDeque.Clear();
         }
 
         // Scarlet arenas (job 15): the info answer opens the season and the evening window with entries left; a match
