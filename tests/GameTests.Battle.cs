@@ -92,7 +92,7 @@ namespace Tests
             return ch;
         }
 
-        // The shipped config, the server clock at BattleNow, the lead 40901 (level 30) with a second hero, a hundred stamina and
+        // The shipped config, the server clock at BattleNow, the lead 40901 (level 30), forty stamina and
         // five sweep tickets: the player as the server stand-in makes him, some way into the game.
         BattleClockKept BattleScreens()
         {
@@ -110,7 +110,7 @@ namespace Tests
             PlayerResourceNotify power = new PlayerResourceNotify();
             foreach (KATokens.Type started in new[] { KATokens.Type.POWER, KATokens.Type.SKILL_POINT })
             {
-                power.kv.Add(new KeyValue { key = (int)started, value = BattleMillis(BattleNow.AddHours(-10)) });
+                power.kv.Add(new KeyValue { key = (int)started, value = BattleMillis(BattleNow.AddHours(-4)) });
                 power.kv.Add(new KeyValue { key = (int)started + 1, value = BattleMillis(BattleNow) });
             }
             Answer(man, 0, power);
