@@ -148,7 +148,6 @@ namespace Tests
         public void ChapterScreensSweepTheHeroDungeonAndTakeTheChapterReward()
         {
             using BattleClockKept clock = BattleScreens();
-            UnityEngine.GameObject notices = AccountPanels();
             MessageMan man = Util.KAMain.GameMessageMan;
             KADungeon dun = Util.KADungeon;
             BattlePassPush((10101, 3, 1, 0), (10102, 1, 1, 0), (11101, 3, 1, 0));
@@ -190,39 +189,37 @@ namespace Tests
             man.OuputMessageDeque.Clear();
             BattleTap(chapter.dunChapRewardPanel.rewardBtns[2]);
             Assert.Empty(man.OuputMessageDeque);
+            Assert.Equal("dun star not enough!", Util.NGUIExtraMan.UINotice.GetComponentsInChildren<NGUIExtraNoticeBoard>(true).Last().getText());
             chapter.ThisHide();
             BattleWait(0.1f);
-            DropAccountPanels(notices);
         }
 
-        // Activity dungeons (job 13): type 2 dungeons count their entries over their activity (its codes); a group with
-        // times caps the passes of all its activities together, one without falls back to the dungeon's day limit.
-        // Activity dungeons are neither swept, auto-fought nor reset one by one; the group view's reset clears all codes.
+        // Activity dungeons (job 13) on their screen: the group of the day's trials comes first and shows the entries the
+        // group has left over all its dungeons' passes; a trial's icon opens its entry view, whose difficulty arrows step
+        // through its dungeons; once the group's entries are spent, entering says so.
         [Fact]
-        public void ActivityDungeonsShareTheirGroupsDailyEntries()
+        public void ActivityDungeonScreenCountsTheGroupsEntries()
         {
-            Conf.DungeonInfoConf dungeons = new Conf.DungeonInfoConf();
-            dungeons.dungeonInfoList.Add(BattleDungeonRow(12001, 2, 501, 2));
-            dungeons.dungeonInfoList.Add(BattleDungeonRow(12002, 2, 501, 2));
-            dungeons.dungeonInfoList.Add(BattleDungeonRow(12101, 2, 502, 2));
-            Conf.ActivityDungeonInfoConf acts = new Conf.ActivityDungeonInfoConf();
-            foreach ((int id, string codes, int group) in new[] { (501, "12001,12002,", 7), (502, "12101", 8) })
-                acts.activityDungeonInfoList.Add(new Conf.ActivityDungeonInfoConf.ActivityDungeonInfo
-                {
-                    id = id, partIds = codes, groupId = group, dayLimit = 2, actName = "", actBk = "", weekdays = "", start = "", end = "", tips = "",
-                    heroIds = "", actIcon = "", actNameIcon = "", recHeroes = "", dungeonSummonBeastID = ""
-                });
-            Conf.ActDunGroupInfoConf groups = new Conf.ActDunGroupInfoConf();
-            groups.actDunGroupInfoList.Add(new Conf.ActDunGroupInfoConf.ActDunGroupInfo { id = 7, times = 3, actDunIds = "501,x", icon = "", backIcon = "", name = "", descInfo = "" });
-            groups.actDunGroupInfoList.Add(new Conf.ActDunGroupInfoConf.ActDunGroupInfo { id = 8, times = 0, actDunIds = "502", icon = "", backIcon = "", name = "", descInfo = "" });
-            using BattleClockKept clock = BattleWorld("22", ("dungeon_info", dungeons), ("activity_dungeon", acts), ("activity_dungeon_group", groups));
-            KADungeon dun = Util.KADungeon;
-            BattlePassPush((12001, 3, 1, 0), (12002, 3, 1, 0), (12101, 3, 1, 0));
-            Assert.Equal((1, 1), (dun.remainEnterCount(12002), dun.remainEnterCount(12101)));
-            Assert.False(dun.canMopup(12001) || dun.canAutoFight(12001) || dun.canReset(12001));
-            dun.resetDun(12001);
-            dun.resetDun(12002);
-            Assert.Equal((3, 1), (dun.remainEnterCount(12001), dun.GetResetTimes(12002)));
+            using BattleClockKept clock = BattleScreens();
+            BattlePassPush((12001, 3, 1, 0), (12101, 3, 1, 0));
+            MobileActivityDun panel = MobileActivityDun.Show();
+            BattleWait(0.5f);
+            MobileActivityDunGroupView group = (MobileActivityDunGroupView)panel.mobileActDunPanels[(int)ActivityDunType.ACTIVITY_DUN_GROUP];
+            Assert.True(group.gameObject.activeSelf);
+            Assert.Equal(("1/3", "Three trials a day."), (group.labTotalTimes.text, group.labTips.text));
+            NGUIExtraIconButton2 gold = group.dunGroupGrid.GetChildList()[0].GetComponent<NGUIExtraIconButton2>();
+            Assert.Equal("501", gold.name);
+            BattleTap(gold);
+            BattleWait(0.2f);
+            MobileActivityDunDescView desc = (MobileActivityDunDescView)panel.mobileActDunPanels[(int)ActivityDunType.ACTIVITY_DUN];
+            Assert.True(desc.gameObject.activeSelf && !group.gameObject.activeSelf);
+            Assert.Equal("Easy gold.", desc.labTips.text);
+            BattlePassPush((12002, 0, 1, 0));
+            BattleTap(desc.btnEnterActivityDun);
+            Assert.Empty(Util.KAMain.GameMessageMan.OuputMessageDeque);
+            Assert.Equal("dun no enough times?", Util.NGUIExtraMan.UINotice.GetComponentsInChildren<NGUIExtraNoticeBoard>(true).Last().getText());
+            panel.ThisHide();
+            BattleWait(0.1f);
         }
 
         // Arena (job 14) from the PVP menu: the arena button opens the arena panel, which asks for the arena; the open
@@ -232,7 +229,6 @@ namespace Tests
         public void PvpMenuOpensTheArenaWithTheServersOpponents()
         {
             using BattleClockKept clock = BattleScreens();
-            UnityEngine.GameObject notices = AccountPanels();
             MessageMan man = Util.KAMain.GameMessageMan;
             JJCOpenResponse open = new JJCOpenResponse { rank = 120, best = 97, fight_count = 1, battle_cd = BattleMillis(BattleNow.AddMinutes(-1)) };
             foreach ((int rank, string name) in new[] { (118, "Brom"), (110, "Cyra"), (115, "Dax") })
@@ -263,7 +259,6 @@ namespace Tests
             BattleSent<JJCRefreshRequest>(UGHeader.JJC_REFRESH);
             arena.ThisHide();
             BattleWait(0.1f);
-            DropAccountPanels(notices);
             man.OuputMessageDeque.Clear();
         }
 
