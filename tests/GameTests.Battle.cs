@@ -224,8 +224,8 @@ namespace Tests
         }
 
         // Arena (job 14) from the PVP menu: the arena button opens the arena panel, which asks for the arena; the open
-        // answer shows the rank, the fights left and the three opponents by rank (a fourth row stays hidden); the
-        // refresh button (no cooldown, fights left) asks for new opponents.
+        // answer shows the rank, the fights left and the three opponents by rank; the refresh button (no cooldown,
+        // fights left) asks for new opponents; a fight's answer starts the cooldown and may better the best rank.
         [Fact]
         public void PvpMenuOpensTheArenaWithTheServersOpponents()
         {
@@ -258,6 +258,10 @@ namespace Tests
             man.OuputMessageDeque.Clear();
             BattleTap(arena.m_btnRequest);
             BattleSent<JJCRefreshRequest>(UGHeader.JJC_REFRESH);
+            // A fight's answer uses the last fight, starts the cooldown and keeps the better (lower) rank as the best.
+            Answer(man, 0, new JJCBattleResponse { fight_count = 5, cur_rank = 96, battle_cd = BattleMillis(BattleNow.AddMinutes(10)) });
+            Assert.True(Util.KAPVP.isJJCInCD && !Util.KAPVP.canJJCChanglle());
+            Assert.Equal(96, Util.KAPVP.BestJJCRank);
             arena.ThisHide();
             BattleWait(0.1f);
             man.OuputMessageDeque.Clear();
