@@ -224,8 +224,8 @@ namespace Tests
         }
 
         // Arena (job 14) from the PVP menu: the arena button opens the arena panel, which asks for the arena; the open
-        // answer shows the rank, the fights left and the three opponents by rank; the refresh button (no cooldown,
-        // fights left) asks for new opponents; a fight's answer starts the cooldown and may better the best rank.
+        // answer shows the rank, the fights left and the three opponents by rank; an opponent's row opens his card; the
+        // log button asks for the fights (none yet); the refresh button (no cooldown, fights left) asks for new opponents; a fight's answer starts the cooldown and may better the best rank.
         [Fact]
         public void PvpMenuOpensTheArenaWithTheServersOpponents()
         {
@@ -255,6 +255,21 @@ namespace Tests
             Assert.Equal(("120", "4/5"), (arena.m_labRankNum.text, arena.m_labChalliengeTimes.text));
             List<MobileBattleArenaEnemyItem> rows = arena.m_gridParentEnemy.GetChildList().Select(t => t.GetComponent<MobileBattleArenaEnemyItem>()).ToList();
             Assert.Equal(new[] { "Cyra", "Dax", "Brom" }, rows.Where(r => r.gameObject.activeSelf).Select(r => r.m_labName.text));
+            BattleTap(rows[0]);
+            MobileBattleArenaEnemyDetailPanel card = MobileBattleArenaEnemyDetailPanel.Get();
+            Assert.Equal(("Cyra", "110", "28"), (card.m_labName.text, card.m_labRank.text, card.m_labLV.text));
+            card.ThisHide();
+            BattleWait(0.1f);
+            man.OuputMessageDeque.Clear();
+            BattleTap(arena.m_btnBattleLog);
+            BattleWait(0.1f);
+            BattleSent<JJCLogListRequest>(UGHeader.JJC_LOG_LIST);
+            Answer(man, 0, new JJCLogListResponse());
+            BattleWait(0.2f);
+            MobileBattleArenaHistoryListPanel history = MobileBattleArenaHistoryListPanel.Get();
+            Assert.True(history.m_labListNull.gameObject.activeInHierarchy);
+            history.ThisHide();
+            BattleWait(0.1f);
             man.OuputMessageDeque.Clear();
             BattleTap(arena.m_btnRequest);
             BattleSent<JJCRefreshRequest>(UGHeader.JJC_REFRESH);
