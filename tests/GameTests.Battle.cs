@@ -223,7 +223,7 @@ namespace Tests
             BattleWait(0.1f);
         }
 
-        // Arena (job 14) from the PVP menu: the arena button opens the arena panel, which asks for the arena; the open
+        // Arena (job 14) from the PVP menu: the mine's button says the level it opens at; the arena button opens the arena panel, which asks for the arena; the open
         // answer shows the rank, the fights left and the three opponents by rank; an opponent's row opens his card; the
         // log button asks for the fights (none yet); the refresh button (no cooldown, fights left) asks for new opponents; a fight's answer starts the cooldown and may better the best rank.
         [Fact]
@@ -246,6 +246,8 @@ namespace Tests
             MobilePvPMenu menu = MobilePvPMenu.Show();
             BattleWait(0.1f);
             answerPending();
+            BattleTap(menu.btnMine);
+            Assert.Equal("need Lv.32open", Util.NGUIExtraMan.UINotice.GetComponentsInChildren<NGUIExtraNoticeBoard>(true).Last().getText());
             BattleTap(menu.btnJJC);
             BattleWait(0.1f);
             Assert.False(MobilePvPMenu.IsShowing());
