@@ -84,7 +84,10 @@ namespace Tests
             Host.Step(0.01f);
         }
 
-        // The request the panel queued last (the launch scene's dispatcher stays unconnected).
+        // The request the panel queued last (the launch scene's dispatcher stays unconnected), read as the server
+        // stand-in reads it (the message classes' own contract).
+        static readonly ProtoBuf.Meta.RuntimeTypeModel serverModel = ProtoBuf.Meta.RuntimeTypeModel.Create();
+
         static T Sent<T>() where T : class
         {
             MessagePackage sent = Util.KAMain.GameMessageMan.OuputMessageDeque.Last.Value;
@@ -92,42 +95,55 @@ namespace Tests
             MemoryStream wire = new MemoryStream();
             Util.KAMain.GameMessageMan.build(sent, ref wire);
             byte[] bytes = wire.ToArray();
-            return (T)MessageMan.GameSerializer.Deserialize(new MemoryStream(bytes, 5, bytes.Length - 5), null, typeof(T));
+            byte[] body = bytes.Skip(5).ToArray();
+            if (bytes[4] != 0)
+                body = ValvoLix.Roc.QuickLZ.decompress(body);
+            return (T)serverModel.Deserialize(new MemoryStream(body), null, typeof(T));
         }
 
-        // Job 20 (hero level, quality, star, skills): KAStorage's checks against the hero tables (level cap at the
-        // leader's level and its exp row, soul cost of the next star, full equipment to promote, skills at the hero's
-        // level) and the answers to UpStar / UpQuality / UpSkill that change the hero in the roster.
+        // Job 20 (hero level): a hero card of the pack opens the army panel on that hero; its level button opens the exp
+        // panel, where a tap on an exp potion uses one (the hero's exp rises at once) and sends the level-up; the hero's
+        // new state comes back in the exp push. The lead actor's level button only tells that he takes no exp items.
         [Fact]
-        public void HeroUpgradeAnswersChangeTheRosterAsTheChecksAllow()
+        public void ExpPotionsLevelAHeroFromItsArmyPanel()
         {
-            LoadTables("120", ("mob_hero", new Conf.MobHeroConf { mobHeroList = { new Conf.MobHeroConf.MobHeroInfo { id = 2001, name = "Brannoc", star = 1, spid = 62001, star2 = 10, star3 = 20 } } }),
-                ("mob_levelup", new Conf.MobLevelUpConf { mobLevelUpList = { new Conf.MobLevelUpConf.MobLevelUpInfo { id = 10, exp = 100, leaderExp = 100 } } }));
-            KAStorage storage = Util.KAStorage;
+            LoadShippedConf();
             MessageMan man = Util.KAMain.GameMessageMan;
-            Util.KAHero.setHeroNormalInfo(9001, 1001, "Aldric", 1, 2);
-            PushHeroes(new Hero { hero_id = 1001, lv = 10 }, RosterHero(2001, 10, 2, 1, 63001, (11, 10), (0, 0)));
-            PushItems((62001, 15));
-            Hero hero = storage.getArmyInfoByID(2001);
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            PushHeroes(RosterHero(40901, 2, 1, 1, 0), RosterHero(10101, 1, 1, 1, 0));
+            PushItems((61001, 3));
+            GameObject panels = AccountPanels();
+            try
+            {
+                MobileHeroPack.Show();
+                Host.Step(0.01f);
+                Assert.Equal(new[] { "Aldric", "Brannoc" }, RowTexts("panel_hero_pack/packGrid1", "labHeroName"));
+                Click("panel_hero_pack/packGrid1/hero_1/btnHeroCard");
+                for (int i = 0; i < 50; i++)
+                    Host.Step(0.02f); // the army panel sets up its parts over a few tenths of a second
+                Assert.Equal("0/100", Text("panel_army/labExp"));
 
-            Assert.True(storage.canArmyLevelUp(2001));
-            Answer(man, 0, new PlayerHeroExpNotify { hero_id = 2001, lv = 10, exp = 100 });
-            Assert.False(storage.canArmyLevelUp(2001));
-
-            Assert.True(storage.canStarUp(2001));
-            Answer(man, 0, new UpStarResponse { hero_id = 2001, star = 2 });
-            Assert.False(storage.canStarUp(2001));
-
-            // Promotion takes the equipment and brings a new skill into the empty slot.
-            Assert.True(storage.canStageUp(2001));
-            Answer(man, 0, new UpQualityResponse { hero_id = 2001, skill_id = 12 });
-            Assert.Equal(3, hero.qua);
-            Assert.False(storage.canStageUp(2001));
-            Assert.Equal(new[] { 11, 12 }, hero.skills.Select(s => s.sid));
-
-            Assert.Equal(new[] { 11 }, storage.canLvUpSkills(2001));
-            Answer(man, 0, new UpSkillResponse { hero_id = 2001, skill_id = 12 });
-            Assert.Equal(new[] { 10, 2 }, hero.skills.Select(s => s.lv));
+                Click("panel_army/btnLvUp");
+                Assert.Equal("Small exp potion", Text("panel_hero_exp_up/gridExpItem/item_0/txt0"));
+                Click("panel_hero_exp_up/gridExpItem/item_0");
+                UpLevelRequest up = Sent<UpLevelRequest>();
+                Assert.Equal((10101, 61001, 1), (up.hero_id, up.item.id, up.item.count));
+                Assert.Equal("2", Text("panel_hero_exp_up/gridExpItem/item_0/txt2"));
+                Answer(man, 0, new UpLevelResponse { hero_id = 10101 });
+                Answer(man, 0, new PlayerHeroExpNotify { hero_id = 10101, lv = 1, exp = 20 });
+                Click("panel_hero_exp_up/btnOnClose");
+                StepUntil(() => Ui("panel_army") != null, 100);
+                Assert.Equal("20/100", Text("panel_army/labExp"));
+            }
+            finally
+            {
+                MobileHeroExpUp.Hide();
+                MobileArmy.Hide();
+                MobileHeroPack.Hide();
+                StepUntil(() => Ui("panel_hero_exp_up") == null && Ui("panel_army") == null && Ui("panel_hero_pack") == null, 100);
+                DropAccountPanels(panels);
+                man.OuputMessageDeque.Clear();
+            }
         }
 
         // Job 21 (equip): KAStorage offers the empty slots' stage items the hero owns and is high enough for; the
@@ -411,6 +427,8 @@ namespace Tests
             Answer(man, 0, new PlayerResourceNotify { kv = { new KeyValue { key = (int)KATokens.Type.GOLD, value = 10000 } } });
             Answer(man, 0, new PlayerImprestNotify { lv = 0 });
             PushItems((61005, 0));
+            // Unity fills a behaviour's [Serializable] fields itself; the launch scene's KAUnion holds no union (level 0).
+            Util.KAUnion.unionInfo = Util.KAUnion.unionInfo ?? new UnionInfo();
             GameObject panels = AccountPanels();
             try
             {

@@ -15,6 +15,9 @@ namespace GameServer
         public readonly Dictionary<int, List<int>> shopGoods = new Dictionary<int, List<int>>();
         public readonly Dictionary<int, HashSet<int>> shopBought = new Dictionary<int, HashSet<int>>();
         public readonly Dictionary<int, int> shopRefreshes = new Dictionary<int, int>();
+        /// <summary>The heroes won besides the lead, and the recruit draws so far (they take the recruit items in turn).</summary>
+        public readonly Dictionary<int, Hero> heroes = new Dictionary<int, Hero>();
+        public int draws;
     }
 
     public sealed partial class Server
@@ -34,6 +37,15 @@ namespace GameServer
         static readonly int[] StartGoods = { 1, 2, 3 }, RefreshCost = { 10, 20 };
         // item_base rows: sale prices (basePrice), and what a used item gives (stype 6: stamina, stype 5: its value in gold).
         static readonly Dictionary<int, int> ItemPrice = new Dictionary<int, int> { { 61001, 10 }, { 61002, 50 }, { 61003, 20 }, { 61004, 100 }, { 61005, 500 } };
+        // Exp potions' exp (item_base baseValue); a level takes 100 exp a level (mob_levelup), up to the lead's level (1 here).
+        static readonly Dictionary<int, int> PotionExp = new Dictionary<int, int> { { 61001, 20 }, { 61002, 50 } };
+        const int LeadLevel = 1;
+        // hero_recruit_item rows: a draw's item (a hero card, or a count of an item); hero_recruit rows: one draw's price.
+        static readonly int[][] RecruitItems = { new[] { 10101, 1 }, new[] { 10102, 1 }, new[] { 61001, 2 } };
+        // Hero cards and their soul stones (mob_hero spid); a card of an owned hero comes as soul stones (hero_card_to_debris).
+        static readonly Dictionary<int, int> HeroCards = new Dictionary<int, int> { { 10101, 62101 }, { 10102, 62102 } };
+        const int CardStones = 10;
+        const int GoldDrawCost = 2000, DiamondDrawCost = 50;
         static readonly Dictionary<int, int[]> ItemGives = new Dictionary<int, int[]> { { 61003, new[] { Power, 30 } }, { 61004, new[] { Gold, 5000 } } };
 
         partial void handleHeroes(Session session, UGHeader id, byte[] body, ref bool handled)
@@ -52,6 +64,17 @@ namespace GameServer
                     break;
                 case UGHeader.ITEM_USE:
                     onItemUse(session, p, decode<ItemUseRequest>(body).id);
+                    handled = true;
+                    break;
+                case UGHeader.HERO_UPGRADE_LEVEL:
+                    onUpLevel(session, p, decode<UpLevelRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.LOTTERY_GOLD_FREE:
+                case UGHeader.LOTTERY_GOLD:
+                case UGHeader.LOTTERY_DIAMOND_FREE:
+                case UGHeader.LOTTERY_DIAMOND:
+                    onDraw(session, p, id);
                     handled = true;
                     break;
                 case UGHeader.SHOP_DETAIL:
@@ -246,6 +269,81 @@ namespace GameServer
             send(session, items);
             send(session, resources);
             send(session, new ItemUseResponse());
+        }
+    
+        // A level-up with exp potions (the client has counted them on already): the potions go, the response closes the
+        // client's count, and the hero's new level and exp come in the exp push.
+        void onUpLevel(Session session, Player p, UpLevelRequest req)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            PlayerHeroExpNotify state = new PlayerHeroExpNotify { hero_id = req.hero_id };
+            lock (players)
+            {
+                int count;
+                p.items.TryGetValue(req.item.id, out count);
+                p.items[req.item.id] = count - req.item.count;
+                items.items.Add(new Item { id = req.item.id, count = count - req.item.count });
+                Hero hero = p.heroes[req.hero_id];
+                hero.exp += PotionExp[req.item.id] * req.item.count;
+                while (hero.exp >= hero.lv * 100 && hero.lv < LeadLevel)
+                    hero.exp -= hero.lv++ * 100;
+                hero.exp = Math.Min(hero.exp, hero.lv * 100);
+                state.lv = hero.lv;
+                state.exp = hero.exp;
+            }
+            send(session, items);
+            send(session, new UpLevelResponse { hero_id = req.hero_id });
+            send(session, state);
+        }
+
+        // A recruit draw: its price (free draws cost nothing), then the next recruit item in turn: a hero card not yet
+        // owned comes as a new hero, anything else as items.
+        void onDraw(Session session, Player p, UGHeader id)
+        {
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            HeroGetNotify heroes = new HeroGetNotify();
+            PlayerItemNotify items = new PlayerItemNotify();
+            int lid;
+            lock (players)
+            {
+                int key = id == UGHeader.LOTTERY_GOLD ? Gold : id == UGHeader.LOTTERY_DIAMOND ? Diamond : 0;
+                if (key != 0)
+                {
+                    p.resources[key] -= key == Gold ? GoldDrawCost : DiamondDrawCost;
+                    resources.kv.Add(new KeyValue { key = key, value = p.resources[key] });
+                }
+                lid = p.draws++ % RecruitItems.Length + 1;
+                int[] got = RecruitItems[lid - 1];
+                if (HeroCards.ContainsKey(got[0]) && !p.heroes.ContainsKey(got[0]))
+                {
+                    Hero hero = new Hero { hero_id = got[0], lv = 1, qua = 1, star = 1 };
+                    for (int i = 0; i < 6; i++)
+                        hero.equips.Add(new Hero.Equip());
+                    for (int i = 0; i < 3; i++)
+                        hero.talents.Add(new Hero.Talent());
+                    p.heroes[got[0]] = hero;
+                    heroes.hero.Add(hero);
+                }
+                else
+                {
+                    int item = HeroCards.ContainsKey(got[0]) ? HeroCards[got[0]] : got[0];
+                    int count;
+                    p.items.TryGetValue(item, out count);
+                    p.items[item] = count + (item == got[0] ? got[1] : CardStones);
+                    items.items.Add(new Item { id = item, count = p.items[item] });
+                }
+            }
+            if (resources.kv.Count > 0)
+                send(session, resources);
+            if (heroes.hero.Count > 0)
+                send(session, heroes);
+            if (items.items.Count > 0)
+                send(session, items);
+            Card card = new Card { lid = lid };
+            if (id == UGHeader.LOTTERY_GOLD_FREE) send(session, new GoldFreeLotteryResponse { card = card });
+            else if (id == UGHeader.LOTTERY_GOLD) send(session, new GoldLotteryResponse { card = card });
+            else if (id == UGHeader.LOTTERY_DIAMOND_FREE) send(session, new DiaFreeLotteryResponse { card = card });
+            else send(session, new DiaLotteryResponse { card = card });
         }
     }
 }
