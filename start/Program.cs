@@ -273,7 +273,8 @@ namespace Start
             systems.SetActive(true);
         }
 
-        // What a loaded scene gives the serialized fields left unset: "" for a string, an empty array or list.
+        // What a loaded scene gives the serialized fields left unset: "" for a string, an empty array or list, a
+        // [Serializable] class's own new object.
         static void SceneDefaults(object component)
         {
             for (Type type = component.GetType(); type != typeof(MonoBehaviour); type = type.BaseType)
@@ -288,6 +289,8 @@ namespace Start
                     else if (t.IsArray && t.GetArrayRank() == 1)
                         field.SetValue(component, Array.CreateInstance(t.GetElementType(), 0));
                     else if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>))
+                        field.SetValue(component, Activator.CreateInstance(t));
+                    else if (t.IsClass && t.IsDefined(typeof(SerializableAttribute), false) && !typeof(UnityEngine.Object).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null)
                         field.SetValue(component, Activator.CreateInstance(t));
                 }
         }

@@ -66,6 +66,7 @@ namespace GameServer
         {
             Player p = session.player;
             if (p == null) return;
+            bool answeredElsewhere = handled;
             handled = true;
             switch (id)
             {
@@ -158,7 +159,7 @@ namespace GameServer
                         sendError(session, id, ErrorCodeUsed);
                     break;
                 default:
-                    handled = false;
+                    handled = answeredElsewhere;
                     break;
             }
         }

@@ -48,6 +48,7 @@ namespace GameServer
             Player p = session.player;
             if (p == null)
                 return;
+            bool answeredElsewhere = handled;
             handled = true;
             switch (id)
             {
@@ -197,7 +198,7 @@ namespace GameServer
                     send(session, new UnionQuitResponse());
                     break;
                 default:
-                    handled = false;
+                    handled = answeredElsewhere;
                     break;
             }
         }
