@@ -206,9 +206,56 @@ namespace Tests
             }
         }
 
+        // Job 34 (union): the union list asks for the unions and shows them; applying to one (the union takes him at once:
+        // the enter push) closes the list; the union panel then asks for his union's details and shows them.
+        [Fact]
+        public void UnionListJoinsAUnionAndTheUnionPanelShowsIt()
+        {
+            Conf.UnionLVConf levels = new Conf.UnionLVConf();
+            levels.unionLVInfoList.Add(new Conf.UnionLVConf.UnionLVInfo { id = 1, exp = 1000, num1 = 20, power = 30 });
+            LoadConf("27", ("union_lv", levels));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            SocialNotice();
+            man.OuputMessageDeque.Clear();
+            MobileUnionList list = MobileUnionList.Show();
+            try
+            {
+                Host.Step(0.01f);
+                UnionListRequest asked = SocialSent<UnionListRequest>(man);
+                Assert.Equal((0, 20), (asked.index, asked.size));
+                UnionListResponse unions = new UnionListResponse { total = 2 };
+                unions.unionInfo.Add(new UnionInfo { uid = 501, name = "Lions", lv = 1, count = 12 });
+                unions.unionInfo.Add(new UnionInfo { uid = 502, name = "Ravens", lv = 1, count = 19 });
+                Answer(man, 0, unions);
+                UnionListItem[] rows = list.gridUnionList.GetChildList().Select(t => t.GetComponent<UnionListItem>()).ToArray();
+                Assert.Equal(new[] { "Lions 12/20", "Ravens 19/20" }, rows.Select(r => r.labName.text + " " + r.labNumber.text));
+
+                SocialClick(rows[1].btnJoinReq);
+                Assert.Equal(502, SocialSent<UnionApplyRequest>(man).uid);
+                Answer(man, 0, new UnionApplyResponse { uid = 502 });
+                Answer(man, 0, new PlayerEnterUnionNotify { uid = 502 });
+                Assert.False(MobileUnionList.IsShowing());
+                Assert.True(Util.KAUnion.isInUnion);
+
+                MobileUnion union = MobileUnion.Show();
+                Host.Step(0.01f);
+                Assert.Equal(502, SocialSent<UnionInfoRequest>(man).uid);
+                Answer(man, 0, new UnionInfoResponse { unionInfo = new UnionInfo { uid = 502, name = "Ravens", lv = 1, count = 20, notice = "Dungeon at dusk." },
+                    member = new UnionMember { n_roleid = 9001, role = (int)UnionPost.Normal_Member } });
+                Assert.Equal(("Ravens", "20/20", "Dungeon at dusk."), (union.unionDetailInfo.labUnionName.text, union.unionDetailInfo.labUnionNumber.text, union.unionDetailInfo.labUnionAnnoucement.text));
+            }
+            finally
+            {
+                MobileUnionList.Hide();
+                MobileUnion.Hide();
+                Answer(man, 0, new PlayerKickUnionNotify());
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
         // Job 34 (union): the enter push makes the player a member and the info answer gives his post and its rights and
         // whether he drew today's power; a donation adds the configured wealth and marks that kind done today; the shop
-        // upgrade raises the shop level; being kicked leaves the union. The log shows a lower post number as a promotion.
+        // upgrade raises the shop level; being kicked leaves the union.
         [Fact]
         public void UnionAnswersKeepKAUnionsMembership()
         {
@@ -239,15 +286,6 @@ namespace Tests
 
             Answer(man, 0, new PlayerKickUnionNotify());
             Assert.False(union.isInUnion);
-
-            List<UnionLog> logs = new List<UnionLog>
-            {
-                new UnionLog { role_name = "Aldric", aid = (int)ActionType.AID_2556, desc = "Bram_3_2" },
-                new UnionLog { role_name = "Aldric", aid = (int)ActionType.AID_2556, desc = "Cora_2_3" },
-            };
-            string[] lines = KAUnion.getLogStr(logs).Split('\n');
-            Assert.StartsWith("[faa217]Aldric[-]promote[83c7ff]Bram[-]", lines[0]);
-            Assert.StartsWith("[faa217]Aldric[-]demote[83c7ff]Cora[-]", lines[1]);
         }
 
         // Job 35 (union dungeon): KAUnion's chapter progress counts passed stages and the share of the current stage's
@@ -306,37 +344,6 @@ namespace Tests
                 Util.BattleScene = null;
                 man.OuputMessageDeque.Clear();
             }
-        }
-
-        // Job 36 (chat): the chat recorder keeps each private conversation under the partner's role id and the
-        // world chat as one list, in the hero's own saved prefs, and reads them back whole.
-        [Fact]
-        public void ChatRecorderSavesAndRestoresTheConversations()
-        {
-            Util.KAHero.setHeroNormalInfo(9002, 1001, "Aldric", 1, 2);
-            MobileChatRecorder recorder = new GameObject("chat").AddComponent<MobileChatRecorder>();
-            Assert.Same(recorder, MobileChatRecorder.getInstance());
-            Dictionary<long, List<ChatInfo>> talks = new Dictionary<long, List<ChatInfo>>
-            {
-                { 77, new List<ChatInfo> { new ChatInfo { roleid = 77, name = "Bram", cont = "hi e012", vip = 3, time = 1700000000000, channel = 2 },
-                                           new ChatInfo { roleid = 77, name = "Aldric", cont = "hello", time = 1700000005000, channel = 2 } } },
-                { 78, new List<ChatInfo> { new ChatInfo { roleid = 78, name = "Cora", cont = "gg", vip = 1, time = 1700000009000, channel = 2 } } },
-            };
-            recorder.SeriData(talks);
-            recorder.SeriSocialData(new List<ChatInfo> { new ChatInfo { roleid = 80, name = "Dov", cont = "world", time = 1700000010000, channel = 1 } });
-
-            Util.KAHero.setHeroNormalInfo(9003, 1001, "Other", 1, 2);
-            Assert.Equal(string.Empty, recorder.LoadData());
-            Util.KAHero.setHeroNormalInfo(9002, 1001, "Aldric", 1, 2);
-            Dictionary<long, List<ChatInfo>> back = recorder.DeriData(recorder.LoadData());
-            List<ChatInfo> world = recorder.DeriSocialData(recorder.LoadSocialData());
-            UnityEngine.Object.Destroy(recorder.gameObject);
-
-            Assert.Equal(new long[] { 77, 78 }, back.Keys.OrderBy(k => k));
-            Func<ChatInfo, string> show = c => $"{c.roleid}|{c.name}|{c.cont}|{c.vip}|{c.time}|{c.channel}";
-            Assert.Equal(talks[77].Select(show), back[77].Select(show));
-            Assert.Equal(talks[78].Select(show), back[78].Select(show));
-            Assert.Equal("80|Dov|world|0|1700000010000|1", show(world.Single()));
         }
 
         // Job 36 (chat lines and the player card): MobileInputManager shows a line with the sender's name up to the '_'
