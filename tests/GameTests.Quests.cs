@@ -200,6 +200,46 @@ namespace Tests
             Assert.True(activity.has7RewardToGet());
         }
 
+        // Job 45 (daily sign-in): the sign panel (from its view) lays out the month's days of the shipped rows and rings
+        // the next one; a tap on it claims it, the answer counts the day, and a second tap on a VIP day below that VIP
+        // level brings the panel's own prompt instead of a claim.
+        [Fact]
+        public void SignPanelClaimsTheRingedDayAndAsksForVipOnTheDouble()
+        {
+            using QuestClock clock = new QuestClock();
+            clock.At(new DateTime(2026, 12, 13, 12, 0, 0));
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new SignNotify());
+            Answer(man, 0, new PlayerLoginVONotify { day = 1 });
+            Answer(man, 0, new PlayerImprestNotify());
+            ClearSent();
+            MobileSignPanel panel = MobileSignPanel.Show();
+            try
+            {
+                StepUntil(() => panel.m_gridParent.GetChildList().Count == 3);
+                MobileSignItem day1 = panel.m_gridParent.transform.Find("1").GetComponent<MobileSignItem>();
+                Assert.True(day1.m_sprRing.gameObject.activeSelf);
+                Assert.False(panel.m_gridParent.transform.Find("2").GetComponent<MobileSignItem>().m_sprRing.gameObject.activeSelf);
+                QuestClick(day1.m_btnSign);
+                Assert.Equal(1, Assert.Single(Sent<ActiveRewardRequest>(man)).index);
+                ClearSent();
+                Answer(man, 0, new ActiveRewardResponse { count = 1, last_sign = Util.KAMain.serverTime, flag = 0, reward = new Reward() });
+                Assert.Equal("1", panel.m_labTotalSignTimes.transform.Find("lab_cnt").GetComponent<UILabel>().text);
+                UnityEngine.Object.DestroyImmediate(UnityEngine.Object.FindObjectOfType<MObileNoticePromptItem>().gameObject);
+                QuestClick(day1.m_btnSign);
+                Assert.Empty(Sent<ActiveRewardRequest>(man));
+                Assert.Single(Util.NGUIExtraMan.UINotice.GetComponentsInChildren<NGUIExtraNoticePrompt>(true));
+                Util.NGUIExtraMan.UINotice.hidePrompt();
+            }
+            finally
+            {
+                MobileSignPanel.Hide();
+                Host.Step(0.01f);
+                ClearSent();
+            }
+        }
+
         // Job 45 (sign-in, online reward, closed-beta sign): today's sign-in leaves the VIP double claim open only for
         // the VIP level the day asks; a new day's online reward restarts; the closed beta counts unsigned days.
         [Fact]
@@ -341,28 +381,43 @@ namespace Tests
             Assert.True(Util.KAPlayer.canGetSalary());
         }
 
-        // Job 48 (redeem code): the code panel's OK button sends the typed code with REDEEM_CODE_USE.
+        // A click as UICamera gives it: press, release, click.
+        static void QuestClick(Component target)
+        {
+            target.gameObject.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
+            target.gameObject.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
+            target.gameObject.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+        }
+
+        // Job 48 (redeem code): the code panel (from its view) refuses an empty input and sends the typed code; the
+        // answer's reward closes it.
         [Fact]
         public void RedeemCodePanelSendsTheTypedCode()
         {
             MessageMan man = Util.KAMain.GameMessageMan;
-            GameObject go = new GameObject("panel_activation_code");
-            go.SetActive(false);
-            MobileActivationCode panel = go.AddComponent<MobileActivationCode>();
-            panel.btnOk = QuestPart<UIButton>(go, "btn_ok");
-            panel.btnClose = QuestPart<UIButton>(go, "btn_close");
-            panel.inputActivationCode = QuestPart<UIInput>(go, "input");
-            panel.labActivationCode = QuestPart<UILabel>(go, "lab");
-            go.SetActive(true);
-            panel.labActivationCode.text = "SPRING-2026";
-            EventDelegate.Execute(panel.btnOk.onClick);
-            UnityEngine.Object.DestroyImmediate(go);
-            MessagePackage sent = man.OuputMessageDeque.Last.Value;
-            man.OuputMessageDeque.Clear();
-            Assert.Equal((int)UGHeader.REDEEM_CODE_USE, sent.minorId);
-            // Bodies from 11 bytes on leave QuickLZ-packed; the package unpacks its own.
-            sent.decompress();
-            Assert.Equal("SPRING-2026", ((RedeemCodeUseRequest)MessageMan.GameSerializer.Deserialize(new MemoryStream(sent.data), null, typeof(RedeemCodeUseRequest))).code);
+            LoadShippedConf();
+            ClearSent();
+            try
+            {
+                MobileActivationCode panel = MobileActivationCode.Show();
+                Host.Step(0.01f);
+                QuestClick(panel.btnOk);
+                Assert.Empty(Sent<RedeemCodeUseRequest>(man));
+                Assert.Equal("Please input activation code", Util.NGUIExtraMan.UINotice.GetComponentInChildren<NGUIExtraNoticeBoard>().getText());
+                panel.inputActivationCode.value = "SPRING-2026";
+                QuestClick(panel.btnOk);
+                Assert.Equal("SPRING-2026", Assert.Single(Sent<RedeemCodeUseRequest>(man)).code);
+                Answer(man, 0, new RedeemCodeUseResponse { reward = "50002_5" });
+                Host.Step(0.01f);
+                Assert.False(MobileActivationCode.IsShowing());
+                MObileNoticePromptItem prompt = UnityEngine.Object.FindObjectOfType<MObileNoticePromptItem>();
+                Assert.Equal("5", Assert.Single(prompt.gridItem.GetChildList()).GetComponent<NGUIExtraIconButton2>().txtLayers[0].lab.text);
+                UnityEngine.Object.DestroyImmediate(prompt.gameObject);
+            }
+            finally
+            {
+                ClearSent();
+            }
         }
 
         // Job 49 (circus mini-games, messages): the circus view asks for the day's attempts when it starts; the answer

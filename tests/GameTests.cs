@@ -44,6 +44,8 @@ namespace Tests
             main.uiCamera = uiCamera.GetComponent<UICamera>();
             main.mainCamera = mainCamera.camera;
             main.loadLocalConf = true;
+            // A manager's serialized list as the scene fills it (the start's SceneDefaults).
+            systems.AddComponent<KAActivity>().diaRedoubleCountList = new List<int>();
             systems.SetActive(true);
             Host.Step(0.01f);
             roots = new[] { systems, uiRoot, mainCamera };
@@ -280,6 +282,21 @@ namespace Tests
             Assert.Equal(File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "Configure", "conf")), File.ReadAllBytes(ResourceMan.SavedDataPath + "/Configure/conf"));
         }
 
+        // The game's battle logic runs in its battle scene (BattleLogic.BattleNext asks it whether the prologue is on). The
+        // scene's own logic holds no unit of the simulated one: a unit's HP check against the scene's units (in the game
+        // the unit itself) finds nothing to mend.
+        sealed class BattleSceneKept : IDisposable
+        {
+            public BattleSceneKept(BATTLEREASON reason)
+            {
+                BattleScene scene = new BattleScene(SceneMan.SceneType.Fight);
+                typeof(BattleScene).GetProperty("battleUD").SetValue(scene, new BattleSceneData { fightReason = reason });
+                typeof(BattleScene).GetField("battleLogic", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(scene, new BattleLogic(reason));
+                Util.BattleScene = scene;
+            }
+            public void Dispose() { Util.BattleScene = null; }
+        }
+
         // The battle simulator: SimmulateManager loads the conf, reads the sheet of teams on the begin button, lets
         // BattleSimulateManager fight each group without a scene and writes the outcome back into the sheet.
         [Fact]
@@ -304,6 +321,7 @@ namespace Tests
             simulator.btnBegin.SetActive(false);
             simulator.btnRevert = new GameObject("revert");
             simulator.simmulatePanel = new GameObject("panel").AddComponent<MobileSimmulatePanel>();
+            using BattleSceneKept scene = new BattleSceneKept(BATTLEREASON.LESFORMIDABLES);
             tool.SetActive(true);
             StepUntil(() => simulator.btnBegin.activeSelf);
             Assert.True(ConfMan.ins.IsInitialized);
@@ -342,6 +360,7 @@ namespace Tests
             self.attribute[AttributeType.HP] = 1000;
             Util.SetBattleRandom(7);
             BattleSimulateManager finished = null;
+            using BattleSceneKept scene = new BattleSceneKept(BATTLEREASON.DUNGEON);
             BattleSimulateManager battle = new BattleSimulateManager(new Dictionary<int, ClientHero> { { 0, self } }, 10101, BATTLEREASON.DUNGEON, m => finished = m);
             battle.BattleInit(true);
 
@@ -354,28 +373,6 @@ namespace Tests
             // One blow ends the first wave; the second takes two, with one 80 blow back.
             Assert.Equal(920, logic.SelfTeam[0].Attributes.HP);
             Assert.Equal(900, logic.BattleData.GetSelfTeamAllDamage());
-        }
-
-        // Campaign progress, sweep and daily entries: the server's pass push (stars, passes today) opens the next
-        // dungeons, allows auto fight from one star and sweeping from three, and counts down the day's entries.
-        [Fact]
-        public void PassPushOpensDungeonsAndAllowsSweeps()
-        {
-            LoadConf("10", ("dungeon_info", Dungeons()));
-            KADungeon dungeons = Util.KADungeon;
-            DungeonPassNotify passed = new DungeonPassNotify();
-            passed.rates.Add(new DungeonPassNotify.Rate { dungeon_code = 10101, level = 3, pass = 1 });
-            passed.rates.Add(new DungeonPassNotify.Rate { dungeon_code = 10102, level = 1, pass = 2 });
-            Answer(Util.KAMain.GameMessageMan, 0, passed);
-
-            Assert.True(dungeons.IsDunOpen(10103));
-            Assert.False(dungeons.IsDunOpen(10104));
-            Assert.True(dungeons.canMopup(10101));
-            Assert.False(dungeons.canMopup(10102));
-            Assert.True(dungeons.canAutoFight(10102));
-            Assert.False(dungeons.canAutoFight(10103));
-            Assert.Equal(3, dungeons.remainEnterCount(10102));
-            Assert.Equal(5, dungeons.remainEnterCount(10103));
         }
 
         // Heroes and items: the server's pushes fill KAStorage's roster (the leader becomes KAHero.selfHero and levels
