@@ -65,7 +65,7 @@ namespace GameServer
         partial void handleQuests(Session session, UGHeader id, byte[] body, ref bool handled)
         {
             Player p = session.player;
-            if (p == null) return;
+            if (p == null || handled) return;
             handled = true;
             switch (id)
             {

@@ -46,7 +46,7 @@ namespace GameServer
         partial void handleSocial(Session session, UGHeader id, byte[] body, ref bool handled)
         {
             Player p = session.player;
-            if (p == null)
+            if (p == null || handled)
                 return;
             handled = true;
             switch (id)
