@@ -20,13 +20,6 @@ namespace Tests
             Answer(man, 0, heroes);
         }
 
-        // The notice panel the launch scene opens from its prefab (none here), for the answers that show a notice.
-        static void SocialNotice()
-        {
-            if (Util.NGUIExtraMan.UINotice == null)
-                Util.NGUIExtraMan.UINotice = new GameObject("panel_notice").AddComponent<NGUIExtraNotice>();
-        }
-
         // The last request queued, read back from the client's packet (u16 id, u16 receipt, u8 compressed, body).
         static T SocialSent<T>(MessageMan man)
         {
@@ -115,7 +108,6 @@ namespace Tests
             LoadConf("24", ("new_function", functions));
             MessageMan man = Util.KAMain.GameMessageMan;
             SocialLeader(man, 20);
-            SocialNotice();
             man.OuputMessageDeque.Clear();
             MobileFriendMainPanel panel = MobileFriendMainPanel.Show();
             try
@@ -167,7 +159,6 @@ namespace Tests
             MessageMan man = Util.KAMain.GameMessageMan;
             KAPlayer player = Util.KAPlayer;
             SocialLeader(man, 20);
-            SocialNotice();
             man.OuputMessageDeque.Clear();
             player.requestFriendLst();
             Assert.Equal((int)UGHeader.FRIEND_LIST_INFO, man.OuputMessageDeque.Single().minorId);
@@ -215,7 +206,6 @@ namespace Tests
             levels.unionLVInfoList.Add(new Conf.UnionLVConf.UnionLVInfo { id = 1, exp = 1000, num1 = 20, power = 30 });
             LoadConf("27", ("union_lv", levels));
             MessageMan man = Util.KAMain.GameMessageMan;
-            SocialNotice();
             man.OuputMessageDeque.Clear();
             MobileUnionList list = MobileUnionList.Show();
             try
@@ -264,7 +254,6 @@ namespace Tests
             LoadConf("20", ("union_contribution", donations));
             MessageMan man = Util.KAMain.GameMessageMan;
             KAUnion union = Util.KAUnion;
-            SocialNotice();
 
             Answer(man, 0, new PlayerEnterUnionNotify { uid = 77 });
             Assert.True(union.isInUnion);
@@ -457,7 +446,6 @@ namespace Tests
             LoadConf("25", ("mob_hero", heroes), ("pet_phrase_info", words));
             MessageMan man = Util.KAMain.GameMessageMan;
             SocialLeader(man, 5);
-            SocialNotice();
             MobilePlayerDetail detail = MobilePlayerDetail.Show();
             try
             {
