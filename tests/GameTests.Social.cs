@@ -335,33 +335,21 @@ namespace Tests
             }
         }
 
-        // Job 36 (chat lines and the player card): MobileInputManager shows a line with the sender's name up to the '_'
-        // (the hero's own as "myself") and an emoticon code (e0xx) as a gap in the text with the code in the icon line
-        // above it; clicking another player's line asks the server for his card (2205), one's own asks nothing.
+        // Job 36 (chat lines and the player card): the chat window's list (MobileInputManager) shows a line with the
+        // sender's name up to the '_' (the hero's own as "myself") and an emoticon code (e0xx) as a gap in the text with
+        // the code in the icon line above it; tapping another player's line asks the server for his card (2205); one's own
+        // line asks nothing.
         [Fact]
-        public void ChatLinesShowTheSenderAndAClickAsksForHisCard()
+        public void ChatLinesShowTheSenderAndATapAsksForHisCard()
         {
             MessageMan man = Util.KAMain.GameMessageMan;
             Util.KAHero.setHeroNormalInfo(9002, 1001, "Aldric", 1, 2);
-            GameObject box = new GameObject("chat");
-            box.SetActive(false);
-            MobileInputManager input = box.AddComponent<MobileInputManager>();
-            input.m_uiParent = new GameObject("list", typeof(UITable)).AddComponent<UIGrid>();
-            input.m_scroll = new GameObject("scroll").AddComponent<UIScrollView>();
-            GameObject line = new GameObject("line");
-            line.SetActive(false);
-            line.transform.parent = input.m_uiParent.transform;
-            input.m_uiParent.prototype = line;
-            MobilePrivateChatItem item = line.AddComponent<MobilePrivateChatItem>();
-            item.labName = new GameObject("name").AddComponent<UILabel>();
-            item.labContent = new GameObject("text").AddComponent<UILabel>();
-            item.labContentIcon = new GameObject("icons").AddComponent<UILabel>();
-            foreach (UILabel label in new[] { item.labName, item.labContent, item.labContentIcon })
-                label.transform.parent = line.transform;
-            item.m_btnToggle = line.AddComponent<NGUIExtraButton>();
-            box.SetActive(true);
+            MobileNewChatPanel chat = MobileNewChatPanel.Show();
             try
             {
+                Host.Step(0.01f);
+                MobileInputManager input = MobileChatControllManager.m_ChatControll.m_lstManager;
+                Assert.Same(chat, input.GetComponentInParent<MobileNewChatPanel>());
                 input.Add(new ChatInfo { roleid = 77, name = "Bram_12", cont = "hi e012", vip = 2 });
                 input.Add(new ChatInfo { roleid = 9002, name = "Aldric_1", cont = "ok" });
                 MobilePrivateChatItem[] lines = input.m_uiParent.GetChildList().Select(t => t.GetComponent<MobilePrivateChatItem>()).ToArray();
@@ -370,16 +358,14 @@ namespace Tests
                 Assert.Equal(new string(' ', 13) + "e012", lines[0].labContentIcon.text);
 
                 man.OuputMessageDeque.Clear();
-                lines[1].m_btnToggle.SendMessage("OnClick");
+                SocialClick(lines[1].m_btnToggle);
                 Assert.Empty(man.OuputMessageDeque);
-                lines[0].m_btnToggle.SendMessage("OnClick");
+                SocialClick(lines[0].m_btnToggle);
                 Assert.Equal(77, SocialSent<ChatInfoRequest>(man).roleid);
             }
             finally
             {
-                UnityEngine.Object.Destroy(box);
-                UnityEngine.Object.Destroy(input.m_uiParent.gameObject);
-                UnityEngine.Object.Destroy(input.m_scroll.gameObject);
+                MobileNewChatPanel.Hide();
                 man.OuputMessageDeque.Clear();
             }
         }

@@ -1,7 +1,7 @@
 // Social jobs of the stand-in: mail (the player's letters, read and claimed); friends (a few stand-in roles to find,
 // who take a friend request at once); player info (rename, the first one free, then 100 diamonds; pet phrases); rank boards
 // (the stand-in roles and the player); unions (two stand-in unions that take an applicant at once, and the ones
-// players found).
+// players found); the player card a chat line asks for.
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
 
@@ -195,6 +195,14 @@ namespace GameServer
                         p.union = 0;
                     }
                     send(session, new UnionQuitResponse());
+                    break;
+                case UGHeader.CHAT_OTHER_INFO:
+                    long asked = decode<ChatInfoRequest>(body).roleid;
+                    PlayerInfo card = standInRoles().Find(r => r.playerDetail.roleid == asked);
+                    if (card == null)
+                        sendError(session, id, ErrorNoRole);
+                    else
+                        send(session, new ChatInfoResponse { playerDetail = card.playerDetail });
                     break;
                 default:
                     handled = false;
