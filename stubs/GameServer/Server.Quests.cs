@@ -65,8 +65,7 @@ namespace GameServer
         partial void handleQuests(Session session, UGHeader id, byte[] body, ref bool handled)
         {
             Player p = session.player;
-            if (p == null) return;
-            bool answeredElsewhere = handled;
+            if (p == null || handled) return;
             handled = true;
             switch (id)
             {
@@ -159,7 +158,7 @@ namespace GameServer
                         sendError(session, id, ErrorCodeUsed);
                     break;
                 default:
-                    handled = answeredElsewhere;
+                    handled = false;
                     break;
             }
         }
