@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using com.tortemex.game.protocol.game;
@@ -71,6 +72,39 @@ namespace Tests
             Assert.False(kaQuest.hasSubmitQuest(19001));
             Assert.True(kaQuest.isQuestPassed(19001));
             Assert.True(kaQuest.hasQuestPassed(19001));
+        }
+
+        // Job 39 (main and branch quests): the quest panel (from its view) lists the quests the server's pushes left ready
+        // to hand in first, then the accepted ones, with the shipped rows' names and progress; the first is shown in
+        // the content view, a tap on another shows that one, and a finished quest leaves the list.
+        [Fact]
+        public void QuestPanelListsReadyAndAcceptedQuests()
+        {
+            LoadShippedConf();
+            QuestLeaderAt(1);
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new TaskAcceptNotify { tid = { 10001, 20001 } });
+            Answer(man, 0, new TaskAcceptResponse { task = new Task { tid = 10001, status = (int)KAQuest.Status.ACCEPTED } });
+            Answer(man, 0, new TaskAcceptResponse { task = new Task { tid = 20001, status = (int)KAQuest.Status.ACCEPTED } });
+            MobileQuest panel = MobileQuest.Show();
+            Host.Step(0.01f);
+            List<Transform> rows = panel.gridQuest.GetChildList();
+            Assert.Equal(2, rows.Count);
+            Assert.Equal("(1/1)", rows[0].GetComponent<QuestItem>().labQuestProc.text);
+            Assert.Equal("(0/5)", rows[1].GetComponent<QuestItem>().labQuestProc.text);
+            Assert.Equal("A New Arrival", panel.mobileQuestContent.labQuestName.text);
+            QuestClick(rows[1].GetComponent<QuestItem>().btnQuestItem);
+            Assert.Equal("Potions for the Road", panel.mobileQuestContent.labQuestName.text);
+            QuestClick(panel.btnClose);
+            StepUntil(() => !MobileQuest.IsShowing());
+
+            Answer(man, 0, new TaskFinishResponse { tid = 10001 });
+            panel = MobileQuest.Show();
+            Host.Step(0.01f);
+            Assert.Equal("(0/5)", Assert.Single(panel.gridQuest.GetChildList()).GetComponent<QuestItem>().labQuestProc.text);
+            MobileQuest.Hide();
+            Host.Step(0.5f);
+            ClearSent();
         }
 
         // Job 40 (hero biography): the biography push makes the quest current; the hero's promotion (quality condition)
