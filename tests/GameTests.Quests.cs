@@ -211,6 +211,43 @@ namespace Tests
             }
         }
 
+        // Job 43 (achievements): the achievement panel (from its view) lists the shipped achievements with the client's own
+        // count of the roster; the reached one offers its reward, and its claim, once the server's push marks it taken,
+        // shows it done.
+        [Fact]
+        public void AchievementPanelClaimsTheReachedOne()
+        {
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            QuestLeaderAt(1);
+            Answer(man, 0, new PlayerAchieveNotify { achieve = { new Achieve { id = 1 }, new Achieve { id = 2 } } });
+            ClearSent();
+            MobileAchievement panel = MobileAchievement.Show();
+            try
+            {
+                Host.Step(0.01f);
+                List<MobileAchievementItem> items = panel.achieveGrid.GetChildList().Select(t => t.GetComponent<MobileAchievementItem>()).ToList();
+                Assert.Equal(new[] { "First Hero", "A Small Band" }, items.Select(i => i.lab_name.text));
+                Assert.Equal(Util.KAStorage.ownHeroNum + "/5", items[1].lab_proc.text);
+                QuestClick(items[0].btn_Get);
+                Assert.Equal(1, Assert.Single(Sent<AchieveFinishRequest>(man)).id);
+                Answer(man, 0, new PlayerAchieveNotify { achieve = { new Achieve { id = 1, reward = Util.KAMain.serverTime }, new Achieve { id = 2 } } });
+                Answer(man, 0, new AchieveFinishResponse { id = 1 });
+                Host.Step(0.01f);
+                MobileAchievementItem first = panel.achieveGrid.GetChildList().Select(t => t.GetComponent<MobileAchievementItem>()).Single(i => i.lab_name.text == "First Hero");
+                Assert.True(first.spr_carryOut.gameObject.activeSelf);
+                Assert.False(first.btn_Get.gameObject.activeSelf);
+                UnityEngine.Object.DestroyImmediate(UnityEngine.Object.FindObjectOfType<MObileNoticePromptItem>().gameObject);
+            }
+            finally
+            {
+                MobileAchievement.Hide();
+                Host.Step(0.5f);
+                Answer(man, 0, new PlayerAchieveNotify());
+                ClearSent();
+            }
+        }
+
         // Job 44 (7-day rewards): the 7-day push marks tasks claimed or counts their progress; the client unlocks the
         // tasks of the days since the first login (counted from the daily refresh) and judges what it can count itself.
         [Fact]
