@@ -161,6 +161,56 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
 
+        // Job 41 (daily tasks and chests): the activity panel's daily tab loads its page by the activity menu row; the page
+        // asks for the day's tasks, lists them from the answer, claims a done task, and opens a chest once the score
+        // reaches it. Below the daily tasks' level the tab shows the code's own notice and loads nothing.
+        [Fact]
+        public void DailyTabClaimsADoneTaskAndItsChest()
+        {
+            using QuestClock clock = new QuestClock();
+            clock.At(DateTime.Today.AddHours(12));
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            QuestLeaderAt(1);
+            Answer(man, 0, new PlayerSalaryNotify());
+            ClearSent();
+            MobileActivityMainPanel panel = MobileActivityMainPanel.Show(ActivityType.DAILY_VITALITY);
+            try
+            {
+                Host.Step(0.01f);
+                QuestClick(panel.tabBtns[(int)ActivityType.DAILY_VITALITY]);
+                Assert.Null(panel.GetComponentInChildren<MobileActivityTaskDairyPanel>());
+                Assert.Empty(Sent<TaskDailyOpenRequest>(man));
+                MobileActivityMainPanel.Hide();
+                Host.Step(0.5f);
+
+                QuestLeaderAt(10);
+                panel = MobileActivityMainPanel.Show(ActivityType.DAILY_VITALITY);
+                Host.Step(0.01f);
+                QuestClick(panel.tabBtns[(int)ActivityType.DAILY_VITALITY]);
+                MobileActivityTaskDairyPanel page = panel.GetComponentInChildren<MobileActivityTaskDairyPanel>();
+                Assert.Single(Sent<TaskDailyOpenRequest>(man));
+                Answer(man, 0, new TaskDailyOpenResponse { task = { new TaskDaily { tid = 31, proc = 1 }, new TaskDaily { tid = 32, proc = 1 } } });
+                List<MobileActivityTaskDailyItem> rows = page.m_gridTaskDaily.GetChildList().Select(t => t.GetComponent<MobileActivityTaskDailyItem>()).ToList();
+                Assert.Equal(new[] { "Sign in today", "Win 3 dungeon battles" }, rows.Select(r => r.m_labName.text));
+                Assert.Equal("1/3", rows[1].m_labCompleteDegree.text);
+                QuestClick(rows[0].m_btn);
+                Assert.Equal(31, Assert.Single(Sent<TaskDailyRewardRequest>(man)).tid);
+                Assert.False(page.m_activeItemLst[0].m_btn.collider.enabled);
+                Answer(man, 0, new TaskDailyRewardResponse { tid = 31, score = 30, reward_time = Util.KAMain.serverTime });
+                Assert.True(page.m_activeItemLst[0].m_btn.collider.enabled);
+                Assert.False(page.m_activeItemLst[1].m_btn.collider.enabled);
+                QuestClick(page.m_activeItemLst[0].m_btn);
+                Assert.Equal(1, Assert.Single(Sent<TaskDailyScoreRequest>(man)).id);
+            }
+            finally
+            {
+                MobileActivityMainPanel.Hide();
+                Host.Step(0.5f);
+                ClearSent();
+            }
+        }
+
         // Job 42 (limited-time quests): when the main menu shows, a leader from level 13 asks the server for a
         // limited-time task; once the push has brought one, the client shows it instead of asking again.
         [Fact]
