@@ -36,7 +36,7 @@ namespace GameServer
         static readonly Dictionary<int, int> DailyScores = new Dictionary<int, int> { { 31, 30 }, { 32, 40 } };
 
         // On entering the game: the player's quests (accepted, then offered), achievements, sign-in days, login days,
-        // VIP level and salary cards (none), as the client keeps them from these pushes only.
+        // and salary cards (none), as the client keeps them from these pushes only.
         partial void enterQuests(Session session)
         {
             Player p = session.player;
@@ -58,7 +58,6 @@ namespace GameServer
             send(session, achieves);
             send(session, sign);
             send(session, new PlayerLoginVONotify { day = 1 });
-            send(session, new PlayerImprestNotify());
             send(session, new PlayerSalaryNotify());
         }
 
