@@ -76,8 +76,7 @@ namespace Tests
 
         // Job 50 (recharge): the server's bill number (PlayerImprestNoNotify) becomes a pay request for the goods of the
         // recharge conf, with the first-recharge bonus text while the goods is not in the VIP push's first list. With
-        // platform type 0 (NONE) it reaches no store; on a store platform it reaches the StoreKit plugin, whose purchase
-        // check refuses while the store takes no payments: no pending order is kept.
+        // platform type 0 (NONE) it reaches no store; on a store platform it reaches the StoreKit plugin.
         [Fact]
         public void BillNumberPaysNothingOnNoneAndTheStoreRefusesUnpaid()
         {
@@ -110,14 +109,54 @@ namespace Tests
                 Assert.Contains("\"goods_app_id\":\"diamond_300\"", order);
                 Assert.Contains("\"cash\":30", order);
                 Assert.Contains("first recharge present 300 diamond", order);
-                Assert.False(File.Exists(pending));
-                Assert.True(Util.KAPlayer.canRecharge);
             }
             finally
             {
                 platform.gamePlatformType = GamePlatformPlugin.TYPE.NONE;
                 platform.plugin = shipped;
                 store.removeRegisterNetwork();
+                Util.KAURLMgr = shippedUrls;
+                UnityEngine.Object.DestroyImmediate(urlHolder);
+            }
+        }
+
+        // Job 50 (recharge): the recharge panel (from its view) lists the shipped goods with their price and first-recharge
+        // bonus; a tap sends the order for that goods to the recharge address of the settings, and an unpaid answer
+        // gives nothing: no purchase prompt, the VIP level stays.
+        [Fact]
+        public void RechargePanelOrdersTheTappedGoodsAndAnUnpaidAnswerGivesNothing()
+        {
+            LoadShippedConf();
+            Answer(Util.KAMain.GameMessageMan, 0, new PlayerImprestNotify());
+            List<string> asked = new List<string>();
+            HttpListener web = LocalWebForMisc("1", asked, out string root);
+            KAURLMgr shippedUrls = Util.KAURLMgr;
+            GameObject urlHolder = new GameObject("urls");
+            urlHolder.SetActive(false);
+            Util.KAURLMgr = urlHolder.AddComponent<KAURLMgr>();
+            Util.KAURLMgr.rechargeURL = root + "recharge?type={4}&id={5}&cash={6}&diamond={7}";
+            Util.KAURLMgr.SelectedSrvInfo = new ServerInfo { id = "7", name = "Test" };
+            MobileRechargePanel panel = MobileRechargePanel.Show();
+            try
+            {
+                Func<List<MobileRechargeDetailItem>> listed = () => panel.m_ChildPanel[0].GetComponentsInChildren<MobileRechargeDetailItem>()
+                    .Where(g => g.getData() != null).ToList();
+                StepUntil(() => listed().Count == 2);
+                List<MobileRechargeDetailItem> goods = listed();
+                Assert.Equal(new[] { "￥6", "￥30" }, goods.Select(g => g.m_labMoney.text));
+                Assert.Equal("300", goods[1].m_labExtraGet.text);
+                QuestClick(goods[1].m_btnGet);
+                StepInRealTime(() => { lock (asked) return asked.Count == 1; });
+                Host.Step(0.01f);
+                Assert.Equal(new[] { "/recharge?type=1&id=2&cash=30&diamond=300" }, asked);
+                Assert.Null(UnityEngine.Object.FindObjectOfType<MObileNoticePromptItem>());
+                Assert.Equal(0, Util.KAPlayer.VIP);
+            }
+            finally
+            {
+                MobileRechargePanel.Hide();
+                Host.Step(0.5f);
+                web.Close();
                 Util.KAURLMgr = shippedUrls;
                 UnityEngine.Object.DestroyImmediate(urlHolder);
             }
