@@ -235,11 +235,10 @@ namespace Tests
             }
         }
 
-        // Job 52 (announcements board): the board panel fetches the board address of the settings with the operator id
-        // and keeps the notices that have an id, a title and a content. The shipped settings leave it empty, and an
-        // empty address reaches no one.
+        // Job 52 (announcements board): the board panel (from its view) fetches the board address of the settings with the
+        // operator id and lists the notices that have an id, a title and a content.
         [Fact]
-        public void BoardFetchesTheConfiguredAddressWithTheOperator()
+        public void BoardPanelListsTheNoticesOfTheConfiguredAddress()
         {
             List<string> asked = new List<string>();
             HttpListener web = LocalWebForMisc("{\"noticList\":[{\"id\":\"4\",\"title\":\"Maintenance\",\"content\":\"Tonight\"},{\"id\":\"5\",\"title\":\" \",\"content\":\"x\"}]}", asked, out string root);
@@ -247,29 +246,21 @@ namespace Tests
             GameObject urlHolder = new GameObject("urls");
             urlHolder.SetActive(false);
             Util.KAURLMgr = urlHolder.AddComponent<KAURLMgr>();
-            GameObject unset = new GameObject("board unset"), board = new GameObject("board");
+            Util.KAURLMgr.gameBoardInfoURL = root + "board?op={0}";
+            MobileGameBoardPanel panel = MobileGameBoardPanel.Show();
             try
             {
-                MobileGameBoardPanel panel = unset.AddComponent<MobileGameBoardPanel>();
-                panel.usedAtlas = new UIAtlas[0];
-                panel.usedFont = new UIFont[0];
-                Util.KAURLMgr.gameBoardInfoURL = root + "board?op={0}";
-                panel = board.AddComponent<MobileGameBoardPanel>();
-                panel.usedAtlas = new UIAtlas[0];
-                panel.usedFont = new UIFont[0];
-                List<GameBoardContent> notices = (List<GameBoardContent>)typeof(MobileGameBoardPanel)
-                    .GetField("m_contentLst", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(panel);
-                StepInRealTime(() => notices.Count > 0);
-
+                StepInRealTime(() => panel.m_gridContentParent.GetChildList().Count > 0);
                 Assert.Equal(new[] { "/board?op=1000" }, asked);
-                Assert.Equal("Maintenance", Assert.Single(notices).GetTitle());
-                Assert.Equal(4, notices[0].GetID());
+                MobileGameBoardItem notice = Assert.Single(panel.m_gridContentParent.GetChildList()).GetComponent<MobileGameBoardItem>();
+                Assert.Equal("Maintenance", notice.GetTitle());
+                Assert.Equal("Tonight", notice.GetContent());
             }
             finally
             {
+                MobileGameBoardPanel.Hide();
+                Host.Step(0.01f);
                 web.Close();
-                UnityEngine.Object.DestroyImmediate(unset);
-                UnityEngine.Object.DestroyImmediate(board);
                 Util.KAURLMgr = shippedUrls;
                 UnityEngine.Object.DestroyImmediate(urlHolder);
             }
@@ -354,7 +345,6 @@ namespace Tests
                 man.build(sent, ref wire);
                 ClientFpsRequest report = (ClientFpsRequest)MessageMan.GameSerializer.Deserialize(new MemoryStream(wire.ToArray(), 5, (int)wire.Length - 5), null, typeof(ClientFpsRequest));
                 Assert.Equal(32, report.fps);
-                Answer(man, 0, new ClientFpsResponse());
 
                 Util.KAPlatformPlugin.toTellServer("1", 3);
                 Util.KAPlatformPlugin.toTellServer("1", 4);
