@@ -298,6 +298,42 @@ namespace Tests
             }
         }
 
+        // Job 44 (7-day rewards): the 7-day panel (from its view) opens on the first day's tasks of the shipped rows; the one
+        // the roster already meets offers its reward, the claim sends its id, and the answer marks it taken.
+        [Fact]
+        public void SevenDayPanelClaimsTheMetTask()
+        {
+            using QuestClock clock = new QuestClock();
+            clock.At(DateTime.Today.AddHours(12));
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            QuestLeaderAt(1);
+            Util.KAActivity.firstloginTime = Util.KAMain.NextDailyRefreshTime.AddDays(-1);
+            Util.KAActivity.sevenDayReward.Clear();
+            Answer(man, 0, new TaskDay7ProcNotify());
+            ClearSent();
+            MobileActOpenServicePanel panel = MobileActOpenServicePanel.Show();
+            try
+            {
+                Host.Step(0.01f);
+                List<MobileActOpenServiceRewList> tasks = panel.listFormatGrid.GetChildList().Select(t => t.GetComponent<MobileActOpenServiceRewList>()).ToList();
+                Assert.Equal(2, tasks.Count);
+                Assert.Equal(new[] { "get", "go to" }, tasks.Select(t => t.btn_Get.labText.text));
+                QuestClick(tasks[0].btn_Get);
+                Assert.Equal(1, Assert.Single(Sent<TaskDrawDay7Request>(man)).tid);
+                Answer(man, 0, new TaskDrawDay7Response { tid = 1 });
+                Host.Step(0.01f);
+                Assert.True(Util.KAActivity.getSevenDayRewardInfo(1).IsGetReward);
+                Assert.Contains(panel.listFormatGrid.GetChildList(), t => t.GetComponent<MobileActOpenServiceRewList>().spr_getYes.activeSelf);
+            }
+            finally
+            {
+                MobileActOpenServicePanel.Hide();
+                Host.Step(0.5f);
+                ClearSent();
+            }
+        }
+
         // Job 44 (7-day rewards): the 7-day push marks tasks claimed or counts their progress; the client unlocks the
         // tasks of the days since the first login (counted from the daily refresh) and judges what it can count itself.
         [Fact]

@@ -19,6 +19,8 @@ namespace GameServer
             { 31, new TaskDaily { tid = 31, proc = 1 } }, { 32, new TaskDaily { tid = 32, proc = 3 } }
         };
         public int dailyScore, dailyFlag;
+        // 7-day rewards taken, by id: the time taken.
+        public readonly Dictionary<int, long> day7Taken = new Dictionary<int, long>();
         public int signCount, signFlag;
         public long lastSign;
         public readonly HashSet<string> redeemedCodes = new HashSet<string>();
@@ -35,8 +37,8 @@ namespace GameServer
         // The daily tasks' scores (the dailyquest rows').
         static readonly Dictionary<int, int> DailyScores = new Dictionary<int, int> { { 31, 30 }, { 32, 40 } };
 
-        // On entering the game: the player's quests (accepted, then offered), achievements, sign-in days, login days,
-        // and salary cards (none), as the client keeps them from these pushes only.
+        // On entering the game: the player's quests (accepted, then offered), achievements, sign-in days, 7-day rewards
+        // taken, login days and salary cards (none), as the client keeps them from these pushes only.
         partial void enterQuests(Session session)
         {
             Player p = session.player;
@@ -44,8 +46,11 @@ namespace GameServer
             TaskAcceptNotify offered = new TaskAcceptNotify();
             PlayerAchieveNotify achieves = new PlayerAchieveNotify();
             SignNotify sign;
+            TaskDay7ProcNotify day7 = new TaskDay7ProcNotify();
             lock (players)
             {
+                foreach (KeyValuePair<int, long> d in p.day7Taken)
+                    day7.task.Add(new TaskDay7 { tid = d.Key, reward = d.Value });
                 foreach (KeyValuePair<int, int> q in p.quests)
                     if (q.Value == 1) offered.tid.Add(q.Key);
                     else accepted.task.Add(new Task { tid = q.Key, status = q.Value });
@@ -57,6 +62,7 @@ namespace GameServer
             send(session, offered);
             send(session, achieves);
             send(session, sign);
+            send(session, day7);
             send(session, new PlayerLoginVONotify { day = 1 });
             send(session, new PlayerSalaryNotify());
         }
@@ -103,6 +109,11 @@ namespace GameServer
                     }
                     send(session, achieves);
                     send(session, new AchieveFinishResponse { id = achieve });
+                    break;
+                case UGHeader.TASK_DRAW_DAY7:
+                    tid = decode<TaskDrawDay7Request>(body).tid;
+                    lock (players) p.day7Taken[tid] = nowMs();
+                    send(session, new TaskDrawDay7Response { tid = tid });
                     break;
                 case UGHeader.TASK_DAILY_OPEN:
                     TaskDailyOpenResponse open = new TaskDailyOpenResponse();
