@@ -486,6 +486,39 @@ namespace Tests
             Assert.True(activity.CanGetTotalRechargeReward());
         }
 
+        // Job 47 (stamina meal): the activity panel's meal tab loads its page by the activity menu row; in a meal window
+        // the page's button asks for the meal, and the answer leaves it taken.
+        [Fact]
+        public void MealTabTakesTheMealOncePerWindow()
+        {
+            using QuestClock clock = new QuestClock();
+            clock.At(DateTime.Today.AddHours(13));
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new PlayerSalaryNotify());
+            Util.KAActivity.lastEatChickenTime = -1;
+            ClearSent();
+            MobileActivityMainPanel panel = MobileActivityMainPanel.Show(ActivityType.CHICKEN_LEG);
+            try
+            {
+                Host.Step(0.01f);
+                QuestClick(panel.tabBtns[(int)ActivityType.CHICKEN_LEG]);
+                MobileActChickenPanel page = panel.GetComponentInChildren<MobileActChickenPanel>();
+                Assert.Equal(Singleton<I18n>.ins._("get"), page.m_btnGet.labText.text);
+                QuestClick(page.m_btnGet);
+                Assert.Single(Sent<PowerAddRequest>(man));
+                Answer(man, 0, new PowerAddResponse());
+                Assert.Equal(Singleton<I18n>.ins._("HAVEGET"), page.m_btnGet.labText.text);
+                Assert.False(Util.KAActivity.CanEatLeg());
+            }
+            finally
+            {
+                MobileActivityMainPanel.Hide();
+                Host.Step(0.5f);
+                ClearSent();
+            }
+        }
+
         // Job 47 (level-up gifts, growth fund): the player activity push says which level gifts and fund rebates were
         // taken and which fund was bought; a gift or rebate opens once the leader reaches its level.
         [Fact]
