@@ -127,6 +127,7 @@ namespace Tests
         public void RechargePanelOrdersTheTappedGoodsAndAnUnpaidAnswerGivesNothing()
         {
             LoadShippedConf();
+            QuestNotice();
             Answer(Util.KAMain.GameMessageMan, 0, new PlayerImprestNotify());
             List<string> asked = new List<string>();
             HttpListener web = LocalWebForMisc("1", asked, out string root);

@@ -81,6 +81,7 @@ namespace Tests
         public void QuestPanelListsReadyAndAcceptedQuests()
         {
             LoadShippedConf();
+            QuestNotice();
             QuestLeaderAt(1);
             MessageMan man = Util.KAMain.GameMessageMan;
             Answer(man, 0, new TaskAcceptNotify { tid = { 10001, 20001 } });
@@ -168,8 +169,10 @@ namespace Tests
         public void DailyTabClaimsADoneTaskAndItsChest()
         {
             using QuestClock clock = new QuestClock();
-            clock.At(DateTime.Today.AddHours(12));
+            // A day no answer has covered yet, so the page asks for it.
+            clock.At(DateTime.Today.AddDays(3).AddHours(12));
             LoadShippedConf();
+            QuestNotice();
             MessageMan man = Util.KAMain.GameMessageMan;
             QuestLeaderAt(1);
             Answer(man, 0, new PlayerSalaryNotify());
@@ -268,6 +271,7 @@ namespace Tests
         public void AchievementPanelClaimsTheReachedOne()
         {
             LoadShippedConf();
+            QuestNotice();
             MessageMan man = Util.KAMain.GameMessageMan;
             QuestLeaderAt(1);
             Answer(man, 0, new PlayerAchieveNotify { achieve = { new Achieve { id = 1 }, new Achieve { id = 2 } } });
@@ -306,6 +310,7 @@ namespace Tests
             using QuestClock clock = new QuestClock();
             clock.At(DateTime.Today.AddHours(12));
             LoadShippedConf();
+            QuestNotice();
             MessageMan man = Util.KAMain.GameMessageMan;
             QuestLeaderAt(1);
             Util.KAActivity.firstloginTime = Util.KAMain.NextDailyRefreshTime.AddDays(-1);
@@ -366,6 +371,7 @@ namespace Tests
             using QuestClock clock = new QuestClock();
             clock.At(new DateTime(2026, 12, 13, 12, 0, 0));
             LoadShippedConf();
+            QuestNotice();
             MessageMan man = Util.KAMain.GameMessageMan;
             Answer(man, 0, new SignNotify());
             Answer(man, 0, new PlayerLoginVONotify { day = 1 });
@@ -393,6 +399,7 @@ namespace Tests
             {
                 MobileSignPanel.Hide();
                 Host.Step(0.01f);
+                Answer(man, 0, new SignNotify());
                 ClearSent();
             }
         }
@@ -494,6 +501,7 @@ namespace Tests
             using QuestClock clock = new QuestClock();
             clock.At(DateTime.Today.AddHours(13));
             LoadShippedConf();
+            QuestNotice();
             MessageMan man = Util.KAMain.GameMessageMan;
             Answer(man, 0, new PlayerSalaryNotify());
             Util.KAActivity.lastEatChickenTime = -1;
@@ -571,6 +579,13 @@ namespace Tests
             Assert.True(Util.KAPlayer.canGetSalary());
         }
 
+        // The notice panel as KAMain.Awake opens it, for the panels' own messages (tests before may have dropped it).
+        static void QuestNotice()
+        {
+            if (Util.NGUIExtraMan.UINotice == null)
+                Util.NGUIExtraMan.UINotice = NGUIExtraNotice.Show();
+        }
+
         // A click as UICamera gives it: press, release, click.
         static void QuestClick(Component target)
         {
@@ -586,6 +601,7 @@ namespace Tests
         {
             MessageMan man = Util.KAMain.GameMessageMan;
             LoadShippedConf();
+            QuestNotice();
             ClearSent();
             try
             {
