@@ -11,7 +11,7 @@ public class UIButtonColor : UIWidgetContainer
 	public enum State { Normal, Pressed, Disabled }
 
 	public GameObject tweenTarget;
-	public Color pressed = new Color(183f / 255f, 163f / 255f, 123f / 255f, 1f);
+	public Color pressed = new Color(0.8f, 0.8f, 0.8f, 1f);
 	public Color disabledColor = Color.gray;
 
 	protected Color mDefaultColor = Color.white;

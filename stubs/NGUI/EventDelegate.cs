@@ -43,7 +43,7 @@ public class EventDelegate
 	/// <summary>Adds the callback unless the list has it already.</summary>
 	public static EventDelegate Add(List<EventDelegate> list, Callback callback)
 	{
-		if (list == null) { Debug.LogWarning("Attempting to add a callback to a list that's null"); return null; }
+		if (list == null) { Debug.LogWarning("EventDelegate.Add: no list to add the callback to"); return null; }
 		foreach (EventDelegate d in list) if (d != null && d.Equals(callback)) return d;
 		EventDelegate del = new EventDelegate(callback);
 		list.Add(del);

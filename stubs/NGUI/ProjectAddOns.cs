@@ -38,7 +38,7 @@ public class TweenNumber : UITweener
 		TweenNumber comp = UITweener.Begin<TweenNumber>(go, duration);
 		comp.from = comp.Nummber;
 		comp.to = number;
-		if (duration <= 0f) { comp.Sample(1f, true); comp.enabled = false; }
+		comp.EndNowIfNoTime();
 		return comp;
 	}
 }
@@ -65,7 +65,7 @@ public class TweenFillAmount : UITweener
 		comp.mSprite = sprite;
 		comp.from = sprite.fillAmount;
 		comp.to = fillAmount;
-		if (duration <= 0f) { comp.Sample(1f, true); comp.enabled = false; }
+		comp.EndNowIfNoTime();
 		return comp;
 	}
 }
@@ -92,7 +92,7 @@ public class TweenSize : UITweener
 		comp.mWidget = widget;
 		comp.from = comp.value;
 		comp.to = size;
-		if (duration <= 0f) { comp.Sample(1f, true); comp.enabled = false; }
+		comp.EndNowIfNoTime();
 		return comp;
 	}
 }

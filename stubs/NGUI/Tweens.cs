@@ -6,11 +6,12 @@ using UnityEngine;
 
 namespace AnimationOrTween
 {
-	public enum Direction { Reverse = -1, Toggle = 0, Forward = 1 }
+	public enum Direction { Reverse, Toggle, Forward }
 }
 
 public abstract class UITweener : MonoBehaviour
 {
+	/// <summary>The tween whose onFinished callbacks run now.</summary>
 	public static UITweener current;
 
 	public enum Method { Linear, EaseIn, EaseOut, EaseInOut, BounceIn, BounceOut }
@@ -26,115 +27,91 @@ public abstract class UITweener : MonoBehaviour
 	public GameObject eventReceiver;
 	public string callWhenFinished;
 
-	bool mStarted = false;
-	float mDelayLeft = 0f;
-	float mDuration = 0f;
-	float mAmountPerDelta = 1000f;
-	float mFactor = 0f;
-
-	public float amountPerDelta
-	{
-		get
-		{
-			if (mDuration != duration)
-			{
-				mDuration = duration;
-				mAmountPerDelta = Mathf.Abs(duration > 0f ? 1f / duration : 1000f) * Mathf.Sign(mAmountPerDelta);
-			}
-			return mAmountPerDelta;
-		}
-	}
+	// Where the tween is on its way (0 its start, 1 its end), which way it goes, and the seconds of delay
+	// still to wait (below 0 until the first frame after a start, which begins the wait).
+	float mAt = 0f;
+	bool mForward = true;
+	float mWait = -1f;
 
 	public AnimationOrTween.Direction direction
 	{
-		get { return amountPerDelta < 0f ? AnimationOrTween.Direction.Reverse : AnimationOrTween.Direction.Forward; }
+		get { return mForward ? AnimationOrTween.Direction.Forward : AnimationOrTween.Direction.Reverse; }
 	}
-
-	protected virtual void Start() { Update(); }
-
-	float FrameDelta() { return ignoreTimeScale ? Time.unscaledDeltaTime : Time.deltaTime; }
 
 	void Update()
 	{
-		float delta = FrameDelta();
-		if (!mStarted)
+		float seconds = ignoreTimeScale ? Time.unscaledDeltaTime : Time.deltaTime;
+		if (mWait < 0f) mWait = delay;
+		if (mWait > 0f)
 		{
-			mStarted = true;
-			mDelayLeft = delay;
+			mWait -= seconds;
+			if (mWait > 0f) return;
+			seconds = -mWait;
+			mWait = 0f;
+		}
+
+		// a tween of no time makes its whole way in one step
+		float step = duration > 0f ? seconds / duration : 1f;
+		mAt += mForward ? step : -step;
+
+		if (style != Style.Once)
+		{
+			if (mAt > 1f || mAt < 0f)
+			{
+				if (style == Style.Loop) mAt -= Mathf.Floor(mAt);
+				else
+				{
+					// PingPong: turns at the end it passed, by as much as it passed it
+					mAt = Mathf.Clamp01(mAt > 1f ? 2f - mAt : -mAt);
+					mForward = !mForward;
+				}
+			}
+			Sample(mAt, false);
 			return;
 		}
-		if (mDelayLeft > 0f)
+		if (mForward ? mAt < 1f : mAt > 0f)
 		{
-			mDelayLeft -= delta;
-			if (mDelayLeft > 0f) return;
-			delta = -mDelayLeft;
+			Sample(mAt, false);
+			return;
 		}
 
-		mFactor += amountPerDelta * delta;
-
-		if (style == Style.Loop)
-		{
-			if (mFactor > 1f) mFactor -= Mathf.Floor(mFactor);
-		}
-		else if (style == Style.PingPong)
-		{
-			if (mFactor > 1f)
-			{
-				mFactor = 1f - (mFactor - Mathf.Floor(mFactor));
-				mAmountPerDelta = -mAmountPerDelta;
-			}
-			else if (mFactor < 0f)
-			{
-				mFactor = -mFactor;
-				mFactor -= Mathf.Floor(mFactor);
-				mAmountPerDelta = -mAmountPerDelta;
-			}
-		}
-
-		if (style == Style.Once && (duration == 0f || mFactor > 1f || mFactor < 0f))
-		{
-			mFactor = Mathf.Clamp01(mFactor);
-			Sample(mFactor, true);
-			enabled = false;
-
-			UITweener before = current;
-			current = this;
-			EventDelegate.Execute(onFinished);
-			if (eventReceiver != null && !string.IsNullOrEmpty(callWhenFinished))
-				eventReceiver.SendMessage(callWhenFinished, this, SendMessageOptions.DontRequireReceiver);
-			current = before;
-		}
-		else Sample(mFactor, false);
+		mAt = Mathf.Clamp01(mAt);
+		Sample(mAt, true);
+		enabled = false;
+		UITweener outer = current;
+		current = this;
+		EventDelegate.Execute(onFinished);
+		if (eventReceiver != null && !string.IsNullOrEmpty(callWhenFinished))
+			eventReceiver.SendMessage(callWhenFinished, this, SendMessageOptions.DontRequireReceiver);
+		current = outer;
 	}
 
 	public void AddOnFinished(EventDelegate.Callback del) { EventDelegate.Add(onFinished, del); }
 
-	void OnDisable() { mStarted = false; }
+	// switched on again, it waits its delay again
+	void OnDisable() { mWait = -1f; }
 
-	/// <summary>Shapes the linear factor by the method (and the animation curve when one is set), then applies it.</summary>
+	/// <summary>Puts the tween at a point of its way (0 to 1), shaped by the method, then by the curve when one is set.</summary>
 	public void Sample(float factor, bool isFinished)
 	{
-		float val = Mathf.Clamp01(factor);
-		if (method == Method.EaseIn) val = 1f - Mathf.Sin(0.5f * Mathf.PI * (1f - val));
-		else if (method == Method.EaseOut) val = Mathf.Sin(0.5f * Mathf.PI * val);
-		else if (method == Method.EaseInOut)
+		float t = Mathf.Clamp01(factor);
+		switch (method)
 		{
-			const float pi2 = Mathf.PI * 2f;
-			val = val - Mathf.Sin(val * pi2) / pi2;
+			case Method.EaseIn: t = t * t; break;
+			case Method.EaseOut: t = t * (2f - t); break;
+			case Method.EaseInOut: t = t * t * (3f - 2f * t); break;
+			case Method.BounceIn: t = Bounce(t); break;
+			case Method.BounceOut: t = 1f - Bounce(1f - t); break;
 		}
-		else if (method == Method.BounceIn) val = BounceLogic(val);
-		else if (method == Method.BounceOut) val = 1f - BounceLogic(1f - val);
-
-		OnUpdate(animationCurve != null ? animationCurve.Evaluate(val) : val, isFinished);
+		if (animationCurve != null) t = animationCurve.Evaluate(t);
+		OnUpdate(t, isFinished);
 	}
 
-	float BounceLogic(float val)
+	// Climbs to 1 by a seventh of the way, then drops back and climbs again, each drop smaller, ending at 1.
+	static float Bounce(float t)
 	{
-		if (val < 0.363636f) val = 7.5685f * val * val;
-		else if (val < 0.727272f) val = 7.5625f * (val -= 0.545454f) * val + 0.75f;
-		else if (val < 0.90909f) val = 7.5625f * (val -= 0.818181f) * val + 0.9375f;
-		else val = 7.5625f * (val -= 0.9545454f) * val + 0.984375f;
-		return val;
+		float left = 1f - t;
+		return 1f - Mathf.Abs(Mathf.Cos(t * Mathf.PI * 3.5f)) * left * left;
 	}
 
 	public void Play() { Play(true); }
@@ -143,36 +120,43 @@ public abstract class UITweener : MonoBehaviour
 
 	public void Play(bool forward)
 	{
-		mAmountPerDelta = Mathf.Abs(amountPerDelta);
-		if (!forward) mAmountPerDelta = -mAmountPerDelta;
+		mForward = forward;
 		enabled = true;
-		Update();
 	}
 
+	/// <summary>Back to the start of its way in the direction it runs, its delay to wait again.</summary>
 	public void ResetToBeginning()
 	{
-		mStarted = false;
-		mFactor = amountPerDelta < 0f ? 1f : 0f;
-		Sample(mFactor, false);
+		mWait = -1f;
+		mAt = mForward ? 0f : 1f;
+		Sample(mAt, false);
 	}
 
 	protected abstract void OnUpdate(float factor, bool isFinished);
 
-	/// <summary>Gets the tween of type T on the object (adds one when there is none) and starts it afresh.</summary>
+	/// <summary>The tween of type T on the object (added when it has none), set to run once forward over the given
+	/// seconds from its start, without the finish message an earlier run had.</summary>
 	public static T Begin<T>(GameObject go, float duration) where T : UITweener
 	{
-		T comp = go.GetComponent<T>();
-		if (comp == null) comp = go.AddComponent<T>();
+		T tween = go.GetComponent<T>();
+		if (tween == null) tween = go.AddComponent<T>();
+		tween.duration = duration;
+		tween.style = Style.Once;
+		tween.mForward = true;
+		tween.mAt = 0f;
+		tween.mWait = -1f;
+		tween.eventReceiver = null;
+		tween.callWhenFinished = null;
+		tween.enabled = true;
+		return tween;
+	}
 
-		comp.mStarted = false;
-		comp.duration = duration;
-		comp.mFactor = 0f;
-		comp.mAmountPerDelta = Mathf.Abs(comp.amountPerDelta);
-		comp.style = Style.Once;
-		comp.eventReceiver = null;
-		comp.callWhenFinished = null;
-		comp.enabled = true;
-		return comp;
+	/// <summary>For the Begin methods, once from and to are set: a tween of no time takes its end value now and stops.</summary>
+	protected void EndNowIfNoTime()
+	{
+		if (duration > 0f) return;
+		Sample(1f, true);
+		enabled = false;
 	}
 }
 
@@ -198,7 +182,7 @@ public class TweenPosition : UITweener
 		comp.worldSpace = worldSpace;
 		comp.from = comp.value;
 		comp.to = pos;
-		if (duration <= 0f) { comp.Sample(1f, true); comp.enabled = false; }
+		comp.EndNowIfNoTime();
 		return comp;
 	}
 }
@@ -217,7 +201,7 @@ public class TweenScale : UITweener
 		TweenScale comp = UITweener.Begin<TweenScale>(go, duration);
 		comp.from = comp.value;
 		comp.to = scale;
-		if (duration <= 0f) { comp.Sample(1f, true); comp.enabled = false; }
+		comp.EndNowIfNoTime();
 		return comp;
 	}
 }
@@ -227,35 +211,32 @@ public class TweenAlpha : UITweener
 	public float from = 1f;
 	public float to = 1f;
 
-	UIRect mRect;
-	Material mMat;
-	bool mCached = false;
-
-	void Cache()
+	// the material of the object's renderer, when the object has no widget or panel
+	Material OwnMaterial()
 	{
-		mCached = true;
-		mRect = GetComponent<UIRect>();
-		if (mRect == null)
-		{
-			Renderer ren = GetComponent<Renderer>();
-			if (ren != null) mMat = ren.material;
-		}
+		Renderer ren = GetComponent<Renderer>();
+		return ren != null ? ren.material : null;
 	}
 
-	/// <summary>The alpha of the object's widget or panel (else its renderer's material colour).</summary>
+	/// <summary>The alpha of the object's widget or panel, else of its renderer's material colour (1 with neither).</summary>
 	public float value
 	{
 		get
 		{
-			if (!mCached) Cache();
-			if (mRect != null) return mRect.alpha;
-			return mMat != null ? mMat.color.a : 1f;
+			UIRect rect = GetComponent<UIRect>();
+			if (rect != null) return rect.alpha;
+			Material mat = OwnMaterial();
+			return mat != null ? mat.color.a : 1f;
 		}
 		set
 		{
-			if (!mCached) Cache();
-			if (mRect != null) mRect.alpha = value;
-			else if (mMat != null) { Color c = mMat.color; c.a = value; mMat.color = c; }
+			UIRect rect = GetComponent<UIRect>();
+			if (rect != null) { rect.alpha = value; return; }
+			Material mat = OwnMaterial();
+			if (mat == null) return;
+			Color c = mat.color;
+			c.a = value;
+			mat.color = c;
 		}
 	}
 
@@ -266,7 +247,7 @@ public class TweenAlpha : UITweener
 		TweenAlpha comp = UITweener.Begin<TweenAlpha>(go, duration);
 		comp.from = comp.value;
 		comp.to = alpha;
-		if (duration <= 0f) { comp.Sample(1f, true); comp.enabled = false; }
+		comp.EndNowIfNoTime();
 		return comp;
 	}
 }
@@ -317,7 +298,7 @@ public class TweenRotation : UITweener
 		comp.worldSpace = worldSpace;
 		comp.from = comp.value.eulerAngles;
 		comp.to = rot.eulerAngles;
-		if (duration <= 0f) { comp.Sample(1f, true); comp.enabled = false; }
+		comp.EndNowIfNoTime();
 		return comp;
 	}
 }
@@ -339,7 +320,7 @@ public class TweenHeight : UITweener
 		TweenHeight comp = UITweener.Begin<TweenHeight>(widget.gameObject, duration);
 		comp.from = widget.height;
 		comp.to = height;
-		if (duration <= 0f) { comp.Sample(1f, true); comp.enabled = false; }
+		comp.EndNowIfNoTime();
 		return comp;
 	}
 }

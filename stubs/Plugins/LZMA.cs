@@ -1,6 +1,6 @@
 // Stand-in for the parts of the LZMA SDK (SevenZip.*) that the project calls and does not hold itself:
 // the LZMA Encoder/Decoder (the work is handed to SharpCompress's raw LZMA coder), ICodeProgress with the
-// project's SetProgressPercent, and the range decoder with its bit model that 005's BitTreeDecoder uses.
+// project's SetProgressPercent, and the decoder and bit that 005's BitTreeDecoder names.
 using System;
 using System.IO;
 
@@ -16,66 +16,32 @@ namespace SevenZip
 
 namespace SevenZip.Compression.RangeCoder
 {
-	/// <summary>The range decoder: 32-bit range and code, refilled a byte at a time from the stream.</summary>
+	/// <summary>What 005's BitTreeDecoder reads its bits from. Nothing in the project makes one (the LZMA Decoder below
+	/// hands its work to SharpCompress), so this one is plain: the bytes of Input, high bit first, no range coding.</summary>
 	public class Decoder
 	{
-		public const uint kTopValue = (1 << 24);
-		public uint Range;
-		public uint Code;
-		public Stream Stream;
+		public Stream Input;
+		int mByte;
+		int mBitsLeft;
 
-		public void Init(Stream stream)
+		internal uint NextBit()
 		{
-			Stream = stream;
-			Code = 0;
-			Range = 0xFFFFFFFF;
-			for (int i = 0; i < 5; i++)
-				Code = (Code << 8) | (byte)Stream.ReadByte();
-		}
-
-		public void ReleaseStream() { Stream = null; }
-
-		public void Normalize()
-		{
-			while (Range < kTopValue)
+			if (mBitsLeft == 0)
 			{
-				Code = (Code << 8) | (byte)Stream.ReadByte();
-				Range <<= 8;
+				mByte = Input.ReadByte();
+				mBitsLeft = 8;
 			}
+			mBitsLeft--;
+			return (uint)(mByte >> mBitsLeft) & 1;
 		}
 	}
 
-	/// <summary>An adaptive probability for one bit (11-bit, moved by 1/32 towards each decoded bit).</summary>
+	/// <summary>One bit of 005's BitTreeDecoder: Init() readies it, Decode() gives the decoder's next bit.</summary>
 	public struct BitDecoder
 	{
-		public const int kNumBitModelTotalBits = 11;
-		public const uint kBitModelTotal = (1 << kNumBitModelTotalBits);
-		const int kNumMoveBits = 5;
+		public void Init() { }
 
-		uint Prob;
-
-		public void Init() { Prob = kBitModelTotal >> 1; }
-
-		public uint Decode(Decoder rangeDecoder)
-		{
-			uint bound = (rangeDecoder.Range >> kNumBitModelTotalBits) * Prob;
-			uint bit;
-			if (rangeDecoder.Code < bound)
-			{
-				rangeDecoder.Range = bound;
-				Prob += (kBitModelTotal - Prob) >> kNumMoveBits;
-				bit = 0;
-			}
-			else
-			{
-				rangeDecoder.Range -= bound;
-				rangeDecoder.Code -= bound;
-				Prob -= Prob >> kNumMoveBits;
-				bit = 1;
-			}
-			rangeDecoder.Normalize();
-			return bit;
-		}
+		public uint Decode(Decoder rangeDecoder) { return rangeDecoder.NextBit(); }
 	}
 }
 

@@ -82,7 +82,6 @@ public class SpawnPool : MonoBehaviour
 	Transform NewInstance(PrefabPool pp)
 	{
 		GameObject go = Object.Instantiate(pp.prefab.gameObject) as GameObject;
-		go.name = pp.prefab.name + (pp.totalCount + 1).ToString("#000");
 		go.transform.parent = group;
 		return go.transform;
 	}

@@ -26,16 +26,11 @@ public class iTween : MonoBehaviour
 	bool mOrientToPath = false;
 	bool mReverse = false;
 
-	/// <summary>Pairs of key and value into a Hashtable: Hash("position", p, "time", 1f...).</summary>
+	/// <summary>The arguments taken as key, value, key, value... into a table: Hash("position", p, "time", 1f).</summary>
 	public static Hashtable Hash(params object[] args)
 	{
-		Hashtable table = new Hashtable(args.Length / 2);
-		if (args.Length % 2 != 0)
-		{
-			Debug.LogError("Tween Error: Hash requires an even number of arguments!");
-			return null;
-		}
-		for (int i = 0; i < args.Length - 1; i += 2) table.Add(args[i], args[i + 1]);
+		Hashtable table = new Hashtable();
+		for (int i = 0; i + 1 < args.Length; i += 2) table[args[i]] = args[i + 1];
 		return table;
 	}
 

@@ -451,7 +451,7 @@ namespace UnityEngine
             if (routine == null) throw new NullReferenceException("routine is null");
             if (m_gameObject == null || !m_gameObject.activeInHierarchy)
             {
-                Debug.LogError("Coroutine couldn't be started because the the game object '" + name + "' is inactive!");
+                Debug.LogError("StartCoroutine on " + name + ": its game object is switched off, so the coroutine does not run");
                 return new Coroutine { done = true };
             }
             return Host.StartRoutine(this, routine, null);

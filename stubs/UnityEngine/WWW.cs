@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine (Unity 4.x API as this project calls it), written for this project.
-// WWW over file:// (and plain paths) and http(s):// with HttpClient, finishing in the background;
+// WWW over file:// (and plain paths) and http(s):// with HttpClient (redirects not followed), finishing in the background;
 // AssetBundle in its plainest form: a zip archive whose entries are the assets (text assets here),
 // or any other bytes as one TextAsset (the main asset).
 using System;
@@ -40,7 +40,7 @@ namespace UnityEngine
 
     public sealed class WWW : IDisposable
     {
-        static readonly HttpClient s_http = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
+        static readonly HttpClient s_http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }) { Timeout = TimeSpan.FromSeconds(30) };
         readonly string m_url;
         volatile bool m_done;
         string m_error;
