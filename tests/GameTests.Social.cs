@@ -48,9 +48,110 @@ namespace Tests
             man.update();
         }
 
+        // A tap on the object, as UICamera gives it.
+        static void SocialClick(Component target)
+        {
+            target.gameObject.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
+            target.gameObject.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
+            target.gameObject.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+        }
+
+        // Job 32 (mail): the mailbox asks for the list and shows it unread first; once it has slid in, the first letter
+        // opens (its read request answered with the text and a gold attachment); tapping another letter reads that one.
+        [Fact]
+        public void MailboxListsLettersAndOpensTheTappedOne()
+        {
+            Conf.ItemBaseConf items = new Conf.ItemBaseConf();
+            items.itemBaseList.Add(new Conf.ItemBaseConf.ItemBaseInfo { id = 90004, name = "Gold", btype = 5, stype = 4, maxStackCount = 999999, desc = "", iconFilename = "", spriteName = "", dungeonIdx = "", baseValue = "" });
+            LoadConf("23", ("item_base", items));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            man.OuputMessageDeque.Clear();
+            MobileMailPanel mailbox = MobileMailPanel.Show();
+            try
+            {
+                StepUntil(() => man.OuputMessageDeque.Count > 0, 10);
+                Assert.Equal((int)UGHeader.LETT_QUERY_LIST, man.OuputMessageDeque.Last.Value.minorId);
+                LettQueryListResponse list = new LettQueryListResponse();
+                list.letts.Add(new LettQueryListResponse.LettVO { lett_id = 31, title = "Notice", send_name = "Herald", read_state = 1, send_time = 1700000000000 });
+                list.letts.Add(new LettQueryListResponse.LettVO { lett_id = 32, title = "Welcome", send_name = "Steward", read_state = 0, attach = 1, send_time = 1690000000000 });
+                Answer(man, 0, list);
+
+                StepUntil(() => man.OuputMessageDeque.Last.Value.minorId == (int)UGHeader.LETT_READ, 300);
+                Assert.Equal(32, SocialSent<LettReadResquest>(man).lett_id);
+                MobileMailItem[] letters = mailbox.uiMailList.GetChildList().Select(t => t.GetComponent<MobileMailItem>()).ToArray();
+                Assert.Equal(new[] { "Steward", "Herald" }, letters.Select(l => l.getChildControl<UILabel>("lab_sender_name").text));
+                Answer(man, 0, new LettReadResponse { lett_id = 32, content = "A gift for the road.", attach = "90004_500" });
+                MobileMailContentPanel letter = mailbox.m_ContentPanelInstance;
+                Assert.True(letter.gameObject.activeSelf);
+                Assert.Equal(("Welcome", "A gift for the road.", "500"), (letter.m_labTitle.text, letter.m_labMailDesc.text, letter.m_labStone.text));
+                Assert.True(letter.btnGetAttach.gameObject.activeSelf);
+
+                SocialClick(letters[1].getBtnSelf);
+                Assert.Equal(31, SocialSent<LettReadResquest>(man).lett_id);
+                Answer(man, 0, new LettReadResponse { lett_id = 31, content = "The arena opens at level 10." });
+                Assert.Equal(("Notice", "The arena opens at level 10."), (letter.m_labTitle.text, letter.m_labMailDesc.text));
+                Assert.False(letter.btnGetAttach.gameObject.activeSelf);
+            }
+            finally
+            {
+                MobileMailPanel.Hide();
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
         static PlayerInfo SocialFriend(long roleId, int lv, int relation)
         {
             return new PlayerInfo { playerDetail = new PlayerDetail { roleid = roleId, name = "p" + roleId, lv = lv }, relation = relation };
+        }
+
+        // Job 33 (friends): the friend panel asks for the list and shows its empty tip; the "add friends" tab asks for
+        // recommendations, and asking one of them (op 1) takes him off the list; his acceptance (a friend push) puts him
+        // on the friends tab.
+        [Fact]
+        public void FriendPanelAddsARecommendedPlayer()
+        {
+            Conf.NewFunctionConf functions = new Conf.NewFunctionConf();
+            functions.newFunctionInfoList.Add(new Conf.NewFunctionConf.NewFunctionInfo { id = (int)GameFunctionType.FRIEND, openLv = 1, functionName = "" });
+            LoadConf("24", ("new_function", functions));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            SocialLeader(man, 20);
+            SocialNotice();
+            man.OuputMessageDeque.Clear();
+            MobileFriendMainPanel panel = MobileFriendMainPanel.Show();
+            try
+            {
+                Assert.Equal((int)UGHeader.FRIEND_LIST_INFO, man.OuputMessageDeque.Single().minorId);
+                Answer(man, 0, new FriendListResponse());
+                StepUntil(() => panel.m_friendPanel.gameObject.activeSelf, 10);
+                Assert.Same(panel.m_friendPanel, panel.getCurrentPanel());
+
+                SocialClick(panel.transform.Find("btn_recommend_tog"));
+                Assert.Same(panel.m_recoPanel, panel.getCurrentPanel());
+                Assert.False(panel.m_friendPanel.gameObject.activeSelf);
+                Assert.Equal((int)UGHeader.FRIEND_RECOMMEND, man.OuputMessageDeque.Last.Value.minorId);
+                FriendRecommendResponse recommended = new FriendRecommendResponse();
+                recommended.recommend.Add(SocialFriend(20001, 12, 0));
+                recommended.recommend.Add(SocialFriend(20002, 15, 0));
+                Answer(man, 0, recommended);
+                MobileFriendItem[] shown = panel.m_recoPanel.m_gridReco.GetChildList().Select(t => t.GetComponent<MobileFriendItem>()).ToArray();
+                Assert.Equal(new[] { "p20001", "p20002" }, shown.Select(i => i.m_labName.text));
+
+                SocialClick(shown[1].m_btnOperator);
+                PlayerOperateRequest asked = SocialSent<PlayerOperateRequest>(man);
+                Assert.Equal((20002L, 1), (asked.role_id, asked.op));
+                Assert.Equal(new[] { "p20001" }, panel.m_recoPanel.m_gridReco.GetChildList().Select(t => t.GetComponent<MobileFriendItem>().m_labName.text));
+                Answer(man, 0, new PlayerOperateResponse { op = 1, role_id = 20002 });
+                Answer(man, 0, new PlayerFriendAddRequestNotify { role_id = 20002, role_name = "p20002", lv = 15, relation = 2 });
+
+                SocialClick(panel.m_btnfriendtog);
+                StepUntil(() => panel.m_friendPanel.m_gridfriend.GetChildList().Count > 0, 100);
+                Assert.Equal(new[] { "p20002" }, panel.m_friendPanel.m_gridfriend.GetChildList().Select(t => t.GetComponent<MobileFriendItem>().m_labName.text));
+            }
+            finally
+            {
+                MobileFriendMainPanel.Hide();
+                man.OuputMessageDeque.Clear();
+            }
         }
 
         // Job 33 (friends): once the friend function is open KAPlayer asks for the list; the answer replaces its list
@@ -287,45 +388,111 @@ namespace Tests
             }
         }
 
-        // Job 38 (player info): the honor push sets KAPlayer's title, shown before the name by PlayerNameWithHonor;
-        // the rename answer (2953) renames the hero and tells the name boards; the player-info answer (2952) fills the
-        // pet phrases the battles speak (a refused one leaves them).
+        // Job 37 (rank boards): the board opens on the arena ranking (asked for at once) and shows the player's own rank
+        // (the arena being open at his level);
+        // the total-combat tab asks for that board (type 2) and shows its roles and combat in the same rows.
         [Fact]
-        public void HonorRenameAndPetPhraseAnswersUpdateThePlayer()
+        public void RankBoardShowsTheArenaAndTheCombatRankings()
         {
-            Conf.HonorConf honors = new Conf.HonorConf();
-            honors.honorInfoList.Add(new Conf.HonorConf.HonorInfo { id = 3, honorName = "Champion", honorIcon = "honor3" });
-            LoadConf("22", ("honor_info", honors));
+            Conf.NewFunctionConf functions = new Conf.NewFunctionConf();
+            functions.newFunctionInfoList.Add(new Conf.NewFunctionConf.NewFunctionInfo { id = (int)GameFunctionType.ARENA, openLv = 10, functionName = "" });
+            LoadConf("26", ("new_function", functions));
             MessageMan man = Util.KAMain.GameMessageMan;
-            SocialNotice();
-            int renamed = 0;
-            System.Action onRename = () => renamed++;
-            SignalSlot.LeadActorNameChangeCallBack += onRename;
+            SocialLeader(man, 12);
+            GameObject tokens = new GameObject("panel_token");
+            man.OuputMessageDeque.Clear();
+            MobileRankBoardPanel board = MobileRankBoardPanel.Show();
             try
             {
-                SocialRefuse(man, UGHeader.PLAYER_INFO, 1);
-                Assert.Equal(string.Empty, Util.KAPlayer.petPhrase[PetPhraseType.InCity]);
-                Answer(man, 0, new PlayerHonorNotify { honor_id = 3 });
-                Answer(man, 0, new PlayerChangeNameResponse { role_name = "Aldric II" });
-                Answer(man, 0, new PlayerInfoResponse { scene_word = "Hail", start_word = "Charge", win_word = "Victory", lost_word = "Retreat" });
+                Host.Step(0.01f);
+                Assert.False(tokens.activeSelf);
+                Assert.Equal((int)UGHeader.TOP_JJC_REAL, man.OuputMessageDeque.Last.Value.minorId);
+                JJCRealTopResponse arena = new JJCRealTopResponse { rank = 2 };
+                foreach ((int rank, string name, int power) in new[] { (1, "Cora", 2400), (2, "Aldric", 900) })
+                    arena.top_unit.Add(new JJCTopVO { abs_top = new AbsTopVO { rank = rank, role_name = name, lv = 10, combat = power }, defend = new BattleTeam() });
+                Answer(man, 0, arena);
+                Func<string[]> rows = () => board.m_grid123.GetChildList().Where(t => t.gameObject.activeSelf)
+                    .Select(t => t.GetComponent<MobileBattleArenaRankItem>()).Select(i => i.m_labName.text + " " + i.m_labFight.text).ToArray();
+                Assert.Equal(new[] { "Cora 2400", "Aldric 900" }, rows());
+                Assert.Equal("2", board.m_labRankNum.text);
+
+                SocialClick(board.m_btnTotalCombatRank);
+                Assert.Equal(2, SocialSent<TopCombatRequest>(man).type);
+                TopCombatResponse combat = new TopCombatResponse { type = 2, rank = 3 };
+                foreach ((int rank, string name, int power) in new[] { (1, "Bram", 3100), (2, "Cora", 2400), (3, "Aldric", 900) })
+                    combat.top_unit.Add(new AbsTopVO { rank = rank, role_name = name, lv = 10, combat = power });
+                Answer(man, 0, combat);
+                Assert.Equal(new[] { "Bram 3100", "Cora 2400", "Aldric 900" }, rows());
+                Assert.Equal("3", board.m_labRankNum.text);
+
+                SocialClick(board.m_btnClose);
+                Assert.True(tokens.activeSelf);
             }
             finally
             {
-                SignalSlot.LeadActorNameChangeCallBack -= onRename;
+                MobileRankBoardPanel.Hide();
+                UnityEngine.Object.Destroy(tokens);
+                man.OuputMessageDeque.Clear();
             }
+        }
 
-            Assert.Equal(1, renamed);
-            Assert.Equal("Aldric II", Util.KAHero.roleName);
-            Assert.Equal(new[] { "Hail", "Charge", "Victory", "Retreat" }, new[] { PetPhraseType.InCity, PetPhraseType.BattleStart, PetPhraseType.BattleWin, PetPhraseType.BattleLose }.Select(t => Util.KAPlayer.petPhrase[t]));
+        // Job 38 (player info): the detail panel shows the leader's name; its rename button opens the rename panel, which
+        // refuses the unchanged name and sends a new one; the answer renames the hero and reopens the detail panel with it.
+        // The pet-phrase panel lists the configured phrases of each kind; a tapped one fills its field and OK sends them.
+        [Fact]
+        public void PlayerDetailRenamesTheLeaderAndSetsPetPhrases()
+        {
+            Conf.MobHeroConf heroes = new Conf.MobHeroConf();
+            heroes.mobHeroList.Add(new Conf.MobHeroConf.MobHeroInfo { id = 1001, name = "Aldric" });
+            Conf.PetPhraseConfig words = new Conf.PetPhraseConfig();
+            foreach ((int id, int type, string text) in new[] { (1, 0, "Well met!"), (2, 0, "The city never sleeps."), (5, 2, "Victory is ours!") })
+                words.infoList.Add(new Conf.PetPhraseConfig.PetPhraseInfo { id = id, type = type, text = text });
+            LoadConf("25", ("mob_hero", heroes), ("pet_phrase_info", words));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            SocialLeader(man, 5);
+            SocialNotice();
+            MobilePlayerDetail detail = MobilePlayerDetail.Show();
+            try
+            {
+                Host.Step(0.01f);
+                Assert.Equal("Aldric", detail.labPlayerName.text);
+                SocialClick(detail.btnChangeName);
+                Assert.False(MobilePlayerDetail.IsShowing());
+                MobileResetActorName rename = MobileResetActorName.Get();
+                man.OuputMessageDeque.Clear();
+                SocialClick(rename.btnConfirm);
+                Assert.Empty(man.OuputMessageDeque);
+                rename.inputName.value = "Aldric II";
+                SocialClick(rename.btnConfirm);
+                Assert.Equal("Aldric II", SocialSent<PlayerChangeNameRequest>(man).role_name);
+                Answer(man, 0, new PlayerChangeNameResponse { role_name = "Aldric II" });
+                Assert.Equal("Aldric II", Util.KAHero.roleName);
+                Assert.False(MobileResetActorName.IsShowing());
+                detail = MobilePlayerDetail.Get();
+                Host.Step(0.01f);
+                Assert.Equal("Aldric II", detail.labPlayerName.text);
 
-            GameObject board = new GameObject("name");
-            PlayerNameWithHonor nameBoard = board.AddComponent<PlayerNameWithHonor>();
-            nameBoard.labHonor = new GameObject("honor").AddComponent<UILabel>();
-            nameBoard.labPlayerName = new GameObject("player").AddComponent<UILabel>();
-            nameBoard.setup(Util.KAPlayer.CurHonorId, Util.KAHero.roleName);
-            Assert.Equal("Champion", nameBoard.labHonor.text);
-            Assert.Equal("Aldric II", nameBoard.labPlayerName.text);
-            UnityEngine.Object.Destroy(board);
+                SocialClick(detail.btnChangePetPhrase);
+                MobileResetPetPhrase phrases = MobileResetPetPhrase.Get();
+                Host.Step(0.01f);
+                NGUIExtraButton[] inCity = phrases.gridPetPhrase[0].GetChildList().Select(t => t.GetComponent<NGUIExtraButton>()).ToArray();
+                Assert.Equal(new[] { "Well met!", "The city never sleeps." }, inCity.Select(b => b.labText.text));
+                Assert.Equal("Victory is ours!", phrases.gridPetPhrase[2].GetChildList().Single().GetComponent<NGUIExtraButton>().labText.text);
+                SocialClick(inCity[1]);
+                Assert.Equal("The city never sleeps.", phrases.inputFields[0].value);
+                SocialClick(phrases.btnConfirm);
+                PlayerWordRequest sent = SocialSent<PlayerWordRequest>(man);
+                Assert.Equal(("The city never sleeps.", ""), (sent.scene_word, sent.win_word));
+                Assert.Equal("The city never sleeps.", Util.KAPlayer.petPhrase[PetPhraseType.InCity]);
+                Assert.True(MobilePlayerDetail.IsShowing());
+            }
+            finally
+            {
+                MobileResetActorName.Hide();
+                MobileResetPetPhrase.Hide();
+                MobilePlayerDetail.Hide();
+                man.OuputMessageDeque.Clear();
+            }
         }
     }
 }
