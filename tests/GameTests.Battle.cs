@@ -92,9 +92,9 @@ namespace Tests
             return ch;
         }
 
-        // The shipped config, the server clock at BattleNow, the lead 40901 (level 30), forty stamina and
+        // The shipped config, the server clock at BattleNow, the lead 40901 (level 30 unless told), forty stamina and
         // five sweep tickets: the player as the server stand-in makes him, some way into the game.
-        BattleClockKept BattleScreens()
+        BattleClockKept BattleScreens(int level = 30)
         {
             // The launch's own start-up first (two seconds in, it opens the resource check's panel), so that it doesn't
             // come up over the screens under test.
@@ -105,7 +105,7 @@ namespace Tests
             Answer(man, 0, new GetServerTimeResponse { time = BattleMillis(BattleNow) });
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
             PlayerHeroNotify heroes = new PlayerHeroNotify();
-            heroes.hero.Add(new Hero { hero_id = 40901, lv = 30, qua = 2, star = 1 });
+            heroes.hero.Add(new Hero { hero_id = 40901, lv = level, qua = 2, star = 1 });
             Answer(man, 0, heroes);
             PlayerResourceNotify power = new PlayerResourceNotify();
             foreach (KATokens.Type started in new[] { KATokens.Type.POWER, KATokens.Type.SKILL_POINT })
@@ -421,41 +421,46 @@ namespace Tests
             Util.KAMain.GameMessageMan.OuputMessageDeque.Clear();
         }
 
-        // Mine (job 19): the player's mines fill the gold and material slots by the pit's type; a slot held past its six
-        // hours lets the player occupy again. Asking for a group drops its pits; the answer clears a slot another player
-        // took and names the union holding every pit; a battle push on a mine removes it.
+        // Mine (job 19) from the PVP menu (level 35): the preview asks for the player's mines and shows the occupations
+        // left; the player holds a gold pit, so the gold button asks for its group and opens the mine on that group's
+        // page, where the group's answer names the pits' holders.
         [Fact]
-        public void MinesFollowTheOwnersAndBattles()
+        public void MinePreviewOpensTheGroupOfTheHeldPit()
         {
-            Conf.MinePitConf pits = new Conf.MinePitConf();
-            pits.infoList.Add(new Conf.MinePitConf.MinePitInfo { id = 301, gid = 30, type = (int)KAPVP.MineType.Gold });
-            pits.infoList.Add(new Conf.MinePitConf.MinePitInfo { id = 302, gid = 30, type = (int)KAPVP.MineType.Mat });
-            Conf.MineGroupConf groups = new Conf.MineGroupConf();
-            groups.infoList.Add(new Conf.MineGroupConf.MineGroupInfo { id = 30, mids = "301,302" });
-            using BattleClockKept clock = BattleWorld("28", ("mine_pit_conf", pits), ("mine_group_conf", groups));
+            using BattleClockKept clock = BattleScreens(35);
             MessageMan man = Util.KAMain.GameMessageMan;
-            KAPVP pvp = Util.KAPVP;
-
-            GetPlayerMineInfoResponse mine = new GetPlayerMineInfoResponse { count = 2 };
-            mine.mine.Add(new Mine { mid = 301, roleid = 9001, start = BattleMillis(BattleNow.AddHours(-1)) });
-            mine.mine.Add(new Mine { mid = 302, roleid = 9001, start = BattleMillis(BattleNow.AddHours(-7)) });
+            MobilePvPMenu menu = MobilePvPMenu.Show();
+            BattleWait(0.1f);
+            if (MessageMan.sendMsgIds.Contains((int)UGHeader.PVP_INFO))
+                Answer(man, 0, new PVPInfoResponse());
+            while (MessageMan.sendMsgIds.Contains((int)UGHeader.JJC_OPEN))
+                Answer(man, 0, new JJCOpenResponse());
+            BattleWait(0.5f);
+            BattleTap(menu.btnMine);
+            BattleWait(0.1f);
+            MobileMinePreView preview = MobileMinePreView.Get();
+            BattleSent<GetPlayerMineInfoRequest>(UGHeader.PLAYER_MINE_INFO);
+            GetPlayerMineInfoResponse mine = new GetPlayerMineInfoResponse { count = 1 };
+            mine.mine.Add(new Mine { mid = 102, roleid = 9001, name = "Aldric", start = BattleMillis(BattleNow.AddHours(-1)) });
             Answer(man, 0, mine);
-            Assert.True(pvp.hasOccupyGoldMine && pvp.hasOccupyMatMine);
-            Assert.True(pvp.canOccupyMine());
+            BattleWait(1.1f);
+            Assert.Equal("remain occupy mine times 5/6", preview.labRemainTimes.text);
+            Assert.Contains("mine level:2", preview.goldMineBtn.labText.text);
 
-            pvp.reqGetMineInfo(30);
-            Assert.Equal(30, BattleSent<GetMineInfoRequest>(UGHeader.MINE_INFO).gid);
-            Assert.Empty(pvp.mineDic);
+            BattleTap(preview.goldMineBtn);
+            BattleWait(0.1f);
+            Assert.Equal(1, BattleSent<GetMineInfoRequest>(UGHeader.MINE_INFO).gid);
             GetMineInfoResponse group = new GetMineInfoResponse();
-            group.mine.Add(new Mine { mid = 301, roleid = 555, union_name = "Wolves" });
-            group.mine.Add(new Mine { mid = 302, roleid = 9001, union_name = "Wolves" });
+            group.mine.Add(new Mine { mid = 102, roleid = 9001, name = "Aldric", start = BattleMillis(BattleNow.AddHours(-1)) });
+            group.mine.Add(new Mine { mid = 103, roleid = 555, name = "Brom", union_name = "Wolves", start = BattleMillis(BattleNow.AddHours(-2)) });
             Answer(man, 0, group);
-            Assert.False(pvp.hasOccupyGoldMine);
-            Assert.Equal("Wolves", pvp.mineOccpuyByUnion(30));
-
-            Answer(man, 0, new PlayerMineBattleNotify { mid = 302 });
-            Assert.False(pvp.hasOccupyMatMine);
-            Assert.Equal("", pvp.mineOccpuyByUnion(30));
+            BattleWait(0.2f);
+            MobileMine mines = MobileMine.Get();
+            MineGroupView page = mines.gridParent.GetChildList().Single().GetComponent<MineGroupView>();
+            Assert.Equal(new[] { "", "Aldric", "Brom" }, page.mineItemBtns.Select(b => b.labOwnerName.text));
+            mines.ThisHide();
+            preview.ThisHide();
+            BattleWait(0.1f);
             man.OuputMessageDeque.Clear();
         }
 
