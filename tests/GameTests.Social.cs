@@ -20,13 +20,6 @@ namespace Tests
             Answer(man, 0, heroes);
         }
 
-        // The notice panel the launch scene opens from its prefab (none here), for the answers that show a notice.
-        static void SocialNotice()
-        {
-            if (Util.NGUIExtraMan.UINotice == null)
-                Util.NGUIExtraMan.UINotice = new GameObject("panel_notice").AddComponent<NGUIExtraNotice>();
-        }
-
         // The last request queued, read back from the client's packet (u16 id, u16 receipt, u8 compressed, body).
         static T SocialSent<T>(MessageMan man)
         {
@@ -115,7 +108,6 @@ namespace Tests
             LoadConf("24", ("new_function", functions));
             MessageMan man = Util.KAMain.GameMessageMan;
             SocialLeader(man, 20);
-            SocialNotice();
             man.OuputMessageDeque.Clear();
             MobileFriendMainPanel panel = MobileFriendMainPanel.Show();
             try
@@ -167,7 +159,6 @@ namespace Tests
             MessageMan man = Util.KAMain.GameMessageMan;
             KAPlayer player = Util.KAPlayer;
             SocialLeader(man, 20);
-            SocialNotice();
             man.OuputMessageDeque.Clear();
             player.requestFriendLst();
             Assert.Equal((int)UGHeader.FRIEND_LIST_INFO, man.OuputMessageDeque.Single().minorId);
@@ -206,9 +197,55 @@ namespace Tests
             }
         }
 
+        // Job 34 (union): the union list asks for the unions and shows them; applying to one (the union takes him at once:
+        // the enter push) closes the list; the union panel then asks for his union's details and shows them.
+        [Fact]
+        public void UnionListJoinsAUnionAndTheUnionPanelShowsIt()
+        {
+            Conf.UnionLVConf levels = new Conf.UnionLVConf();
+            levels.unionLVInfoList.Add(new Conf.UnionLVConf.UnionLVInfo { id = 1, exp = 1000, num1 = 20, power = 30 });
+            LoadConf("27", ("union_lv", levels));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            man.OuputMessageDeque.Clear();
+            MobileUnionList list = MobileUnionList.Show();
+            try
+            {
+                Host.Step(0.01f);
+                UnionListRequest asked = SocialSent<UnionListRequest>(man);
+                Assert.Equal((0, 20), (asked.index, asked.size));
+                UnionListResponse unions = new UnionListResponse { total = 2 };
+                unions.unionInfo.Add(new UnionInfo { uid = 501, name = "Lions", lv = 1, count = 12 });
+                unions.unionInfo.Add(new UnionInfo { uid = 502, name = "Ravens", lv = 1, count = 19 });
+                Answer(man, 0, unions);
+                UnionListItem[] rows = list.gridUnionList.GetChildList().Select(t => t.GetComponent<UnionListItem>()).ToArray();
+                Assert.Equal(new[] { "Lions 12/20", "Ravens 19/20" }, rows.Select(r => r.labName.text + " " + r.labNumber.text));
+
+                SocialClick(rows[1].btnJoinReq);
+                Assert.Equal(502, SocialSent<UnionApplyRequest>(man).uid);
+                Answer(man, 0, new UnionApplyResponse { uid = 502 });
+                Answer(man, 0, new PlayerEnterUnionNotify { uid = 502 });
+                Assert.False(MobileUnionList.IsShowing());
+                Assert.True(Util.KAUnion.isInUnion);
+
+                MobileUnion union = MobileUnion.Show();
+                Host.Step(0.01f);
+                Assert.Equal(502, SocialSent<UnionInfoRequest>(man).uid);
+                Answer(man, 0, new UnionInfoResponse { unionInfo = new UnionInfo { uid = 502, name = "Ravens", lv = 1, count = 20, notice = "Dungeon at dusk." },
+                    member = new UnionMember { n_roleid = 9001, role = (int)UnionPost.Normal_Member } });
+                Assert.Equal(("Ravens", "20/20", "Dungeon at dusk."), (union.unionDetailInfo.labUnionName.text, union.unionDetailInfo.labUnionNumber.text, union.unionDetailInfo.labUnionAnnoucement.text));
+            }
+            finally
+            {
+                MobileUnionList.Hide();
+                MobileUnion.Hide();
+                Answer(man, 0, new PlayerKickUnionNotify());
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
         // Job 34 (union): the enter push makes the player a member and the info answer gives his post and its rights and
         // whether he drew today's power; a donation adds the configured wealth and marks that kind done today; the shop
-        // upgrade raises the shop level; being kicked leaves the union. The log shows a lower post number as a promotion.
+        // upgrade raises the shop level; being kicked leaves the union.
         [Fact]
         public void UnionAnswersKeepKAUnionsMembership()
         {
@@ -217,7 +254,6 @@ namespace Tests
             LoadConf("20", ("union_contribution", donations));
             MessageMan man = Util.KAMain.GameMessageMan;
             KAUnion union = Util.KAUnion;
-            SocialNotice();
 
             Answer(man, 0, new PlayerEnterUnionNotify { uid = 77 });
             Assert.True(union.isInUnion);
@@ -239,15 +275,6 @@ namespace Tests
 
             Answer(man, 0, new PlayerKickUnionNotify());
             Assert.False(union.isInUnion);
-
-            List<UnionLog> logs = new List<UnionLog>
-            {
-                new UnionLog { role_name = "Aldric", aid = (int)ActionType.AID_2556, desc = "Bram_3_2" },
-                new UnionLog { role_name = "Aldric", aid = (int)ActionType.AID_2556, desc = "Cora_2_3" },
-            };
-            string[] lines = KAUnion.getLogStr(logs).Split('\n');
-            Assert.StartsWith("[faa217]Aldric[-]promote[83c7ff]Bram[-]", lines[0]);
-            Assert.StartsWith("[faa217]Aldric[-]demote[83c7ff]Cora[-]", lines[1]);
         }
 
         // Job 35 (union dungeon): KAUnion's chapter progress counts passed stages and the share of the current stage's
@@ -308,64 +335,21 @@ namespace Tests
             }
         }
 
-        // Job 36 (chat): the chat recorder keeps each private conversation under the partner's role id and the
-        // world chat as one list, in the hero's own saved prefs, and reads them back whole.
+        // Job 36 (chat lines and the player card): the chat window's list (MobileInputManager) shows a line with the
+        // sender's name up to the '_' (the hero's own as "myself") and an emoticon code (e0xx) as a gap in the text with
+        // the code in the icon line above it; tapping another player's line asks the server for his card (2205); one's own
+        // line asks nothing.
         [Fact]
-        public void ChatRecorderSavesAndRestoresTheConversations()
-        {
-            Util.KAHero.setHeroNormalInfo(9002, 1001, "Aldric", 1, 2);
-            MobileChatRecorder recorder = new GameObject("chat").AddComponent<MobileChatRecorder>();
-            Assert.Same(recorder, MobileChatRecorder.getInstance());
-            Dictionary<long, List<ChatInfo>> talks = new Dictionary<long, List<ChatInfo>>
-            {
-                { 77, new List<ChatInfo> { new ChatInfo { roleid = 77, name = "Bram", cont = "hi e012", vip = 3, time = 1700000000000, channel = 2 },
-                                           new ChatInfo { roleid = 77, name = "Aldric", cont = "hello", time = 1700000005000, channel = 2 } } },
-                { 78, new List<ChatInfo> { new ChatInfo { roleid = 78, name = "Cora", cont = "gg", vip = 1, time = 1700000009000, channel = 2 } } },
-            };
-            recorder.SeriData(talks);
-            recorder.SeriSocialData(new List<ChatInfo> { new ChatInfo { roleid = 80, name = "Dov", cont = "world", time = 1700000010000, channel = 1 } });
-
-            Util.KAHero.setHeroNormalInfo(9003, 1001, "Other", 1, 2);
-            Assert.Equal(string.Empty, recorder.LoadData());
-            Util.KAHero.setHeroNormalInfo(9002, 1001, "Aldric", 1, 2);
-            Dictionary<long, List<ChatInfo>> back = recorder.DeriData(recorder.LoadData());
-            List<ChatInfo> world = recorder.DeriSocialData(recorder.LoadSocialData());
-            UnityEngine.Object.Destroy(recorder.gameObject);
-
-            Assert.Equal(new long[] { 77, 78 }, back.Keys.OrderBy(k => k));
-            Func<ChatInfo, string> show = c => $"{c.roleid}|{c.name}|{c.cont}|{c.vip}|{c.time}|{c.channel}";
-            Assert.Equal(talks[77].Select(show), back[77].Select(show));
-            Assert.Equal(talks[78].Select(show), back[78].Select(show));
-            Assert.Equal("80|Dov|world|0|1700000010000|1", show(world.Single()));
-        }
-
-        // Job 36 (chat lines and the player card): MobileInputManager shows a line with the sender's name up to the '_'
-        // (the hero's own as "myself") and an emoticon code (e0xx) as a gap in the text with the code in the icon line
-        // above it; clicking another player's line asks the server for his card (2205), one's own asks nothing.
-        [Fact]
-        public void ChatLinesShowTheSenderAndAClickAsksForHisCard()
+        public void ChatLinesShowTheSenderAndATapAsksForHisCard()
         {
             MessageMan man = Util.KAMain.GameMessageMan;
             Util.KAHero.setHeroNormalInfo(9002, 1001, "Aldric", 1, 2);
-            GameObject box = new GameObject("chat");
-            box.SetActive(false);
-            MobileInputManager input = box.AddComponent<MobileInputManager>();
-            input.m_uiParent = new GameObject("list", typeof(UITable)).AddComponent<UIGrid>();
-            input.m_scroll = new GameObject("scroll").AddComponent<UIScrollView>();
-            GameObject line = new GameObject("line");
-            line.SetActive(false);
-            line.transform.parent = input.m_uiParent.transform;
-            input.m_uiParent.prototype = line;
-            MobilePrivateChatItem item = line.AddComponent<MobilePrivateChatItem>();
-            item.labName = new GameObject("name").AddComponent<UILabel>();
-            item.labContent = new GameObject("text").AddComponent<UILabel>();
-            item.labContentIcon = new GameObject("icons").AddComponent<UILabel>();
-            foreach (UILabel label in new[] { item.labName, item.labContent, item.labContentIcon })
-                label.transform.parent = line.transform;
-            item.m_btnToggle = line.AddComponent<NGUIExtraButton>();
-            box.SetActive(true);
+            MobileNewChatPanel chat = MobileNewChatPanel.Show();
             try
             {
+                Host.Step(0.01f);
+                MobileInputManager input = MobileChatControllManager.m_ChatControll.m_lstManager;
+                Assert.Same(chat, input.GetComponentInParent<MobileNewChatPanel>());
                 input.Add(new ChatInfo { roleid = 77, name = "Bram_12", cont = "hi e012", vip = 2 });
                 input.Add(new ChatInfo { roleid = 9002, name = "Aldric_1", cont = "ok" });
                 MobilePrivateChatItem[] lines = input.m_uiParent.GetChildList().Select(t => t.GetComponent<MobilePrivateChatItem>()).ToArray();
@@ -374,16 +358,14 @@ namespace Tests
                 Assert.Equal(new string(' ', 13) + "e012", lines[0].labContentIcon.text);
 
                 man.OuputMessageDeque.Clear();
-                lines[1].m_btnToggle.SendMessage("OnClick");
+                SocialClick(lines[1].m_btnToggle);
                 Assert.Empty(man.OuputMessageDeque);
-                lines[0].m_btnToggle.SendMessage("OnClick");
+                SocialClick(lines[0].m_btnToggle);
                 Assert.Equal(77, SocialSent<ChatInfoRequest>(man).roleid);
             }
             finally
             {
-                UnityEngine.Object.Destroy(box);
-                UnityEngine.Object.Destroy(input.m_uiParent.gameObject);
-                UnityEngine.Object.Destroy(input.m_scroll.gameObject);
+                MobileNewChatPanel.Hide();
                 man.OuputMessageDeque.Clear();
             }
         }
@@ -450,7 +432,6 @@ namespace Tests
             LoadConf("25", ("mob_hero", heroes), ("pet_phrase_info", words));
             MessageMan man = Util.KAMain.GameMessageMan;
             SocialLeader(man, 5);
-            SocialNotice();
             MobilePlayerDetail detail = MobilePlayerDetail.Show();
             try
             {

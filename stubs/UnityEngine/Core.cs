@@ -92,7 +92,10 @@ namespace UnityEngine
         {
             List<Object> list = new List<Object>();
             foreach (Object o in Host.AllLiveObjects(type)) list.Add(o);
-            return list.ToArray();
+            // an array of the type asked for, as the engine gives it (callers cast it, e.g. to GameObject[])
+            Object[] found = (Object[])Array.CreateInstance(type, list.Count);
+            list.CopyTo(found);
+            return found;
         }
         public static T[] FindObjectsOfType<T>() where T : Object
         {
@@ -451,7 +454,7 @@ namespace UnityEngine
             if (routine == null) throw new NullReferenceException("routine is null");
             if (m_gameObject == null || !m_gameObject.activeInHierarchy)
             {
-                Debug.LogError("Coroutine couldn't be started because the the game object '" + name + "' is inactive!");
+                Debug.LogError("StartCoroutine on " + name + ": its game object is switched off, so the coroutine does not run");
                 return new Coroutine { done = true };
             }
             return Host.StartRoutine(this, routine, null);
