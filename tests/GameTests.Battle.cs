@@ -223,9 +223,11 @@ namespace Tests
             BattleWait(0.1f);
         }
 
-        // Arena (job 14) from the PVP menu: the mine's button says the level it opens at; the arena button opens the arena panel, which asks for the arena; the open
-        // answer shows the rank, the fights left and the three opponents by rank; an opponent's row opens his card; the
-        // log button asks for the fights (none yet); the refresh button (no cooldown, fights left) asks for new opponents; a fight's answer starts the cooldown and may better the best rank.
+        // Arena (job 14) from the PVP menu: the mine's button says the level it opens at; the arena button opens the arena
+        // panel, which asks for the arena; the open answer shows the rank, the fights left and the three opponents by rank;
+        // an opponent's row opens his card; the log button asks for the fights (none yet); the help shows the best rank;
+        // the refresh button (no cooldown, fights left) asks for new opponents; a fight's answer starts the cooldown and
+        // may better the best rank.
         [Fact]
         public void PvpMenuOpensTheArenaWithTheServersOpponents()
         {
@@ -271,6 +273,12 @@ namespace Tests
             MobileBattleArenaHistoryListPanel history = MobileBattleArenaHistoryListPanel.Get();
             Assert.True(history.m_labListNull.gameObject.activeInHierarchy);
             history.ThisHide();
+            BattleWait(0.1f);
+            BattleTap(arena.m_btnHelpPanel);
+            BattleWait(0.1f);
+            MobileBattleArenaHelpPanel help = MobileBattleArenaHelpPanel.Get();
+            Assert.Equal("97", help.m_labBestRank.text);
+            help.ThisHide();
             BattleWait(0.1f);
             man.OuputMessageDeque.Clear();
             BattleTap(arena.m_btnRequest);
