@@ -340,6 +340,8 @@ namespace GameServer
                 };
                 p.resources[Diamond] = 100;
                 p.resources[Gold] = 10000;
+                p.power = 60;
+                p.skillPoints = 10;
                 foreach (ItemSetting i in settings.startItems)
                     p.items[i.id] = i.count;
                 players[passport] = p;
@@ -361,8 +363,11 @@ namespace GameServer
             lock (players)
                 foreach (KeyValuePair<int, long> kv in p.resources)
                     resources.kv.Add(new KeyValue { key = kv.Key, value = kv.Value });
-            // Stamina and skill points: started and full now.
-            foreach (int key in new[] { Power, Power + 1, SkillPoint, SkillPoint + 1 })
+            // Stamina and skill points are counted by the client from a start and a full time (one point a refill
+            // period, KATokens): full now, started long enough ago for what the role holds.
+            resources.kv.Add(new KeyValue { key = Power, value = now - p.power * PowerPeriodMin * 60000L });
+            resources.kv.Add(new KeyValue { key = SkillPoint, value = now - p.skillPoints * SkillPointPeriodMin * 60000L });
+            foreach (int key in new[] { Power + 1, SkillPoint + 1 })
                 resources.kv.Add(new KeyValue { key = key, value = now });
             send(session, resources);
 
