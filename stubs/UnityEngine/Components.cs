@@ -1,7 +1,8 @@
 // Stand-in for the Unity engine (Unity 4.x API as this project calls it), written for this project.
 // Rendering, camera, light, physics, audio, animation and particle components. Nothing is drawn, simulated
 // or heard: they hold the values set on them; a camera does real projection maths; animations, sounds and
-// particle systems count as playing for their length from when they were started.
+// particle systems count as playing for their length from when they were started; an animation's clips send
+// their AnimationEvents to the animated object as their times pass (after Update, as Unity does).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -803,8 +804,8 @@ namespace UnityEngine
     public sealed class AnimationState : TrackedReference
     {
         internal Animation m_owner;
-        internal float m_startTime = -1f, m_time;
-        bool m_enabled;
+        internal float m_startTime = -1f, m_time, m_eventTime = -1f;
+        bool m_enabled, m_ended;
         public AnimationClip clip;
         public string name;
         public float speed = 1f, weight;
@@ -814,7 +815,7 @@ namespace UnityEngine
         public bool enabled
         {
             get { return m_enabled; }
-            set { if (value && !m_enabled) { m_enabled = true; m_startTime = Time.time - m_time / Math.Max(Math.Abs(speed), 1e-3f); } else if (!value) { m_time = time; m_enabled = false; } }
+            set { if (value && !m_enabled) { m_enabled = true; m_ended = false; if (m_owner != null) Animation.s_playing.Add(m_owner); m_startTime = Time.time - m_time / Math.Max(Math.Abs(speed), 1e-3f); } else if (!value) { m_time = time; m_enabled = false; } }
         }
         public float length { get { return clip == null ? 0f : clip.length; } }
         WrapMode Mode { get { return wrapMode != WrapMode.Default ? wrapMode : clip != null && clip.wrapMode != WrapMode.Default ? clip.wrapMode : m_owner != null ? m_owner.wrapMode : WrapMode.Once; } }
@@ -832,12 +833,32 @@ namespace UnityEngine
                 WrapMode m = Mode;
                 if (m == WrapMode.Loop || m == WrapMode.PingPong || m == WrapMode.ClampForever) return true;
                 if (time < length) return true;
-                m_enabled = false; m_time = 0f;
+                m_enabled = false; m_time = 0f; m_ended = true;
                 return false;
             }
         }
-        internal void Start() { m_time = 0f; m_enabled = false; enabled = true; weight = 1f; }
-        internal void Halt() { m_enabled = false; m_time = 0f; weight = 0f; }
+        internal void Start() { m_time = 0f; m_eventTime = -1f; m_enabled = false; enabled = true; weight = 1f; }
+        // The clip's events whose times passed since the last frame (each loop of a looping clip), sent to the object.
+        internal void FireEvents()
+        {
+            if (!m_enabled && !m_ended || clip == null || clip.m_events.Count == 0) { m_eventTime = time; m_ended = false; return; }
+            float from = m_eventTime, to = m_enabled ? time : clip.length, len = clip.length;
+            m_ended = false;
+            WrapMode m = Mode;
+            bool loops = (m == WrapMode.Loop || m == WrapMode.PingPong) && len > 0f;
+            if (!loops) to = Math.Min(to, len);
+            m_eventTime = to;
+            for (int k = loops ? (int)Math.Floor(Math.Max(from, 0f) / len) : 0; ; k++)
+            {
+                float offset = loops ? k * len : 0f;
+                if (offset > to) break;
+                foreach (AnimationEvent e in clip.m_events.ToArray())
+                    if (e.time + offset > from && e.time + offset <= to && m_owner != null && m_owner.gameObject.activeInHierarchy)
+                        Messages.SendEvent(m_owner.gameObject, e);
+                if (!loops) break;
+            }
+        }
+        internal void Halt() { m_enabled = false; m_ended = false; m_time = 0f; weight = 0f; }
         public void AddMixingTransform(Transform mix) { }
         public void AddMixingTransform(Transform mix, bool recursive) { }
         public void RemoveMixingTransform(Transform mix) { }
@@ -853,6 +874,18 @@ namespace UnityEngine
         public List<AnimationClip> m_clips = new List<AnimationClip>();
         public List<string> m_clipNames = new List<string>();
         readonly Dictionary<string, AnimationState> m_states = new Dictionary<string, AnimationState>();
+        internal static readonly HashSet<Animation> s_playing = new HashSet<Animation>();
+
+        // Each frame: the playing clips' events; an animation with nothing playing leaves the list.
+        internal static void RunEvents()
+        {
+            foreach (Animation a in new List<Animation>(s_playing))
+            {
+                if (a == null || !a.IsAlive || !a.gameObject.activeInHierarchy || !a.enabled) { s_playing.Remove(a); continue; }
+                foreach (AnimationState s in new List<AnimationState>(a.m_states.Values)) s.FireEvents();
+                if (!a.isPlaying) s_playing.Remove(a);
+            }
+        }
 
         Dictionary<string, AnimationState> States
         {

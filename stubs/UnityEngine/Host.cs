@@ -105,6 +105,7 @@ namespace UnityEngine
             foreach (MonoBehaviour b in Snapshot()) if (Runs(b)) Lifecycle.Call(b, "Update");
             RunInvokes();
             RunRoutines(Phase.Update);
+            Safe(Animation.RunEvents);
             CallStarts();
             foreach (MonoBehaviour b in Snapshot()) if (Runs(b)) Lifecycle.Call(b, "LateUpdate");
             RunRoutines(Phase.EndOfFrame);
@@ -471,6 +472,26 @@ namespace UnityEngine
             }
             s_cache[key] = found;
             return found;
+        }
+
+        // An AnimationEvent: each receiver gets the event's parameter that its method takes (Unity's rule).
+        internal static void SendEvent(GameObject go, AnimationEvent e)
+        {
+            bool any = false;
+            foreach (Component c in go.m_components.ToArray())
+            {
+                MonoBehaviour b = c as MonoBehaviour;
+                if (b == null || !b.IsAlive) continue;
+                MethodInfo m = FindMethod(b.GetType(), e.functionName, 1) ?? FindMethod(b.GetType(), e.functionName, 0);
+                if (m == null) continue;
+                any = true;
+                ParameterInfo[] ps = m.GetParameters();
+                Type t = ps.Length == 0 ? null : ps[0].ParameterType;
+                object[] args = t == null ? null : new object[] { t == typeof(AnimationEvent) ? e : t == typeof(float) ? e.floatParameter : t == typeof(int) ? e.intParameter : t == typeof(string) ? (object)e.stringParameter : e.objectReferenceParameter };
+                Host.Safe(() => m.Invoke(b, args));
+            }
+            if (!any && e.messageOptions == SendMessageOptions.RequireReceiver)
+                Debug.LogError("AnimationEvent '" + e.functionName + "' on " + go.name + " has no receiver!");
         }
 
         internal static bool Send(GameObject go, string method, object value)
