@@ -472,6 +472,31 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
 
+        // The battle's steps wait on the models' animation events: the attack clip of a battle unit's model (the shipped
+        // placeholder model, as ResourceMan loads its bundle) plays by the code's own call, and its key frame, half way,
+        // goes through the model (KAMob.onAttackTarget) to its BattleUnit, which hands it to the skill on hand.
+        [Fact]
+        public void AttackClipsKeyFrameReachesTheBattleUnit()
+        {
+            string bundle = Path.Combine(AppContext.BaseDirectory, "../../../../start/Data/persistent/KAPackaged_A/prefab/character/hero_40901");
+            KAMob model = UnityEngine.AssetBundle.CreateFromFile(bundle).Load("hero_40901", typeof(KAMob)) as KAMob;
+            UnityEngine.GameObject unit = new UnityEngine.GameObject("BattleUnit");
+            BattleUnit battleUnit = unit.AddComponent<BattleUnit>();
+            KAMob mob = UnityEngine.Object.Instantiate(model) as KAMob;
+            mob.transform.parent = unit.transform;
+            int struck = 0;
+            typeof(BattleUnit).GetField("delegateAnimationAttackEvent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(battleUnit, (System.Action)(() => struck++));
+            try
+            {
+                Assert.Equal(1f, ToolFunc.PlayAnimation("gongJi_0", mob.gameObject, UnityEngine.WrapMode.Once));
+                BattleWait(0.4f);
+                Assert.Equal(0, struck);
+                BattleWait(0.8f);
+                Assert.Equal((1, false), (struck, mob.animation.isPlaying));
+            }
+            finally { UnityEngine.Object.Destroy(unit); }
+        }
+
         // Battle rules under the campaign battle (BattleLogic, BattleActionLogic): each plain blow gives MP; at full MP the
         // active skill fires at once (here a heal on the caster, capped at max HP) and empties MP; a battle that outlasts
         // the round limit is lost, except in a dungeon won by holding out (KILL_ALL_ENEMY_OR_TURNOVER).

@@ -132,12 +132,13 @@ namespace UnityEngine
                 foreach (JsonElement e in v.EnumerateArray()) l.Add(Value(e, t.GetGenericArguments()[0], root, path));
                 return l;
             }
-            if (typeof(Object).IsAssignableFrom(t)) return Reference(v.GetString(), t, root, path);
+            if (typeof(Object).IsAssignableFrom(t) && v.ValueKind == JsonValueKind.String) return Reference(v.GetString(), t, root, path);
             if (t.IsEnum) return v.ValueKind == JsonValueKind.Number ? Enum.ToObject(t, v.GetInt64()) : Enum.Parse(t, v.GetString());
             if (t == typeof(string)) return v.GetString();
             if (t == typeof(bool)) return v.GetBoolean();
             if (t.IsPrimitive) return Convert.ChangeType(v.GetDecimal(), t, CultureInfo.InvariantCulture);
-            // a struct or [Serializable] class (Vector3, Color...): its fields by name
+            // a struct or [Serializable] class (Vector3, Color...), or an asset the view holds (an AnimationClip with its
+            // events): its fields by name
             object o = Activator.CreateInstance(t, true);
             foreach (JsonProperty p in v.EnumerateObject())
             {
