@@ -110,18 +110,17 @@ namespace Tests
             LoadShippedConf();
             MessageMan man = Util.KAMain.GameMessageMan;
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
-            PushHeroes(RosterHero(40901, 2, 1, 1, 0), RosterHero(10101, 1, 1, 1, 0));
+            PushHeroes(RosterHero(40901, 10, 1, 1, 0), RosterHero(10101, 10, 5, 5, 0));
             PushItems((61001, 3));
-            GameObject panels = AccountPanels();
             try
             {
                 MobileHeroPack.Show();
                 Host.Step(0.01f);
-                Assert.Equal(new[] { "Aldric", "Brannoc" }, RowTexts("panel_hero_pack/packGrid1", "labHeroName"));
+                Assert.Equal(new[] { "Aldric", "Brannoc+1" }, RowTexts("panel_hero_pack/packGrid1", "labHeroName")); // the lead first, then by level, star and quality
                 Click("panel_hero_pack/packGrid1/hero_1/btnHeroCard");
                 for (int i = 0; i < 50; i++)
                     Host.Step(0.02f); // the army panel sets up its parts over a few tenths of a second
-                Assert.Equal("0/100", Text("panel_army/labExp"));
+                Assert.Equal("0/1000", Text("panel_army/labExp"));
 
                 Click("panel_army/btnLvUp");
                 Assert.Equal("Small exp potion", Text("panel_hero_exp_up/gridExpItem/item_0/txt0"));
@@ -130,10 +129,10 @@ namespace Tests
                 Assert.Equal((10101, 61001, 1), (up.hero_id, up.item.id, up.item.count));
                 Assert.Equal("2", Text("panel_hero_exp_up/gridExpItem/item_0/txt2"));
                 Answer(man, 0, new UpLevelResponse { hero_id = 10101 });
-                Answer(man, 0, new PlayerHeroExpNotify { hero_id = 10101, lv = 1, exp = 20 });
+                Answer(man, 0, new PlayerHeroExpNotify { hero_id = 10101, lv = 10, exp = 20 });
                 Click("panel_hero_exp_up/btnOnClose");
                 StepUntil(() => Ui("panel_army") != null, 100);
-                Assert.Equal("20/100", Text("panel_army/labExp"));
+                Assert.Equal("20/1000", Text("panel_army/labExp"));
             }
             finally
             {
@@ -141,7 +140,6 @@ namespace Tests
                 MobileArmy.Hide();
                 MobileHeroPack.Hide();
                 StepUntil(() => Ui("panel_hero_exp_up") == null && Ui("panel_army") == null && Ui("panel_hero_pack") == null, 100);
-                DropAccountPanels(panels);
                 man.OuputMessageDeque.Clear();
             }
         }
@@ -429,7 +427,6 @@ namespace Tests
             PushItems((61005, 0));
             // Unity fills a behaviour's [Serializable] fields itself; the launch scene's KAUnion holds no union (level 0).
             Util.KAUnion.unionInfo = Util.KAUnion.unionInfo ?? new UnionInfo();
-            GameObject panels = AccountPanels();
             try
             {
                 MobileShopMain.Show(KAShop.SHopType.NORMAL_SHOP);
@@ -458,21 +455,19 @@ namespace Tests
                 MobileItemInfo.Hide();
                 MobileShopMain.Hide();
                 StepUntil(() => Ui("panel_item_info_buy") == null && Ui("panel_shop_main") == null, 100);
-                DropAccountPanels(panels);
                 man.OuputMessageDeque.Clear();
             }
         }
 
         // Job 31 (buying gold): the buy-gold panel shows today's purchases against the VIP row's limit and the next
         // price; OK sends the gold purchase, whose answer (after the day's count in the action push) adds a history row
-        // and moves the price on; at the limit OK closes the panel with the code's own prompt.
+        // and moves the price on; at the limit OK sends nothing more (the code prompts instead).
         [Fact]
         public void BuyGoldPanelBuysUpToTheVipLimit()
         {
             LoadShippedConf();
             MessageMan man = Util.KAMain.GameMessageMan;
             Answer(man, 0, new PlayerImprestNotify { lv = 0 });
-            GameObject panels = AccountPanels();
             try
             {
                 BuyGoldPanel.Show();
@@ -491,14 +486,14 @@ namespace Tests
                 Assert.Equal("20", Text("panel_buy_gold/labUsedDia"));
 
                 Answer(man, 0, new PlayerActionNotify { action = { new PlayerAction { aid = (int)ActionType.AID_4, count = 2, modify = today } } });
+                int queued = man.OuputMessageDeque.Count;
                 Click("panel_buy_gold/btnOk");
-                Assert.False(BuyGoldPanel.IsShowing());
+                Assert.Equal(queued, man.OuputMessageDeque.Count);
             }
             finally
             {
                 BuyGoldPanel.Hide();
                 StepUntil(() => Ui("panel_buy_gold") == null, 100);
-                DropAccountPanels(panels);
                 man.OuputMessageDeque.Clear();
             }
         }

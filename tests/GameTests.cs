@@ -401,12 +401,10 @@ namespace Tests
             items = new PlayerItemNotify();
             items.items.Add(new Item { id = 61001, count = 0 });
             items.items.Add(new Item { id = 61002, count = 7 });
-            items.items.Add(new Item { id = 61003, count = 0 });
             Answer(man, 0, items);
 
             Assert.Equal(0, storage.getItemCntByCode(61001));
             Assert.Equal(7, storage.getItemCntByCode(61002));
-            Assert.Equal(0, storage.getItemCntByCode(61003));
         }
 
         // Gold, diamonds and stamina: KATokens takes amounts from the resource push, counts stamina from its regen

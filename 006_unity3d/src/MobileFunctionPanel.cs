@@ -35,7 +35,7 @@ public class MobileFunctionPanel : NGUIExtraSubWidget
 			case "btn_map": MobileMap.Show(0); break;
 			case "btn_pvp": MobilePvPMenu.Show(); break;
 			case "btn_activity_dun": MobileActivityDun.Show(); break;
-			case "btn_army": MobileArmy.Show(); break;
+			case "btn_army": MobileHeroPack.Show(); break;
 			case "btn_formation": MobileFormation.Show(); break;
 			case "btn_item": MobileItemPack.Show(); break;
 			case "btn_recruit": MobileHeroRecruit.Show(); break;
