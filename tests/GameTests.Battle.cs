@@ -92,27 +92,30 @@ namespace Tests
             return ch;
         }
 
-        // The shipped config, the server clock at BattleNow, the lead 40901 (level 30) with a second hero, a hundred stamina and
+        // The shipped config, the server clock at BattleNow, the lead 40901 (level 30 unless told), forty stamina and
         // five sweep tickets: the player as the server stand-in makes him, some way into the game.
-        BattleClockKept BattleScreens()
+        BattleClockKept BattleScreens(int level = 30)
         {
+            // The launch's own start-up first (two seconds in, it opens the resource check's panel), so that it doesn't
+            // come up over the screens under test.
+            StepUntil(() => MobileUpdateVersonPanel.IsShowing() || MobileLoginPanel.IsShowing(), 400);
             LoadShippedConf();
             MessageMan man = Util.KAMain.GameMessageMan;
             BattleClockKept clock = new BattleClockKept();
             Answer(man, 0, new GetServerTimeResponse { time = BattleMillis(BattleNow) });
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
             PlayerHeroNotify heroes = new PlayerHeroNotify();
-            heroes.hero.Add(new Hero { hero_id = 40901, lv = 30, qua = 2, star = 1 });
+            heroes.hero.Add(new Hero { hero_id = 40901, lv = level, qua = 2, star = 1 });
             Answer(man, 0, heroes);
             PlayerResourceNotify power = new PlayerResourceNotify();
             foreach (KATokens.Type started in new[] { KATokens.Type.POWER, KATokens.Type.SKILL_POINT })
             {
-                power.kv.Add(new KeyValue { key = (int)started, value = BattleMillis(BattleNow.AddHours(-10)) });
+                power.kv.Add(new KeyValue { key = (int)started, value = BattleMillis(BattleNow.AddHours(-4)) });
                 power.kv.Add(new KeyValue { key = (int)started + 1, value = BattleMillis(BattleNow) });
             }
             Answer(man, 0, power);
             PlayerItemNotify tickets = new PlayerItemNotify();
-            tickets.items.Add(new Item { id = 61002, count = 5 });
+            tickets.items.Add(new Item { id = 61006, count = 5 });
             Answer(man, 0, tickets);
             Answer(man, 0, new PlayerImprestNotify { lv = 0 });
             // The city's token bar, which the battle screens hide and show again.
@@ -137,7 +140,8 @@ namespace Tests
         }
 
         // Campaign progress, sweep and chapter rewards (jobs 11, 12) on the chapter and dungeon screens: the pass push
-        // opens the next dungeons (the third waits for level 99); the hero dungeon's tile opens its entry screen with the
+        // opens the next dungeons (the third waits for level 99); the map's jump to a normal dungeon opens its chapter;
+        // the hero dungeon's tile opens its entry screen with the
         // day's entries left; ten sweeps ask for what is left (two), and the answer's pass push and rounds empty the
         // entries; the chapter's stars (normal and hero dungeons) open the first two reward tiers, and a tier's tap asks
         // for it.
@@ -145,7 +149,6 @@ namespace Tests
         public void ChapterScreensSweepTheHeroDungeonAndTakeTheChapterReward()
         {
             using BattleClockKept clock = BattleScreens();
-            UnityEngine.GameObject notices = AccountPanels();
             MessageMan man = Util.KAMain.GameMessageMan;
             KADungeon dun = Util.KADungeon;
             BattlePassPush((10101, 3, 1, 0), (10102, 1, 1, 0), (11101, 3, 1, 0));
@@ -153,7 +156,7 @@ namespace Tests
             Assert.True(dun.canMopup(11101) && !dun.canMopup(10102) && dun.canAutoFight(10102));
 
             MobileDunChapter chapter = MobileDunChapter.Show();
-            chapter.setup(1);
+            chapter.setupWithTargetDun(10102);
             BattleWait(0.1f);
             Assert.Equal("Chapter 1: The Forest", chapter.labChapterName.text);
             Assert.Equal("7/12", chapter.dunChapRewardPanel.labStarProc.text);
@@ -187,83 +190,106 @@ namespace Tests
             man.OuputMessageDeque.Clear();
             BattleTap(chapter.dunChapRewardPanel.rewardBtns[2]);
             Assert.Empty(man.OuputMessageDeque);
+            Assert.Equal("dun star not enough!", Util.NGUIExtraMan.UINotice.GetComponentsInChildren<NGUIExtraNoticeBoard>(true).Last().getText());
             chapter.ThisHide();
             BattleWait(0.1f);
-            DropAccountPanels(notices);
         }
 
-        // Activity dungeons (job 13): type 2 dungeons count their entries over their activity (its codes); a group with
-        // times caps the passes of all its activities together, one without falls back to the dungeon's day limit.
-        // Activity dungeons are neither swept, auto-fought nor reset one by one; the group view's reset clears all codes.
+        // Activity dungeons (job 13) on their screen: the group of the day's trials comes first and shows the entries the
+        // group has left over all its dungeons' passes; a trial's icon opens its entry view, whose difficulty arrows step
+        // through its dungeons; once the group's entries are spent, entering says so.
         [Fact]
-        public void ActivityDungeonsShareTheirGroupsDailyEntries()
+        public void ActivityDungeonScreenCountsTheGroupsEntries()
         {
-            Conf.DungeonInfoConf dungeons = new Conf.DungeonInfoConf();
-            dungeons.dungeonInfoList.Add(BattleDungeonRow(12001, 2, 501, 2));
-            dungeons.dungeonInfoList.Add(BattleDungeonRow(12002, 2, 501, 2));
-            dungeons.dungeonInfoList.Add(BattleDungeonRow(12101, 2, 502, 2));
-            Conf.ActivityDungeonInfoConf acts = new Conf.ActivityDungeonInfoConf();
-            foreach ((int id, string codes, int group) in new[] { (501, "12001,12002,", 7), (502, "12101", 8) })
-                acts.activityDungeonInfoList.Add(new Conf.ActivityDungeonInfoConf.ActivityDungeonInfo
-                {
-                    id = id, partIds = codes, groupId = group, dayLimit = 2, actName = "", actBk = "", weekdays = "", start = "", end = "", tips = "",
-                    heroIds = "", actIcon = "", actNameIcon = "", recHeroes = "", dungeonSummonBeastID = ""
-                });
-            Conf.ActDunGroupInfoConf groups = new Conf.ActDunGroupInfoConf();
-            groups.actDunGroupInfoList.Add(new Conf.ActDunGroupInfoConf.ActDunGroupInfo { id = 7, times = 3, actDunIds = "501,x", icon = "", backIcon = "", name = "", descInfo = "" });
-            groups.actDunGroupInfoList.Add(new Conf.ActDunGroupInfoConf.ActDunGroupInfo { id = 8, times = 0, actDunIds = "502", icon = "", backIcon = "", name = "", descInfo = "" });
-            using BattleClockKept clock = BattleWorld("22", ("dungeon_info", dungeons), ("activity_dungeon", acts), ("activity_dungeon_group", groups));
-            KADungeon dun = Util.KADungeon;
-            BattlePassPush((12001, 3, 1, 0), (12002, 3, 1, 0), (12101, 3, 1, 0));
-            Assert.Equal((1, 1), (dun.remainEnterCount(12002), dun.remainEnterCount(12101)));
-            Assert.False(dun.canMopup(12001) || dun.canAutoFight(12001) || dun.canReset(12001));
-            dun.resetDun(12001);
-            dun.resetDun(12002);
-            Assert.Equal((3, 1), (dun.remainEnterCount(12001), dun.GetResetTimes(12002)));
+            using BattleClockKept clock = BattleScreens();
+            BattlePassPush((12001, 3, 1, 0), (12101, 3, 1, 0));
+            MobileActivityDun panel = MobileActivityDun.Show();
+            BattleWait(0.5f);
+            MobileActivityDunGroupView group = (MobileActivityDunGroupView)panel.mobileActDunPanels[(int)ActivityDunType.ACTIVITY_DUN_GROUP];
+            Assert.True(group.gameObject.activeSelf);
+            Assert.Equal(("1/3", "Three trials a day."), (group.labTotalTimes.text, group.labTips.text));
+            NGUIExtraIconButton2 gold = group.dunGroupGrid.GetChildList()[0].GetComponent<NGUIExtraIconButton2>();
+            Assert.Equal("501", gold.name);
+            BattleTap(gold);
+            BattleWait(0.2f);
+            MobileActivityDunDescView desc = (MobileActivityDunDescView)panel.mobileActDunPanels[(int)ActivityDunType.ACTIVITY_DUN];
+            Assert.True(desc.gameObject.activeSelf && !group.gameObject.activeSelf);
+            Assert.Equal("Easy gold.", desc.labTips.text);
+            BattlePassPush((12002, 0, 1, 0));
+            BattleTap(desc.btnEnterActivityDun);
+            Assert.Empty(Util.KAMain.GameMessageMan.OuputMessageDeque);
+            Assert.Equal("dun no enough times?", Util.NGUIExtraMan.UINotice.GetComponentsInChildren<NGUIExtraNoticeBoard>(true).Last().getText());
+            panel.ThisHide();
+            BattleWait(0.1f);
         }
 
-        // Arena (job 14): the open answer sets the fights used, the cooldown end and the best rank (a fight is allowed);
-        // requestJJCBattleStart sends the team by slot; the server's battle start fills both formations from its sides
-        // (self_team 1: the player is blue) with the server's HP and skills; the battle answer uses the last fight, starts
-        // the cooldown and keeps the better (lower) rank as the best. The replay of the server's actions (without a scene).
+        // Arena (job 14) from the PVP menu: the mine's button says the level it opens at; the arena button opens the arena
+        // panel, which asks for the arena; the open answer shows the rank, the fights left and the three opponents by rank;
+        // an opponent's row opens his card; the log button asks for the fights (none yet); the help shows the best rank;
+        // the refresh button (no cooldown, fights left) asks for new opponents; a fight's answer starts the cooldown and
+        // may better the best rank.
         [Fact]
-        public void ArenaOpenFightAndBattleStartFollowTheServer()
+        public void PvpMenuOpensTheArenaWithTheServersOpponents()
         {
-            using BattleClockKept clock = BattleWorld("23");
+            using BattleClockKept clock = BattleScreens();
             MessageMan man = Util.KAMain.GameMessageMan;
-            KAPVP pvp = Util.KAPVP;
-            Answer(man, 0, new JJCOpenResponse { fight_count = 4, best = 57, buy_cd = 2, buy_count = 1, battle_cd = BattleMillis(BattleNow.AddMinutes(-1)) });
-            Assert.True(pvp.canJJCChanglle());
-            Assert.Equal(57, pvp.BestJJCRank);
-
-            Dictionary<int, ClientHero> team = new Dictionary<int, ClientHero> { { 2, new ClientHero(Util.KAStorage.getArmyInfoByID(1001)) } };
-            Dictionary<int, ClientHero> enemies = new Dictionary<int, ClientHero> { { 4, new ClientHero { hero = new Hero { hero_id = 3999 } } } };
-            pvp.requestJJCBattleStart(12, 7007, team, enemies);
-            JJCBattleRequest request = BattleSent<JJCBattleRequest>(UGHeader.JJC_BATTLE);
-            Assert.Equal((12, 7007L, 1001, 2), (request.rank, request.roleid, request.team.unit.Single().hero.hero_id, request.team.unit[0].slot));
-            BattleStartNotify start = new BattleStartNotify { self_team = 1, battle_id = 88 };
-            start.red.Add(Battler(0, 2001, 900, 1000, 31));
-            start.blue.Add(Battler(2, 1001, 700, 800, 11));
-            Answer(man, 0, start);
-            Assert.Equal((700, 800, 11), (team[2].currentHP, team[2].maxHP, team[2].skills.Single().sid));
-            Assert.Equal((0, 2001), (enemies.Single().Key, enemies.Single().Value.hero.hero_id));
-
-            Answer(man, 0, new JJCBattleResponse { fight_count = 5, cur_rank = 12, battle_cd = BattleMillis(BattleNow.AddMinutes(10)) });
-            Assert.True(pvp.isJJCInCD);
-            Assert.False(pvp.canJJCChanglle());
-            Assert.Equal(12, pvp.BestJJCRank);
+            JJCOpenResponse open = new JJCOpenResponse { rank = 120, best = 97, fight_count = 1, battle_cd = BattleMillis(BattleNow.AddMinutes(-1)) };
+            foreach ((int rank, string name) in new[] { (118, "Brom"), (110, "Cyra"), (115, "Dax") })
+                open.unit.Add(new JJCUnit { rank = rank, role_name = name, lv = 28, headpic = 40901, defend = new com.tortemex.game.protocol.game.BattleTeam() });
+            // The server's answers to what the screens ask: the scarlet arenas (none open) and the arena.
+            System.Action answerPending = () =>
+            {
+                if (MessageMan.sendMsgIds.Contains((int)UGHeader.PVP_INFO))
+                    Answer(man, 0, new PVPInfoResponse());
+                while (MessageMan.sendMsgIds.Contains((int)UGHeader.JJC_OPEN))
+                    Answer(man, 0, open);
+                BattleWait(1f);
+            };
+            MobilePvPMenu menu = MobilePvPMenu.Show();
+            BattleWait(0.1f);
+            answerPending();
+            BattleTap(menu.btnMine);
+            Assert.Equal("need Lv.32open", Util.NGUIExtraMan.UINotice.GetComponentsInChildren<NGUIExtraNoticeBoard>(true).Last().getText());
+            BattleTap(menu.btnJJC);
+            BattleWait(0.1f);
+            Assert.False(MobilePvPMenu.IsShowing());
+            MobileBattleArenaPanel arena = MobileBattleArenaPanel.Get();
+            BattleSent<JJCOpenRequest>(UGHeader.JJC_OPEN);
+            answerPending();
+            Assert.Equal(("120", "4/5"), (arena.m_labRankNum.text, arena.m_labChalliengeTimes.text));
+            List<MobileBattleArenaEnemyItem> rows = arena.m_gridParentEnemy.GetChildList().Select(t => t.GetComponent<MobileBattleArenaEnemyItem>()).ToList();
+            Assert.Equal(new[] { "Cyra", "Dax", "Brom" }, rows.Where(r => r.gameObject.activeSelf).Select(r => r.m_labName.text));
+            BattleTap(rows[0]);
+            MobileBattleArenaEnemyDetailPanel card = MobileBattleArenaEnemyDetailPanel.Get();
+            Assert.Equal(("Cyra", "110", "28"), (card.m_labName.text, card.m_labRank.text, card.m_labLV.text));
+            card.ThisHide();
+            BattleWait(0.1f);
             man.OuputMessageDeque.Clear();
-
-            // The replay turns the server's actions to the player's view (Util.ServerToClient): the player's server team
-            // (here 1) is client team 0, the other team 1; the source's own buff ticks go apart from the hits.
-            com.tortemex.game.protocol.game.BattleAction served = new com.tortemex.game.protocol.game.BattleAction { bout = 2, team = 1, slot = 2, skill = 11 };
-            served.action.Add(new com.tortemex.game.protocol.game.BattleAction.Action { team = 0, slot = 0, type = com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_CHANGE_HP, param1 = -1200 });
-            served.action.Add(new com.tortemex.game.protocol.game.BattleAction.Action { team = 1, slot = 2, type = com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_BUFFACTION, param1 = 9 });
-            global::BattleAction seen = Util.ServerToClient(start.self_team, served);
-            Assert.Equal((0, 2, 11), (seen.SourceTeam, seen.SourceSlot, seen.skillID));
-            global::BattleAction.Action hit = seen.targetAction.Single();
-            Assert.Equal((1, 0, -1200, global::BattleAction.Action.ACTIONTYPE.ACTION_TYPE_CHANGE_HP), (hit.Team, hit.Slot, hit.Param1, hit.ActionType));
-            Assert.Equal((0, 2, 9), (seen.buffAction.Single().Team, seen.buffAction[0].Slot, seen.buffAction[0].Param1));
+            BattleTap(arena.m_btnBattleLog);
+            BattleWait(0.1f);
+            BattleSent<JJCLogListRequest>(UGHeader.JJC_LOG_LIST);
+            Answer(man, 0, new JJCLogListResponse());
+            BattleWait(0.2f);
+            MobileBattleArenaHistoryListPanel history = MobileBattleArenaHistoryListPanel.Get();
+            Assert.True(history.m_labListNull.gameObject.activeInHierarchy);
+            history.ThisHide();
+            BattleWait(0.1f);
+            BattleTap(arena.m_btnHelpPanel);
+            BattleWait(0.1f);
+            MobileBattleArenaHelpPanel help = MobileBattleArenaHelpPanel.Get();
+            Assert.Equal("97", help.m_labBestRank.text);
+            help.ThisHide();
+            BattleWait(0.1f);
+            man.OuputMessageDeque.Clear();
+            BattleTap(arena.m_btnRequest);
+            BattleSent<JJCRefreshRequest>(UGHeader.JJC_REFRESH);
+            // A fight's answer uses the last fight, starts the cooldown and keeps the better (lower) rank as the best.
+            Answer(man, 0, new JJCBattleResponse { fight_count = 5, cur_rank = 96, battle_cd = BattleMillis(BattleNow.AddMinutes(10)) });
+            Assert.True(Util.KAPVP.isJJCInCD && !Util.KAPVP.canJJCChanglle());
+            Assert.Equal(96, Util.KAPVP.BestJJCRank);
+            arena.ThisHide();
+            BattleWait(0.1f);
+            man.OuputMessageDeque.Clear();
         }
 
         // Scarlet arenas (job 15): the info answer opens the season and the evening window with entries left; a match
@@ -403,41 +429,46 @@ namespace Tests
             Util.KAMain.GameMessageMan.OuputMessageDeque.Clear();
         }
 
-        // Mine (job 19): the player's mines fill the gold and material slots by the pit's type; a slot held past its six
-        // hours lets the player occupy again. Asking for a group drops its pits; the answer clears a slot another player
-        // took and names the union holding every pit; a battle push on a mine removes it.
+        // Mine (job 19) from the PVP menu (level 35): the preview asks for the player's mines and shows the occupations
+        // left; the player holds a gold pit, so the gold button asks for its group and opens the mine on that group's
+        // page, where the group's answer names the pits' holders.
         [Fact]
-        public void MinesFollowTheOwnersAndBattles()
+        public void MinePreviewOpensTheGroupOfTheHeldPit()
         {
-            Conf.MinePitConf pits = new Conf.MinePitConf();
-            pits.infoList.Add(new Conf.MinePitConf.MinePitInfo { id = 301, gid = 30, type = (int)KAPVP.MineType.Gold });
-            pits.infoList.Add(new Conf.MinePitConf.MinePitInfo { id = 302, gid = 30, type = (int)KAPVP.MineType.Mat });
-            Conf.MineGroupConf groups = new Conf.MineGroupConf();
-            groups.infoList.Add(new Conf.MineGroupConf.MineGroupInfo { id = 30, mids = "301,302" });
-            using BattleClockKept clock = BattleWorld("28", ("mine_pit_conf", pits), ("mine_group_conf", groups));
+            using BattleClockKept clock = BattleScreens(35);
             MessageMan man = Util.KAMain.GameMessageMan;
-            KAPVP pvp = Util.KAPVP;
-
-            GetPlayerMineInfoResponse mine = new GetPlayerMineInfoResponse { count = 2 };
-            mine.mine.Add(new Mine { mid = 301, roleid = 9001, start = BattleMillis(BattleNow.AddHours(-1)) });
-            mine.mine.Add(new Mine { mid = 302, roleid = 9001, start = BattleMillis(BattleNow.AddHours(-7)) });
+            MobilePvPMenu menu = MobilePvPMenu.Show();
+            BattleWait(0.1f);
+            if (MessageMan.sendMsgIds.Contains((int)UGHeader.PVP_INFO))
+                Answer(man, 0, new PVPInfoResponse());
+            while (MessageMan.sendMsgIds.Contains((int)UGHeader.JJC_OPEN))
+                Answer(man, 0, new JJCOpenResponse());
+            BattleWait(0.5f);
+            BattleTap(menu.btnMine);
+            BattleWait(0.1f);
+            MobileMinePreView preview = MobileMinePreView.Get();
+            BattleSent<GetPlayerMineInfoRequest>(UGHeader.PLAYER_MINE_INFO);
+            GetPlayerMineInfoResponse mine = new GetPlayerMineInfoResponse { count = 1 };
+            mine.mine.Add(new Mine { mid = 102, roleid = 9001, name = "Aldric", start = BattleMillis(BattleNow.AddHours(-1)) });
             Answer(man, 0, mine);
-            Assert.True(pvp.hasOccupyGoldMine && pvp.hasOccupyMatMine);
-            Assert.True(pvp.canOccupyMine());
+            BattleWait(1.1f);
+            Assert.Equal("remain occupy mine times 5/6", preview.labRemainTimes.text);
+            Assert.Contains("mine level:2", preview.goldMineBtn.labText.text);
 
-            pvp.reqGetMineInfo(30);
-            Assert.Equal(30, BattleSent<GetMineInfoRequest>(UGHeader.MINE_INFO).gid);
-            Assert.Empty(pvp.mineDic);
+            BattleTap(preview.goldMineBtn);
+            BattleWait(0.1f);
+            Assert.Equal(1, BattleSent<GetMineInfoRequest>(UGHeader.MINE_INFO).gid);
             GetMineInfoResponse group = new GetMineInfoResponse();
-            group.mine.Add(new Mine { mid = 301, roleid = 555, union_name = "Wolves" });
-            group.mine.Add(new Mine { mid = 302, roleid = 9001, union_name = "Wolves" });
+            group.mine.Add(new Mine { mid = 102, roleid = 9001, name = "Aldric", start = BattleMillis(BattleNow.AddHours(-1)) });
+            group.mine.Add(new Mine { mid = 103, roleid = 555, name = "Brom", union_name = "Wolves", start = BattleMillis(BattleNow.AddHours(-2)) });
             Answer(man, 0, group);
-            Assert.False(pvp.hasOccupyGoldMine);
-            Assert.Equal("Wolves", pvp.mineOccpuyByUnion(30));
-
-            Answer(man, 0, new PlayerMineBattleNotify { mid = 302 });
-            Assert.False(pvp.hasOccupyMatMine);
-            Assert.Equal("", pvp.mineOccpuyByUnion(30));
+            BattleWait(0.2f);
+            MobileMine mines = MobileMine.Get();
+            MineGroupView page = mines.gridParent.GetChildList().Single().GetComponent<MineGroupView>();
+            Assert.Equal(new[] { "", "Aldric", "Brom" }, page.mineItemBtns.Select(b => b.labOwnerName.text));
+            mines.ThisHide();
+            preview.ThisHide();
+            BattleWait(0.1f);
             man.OuputMessageDeque.Clear();
         }
 

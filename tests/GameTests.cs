@@ -44,10 +44,10 @@ namespace Tests
             main.uiCamera = uiCamera.GetComponent<UICamera>();
             main.mainCamera = mainCamera.camera;
             main.loadLocalConf = true;
-            // A manager's serialized list as the scene fills it (the start's SceneDefaults).
-            systems.AddComponent<KAActivity>().diaRedoubleCountList = new List<int>();
             systems.SetActive(true);
             Host.Step(0.01f);
+            // A manager's serialized list as the scene fills it (the start's SceneDefaults).
+            Util.KAActivity.diaRedoubleCountList = new List<int>();
             roots = new[] { systems, uiRoot, mainCamera };
         }
 
@@ -63,7 +63,7 @@ namespace Tests
 
         // The game caches its data paths in statics on first use, as for one app launch; other tests in this
         // process may have launched with other paths before.
-        static void ForgetCachedPaths()
+        internal static void ForgetCachedPaths()
         {
             const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
             typeof(ResourceMan).GetField("_BundleInApkPath", flags).SetValue(null, null);

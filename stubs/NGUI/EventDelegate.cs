@@ -29,7 +29,9 @@ public class EventDelegate
 		{
 			object[] args = new object[mParameters == null ? 0 : mParameters.Length];
 			for (int i = 0; i < args.Length; i++) args[i] = mParameters[i].obj;
-			mTarget.GetType().GetMethod(mMethodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).Invoke(mTarget, args);
+			// the method of that name taking that many parameters (ThisHide() beside ThisHide(float))
+			System.Array.Find(mTarget.GetType().GetMethods(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic),
+				m => m.Name == mMethodName && m.GetParameters().Length == args.Length).Invoke(mTarget, args);
 			return true;
 		}
 		if (mCallback == null) return false;
@@ -63,7 +65,7 @@ public class EventDelegate
 	/// <summary>Adds the callback unless the list has it already.</summary>
 	public static EventDelegate Add(List<EventDelegate> list, Callback callback)
 	{
-		if (list == null) { Debug.LogWarning("Attempting to add a callback to a list that's null"); return null; }
+		if (list == null) { Debug.LogWarning("EventDelegate.Add: no list to add the callback to"); return null; }
 		foreach (EventDelegate d in list) if (d != null && d.Equals(callback)) return d;
 		EventDelegate del = new EventDelegate(callback);
 		list.Add(del);
