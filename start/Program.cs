@@ -257,6 +257,7 @@ namespace Start
             main.uiRoot = uiRootObject.GetComponent<UIRoot>();
             main.uiCamera = uiCameraObject.GetComponent<UICamera>();
             main.mainCamera = mainCameraObject.camera;
+            main.uiEnvInfo = uiRootObject.AddComponent<KAEnvInfo>();   // the UI's light and fog, applied by the 3D panels
             main.loadLocalConf = true;
 
             // The KA* managers sit on Systems too (Util.SetUtilRoot only adds the ones missing): the code
