@@ -108,6 +108,44 @@ namespace Tests
             ClearSent();
         }
 
+        // Job 40 (hero biography): the hero's biography panel (from its view) lists the hero's quests of the shipped rows;
+        // the first open one opens its description, whose button accepts it; one above the hero's quality is refused
+        // with the panel's own notice.
+        [Fact]
+        public void BiographyPanelAcceptsTheHerosOpenQuest()
+        {
+            LoadShippedConf();
+            QuestNotice();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Hero hero = new Hero { hero_id = 40901, lv = 1, qua = 1, star = 1 };
+            Answer(man, 0, new PlayerHeroNotify { hero = { hero } });
+            Answer(man, 0, new TaskHeroFinishNotify());
+            ClearSent();
+            TaskHeroDetail panel = TaskHeroDetail.Show();
+            panel.setup(hero);
+            try
+            {
+                Host.Step(0.01f);
+                List<TaskHeroItem> quests = panel.gridTaskList.GetChildList().Select(t => t.GetComponent<TaskHeroItem>()).ToList();
+                Assert.Equal(new[] { "The Sellsword's Oath", "" }, quests.Select(q => q.btn_TaskItem.labText.text ?? ""));
+                QuestClick(quests[1].btn_TaskItem);
+                Assert.False(TaskHeroDesc.IsShowing());
+                QuestClick(quests[0].btn_TaskItem);
+                TaskHeroDesc desc = TaskHeroDesc.Get();
+                Host.Step(0.01f);
+                Assert.Equal("The Sellsword's Oath", desc.lab_taskName.text);
+                QuestClick(desc.btn_TaskAbout);
+                Assert.Equal(70001, Assert.Single(Sent<TaskHeroAcceptRequest>(man)).tid);
+            }
+            finally
+            {
+                TaskHeroDesc.Hide();
+                TaskHeroDetail.Hide();
+                Host.Step(0.01f);
+                ClearSent();
+            }
+        }
+
         // Job 40 (hero biography): the biography push makes the quest current; the hero's promotion (quality condition)
         // makes it ready to hand in; the finish answer closes it and counts it as passed until the full list replaces it.
         [Fact]

@@ -79,6 +79,11 @@ namespace GameServer
                     lock (players) p.quests[tid] = 2;
                     send(session, new TaskAcceptResponse { task = new Task { tid = tid, status = 2 } });
                     break;
+                case UGHeader.TASK_HERO_ACCEPT:
+                    // The hero's biography quest, accepted (the client judges itself when it is done).
+                    tid = decode<TaskHeroAcceptRequest>(body).tid;
+                    send(session, new TaskHeroAcceptResponse { task = new Task { tid = tid, status = 2 } });
+                    break;
                 case UGHeader.TASK_FINISH:
                     tid = decode<TaskFinishRequest>(body).tid;
                     TaskAcceptNotify next = new TaskAcceptNotify();
