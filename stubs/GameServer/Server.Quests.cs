@@ -28,7 +28,7 @@ namespace GameServer
 
     public sealed partial class Server
     {
-        // A redeem code this player already used: the client shows the error row of that id, else "ERROR_CODE" and the id.
+        // A redeem code this player already used (its network_error row tells the player).
         const int ErrorCodeUsed = 2351;
         // What every fresh redeem code gives ("itemId_count" pairs).
         const string RedeemReward = "50002_5";
