@@ -109,6 +109,9 @@ namespace Tests
         {
             LoadShippedConf();
             MessageMan man = Util.KAMain.GameMessageMan;
+            // The heroes earlier tests pushed stay in the one launch scene's storage: the pack lists only this roster.
+            ((System.Collections.IDictionary)typeof(KAStorage).GetField("armyInfoDict", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .GetValue(Util.KAStorage)).Clear();
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
             PushHeroes(RosterHero(40901, 10, 1, 1, 0), RosterHero(10101, 10, 5, 5, 0));
             PushItems((61001, 3));
