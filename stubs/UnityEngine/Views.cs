@@ -12,7 +12,7 @@ namespace UnityEngine
     // A view is read once and kept as an asset: a GameObject tree outside the scene (in no registry, never awake,
     // not active in the hierarchy). Instantiate copies it into the scene (Clone.cs). The file:
     //   { "name": "panel_x", "active": true, "components": { "ClassName": { "field": value, ... }, ... }, "children": [ ... ] }
-    // Components by simple class name, added in the file's order. Values: a GameObject, Transform or Component field
+    // Components by simple class name, added in the file's order (a Transform's m_localPosition places an object). Values: a GameObject, Transform or Component field
     // takes a path below the root ("" the root, "a/b"), or "res:<path>" for another view; arrays and lists JSON
     // arrays; enums by name or number; structs and [Serializable] classes JSON objects of their fields.
     internal static class Views
@@ -111,7 +111,7 @@ namespace UnityEngine
             for (Type t = type; t != null && t != typeof(Component); t = t.BaseType)
             {
                 FieldInfo f = t.GetField(name, Flags);
-                if (f != null && !f.IsStatic && !f.IsInitOnly && (f.IsPublic || f.IsDefined(typeof(SerializeField), true))) return f;
+                if (f != null && !f.IsStatic && !f.IsInitOnly && (f.IsPublic || f.IsDefined(typeof(SerializeField), true) || t == typeof(Transform))) return f;
             }
             return null;
         }
