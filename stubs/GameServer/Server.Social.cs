@@ -18,6 +18,8 @@ namespace GameServer
         public string sceneWord = "", startWord = "", winWord = "", lostWord = "";
         public long union;
         public int unionPost;
+        /// <summary>When the player last made each donation (by id).</summary>
+        public readonly Dictionary<int, long> donated = new Dictionary<int, long>();
     }
 
     public sealed class Letter
@@ -42,6 +44,11 @@ namespace GameServer
             { 502, new UnionInfo { uid = 502, name = "Ravens", lv = 2, count = 20, energy = 560, leader_name = "Bram", hero_id = MaleLead, summary = "We watch.", notice = "Dungeon at dusk.", limit_lv = 1 } },
         };
         long nextUnion = 601;
+        // Donations by id, as the shipped union_contribution rows price them: the resource, its cost, the union's gain.
+        static readonly Dictionary<int, (int key, int cost, int wealth)> Donations = new Dictionary<int, (int, int, int)>
+        {
+            { 1, (Gold, 5000, 50) }, { 2, (Diamond, 20, 150) }, { 3, (Diamond, 100, 400) },
+        };
 
         partial void handleSocial(Session session, UGHeader id, byte[] body, ref bool handled)
         {
@@ -172,7 +179,8 @@ namespace GameServer
                     {
                         if (p.union != 0)
                             info.unionInfo = unions[p.union];
-                        info.member = new UnionMember { n_roleid = p.roleId, role = p.unionPost, role_name = p.roleName, level = 1, n_hero_id = p.leader };
+                        info.member = new UnionMember { n_roleid = p.roleId, role = p.unionPost, role_name = p.roleName, level = 1, n_hero_id = p.leader,
+                            d_last_gold = p.donated.GetValueOrDefault(1), d_last_dia = p.donated.GetValueOrDefault(2), d_last_dia10 = p.donated.GetValueOrDefault(3) };
                     }
                     if (info.unionInfo == null)
                         sendError(session, id, ErrorNoUnion);
@@ -187,6 +195,20 @@ namespace GameServer
                         members.member.Add(new UnionMember { n_roleid = r.playerDetail.roleid, role = UnionPostMember, role_name = r.playerDetail.name,
                             level = r.playerDetail.lv, combat = r.playerDetail.combat, n_hero_id = r.playerDetail.leader_id });
                     send(session, members);
+                    break;
+                case UGHeader.UNION_DONATE:
+                    int donation = decode<UnionDonateRequest>(body).id;
+                    PlayerResourceNotify spent = new PlayerResourceNotify();
+                    lock (players)
+                    {
+                        (int key, int cost, int wealth) = Donations[donation];
+                        p.resources[key] -= cost;
+                        spent.kv.Add(new KeyValue { key = key, value = p.resources[key] });
+                        unions[p.union].wealth += wealth;
+                        p.donated[donation] = nowMs();
+                    }
+                    send(session, spent);
+                    send(session, new UnionDonateResponse { id = donation });
                     break;
                 case UGHeader.UNION_QUIT:
                     lock (players)
