@@ -36,12 +36,9 @@ namespace Tests
             return row;
         }
 
-        // The notice and limit panels KAMain.Awake shows, from their views (shown again if a test closed them). The
-        // screens the launch scene's resource check opened over them (the version panel, then the login) close.
+        // The notice and limit panels KAMain.Awake shows, from their views (shown again if a test closed them).
         static GameObject AccountPanels()
         {
-            MobileUpdateVersonPanel.Hide();
-            MobileLoginPanel.Hide();
             if (Util.NGUIExtraMan.UINotice == null)
                 Util.NGUIExtraMan.UINotice = NGUIExtraNotice.Show();
             if (Util.NGUIExtraMan.UILimit == null)

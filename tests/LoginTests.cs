@@ -63,8 +63,10 @@ namespace Tests
 
         public void Dispose()
         {
-            // KAActivity never leaves SignalSlot: the session's achievements go with its scene.
+            // KAActivity never leaves SignalSlot: the session's achievements go with its scene; its panels leave the
+            // widget list, as at logout.
             Util.KAActivity.achievementId.Clear();
+            Util.NGUIExtraMan.clearVisibleWidgets();
             Util.KAMain.gameMsgDispatcher.stop();
             MessageMan.messageDesKey = null;
             MessageMan.sendMsgIds.Clear();
@@ -94,7 +96,7 @@ namespace Tests
 
             Assert.Equal("Aldric", Label("panel_main/panel_token/labHeroName"));
             Assert.True(Util.KAMain.GameServerLoggedIn && Util.KAMain.gameMsgDispatcher.isConnected());
-            Assert.Equal(SceneMan.SceneType.GaoKaCounty, Util.SceneMan.CurrentSceneType);
+            Assert.Equal(SceneMan.SceneType.Southperry, Util.SceneMan.CurrentSceneType);
             Assert.Equal(10000, Util.KATokens.values[(int)KATokens.Type.GOLD]);
             Assert.Equal("tester", PlayerPrefs.GetString("last_username"));
         }

@@ -20,7 +20,8 @@ public class NGUIExtraNotice : NGUIExtraPanel<NGUIExtraNotice> {
 	private UIAnchor anchorLeftButtom;
 
 	public static NGUIExtraNotice Show() {
-		return CreateShow(false, "panel_notice");
+		// Kept visible under the panels opened later (as the loading panel is), for the prompts they show.
+		return CreateShow(false, "panel_notice", null, false, false, true);
 	}
 	
 	public NGUIExtraNoticePrompt showPrompt(string msg, bool showBtnClose = false, bool showBtnCancel = false, List<ButtonCallback> btnOkCBList = null, object btnOkUserData = null,

@@ -361,8 +361,11 @@ namespace GameServer
             lock (players)
                 foreach (KeyValuePair<int, long> kv in p.resources)
                     resources.kv.Add(new KeyValue { key = kv.Key, value = kv.Value });
-            // Stamina and skill points: started and full now.
-            foreach (int key in new[] { Power, Power + 1, SkillPoint, SkillPoint + 1 })
+            // Stamina and skill points: the client counts them from the start of their refill to the time they are
+            // full (a point each few minutes): refilling since six hours ago, full now.
+            foreach (int key in new[] { Power, SkillPoint })
+                resources.kv.Add(new KeyValue { key = key, value = now - 6 * 3600 * 1000L });
+            foreach (int key in new[] { Power + 1, SkillPoint + 1 })
                 resources.kv.Add(new KeyValue { key = key, value = now });
             send(session, resources);
 
