@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using com.tortemex.game.protocol.game;
@@ -73,6 +74,40 @@ namespace Tests
             Assert.True(kaQuest.hasQuestPassed(19001));
         }
 
+        // Job 39 (main and branch quests): the quest panel (from its view) lists the quests the server's pushes left ready
+        // to hand in first, then the accepted ones, with the shipped rows' names and progress; the first is shown in
+        // the content view, a tap on another shows that one, and a finished quest leaves the list.
+        [Fact]
+        public void QuestPanelListsReadyAndAcceptedQuests()
+        {
+            LoadShippedConf();
+            QuestNotice();
+            QuestLeaderAt(1);
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new TaskAcceptNotify { tid = { 10001, 20001 } });
+            Answer(man, 0, new TaskAcceptResponse { task = new Task { tid = 10001, status = (int)KAQuest.Status.ACCEPTED } });
+            Answer(man, 0, new TaskAcceptResponse { task = new Task { tid = 20001, status = (int)KAQuest.Status.ACCEPTED } });
+            MobileQuest panel = MobileQuest.Show();
+            Host.Step(0.01f);
+            List<Transform> rows = panel.gridQuest.GetChildList();
+            Assert.Equal(2, rows.Count);
+            Assert.Equal("(1/1)", rows[0].GetComponent<QuestItem>().labQuestProc.text);
+            Assert.Equal("(0/5)", rows[1].GetComponent<QuestItem>().labQuestProc.text);
+            Assert.Equal("A New Arrival", panel.mobileQuestContent.labQuestName.text);
+            QuestClick(rows[1].GetComponent<QuestItem>().btnQuestItem);
+            Assert.Equal("Potions for the Road", panel.mobileQuestContent.labQuestName.text);
+            QuestClick(panel.btnClose);
+            StepUntil(() => !MobileQuest.IsShowing());
+
+            Answer(man, 0, new TaskFinishResponse { tid = 10001 });
+            panel = MobileQuest.Show();
+            Host.Step(0.01f);
+            Assert.Equal("(0/5)", Assert.Single(panel.gridQuest.GetChildList()).GetComponent<QuestItem>().labQuestProc.text);
+            MobileQuest.Hide();
+            Host.Step(0.5f);
+            ClearSent();
+        }
+
         // Job 40 (hero biography): the biography push makes the quest current; the hero's promotion (quality condition)
         // makes it ready to hand in; the finish answer closes it and counts it as passed until the full list replaces it.
         [Fact]
@@ -127,6 +162,58 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
 
+        // Job 41 (daily tasks and chests): the activity panel's daily tab loads its page by the activity menu row; the page
+        // asks for the day's tasks, lists them from the answer, claims a done task, and opens a chest once the score
+        // reaches it. Below the daily tasks' level the tab shows the code's own notice and loads nothing.
+        [Fact]
+        public void DailyTabClaimsADoneTaskAndItsChest()
+        {
+            using QuestClock clock = new QuestClock();
+            // A day no answer has covered yet, so the page asks for it.
+            clock.At(DateTime.Today.AddDays(3).AddHours(12));
+            LoadShippedConf();
+            QuestNotice();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            QuestLeaderAt(1);
+            Answer(man, 0, new PlayerSalaryNotify());
+            ClearSent();
+            MobileActivityMainPanel panel = MobileActivityMainPanel.Show(ActivityType.DAILY_VITALITY);
+            try
+            {
+                Host.Step(0.01f);
+                QuestClick(panel.tabBtns[(int)ActivityType.DAILY_VITALITY]);
+                Assert.Null(panel.GetComponentInChildren<MobileActivityTaskDairyPanel>());
+                Assert.Empty(Sent<TaskDailyOpenRequest>(man));
+                MobileActivityMainPanel.Hide();
+                Host.Step(0.5f);
+
+                QuestLeaderAt(10);
+                panel = MobileActivityMainPanel.Show(ActivityType.DAILY_VITALITY);
+                Host.Step(0.01f);
+                QuestClick(panel.tabBtns[(int)ActivityType.DAILY_VITALITY]);
+                MobileActivityTaskDairyPanel page = panel.GetComponentInChildren<MobileActivityTaskDairyPanel>();
+                Assert.Single(Sent<TaskDailyOpenRequest>(man));
+                Answer(man, 0, new TaskDailyOpenResponse { task = { new TaskDaily { tid = 31, proc = 1 }, new TaskDaily { tid = 32, proc = 1 } } });
+                List<MobileActivityTaskDailyItem> rows = page.m_gridTaskDaily.GetChildList().Select(t => t.GetComponent<MobileActivityTaskDailyItem>()).ToList();
+                Assert.Equal(new[] { "Sign in today", "Win 3 dungeon battles" }, rows.Select(r => r.m_labName.text));
+                Assert.Equal("1/3", rows[1].m_labCompleteDegree.text);
+                QuestClick(rows[0].m_btn);
+                Assert.Equal(31, Assert.Single(Sent<TaskDailyRewardRequest>(man)).tid);
+                Assert.False(page.m_activeItemLst[0].m_btn.collider.enabled);
+                Answer(man, 0, new TaskDailyRewardResponse { tid = 31, score = 30, reward_time = Util.KAMain.serverTime });
+                Assert.True(page.m_activeItemLst[0].m_btn.collider.enabled);
+                Assert.False(page.m_activeItemLst[1].m_btn.collider.enabled);
+                QuestClick(page.m_activeItemLst[0].m_btn);
+                Assert.Equal(1, Assert.Single(Sent<TaskDailyScoreRequest>(man)).id);
+            }
+            finally
+            {
+                MobileActivityMainPanel.Hide();
+                Host.Step(0.5f);
+                ClearSent();
+            }
+        }
+
         // Job 42 (limited-time quests): when the main menu shows, a leader from level 13 asks the server for a
         // limited-time task; once the push has brought one, the client shows it instead of asking again.
         [Fact]
@@ -177,6 +264,81 @@ namespace Tests
             }
         }
 
+        // Job 43 (achievements): the achievement panel (from its view) lists the shipped achievements with the client's own
+        // count of the roster; the reached one offers its reward, and its claim, once the server's push marks it taken,
+        // shows it done.
+        [Fact]
+        public void AchievementPanelClaimsTheReachedOne()
+        {
+            LoadShippedConf();
+            QuestNotice();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            QuestLeaderAt(1);
+            Answer(man, 0, new PlayerAchieveNotify { achieve = { new Achieve { id = 1 }, new Achieve { id = 2 } } });
+            ClearSent();
+            MobileAchievement panel = MobileAchievement.Show();
+            try
+            {
+                Host.Step(0.01f);
+                List<MobileAchievementItem> items = panel.achieveGrid.GetChildList().Select(t => t.GetComponent<MobileAchievementItem>()).ToList();
+                Assert.Equal(new[] { "First Hero", "A Small Band" }, items.Select(i => i.lab_name.text));
+                Assert.Equal(Util.KAStorage.ownHeroNum + "/5", items[1].lab_proc.text);
+                QuestClick(items[0].btn_Get);
+                Assert.Equal(1, Assert.Single(Sent<AchieveFinishRequest>(man)).id);
+                Answer(man, 0, new PlayerAchieveNotify { achieve = { new Achieve { id = 1, reward = Util.KAMain.serverTime }, new Achieve { id = 2 } } });
+                Answer(man, 0, new AchieveFinishResponse { id = 1 });
+                Host.Step(0.01f);
+                MobileAchievementItem first = panel.achieveGrid.GetChildList().Select(t => t.GetComponent<MobileAchievementItem>()).Single(i => i.lab_name.text == "First Hero");
+                Assert.True(first.spr_carryOut.gameObject.activeSelf);
+                Assert.False(first.btn_Get.gameObject.activeSelf);
+                UnityEngine.Object.DestroyImmediate(UnityEngine.Object.FindObjectOfType<MObileNoticePromptItem>().gameObject);
+            }
+            finally
+            {
+                MobileAchievement.Hide();
+                Host.Step(0.5f);
+                Answer(man, 0, new PlayerAchieveNotify());
+                ClearSent();
+            }
+        }
+
+        // Job 44 (7-day rewards): the 7-day panel (from its view) opens on the first day's tasks of the shipped rows; the one
+        // the roster already meets offers its reward, the claim sends its id, and the answer marks it taken.
+        [Fact]
+        public void SevenDayPanelClaimsTheMetTask()
+        {
+            using QuestClock clock = new QuestClock();
+            clock.At(DateTime.Today.AddHours(12));
+            LoadShippedConf();
+            QuestNotice();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            QuestLeaderAt(1);
+            Util.KAActivity.firstloginTime = Util.KAMain.NextDailyRefreshTime.AddDays(-1);
+            Util.KAActivity.sevenDayReward.Clear();
+            Answer(man, 0, new TaskDay7ProcNotify());
+            ClearSent();
+            MobileActOpenServicePanel panel = MobileActOpenServicePanel.Show();
+            try
+            {
+                Host.Step(0.01f);
+                List<MobileActOpenServiceRewList> tasks = panel.listFormatGrid.GetChildList().Select(t => t.GetComponent<MobileActOpenServiceRewList>()).ToList();
+                Assert.Equal(2, tasks.Count);
+                Assert.Equal(new[] { "get", "go to" }, tasks.Select(t => t.btn_Get.labText.text));
+                QuestClick(tasks[0].btn_Get);
+                Assert.Equal(1, Assert.Single(Sent<TaskDrawDay7Request>(man)).tid);
+                Answer(man, 0, new TaskDrawDay7Response { tid = 1 });
+                Host.Step(0.01f);
+                Assert.True(Util.KAActivity.getSevenDayRewardInfo(1).IsGetReward);
+                Assert.Contains(panel.listFormatGrid.GetChildList(), t => t.GetComponent<MobileActOpenServiceRewList>().spr_getYes.activeSelf);
+            }
+            finally
+            {
+                MobileActOpenServicePanel.Hide();
+                Host.Step(0.5f);
+                ClearSent();
+            }
+        }
+
         // Job 44 (7-day rewards): the 7-day push marks tasks claimed or counts their progress; the client unlocks the
         // tasks of the days since the first login (counted from the daily refresh) and judges what it can count itself.
         [Fact]
@@ -209,6 +371,7 @@ namespace Tests
             using QuestClock clock = new QuestClock();
             clock.At(new DateTime(2026, 12, 13, 12, 0, 0));
             LoadShippedConf();
+            QuestNotice();
             MessageMan man = Util.KAMain.GameMessageMan;
             Answer(man, 0, new SignNotify());
             Answer(man, 0, new PlayerLoginVONotify { day = 1 });
@@ -236,6 +399,7 @@ namespace Tests
             {
                 MobileSignPanel.Hide();
                 Host.Step(0.01f);
+                Answer(man, 0, new SignNotify());
                 ClearSent();
             }
         }
@@ -329,6 +493,40 @@ namespace Tests
             Assert.True(activity.CanGetTotalRechargeReward());
         }
 
+        // Job 47 (stamina meal): the activity panel's meal tab loads its page by the activity menu row; in a meal window
+        // the page's button asks for the meal, and the answer leaves it taken.
+        [Fact]
+        public void MealTabTakesTheMealOncePerWindow()
+        {
+            using QuestClock clock = new QuestClock();
+            clock.At(DateTime.Today.AddHours(13));
+            LoadShippedConf();
+            QuestNotice();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new PlayerSalaryNotify());
+            Util.KAActivity.lastEatChickenTime = -1;
+            ClearSent();
+            MobileActivityMainPanel panel = MobileActivityMainPanel.Show(ActivityType.CHICKEN_LEG);
+            try
+            {
+                Host.Step(0.01f);
+                QuestClick(panel.tabBtns[(int)ActivityType.CHICKEN_LEG]);
+                MobileActChickenPanel page = panel.GetComponentInChildren<MobileActChickenPanel>();
+                Assert.Equal(Singleton<I18n>.ins._("get"), page.m_btnGet.labText.text);
+                QuestClick(page.m_btnGet);
+                Assert.Single(Sent<PowerAddRequest>(man));
+                Answer(man, 0, new PowerAddResponse());
+                Assert.Equal(Singleton<I18n>.ins._("HAVEGET"), page.m_btnGet.labText.text);
+                Assert.False(Util.KAActivity.CanEatLeg());
+            }
+            finally
+            {
+                MobileActivityMainPanel.Hide();
+                Host.Step(0.5f);
+                ClearSent();
+            }
+        }
+
         // Job 47 (level-up gifts, growth fund): the player activity push says which level gifts and fund rebates were
         // taken and which fund was bought; a gift or rebate opens once the leader reaches its level.
         [Fact]
@@ -381,6 +579,13 @@ namespace Tests
             Assert.True(Util.KAPlayer.canGetSalary());
         }
 
+        // The notice panel as KAMain.Awake opens it, for the panels' own messages (tests before may have dropped it).
+        static void QuestNotice()
+        {
+            if (Util.NGUIExtraMan.UINotice == null)
+                Util.NGUIExtraMan.UINotice = NGUIExtraNotice.Show();
+        }
+
         // A click as UICamera gives it: press, release, click.
         static void QuestClick(Component target)
         {
@@ -396,6 +601,7 @@ namespace Tests
         {
             MessageMan man = Util.KAMain.GameMessageMan;
             LoadShippedConf();
+            QuestNotice();
             ClearSent();
             try
             {
