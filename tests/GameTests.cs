@@ -100,7 +100,7 @@ namespace Tests
         }
 
         // The server's answer in the client's packet layout: u16 id, u16 receipt, u16 error, u8 compressed, body.
-        static void Answer(MessageMan man, int minorId, object message)
+        internal static void Answer(MessageMan man, int minorId, object message)
         {
             if (minorId == 0)
                 minorId = MessageClassName.ins.MsgGetID(message);

@@ -34,9 +34,10 @@ namespace Tests
             Application.SetPaths(Path.Combine(root, "persistent"), Path.Combine(root, "StreamingAssets"), DataDir(), Path.Combine(root, "cache"));
             Resources.root = Path.Combine(AppContext.BaseDirectory, "Resources");
 
-            GameObject mainCamera = new GameObject("Main Camera", typeof(Camera));
+            // The cameras and the UI root outlive level loads (KACoreObject), as in the start.
+            GameObject mainCamera = new GameObject("Main Camera", typeof(Camera), typeof(KACoreObject));
             mainCamera.tag = "MainCamera";
-            GameObject uiRoot = new GameObject("UI Root (2D)", typeof(UIRoot));
+            GameObject uiRoot = new GameObject("UI Root (2D)", typeof(UIRoot), typeof(KACoreObject));
             GameObject uiCamera = new GameObject("Camera", typeof(Camera), typeof(UICamera));
             uiCamera.transform.parent = uiRoot.transform;
             GameObject systems = new GameObject("Systems");
@@ -67,6 +68,9 @@ namespace Tests
             // widget list, as at logout.
             Util.KAActivity.achievementId.Clear();
             Util.NGUIExtraMan.clearVisibleWidgets();
+            // A city's level the session asked for loads now, not in the next test's first frame.
+            while (Application.isLoadingLevel)
+                Host.Step(0.05f);
             Util.KAMain.gameMsgDispatcher.stop();
             MessageMan.messageDesKey = null;
             MessageMan.sendMsgIds.Clear();
@@ -119,6 +123,37 @@ namespace Tests
             Assert.Equal("Brienne", Label("panel_main/panel_token/labHeroName"));
             Assert.Equal((KAHero.Sex.MALE, KAHero.Clazz.WARRIOR, KAHero.MALE_LEAD_ACTOR_ID), (Util.KAHero.sex, Util.KAHero.clazz, Util.KAHero.heroId));
             Assert.True(Util.KAMain.GameServerLoggedIn);
+        }
+
+        // Job 8 (city change): the city's function menu opens the map on the hero's plate; once Old Bridge is beaten (the
+        // server's pass push) GaoKa County's node is open, and a tap on it takes the hero there and tells the server.
+        [Fact]
+        public void MapTakesTheHeroToAnOpenedCity()
+        {
+            StepUntil(() => Tappable("panel_login/_rootPanel/startPanel/btn_loginpage"));
+            Type("panel_login/_rootPanel/startPanel/txt_username", "tester");
+            Tap("panel_login/_rootPanel/startPanel/btn_loginpage");
+            // In the city once its terrain is in (a blank one here).
+            StepUntil(() => Find("panel_main/panel_token/labHeroName") != null && GameObject.Find("MainCityObjects").transform.childCount > 0);
+            DungeonPassNotify passed = new DungeonPassNotify();
+            foreach (int dungeon in new[] { 10101, 10102 })
+                passed.rates.Add(new DungeonPassNotify.Rate { dungeon_code = dungeon, level = 1, pass = 1 });
+            // The pass push as the server sends it after the battles (Answer builds it unscrambled: the key steps aside).
+            var key = MessageMan.messageDesKey;
+            MessageMan.messageDesKey = null;
+            GameTests.Answer(Util.KAMain.GameMessageMan, 0, passed);
+            MessageMan.messageDesKey = key;
+            int changes = 0;
+            Util.MsgListen<ChangeCityResponse>((id, msg) => ++changes > 0);
+
+            Tap("panel_main/panel_function/menu/btn_map");
+            StepUntil(() => Find("panel_map/gridScrollView/plateGrid/plate_0/city_1/btnItem") != null);
+            Assert.Equal("GaoKa County", Label("panel_map/gridScrollView/plateGrid/plate_0/city_1/btnItem/labName"));
+            Tap("panel_map/gridScrollView/plateGrid/plate_0/city_1/btnItem");
+            StepUntil(() => changes > 0 && Find("panel_map") == null);
+
+            Assert.Equal(SceneMan.SceneType.GaoKaCounty, Util.SceneMan.CurrentSceneType);
+            Assert.Equal(102, PlayerPrefs.GetInt(Util.localSavedDataKey + "last_castle_id"));
         }
 
         // Frames in real time, for the answers that come over loopback HTTP and TCP.
