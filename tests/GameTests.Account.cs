@@ -305,11 +305,6 @@ namespace Tests
             GameObject panels = AccountPanels();
             string joined = Util.localSavedDataKey + "40001_joy_in";
             PlayerPrefs.DeleteKey(joined);
-            // ScenarioManager sizes its skip button from the Resources texture when it wakes.
-            string resourcesRoot = Resources.root;
-            Resources.root = Path.Combine(Application.persistentDataPath, "Resources");
-            Directory.CreateDirectory(Path.Combine(Resources.root, "Texture"));
-            File.WriteAllBytes(Path.Combine(Resources.root, "Texture", "skip.png"), new byte[] { 0x89, 0x50, 0x4E, 0x47, 13, 10, 26, 10, 0, 0, 0, 13, 0x49, 0x48, 0x44, 0x52, 0, 0, 0, 64, 0, 0, 0, 32 });
             if (Singleton<ScenarioManager>.HasInstance())
                 Singleton<ScenarioManager>.ins.OnDestroyThis();
             ScenarioManager cutscenes = Singleton<ScenarioManager>.ins;
@@ -332,7 +327,6 @@ namespace Tests
             }
             finally
             {
-                Resources.root = resourcesRoot;
                 PlayerPrefs.DeleteKey(joined);
                 DropAccountPanels(panels);
                 ClearSent();
