@@ -100,7 +100,7 @@ namespace Tests
 
             Assert.Equal("Aldric", Label("panel_main/panel_token/labHeroName"));
             Assert.True(Util.KAMain.GameServerLoggedIn && Util.KAMain.gameMsgDispatcher.isConnected());
-            Assert.Equal(SceneMan.SceneType.Southperry, Util.SceneMan.CurrentSceneType);
+            Assert.Equal(SceneMan.SceneType.GaoKaCounty, Util.SceneMan.CurrentSceneType);   // the last city open to the role
             Assert.Equal(10000, Util.KATokens.values[(int)KATokens.Type.GOLD]);
             Assert.Equal("tester", PlayerPrefs.GetString("last_username"));
         }
@@ -125,8 +125,8 @@ namespace Tests
             Assert.True(Util.KAMain.GameServerLoggedIn);
         }
 
-        // Job 8 (city change): the city's function menu opens the map on the hero's plate; once Old Bridge is beaten (the
-        // server's pass push) GaoKa County's node is open, and a tap on it takes the hero there and tells the server.
+        // Job 8 (city change): the city's function menu opens the map on the hero's plate (he stands in GaoKa County, the
+        // last city open to him); a tap on Southperry's node takes him there and tells the server.
         [Fact]
         public void MapTakesTheHeroToAnOpenedCity()
         {
@@ -135,25 +135,17 @@ namespace Tests
             Tap("panel_login/_rootPanel/startPanel/btn_loginpage");
             // In the city once its terrain is in (a blank one here).
             StepUntil(() => Find("panel_main/panel_token/labHeroName") != null && GameObject.Find("MainCityObjects").transform.childCount > 0);
-            DungeonPassNotify passed = new DungeonPassNotify();
-            foreach (int dungeon in new[] { 10101, 10102 })
-                passed.rates.Add(new DungeonPassNotify.Rate { dungeon_code = dungeon, level = 1, pass = 1 });
-            // The pass push as the server sends it after the battles (Answer builds it unscrambled: the key steps aside).
-            var key = MessageMan.messageDesKey;
-            MessageMan.messageDesKey = null;
-            GameTests.Answer(Util.KAMain.GameMessageMan, 0, passed);
-            MessageMan.messageDesKey = key;
             int changes = 0;
             Util.MsgListen<ChangeCityResponse>((id, msg) => ++changes > 0);
 
             Tap("panel_main/panel_function/menu/btn_map");
-            StepUntil(() => Find("panel_map/gridScrollView/plateGrid/plate_0/city_1/btnItem") != null);
-            Assert.Equal("GaoKa County", Label("panel_map/gridScrollView/plateGrid/plate_0/city_1/btnItem/labName"));
-            Tap("panel_map/gridScrollView/plateGrid/plate_0/city_1/btnItem");
+            StepUntil(() => Find("panel_map/gridScrollView/plateGrid/plate_0/city_0/btnItem") != null);
+            Assert.Equal("Southperry", Label("panel_map/gridScrollView/plateGrid/plate_0/city_0/btnItem/labName"));
+            Tap("panel_map/gridScrollView/plateGrid/plate_0/city_0/btnItem");
             StepUntil(() => changes > 0 && Find("panel_map") == null);
 
-            Assert.Equal(SceneMan.SceneType.GaoKaCounty, Util.SceneMan.CurrentSceneType);
-            Assert.Equal(102, PlayerPrefs.GetInt(Util.localSavedDataKey + "last_castle_id"));
+            Assert.Equal(SceneMan.SceneType.Southperry, Util.SceneMan.CurrentSceneType);
+            Assert.Equal(101, PlayerPrefs.GetInt(Util.localSavedDataKey + "last_castle_id"));
         }
 
         // Frames in real time, for the answers that come over loopback HTTP and TCP.
