@@ -341,5 +341,27 @@ namespace Tests
                 ClearSent();
             }
         }
+
+        // A modal screen hides the panels beneath it, not the notice panel: the union founding screen (from its view),
+        // asked to found a union with too few diamonds, shows its own prompt over itself.
+        [Fact]
+        public void APromptShowsOverAModalScreen()
+        {
+            GameObject panels = AccountPanels();
+            Util.KATokens.values[(int)KATokens.Type.DIAMOND] = Util.KATokens.values[(int)KATokens.Type.DIAMOND_GIFT] = 0;
+            MobileUnionEstablish panel = MobileUnionEstablish.Show();
+            try
+            {
+                panel.inputUnionName.value = "Wolves";
+                Tap(panel.btnEstablish.gameObject);
+                NGUIExtraNoticePrompt prompt = Assert.Single(panels.GetComponentsInChildren<NGUIExtraNoticePrompt>());
+                Assert.Equal(Singleton<I18n>.ins._("no enough diamond to buy diamond"), prompt.labText.text);
+            }
+            finally
+            {
+                MobileUnionEstablish.Hide();
+                DropAccountPanels(panels);
+            }
+        }
     }
 }

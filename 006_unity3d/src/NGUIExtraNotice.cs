@@ -20,7 +20,7 @@ public class NGUIExtraNotice : NGUIExtraPanel<NGUIExtraNotice> {
 	private UIAnchor anchorLeftButtom;
 
 	public static NGUIExtraNotice Show() {
-		return CreateShow(false, "panel_notice");
+		return CreateShow(false, "panel_notice", null, false, false, true);
 	}
 	
 	public NGUIExtraNoticePrompt showPrompt(string msg, bool showBtnClose = false, bool showBtnCancel = false, List<ButtonCallback> btnOkCBList = null, object btnOkUserData = null,
