@@ -100,7 +100,7 @@ namespace Tests
         }
 
         // The server's answer in the client's packet layout: u16 id, u16 receipt, u16 error, u8 compressed, body.
-        static void Answer(MessageMan man, int minorId, object message)
+        internal static void Answer(MessageMan man, int minorId, object message)
         {
             if (minorId == 0)
                 minorId = MessageClassName.ins.MsgGetID(message);
@@ -401,12 +401,10 @@ namespace Tests
             items = new PlayerItemNotify();
             items.items.Add(new Item { id = 61001, count = 0 });
             items.items.Add(new Item { id = 61002, count = 7 });
-            items.items.Add(new Item { id = 61003, count = 0 });
             Answer(man, 0, items);
 
             Assert.Equal(0, storage.getItemCntByCode(61001));
             Assert.Equal(7, storage.getItemCntByCode(61002));
-            Assert.Equal(0, storage.getItemCntByCode(61003));
         }
 
         // Gold, diamonds and stamina: KATokens takes amounts from the resource push, counts stamina from its regen

@@ -20,6 +20,7 @@ public class NGUIExtraNotice : NGUIExtraPanel<NGUIExtraNotice> {
 	private UIAnchor anchorLeftButtom;
 
 	public static NGUIExtraNotice Show() {
+		// Kept visible under the panels opened later (as the loading panel is), for the prompts they show.
 		return CreateShow(false, "panel_notice", null, false, false, true);
 	}
 	

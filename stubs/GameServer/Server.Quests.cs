@@ -28,7 +28,7 @@ namespace GameServer
 
     public sealed partial class Server
     {
-        // A redeem code this player already used: the client shows the error row of that id, else "ERROR_CODE" and the id.
+        // A redeem code this player already used (its network_error row tells the player).
         const int ErrorCodeUsed = 2351;
         // What every fresh redeem code gives ("itemId_count" pairs).
         const string RedeemReward = "50002_5";
@@ -78,6 +78,11 @@ namespace GameServer
                     int tid = decode<TaskAcceptRequest>(body).tid;
                     lock (players) p.quests[tid] = 2;
                     send(session, new TaskAcceptResponse { task = new Task { tid = tid, status = 2 } });
+                    break;
+                case UGHeader.TASK_HERO_ACCEPT:
+                    // The hero's biography quest, accepted (the client judges itself when it is done).
+                    tid = decode<TaskHeroAcceptRequest>(body).tid;
+                    send(session, new TaskHeroAcceptResponse { task = new Task { tid = tid, status = 2 } });
                     break;
                 case UGHeader.TASK_FINISH:
                     tid = decode<TaskFinishRequest>(body).tid;
