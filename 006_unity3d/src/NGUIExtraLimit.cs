@@ -319,7 +319,7 @@ public class NGUIExtraLimit : NGUIExtraPanel<NGUIExtraLimit>
 	
 	public static NGUIExtraLimit Show()
 	{
-		return NGUIExtraPanel<NGUIExtraLimit>.CreateShow(false, "panel_limit");
+		return NGUIExtraPanel<NGUIExtraLimit>.CreateShow(false, "panel_limit", null, false, false, true);
 	}
 	
 	public bool needLockScreen
