@@ -278,6 +278,56 @@ namespace Tests
             Assert.True(player.isCanHeroDiamondRecruit);
         }
 
+        // Job 25 (recruit, from the tavern): the tavern asks for the draws' state; with the free gold draw due its button
+        // sends the free draw, and the drawn card (recruit item 1, a hero card) walks its hero out in the tavern's
+        // model scene (placeholder scene and models of start/Data) with the hero's name.
+        [Fact]
+        public void TavernDrawShowsTheRecruitedHero()
+        {
+            LoadShippedConf();
+            string shipped = Path.Combine(SourceDir(), "..", "start", "Data", "persistent");
+            foreach (string file in Directory.GetFiles(shipped, "*", SearchOption.AllDirectories))
+            {
+                string target = Path.Combine(Application.persistentDataPath, Path.GetRelativePath(shipped, file));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target, true);
+            }
+            // The tavern's model scene loads a level: the cameras and the UI root outlive it, as in the start.
+            GameObject.Find("/UI Root (2D)").AddComponent<KACoreObject>();
+            GameObject.Find("Main Camera").AddComponent<KACoreObject>();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 1, 2);
+            PushHeroes(new Hero { hero_id = 40901, lv = 1 });
+            try
+            {
+                MobileHeroRecruit.Show();
+                Host.Step(0.01f);
+                Sent<LotteryInfoRequest>();
+                long longAgo = Util.dateTimeToUnixTimeInMillis(Util.KAMain.ServerTime.AddDays(-1));
+                Answer(man, 0, new LotteryInfoResponse { last_gold_free = longAgo, last_dai_free = longAgo });
+                Host.Step(0.01f);
+
+                Click("panel_hero_recruit/goldRecruitSub/btnBuyOne");
+                Sent<GoldFreeLotteryRequest>();
+                Answer(man, 0, new GoldFreeLotteryResponse { card = new Card { lid = 1 } });
+                StepUntil(() => MobileHeroRecruitModel.Get().labHeroName.text == "Brannoc", 1000);
+                Assert.Equal("Brannoc", MobileHeroRecruitModel.Get().labHeroName.text);
+            }
+            finally
+            {
+                MobileHeroRecruitResult.Hide();
+                MobileHeroRecruitModel.Hide();
+                MobileHeroRecruit.Hide();
+                StepUntil(() => Ui("panel_hero_recruit") == null && Ui("panel_hero_recruit_model") == null, 100);
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
+        static string SourceDir([System.Runtime.CompilerServices.CallerFilePath] string thisFile = "")
+        {
+            return Path.GetDirectoryName(thisFile);
+        }
+
         // Job 26 (treasure draws): the soul pocket shows only inside a configured window and where the VIP row allows
         // it; buying a pocket or a guardian draw needs the VIP row's draw flags.
         [Fact]

@@ -57,7 +57,7 @@ public class MobileHeroRecruitModel : NGUIExtraPanel<MobileHeroRecruitModel> {
 	public delegate void FinishCallBack();
 	//==============================================================================
 	public static MobileHeroRecruitModel Show() {
-		return CreateShow (true, "panel_hero_recruit_model");
+		return CreateShow (true, "panel_hero_recruit_model", null, false, true);
 	}
 
 	/// <summary>
