@@ -138,9 +138,21 @@ namespace Tests
                 SocialClick(panel.m_btnfriendtog);
                 StepUntil(() => panel.m_friendPanel.m_gridfriend.GetChildList().Count > 0, 100);
                 Assert.Equal(new[] { "p20002" }, panel.m_friendPanel.m_gridfriend.GetChildList().Select(t => t.GetComponent<MobileFriendItem>().m_labName.text));
+
+                // His row opens his card, which offers to delete him; deleting (op 4), once answered, turns its button to "add friend".
+                SocialClick(panel.m_friendPanel.m_gridfriend.GetChildList()[0]);
+                MobilePlayerInfo card = MobilePlayerInfo.INS;
+                Assert.Equal(("p20002", "15"), (card.labName.text, card.labLV.text));
+                Assert.Equal(I18n.ins._("delfriend"), card.leftbtn.labText.text);
+                SocialClick(card.leftbtn);
+                PlayerOperateRequest deleted = SocialSent<PlayerOperateRequest>(man);
+                Assert.Equal((20002L, 4), (deleted.role_id, deleted.op));
+                Answer(man, 0, new PlayerOperateResponse { op = 4, role_id = 20002 });
+                Assert.Equal(I18n.ins._("Addfriend"), card.leftbtn.labText.text);
             }
             finally
             {
+                MobilePlayerInfo.Hide();
                 MobileFriendMainPanel.Hide();
                 man.OuputMessageDeque.Clear();
             }
