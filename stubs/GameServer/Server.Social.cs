@@ -1,7 +1,7 @@
 // Social jobs of the stand-in: mail (the player's letters, read and claimed); friends (a few stand-in roles to find,
 // who take a friend request at once); player info (rename, the first one free, then 100 diamonds; pet phrases); rank boards
 // (the stand-in roles and the player); unions (two stand-in unions that take an applicant at once, and the ones
-// players found); the player card a chat line asks for.
+// players found) and their dungeon (chapters, stages, the damage list); the player card a chat line asks for.
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
 
@@ -48,6 +48,22 @@ namespace GameServer
         static readonly Dictionary<int, (int key, int cost, int wealth)> Donations = new Dictionary<int, (int, int, int)>
         {
             { 1, (Gold, 5000, 50) }, { 2, (Diamond, 20, 150) }, { 3, (Diamond, 100, 400) },
+        };
+
+        const long Day = 24 * 3600 * 1000L;
+        // The union dungeon's stages as the stand-in unions stand (stage id / 100 is the chapter, as the shipped union_dun
+        // rows number them): in chapter 9 the first stage passed and the second's second party down to 50 HP; in chapter 10
+        // the first stage's first party hurt.
+        static readonly UnionDungeonInfo[] UnionDungeonStages =
+        {
+            new UnionDungeonInfo { dun_id = 901, pass = 1 },
+            new UnionDungeonInfo { dun_id = 902, pid = 9022, monster = { new Monster { id = 90221, hp = 50 } } },
+            new UnionDungeonInfo { dun_id = 1001, pid = 10011, monster = { new Monster { id = 100111, hp = 150 } } },
+        };
+        // The week's damage by chapter.
+        static readonly (int cid, string who, int lv, int dealt)[] UnionDungeonDamage =
+        {
+            (9, "Cora", 14, 3100), (9, "Bram", 12, 4200), (10, "Dov", 9, 900), (10, "Bram", 12, 1500),
         };
 
         partial void handleSocial(Session session, UGHeader id, byte[] body, ref bool handled)
@@ -226,6 +242,39 @@ namespace GameServer
                         sendError(session, id, ErrorNoRole);
                     else
                         send(session, new ChatInfoResponse { playerDetail = card.playerDetail });
+                    break;
+                case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+                    // The union's chapters, opened a day and two days ago, with the challenges used.
+                    UnionDungeonChapterResponse chapters = new UnionDungeonChapterResponse();
+                    chapters.chapter.Add(new UnionDungeonChapterResponse.Chapter { cid = 9, open = nowMs() - Day, count = 1 });
+                    chapters.chapter.Add(new UnionDungeonChapterResponse.Chapter { cid = 10, open = nowMs() - 2 * Day, count = 0 });
+                    send(session, chapters);
+                    break;
+                case UGHeader.UNION_DUNGEON_DETAIL_INFO:
+                    int chapterId = decode<UnionDungeonDetailRequest>(body).cid;
+                    UnionDungeonDetailResponse detail = new UnionDungeonDetailResponse();
+                    foreach (UnionDungeonInfo stage in UnionDungeonStages)
+                        if (stage.dun_id / 100 == chapterId)
+                            detail.dungeon.Add(stage);
+                    send(session, detail);
+                    break;
+                case UGHeader.UNION_DUNGEON_INFO:
+                    int stageId = decode<UnionDungeonInfoRequest>(body).dun_id;
+                    UnionDungeonInfoResponse stageInfo = new UnionDungeonInfoResponse();
+                    foreach (UnionDungeonInfo stage in UnionDungeonStages)
+                        if (stage.dun_id == stageId)
+                        {
+                            stageInfo.pid = (int)stage.pid;
+                            stageInfo.monster.AddRange(stage.monster);
+                        }
+                    send(session, stageInfo);
+                    break;
+                case UGHeader.UNION_DAMAGE:
+                    UnionDamageListResponse damage = new UnionDamageListResponse();
+                    foreach ((int cid, string who, int lv, int dealt) in UnionDungeonDamage)
+                        if (cid == decode<UnionDamageListRequest>(body).cid)
+                            damage.unit.Add(new UnionDamageListResponse.DamageUnit { role_name = who, lv = lv, damage = dealt, head_pic = MaleLead });
+                    send(session, damage);
                     break;
                 default:
                     handled = answeredElsewhere;
