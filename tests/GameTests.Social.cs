@@ -347,6 +347,65 @@ namespace Tests
             }
         }
 
+        // Job 35 (union dungeon, up to its entry screen): the dungeon panel asks for the chapters (2524) and, for the first
+        // (the shipped rows' chapter 9), its stages (2528): one of two passed and the second's second party half down make
+        // 79%; the hurt list (2526) ranks the damage highest first; with the campaign's Forest Gate passed, Enter opens the
+        // stage in battle and asks for its state (2513), which shows the challenges left.
+        [Fact]
+        public void UnionDungeonShowsTheChapterHurtListAndEntry()
+        {
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new PlayerEnterUnionNotify { uid = 502 });
+            Answer(man, 0, new UnionInfoResponse { unionInfo = new UnionInfo { uid = 502, name = "Ravens", lv = 2 }, member = new UnionMember { n_roleid = 9001, role = 3 } });
+            DungeonPassNotify passed = new DungeonPassNotify();
+            passed.rates.Add(new DungeonPassNotify.Rate { dungeon_code = 10101, level = 1, pass = 1 });
+            Answer(man, 0, passed);
+            man.OuputMessageDeque.Clear();
+            MobileUnionDun dun = MobileUnionDun.Show();
+            try
+            {
+                StepUntil(() => man.OuputMessageDeque.Count > 0, 10);
+                Assert.Equal(502, SocialSent<UnionDungeonChapterRequest>(man).uid);
+                UnionDungeonChapterResponse chapters = new UnionDungeonChapterResponse();
+                chapters.chapter.Add(new UnionDungeonChapterResponse.Chapter { cid = 9, open = Util.KAMain.serverTime - 24 * 3600 * 1000L, count = 1 });
+                Answer(man, 0, chapters);
+                Assert.Equal(9, SocialSent<UnionDungeonDetailRequest>(man).cid);
+                UnionDungeonDetailResponse detail = new UnionDungeonDetailResponse();
+                detail.dungeon.Add(new UnionDungeonInfo { dun_id = 901, pass = 1 });
+                detail.dungeon.Add(new UnionDungeonInfo { dun_id = 902, pid = 9022, monster = { new Monster { id = 90221, hp = 50 } } });
+                Answer(man, 0, detail);
+                Assert.Equal("79%", dun.labCurProgress.text);
+
+                SocialClick(dun.btnHurtRank);
+                Assert.Equal(9, SocialSent<UnionDamageListRequest>(man).cid);
+                UnionDamageListResponse damage = new UnionDamageListResponse();
+                damage.unit.Add(new UnionDamageListResponse.DamageUnit { role_name = "Cora", lv = 14, damage = 3100 });
+                damage.unit.Add(new UnionDamageListResponse.DamageUnit { role_name = "Bram", lv = 12, damage = 4200 });
+                Answer(man, 0, damage);
+                MobileUnionDunHurtList hurt = MobileUnionDunHurtList.INS;
+                StepUntil(() => hurt.gridHurterLst.GetChildList().Count == 2);
+                Assert.Equal(new[] { "Bram", "Cora" }, hurt.gridHurterLst.GetChildList().Select(t => t.GetComponent<NGUIExtraIconButton2>().txtLayers[0].lab.text));
+                SocialClick(hurt.btnClose);
+
+                SocialClick(dun.btnEnter);
+                MobileUnionDunEnter enter = MobileUnionDunEnter.INS;
+                Assert.Equal("Alpha's Lair", enter.labDunName.text);
+                Assert.Equal(902, SocialSent<UnionDungeonInfoRequest>(man).dun_id);
+                UnionDungeonInfoResponse stage = new UnionDungeonInfoResponse { pid = 9022 };
+                stage.monster.Add(new Monster { id = 90221, hp = 50 });
+                Answer(man, 0, stage);
+                Assert.Equal(Singleton<I18n>.ins._("remain challenge times") + " : 1", enter.labInBattlePlayer.text);
+            }
+            finally
+            {
+                MobileUnionDunEnter.Hide();
+                MobileUnionDunHurtList.Hide();
+                MobileUnionDun.Hide();
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
         // Job 36 (chat lines and the player card): the chat window's list (MobileInputManager) shows a line with the
         // sender's name up to the '_' (the hero's own as "myself") and an emoticon code (e0xx) as a gap in the text with
         // the code in the icon line above it; tapping another player's line asks the server for his card (2205); one's own
