@@ -12,7 +12,7 @@ namespace UnityEngine
     // A view is read once and kept as an asset: a GameObject tree outside the scene (in no registry, never awake,
     // not active in the hierarchy). Instantiate copies it into the scene (Clone.cs). The file:
     //   { "name": "panel_x", "active": true, "components": { "ClassName": { "field": value, ... }, ... }, "children": [ ... ] }
-    // Components by simple class name, added in the file's order. Values: a GameObject, Transform or Component field
+    // Components by simple class name, added in the file's order (a Transform's m_localPosition places an object). Values: a GameObject, Transform or Component field
     // takes a path below the root ("" the root, "a/b"), or "res:<path>" for another view; arrays and lists JSON
     // arrays; enums by name or number; structs and [Serializable] classes JSON objects of their fields.
     internal static class Views
@@ -111,7 +111,7 @@ namespace UnityEngine
             for (Type t = type; t != null && t != typeof(Component); t = t.BaseType)
             {
                 FieldInfo f = t.GetField(name, Flags);
-                if (f != null && !f.IsStatic && !f.IsInitOnly && (f.IsPublic || f.IsDefined(typeof(SerializeField), true))) return f;
+                if (f != null && !f.IsStatic && !f.IsInitOnly && (f.IsPublic || f.IsDefined(typeof(SerializeField), true) || t == typeof(Transform))) return f;
             }
             return null;
         }
@@ -132,12 +132,13 @@ namespace UnityEngine
                 foreach (JsonElement e in v.EnumerateArray()) l.Add(Value(e, t.GetGenericArguments()[0], root, path));
                 return l;
             }
-            if (typeof(Object).IsAssignableFrom(t)) return Reference(v.GetString(), t, root, path);
+            if (typeof(Object).IsAssignableFrom(t) && v.ValueKind == JsonValueKind.String) return Reference(v.GetString(), t, root, path);
             if (t.IsEnum) return v.ValueKind == JsonValueKind.Number ? Enum.ToObject(t, v.GetInt64()) : Enum.Parse(t, v.GetString());
             if (t == typeof(string)) return v.GetString();
             if (t == typeof(bool)) return v.GetBoolean();
             if (t.IsPrimitive) return Convert.ChangeType(v.GetDecimal(), t, CultureInfo.InvariantCulture);
-            // a struct or [Serializable] class (Vector3, Color...): its fields by name
+            // a struct or [Serializable] class (Vector3, Color...), or an asset the view holds (an AnimationClip with its
+            // events): its fields by name
             object o = Activator.CreateInstance(t, true);
             foreach (JsonProperty p in v.EnumerateObject())
             {
