@@ -50,6 +50,7 @@ public class MobileFunctionPanel : NGUIExtraSubWidget
 			case "btn_activity": MobileActivityMainPanel.Show(); break;
 			case "btn_sign": MobileSignPanel.Show(); break;
 			case "btn_welfare": MobileActLimitedtimeMainPanel.Show(); break;
+			case "btn_activity_openservice": MobileActOpenServicePanel.Show(); break;
 			case "btn_recharge": MobileRechargePanel.Show(); break;
 			case "btn_setting": MobileSetting.Show(); break;
 		}
