@@ -108,6 +108,27 @@ namespace Tests
             ClearSent();
         }
 
+        // Job 52 (share): a finished quest whose row names a share card opens the share panel (from its view) with the
+        // card's row, the player's name put in for "[40900]" and the like line cut to eleven characters; continue closes it.
+        [Fact]
+        public void FinishedQuestOpensItsShareCard()
+        {
+            LoadShippedConf();
+            QuestNotice();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            Answer(man, 0, new PlayerHeroNotify { hero = { new Hero { hero_id = 40901, lv = 1, qua = 2, star = 1 } } });
+            Answer(man, 0, new TaskAcceptResponse { task = new Task { tid = 10002, status = (int)KAQuest.Status.ACCEPTED } });
+            Answer(man, 0, new TaskFinishResponse { tid = 10002 });
+            StepUntil(() => SharePanel.IsShowing());
+            SharePanel panel = SharePanel.INS;
+            Assert.Equal(("Aldric", "Southperry", "[3366cc]Aldric and "), (panel.lab_heroName.text, panel.lab_battlePlace.text, panel.lab_titleLike.text));
+            Assert.StartsWith("[3366cc]Brom[666666]\uff1aWell met, Aldric!\n[3366cc]Cyra", panel.lab_otherText.text);
+            QuestClick(panel.btnContinue);
+            StepUntil(() => !SharePanel.IsShowing());
+            ClearSent();
+        }
+
         // Job 40 (hero biography): the hero's biography panel (from its view) lists the hero's quests of the shipped rows;
         // the first open one opens its description, whose button accepts it; one above the hero's quality is refused
         // with the panel's own notice.
@@ -664,34 +685,40 @@ namespace Tests
             }
         }
 
-        // Job 49 (circus mini-games, messages): the circus view asks for the day's attempts when it starts; the answer
-        // shows the attempts left for each game and the best records ("name_seconds").
+        // Job 49 (circus mini-games, messages): the activity dungeons' circus entry opens the circus view, which asks for
+        // the day's attempts when it starts; the answer shows the attempts left for each game and the best records
+        // ("name_seconds"); a game whose attempt is used says so.
         [Fact]
         public void CircusViewShowsAttemptsAndRecordsFromTheAnswer()
         {
+            using BattleClockKept clock = BattleScreens();
             MessageMan man = Util.KAMain.GameMessageMan;
-            GameObject go = new GameObject("circus");
-            go.SetActive(false);
-            MobileCircusTroupeView view = go.AddComponent<MobileCircusTroupeView>();
-            UILabel Label(string name) => QuestPart<UILabel>(go, name);
-            view.btnRingOfFire = QuestPart<NGUIExtraButton>(go, "btn_fire");
-            view.btnRingOfFire.labText = Label("fire_text");
-            view.btnSlidePlate = QuestPart<NGUIExtraButton>(go, "btn_plate");
-            view.btnSlidePlate.labText = Label("plate_text");
-            view.labRingOfFireRecord = Label("fire_record");
-            view.labRingOfFireRecordTime = Label("fire_time");
-            view.lab_RingOfFireRecord_name = Label("fire_record_name");
-            view.lab_RingOfFireRecord_time = Label("fire_record_time");
-            go.SetActive(true);
-            Host.Step(0.01f);
-            Assert.Equal((int)UGHeader.CASUAL_INFO, man.OuputMessageDeque.Last.Value.minorId);
-            man.OuputMessageDeque.Clear();
-            Answer(man, 0, new CasualInfoResponse { ccount = 1, jcount = 0, circle = "Aldric_12", jumper = "" });
-            UnityEngine.Object.DestroyImmediate(go);
-            Assert.Equal("0/1", view.btnRingOfFire.labText.text);
-            Assert.Equal("1/1", view.btnSlidePlate.labText.text);
-            Assert.Equal("Aldric", view.labRingOfFireRecord.text);
-            Assert.Equal("12S", view.labRingOfFireRecordTime.text);
+            MobileActivityDun panel = MobileActivityDun.Show();
+            try
+            {
+                BattleWait(0.5f);
+                ActivityDunItem entry = panel.gridActivityDun.GetChildList().Select(t => t.GetComponent<ActivityDunItem>()).Single(i => i.activityDunType == ActivityDunType.CIRCUS_TROUPE);
+                man.OuputMessageDeque.Clear();
+                BattleTap(entry.btnItem);
+                BattleWait(0.1f);
+                MobileCircusTroupeView view = (MobileCircusTroupeView)panel.mobileActDunPanels[(int)ActivityDunType.CIRCUS_TROUPE];
+                Assert.True(view.gameObject.activeSelf);
+                Assert.Equal((int)UGHeader.CASUAL_INFO, man.OuputMessageDeque.Last.Value.minorId);
+                man.OuputMessageDeque.Clear();
+                Answer(man, 0, new CasualInfoResponse { ccount = 1, jcount = 0, circle = "Aldric_12", jumper = "" });
+                Assert.Equal("0/1", view.btnRingOfFire.labText.text);
+                Assert.Equal("1/1", view.btnSlidePlate.labText.text);
+                Assert.Equal("Aldric", view.labRingOfFireRecord.text);
+                Assert.Equal("12S", view.labRingOfFireRecordTime.text);
+                BattleTap(view.btnRingOfFire);
+                Assert.Equal("dun no enough times?", Util.NGUIExtraMan.UINotice.GetComponentsInChildren<NGUIExtraNoticeBoard>(true).Last().getText());
+            }
+            finally
+            {
+                panel.ThisHide();
+                BattleWait(0.1f);
+                man.OuputMessageDeque.Clear();
+            }
         }
     }
 }
