@@ -20,7 +20,6 @@ public class UIButtonColor : UIWidgetContainer
 
 	public Color defaultColor
 	{
-		get { if (!mInitDone) OnInit(); return mDefaultColor; }
 		set { if (!mInitDone) OnInit(); mDefaultColor = value; if (mState == State.Normal) ApplyColor(value); }
 	}
 
@@ -200,9 +199,6 @@ public class UIProgressBar : UIWidgetContainer
 	protected UIWidget mFG;
 	protected float mValue = 1f;
 
-	public UIWidget foregroundWidget { get { return mFG; } set { mFG = value; ForceUpdate(); } }
-	public UIWidget backgroundWidget { get { return mBG; } set { mBG = value; } }
-
 	public float value
 	{
 		get { return mValue; }
@@ -223,12 +219,6 @@ public class UIProgressBar : UIWidgetContainer
 
 	public float alpha
 	{
-		get
-		{
-			if (mFG != null) return mFG.alpha;
-			if (mBG != null) return mBG.alpha;
-			return 1f;
-		}
 		set
 		{
 			if (mFG != null) mFG.alpha = value;
@@ -252,7 +242,6 @@ public class UIScrollBar : UISlider { }
 public class UIInput : MonoBehaviour
 {
 	public static UIInput current;
-	public static UIInput selection;
 
 	public UILabel label;
 	public List<EventDelegate> onChange = new List<EventDelegate>();
@@ -276,21 +265,11 @@ public class UIInput : MonoBehaviour
 			}
 		}
 	}
-
-	public bool isSelected
-	{
-		get { return selection == this; }
-		set
-		{
-			if (value) selection = this;
-			else if (selection == this) selection = null;
-		}
-	}
 }
 
 public class UICamera : MonoBehaviour
 {
-	public enum ClickNotification { None, Always, BasedOnDelta }
+	public enum ClickNotification { None, Always }
 
 	public class MouseOrTouch
 	{

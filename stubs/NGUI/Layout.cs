@@ -6,7 +6,7 @@ using UnityEngine;
 
 public class UIGrid : UIWidgetContainer
 {
-	public enum Arrangement { Horizontal, Vertical }
+	public enum Arrangement { Horizontal }
 
 	public Arrangement arrangement = Arrangement.Horizontal;
 	public int maxPerLine = 0;
@@ -22,7 +22,7 @@ public class UIGrid : UIWidgetContainer
 
 	bool mReposition = false;
 
-	public bool repositionNow { get { return mReposition; } set { if (value) { mReposition = true; enabled = true; } } }
+	public bool repositionNow { set { if (value) { mReposition = true; enabled = true; } } }
 
 	void Start() { Reposition(); }
 
@@ -134,7 +134,7 @@ public class UIGrid : UIWidgetContainer
 
 public class UITable : UIWidgetContainer
 {
-	public enum Direction { Down, Up }
+	public enum Direction { Down }
 
 	public int columns = 0;
 	public Direction direction = Direction.Down;
@@ -202,8 +202,8 @@ public class UITable : UIWidgetContainer
 
 public class UIScrollView : MonoBehaviour
 {
-	public enum Movement { Horizontal, Vertical, Unrestricted, Custom }
-	public enum DragEffect { None, Momentum, MomentumAndSpring }
+	public enum Movement { Horizontal, Vertical }
+	public enum DragEffect { None, MomentumAndSpring }
 	public delegate void OnDragNotification();
 
 	public Movement movement = Movement.Horizontal;

@@ -53,7 +53,6 @@ public class TweenFillAmount : UITweener
 
 	public float value
 	{
-		get { if (mSprite == null) mSprite = GetComponent<UIBasicSprite>(); return mSprite != null ? mSprite.fillAmount : 0f; }
 		set { if (mSprite == null) mSprite = GetComponent<UIBasicSprite>(); if (mSprite != null) mSprite.fillAmount = value; }
 	}
 
@@ -105,8 +104,6 @@ public class UIProgressBarAnim : MonoBehaviour
 
 	float mFrom, mTo, mDuration, mElapsed;
 	bool mPlaying = false;
-
-	public bool isPlaying { get { return mPlaying; } }
 
 	public void Play(float from, float to, float duration)
 	{

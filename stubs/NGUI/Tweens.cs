@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace AnimationOrTween
 {
-	public enum Direction { Reverse, Toggle, Forward }
+	public enum Direction { Reverse, Forward }
 }
 
 public abstract class UITweener : MonoBehaviour
@@ -259,7 +259,6 @@ public class TweenColor : UITweener
 
 	public Color value
 	{
-		get { UIWidget w = GetComponent<UIWidget>(); return w != null ? w.color : Color.black; }
 		set { UIWidget w = GetComponent<UIWidget>(); if (w != null) w.color = value; }
 	}
 
@@ -311,7 +310,7 @@ public class TweenHeight : UITweener
 	UIWidget mWidget;
 
 	public UIWidget cachedWidget { get { if (mWidget == null) mWidget = GetComponent<UIWidget>(); return mWidget; } }
-	public int value { get { return cachedWidget.height; } set { cachedWidget.height = value; } }
+	public int value { set { cachedWidget.height = value; } }
 
 	protected override void OnUpdate(float factor, bool isFinished) { value = Mathf.RoundToInt(from * (1f - factor) + to * factor); }
 

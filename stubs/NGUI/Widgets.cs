@@ -25,7 +25,7 @@ public abstract class UIRect : MonoBehaviour
 
 public class UIWidget : UIRect
 {
-	public enum Pivot { TopLeft, Top, TopRight, Left, Center, Right, BottomLeft, Bottom, BottomRight }
+	public enum Pivot { TopLeft, Top, Left, Center, Bottom }
 
 	protected Color mColor = Color.white;
 	protected Pivot mPivot = Pivot.Center;
@@ -43,7 +43,7 @@ public class UIWidget : UIRect
 		set { Color c = mColor; c.a = value; mColor = c; }
 	}
 
-	public virtual Pivot pivot { get { return mPivot; } set { mPivot = value; } }
+	public virtual Pivot pivot { set { mPivot = value; } }
 	public int depth { get { return mDepth; } set { mDepth = value; } }
 
 	public virtual int width { get { return mWidth; } set { mWidth = Mathf.Max(value, minWidth); } }
@@ -61,7 +61,6 @@ public class UIWidget : UIRect
 	}
 	public virtual Shader shader
 	{
-		get { Material mat = material; return mat != null ? mat.shader : mShader; }
 		set { mShader = value; }
 	}
 
@@ -73,12 +72,10 @@ public class UIWidget : UIRect
 
 public class UIBasicSprite : UIWidget
 {
-	public enum Type { Simple, Sliced, Tiled, Filled, Advanced }
+	public enum Type { Simple, Filled }
 
 	protected Type mType = Type.Simple;
 	protected float mFillAmount = 1f;
-
-	public virtual Type type { get { return mType; } set { mType = value; } }
 
 	public float fillAmount { get { return mFillAmount; } set { mFillAmount = Mathf.Clamp01(value); } }
 }
@@ -105,7 +102,6 @@ public class UISprite : UIBasicSprite
 public class UITexture : UIBasicSprite
 {
 	Texture mTexture;
-	Rect mRect = new Rect(0f, 0f, 1f, 1f);
 
 	public override Texture mainTexture
 	{
@@ -113,9 +109,7 @@ public class UITexture : UIBasicSprite
 		set { mTexture = value; }
 	}
 
-	public override Shader shader { get { return mShader; } set { mShader = value; } }
-
-	public Rect uvRect { get { return mRect; } set { mRect = value; } }
+	public override Shader shader { set { mShader = value; } }
 
 	public override void MakePixelPerfect()
 	{
@@ -128,8 +122,8 @@ public class UITexture : UIBasicSprite
 
 public class UILabel : UIWidget
 {
-	public enum Effect { None, Shadow, Outline }
-	public enum Overflow { ShrinkContent, ClampContent, ResizeHeight, ResizeFreely }
+	public enum Effect { None }
+	public enum Overflow { ShrinkContent, ResizeHeight, ResizeFreely }
 
 	string mText = "";
 	int mFontSize = 16;
@@ -147,10 +141,10 @@ public class UILabel : UIWidget
 	}
 
 	public int fontSize { get { return mFontSize; } set { mFontSize = Mathf.Clamp(value, 0, 256); } }
-	public UIFont bitmapFont { get { return mFont; } set { mFont = value; } }
-	public Effect effectStyle { get { return mEffectStyle; } set { mEffectStyle = value; } }
-	public Color effectColor { get { return mEffectColor; } set { mEffectColor = value; } }
-	public int maxLineCount { get { return mMaxLineCount; } set { mMaxLineCount = value; } }
+	public UIFont bitmapFont { set { mFont = value; } }
+	public Effect effectStyle { set { mEffectStyle = value; } }
+	public Color effectColor { set { mEffectColor = value; } }
+	public int maxLineCount { set { mMaxLineCount = value; } }
 
 	public override Material material { get { return mFont != null ? mFont.material : mMat; } set { mMat = value; } }
 
@@ -221,13 +215,13 @@ public class UIAtlas : MonoBehaviour
 public class UIFont : MonoBehaviour
 {
 	Material mMat;
-	public Material material { get { return mMat; } set { mMat = value; } }
+	public Material material { get { return mMat; } }
 	public void MarkAsChanged() { }
 }
 
 public class UIDrawCall : MonoBehaviour
 {
-	public enum Clipping { None = 0, TextureMask = 1, SoftClip = 3, ConstrainButDontClip = 4 }
+	public enum Clipping { None, SoftClip }
 }
 
 public class UIPanel : UIRect
@@ -241,7 +235,7 @@ public class UIPanel : UIRect
 
 	public override float alpha { get { return mAlpha; } set { mAlpha = Mathf.Clamp01(value); } }
 	public int depth { get { return mDepth; } set { mDepth = value; } }
-	public UIDrawCall.Clipping clipping { get { return mClipping; } set { mClipping = value; } }
+	public UIDrawCall.Clipping clipping { set { mClipping = value; } }
 	public Vector2 clipOffset { get { return mClipOffset; } set { mClipOffset = value; } }
 	public Vector4 baseClipRegion { get { return mClipRange; } set { mClipRange = value; } }
 	public Vector2 clipSoftness { get { return mClipSoftness; } set { mClipSoftness = value; } }

@@ -20,7 +20,7 @@ namespace Pathfinding
 	/// <summary>How the path's first and last points are taken.</summary>
 	public class StartEndModifier
 	{
-		public enum Exactness { SnapToNode, Original, Interpolate, ClosestOnNode }
+		public enum Exactness { SnapToNode, Interpolate, ClosestOnNode }
 
 		public bool addPoints = false;
 		public Exactness exactStartPoint = Exactness.ClosestOnNode;
@@ -31,7 +31,7 @@ namespace Pathfinding
 
 	public class SimpleSmoothModifier : MonoBehaviour
 	{
-		public enum SmoothType { Simple, Bezier, OffsetSimple, CurvedNonuniform }
+		public enum SmoothType { Simple, OffsetSimple }
 
 		public SmoothType smoothType = SmoothType.Simple;
 		public int iterations = 2;

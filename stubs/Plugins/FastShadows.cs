@@ -10,8 +10,6 @@ public class FS_ShadowSimple : MonoBehaviour
 
 	Vector3[] mCorners = new Vector3[4];
 
-	public Vector3[] corners { get { return mCorners; } }
-
 	/// <summary>A square of side girth, centred under the object, shadowHoverHeight above its feet.</summary>
 	public void CalculateShadowGeometry()
 	{

@@ -47,7 +47,6 @@ public abstract class USEventBase : MonoBehaviour
 			}
 			return null;
 		}
-		set { mAffectedObject = value; }
 	}
 
 	public USSequencer Sequence

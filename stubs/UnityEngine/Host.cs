@@ -38,20 +38,13 @@ namespace UnityEngine
         /// <summary>The thread that runs the frames; set by Step/Run.</summary>
         public static int MainThreadId { get; private set; }
 
-        /// <summary>Posts an action to run on the frame thread at the start of the next frame.</summary>
-        public static void Post(Action a) { lock (s_mainThreadQueue) s_mainThreadQueue.Enqueue(a); }
-
         public static void Stop() { s_stop = true; }
-
-        /// <summary>Sends OnApplicationPause(paused) to every live behaviour.</summary>
-        public static void Pause(bool paused) { Broadcast("OnApplicationPause", paused); }
         /// <summary>Sends OnApplicationQuit to every live behaviour (Run does this when it ends).</summary>
         public static void Quit() { Broadcast("OnApplicationQuit"); PlayerPrefs.Save(); }
         static void Broadcast(string method, params object[] args)
         {
             foreach (MonoBehaviour b in Snapshot()) if (b.IsAlive) Lifecycle.Call(b, method, args);
         }
-        public static bool Stopped { get { return s_stop; } }
 
         /// <summary>Loops frames of dt seconds until Stop()/Application.Quit() or until keepRunning returns false.
         /// realTime paces the frames to the wall clock (sleeping between frames).</summary>
@@ -149,23 +142,6 @@ namespace UnityEngine
                     if (type.IsInstanceOfType(c) && c.IsAlive) yield return c;
                 }
             }
-        }
-
-        static readonly Dictionary<string, Type> s_typeCache = new Dictionary<string, Type>();
-        internal static Type FindType(string name)
-        {
-            Type t;
-            if (s_typeCache.TryGetValue(name, out t)) return t;
-            foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
-            {
-                Type[] types;
-                try { types = a.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types; }
-                foreach (Type x in types)
-                    if (x != null && (x.Name == name || x.FullName == name) && typeof(Component).IsAssignableFrom(x)) { t = x; break; }
-                if (t != null) break;
-            }
-            s_typeCache[name] = t;
-            return t;
         }
 
         // ---- destroy ----

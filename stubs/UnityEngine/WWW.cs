@@ -14,30 +14,6 @@ using System.Threading.Tasks;
 
 namespace UnityEngine
 {
-    public sealed class WWWForm
-    {
-        readonly List<KeyValuePair<string, byte[]>> m_fields = new List<KeyValuePair<string, byte[]>>();
-        public Dictionary<string, string> headers { get { Dictionary<string, string> h = new Dictionary<string, string>(); h["Content-Type"] = "application/x-www-form-urlencoded"; return h; } }
-        public void AddField(string fieldName, string value) { m_fields.Add(new KeyValuePair<string, byte[]>(fieldName, Encoding.UTF8.GetBytes(value ?? ""))); }
-        public void AddField(string fieldName, string value, Encoding e) { m_fields.Add(new KeyValuePair<string, byte[]>(fieldName, e.GetBytes(value ?? ""))); }
-        public void AddField(string fieldName, int i) { AddField(fieldName, i.ToString()); }
-        public void AddBinaryData(string fieldName, byte[] contents) { m_fields.Add(new KeyValuePair<string, byte[]>(fieldName, contents)); }
-        public void AddBinaryData(string fieldName, byte[] contents, string fileName) { AddBinaryData(fieldName, contents); }
-        public void AddBinaryData(string fieldName, byte[] contents, string fileName, string mimeType) { AddBinaryData(fieldName, contents); }
-        public byte[] data
-        {
-            get
-            {
-                StringBuilder b = new StringBuilder();
-                foreach (KeyValuePair<string, byte[]> f in m_fields)
-                {
-                    if (b.Length > 0) b.Append('&');
-                    b.Append(Uri.EscapeDataString(f.Key)).Append('=').Append(Uri.EscapeDataString(Encoding.UTF8.GetString(f.Value)));
-                }
-                return Encoding.UTF8.GetBytes(b.ToString());
-            }
-        }
-    }
 
     public sealed class WWW : IDisposable
     {
@@ -46,27 +22,15 @@ namespace UnityEngine
         volatile bool m_done;
         string m_error;
         byte[] m_bytes = new byte[0];
-        Dictionary<string, string> m_responseHeaders = new Dictionary<string, string>();
         AssetBundle m_bundle;
-        Texture2D m_texture;
         float m_progress;
         public ThreadPriority threadPriority = ThreadPriority.Normal;
 
         public WWW(string url) : this(url, null, (Dictionary<string, string>)null) { }
-        public WWW(string url, WWWForm form) : this(url, form == null ? null : form.data, form == null ? null : form.headers) { }
-        public WWW(string url, byte[] postData) : this(url, postData, (Dictionary<string, string>)null) { }
-        public WWW(string url, byte[] postData, Hashtable headers) : this(url, postData, ToDict(headers)) { }
         public WWW(string url, byte[] postData, Dictionary<string, string> headers)
         {
             m_url = url;
             Task.Run(() => Fetch(url, postData, headers));
-        }
-        static Dictionary<string, string> ToDict(Hashtable h)
-        {
-            if (h == null) return null;
-            Dictionary<string, string> d = new Dictionary<string, string>();
-            foreach (DictionaryEntry e in h) d[e.Key.ToString()] = e.Value == null ? "" : e.Value.ToString();
-            return d;
         }
 
         async Task Fetch(string url, byte[] postData, Dictionary<string, string> headers)
@@ -109,11 +73,6 @@ namespace UnityEngine
                         }
                     using (HttpResponseMessage resp = await s_http.SendAsync(req))
                     {
-                        Dictionary<string, string> rh = new Dictionary<string, string>();
-                        rh["STATUS"] = "HTTP/1.1 " + (int)resp.StatusCode + " " + resp.ReasonPhrase;
-                        foreach (KeyValuePair<string, IEnumerable<string>> h in resp.Headers) rh[h.Key.ToUpperInvariant()] = string.Join(",", h.Value);
-                        foreach (KeyValuePair<string, IEnumerable<string>> h in resp.Content.Headers) rh[h.Key.ToUpperInvariant()] = string.Join(",", h.Value);
-                        m_responseHeaders = rh;
                         m_bytes = await resp.Content.ReadAsByteArrayAsync();
                         if (!resp.IsSuccessStatusCode) m_error = (int)resp.StatusCode + " " + resp.ReasonPhrase;
                     }
@@ -134,12 +93,9 @@ namespace UnityEngine
         public string url { get { return m_url; } }
         public bool isDone { get { return m_done; } }
         public float progress { get { return m_done ? 1f : m_progress; } }
-        public float uploadProgress { get { return m_done ? 1f : 0f; } }
-        public int bytesDownloaded { get { return m_done ? m_bytes.Length : 0; } }
         public string error { get { return m_done ? m_error : null; } }
         public byte[] bytes { get { return m_done ? m_bytes : new byte[0]; } }
         public string text { get { return m_done ? TextAsset.DecodeText(m_bytes) : ""; } }
-        public Dictionary<string, string> responseHeaders { get { return m_responseHeaders; } }
         public AssetBundle assetBundle
         {
             get
@@ -149,26 +105,7 @@ namespace UnityEngine
                 return m_bundle;
             }
         }
-        public Texture2D texture
-        {
-            get
-            {
-                if (m_texture == null) { m_texture = new Texture2D(2, 2); m_texture.name = m_url; if (m_done) m_texture.LoadImage(m_bytes); }
-                return m_texture;
-            }
-        }
-        public Texture2D textureNonReadable { get { return texture; } }
-        public AudioClip audioClip { get { return new AudioClip(); } }
-        public AudioClip GetAudioClip(bool threeD) { return new AudioClip(); }
-        public void LoadImageIntoTexture(Texture2D tex) { }
         public void Dispose() { }
-
-        public static WWW LoadFromCacheOrDownload(string url, int version) { return new WWW(url); }
-        public static WWW LoadFromCacheOrDownload(string url, int version, uint crc) { return new WWW(url); }
-        public static string EscapeURL(string s) { return Uri.EscapeDataString(s ?? "").Replace("%20", "+"); }
-        public static string EscapeURL(string s, Encoding e) { return EscapeURL(s); }
-        public static string UnEscapeURL(string s) { return Uri.UnescapeDataString((s ?? "").Replace('+', ' ')); }
-        public static string UnEscapeURL(string s, Encoding e) { return UnEscapeURL(s); }
     }
 
     public class AssetBundle : Object
@@ -220,19 +157,9 @@ namespace UnityEngine
         }
 
         public static AssetBundle CreateFromMemoryImmediate(byte[] binary) { return new AssetBundle(binary); }
-        public static AssetBundleCreateRequest CreateFromMemory(byte[] binary)
-        {
-            AssetBundleCreateRequest r = new AssetBundleCreateRequest();
-            r.m_bundle = new AssetBundle(binary);
-            r.m_done = true;
-            return r;
-        }
         public static AssetBundle CreateFromFile(string path) { return File.Exists(path) ? new AssetBundle(File.ReadAllBytes(path)) : null; }
-        public static AssetBundle LoadFromFile(string path) { return CreateFromFile(path); }
-        public static AssetBundle LoadFromMemory(byte[] binary) { return new AssetBundle(binary); }
 
         public Object mainAsset { get { return m_unloaded ? null : m_main; } }
-        public bool Contains(string name) { return !m_unloaded && m_entries.ContainsKey(name); }
         public Object Load(string name) { return Load(name, typeof(Object)); }
         public Object Load(string name, Type type)
         {
@@ -249,8 +176,6 @@ namespace UnityEngine
             t.name = Path.GetFileNameWithoutExtension(name);
             return t;
         }
-        public T LoadAsset<T>(string name) where T : Object { return Load(name, typeof(T)) as T; }
-        public Object LoadAsset(string name, Type type) { return Load(name, type); }
         public AssetBundleRequest LoadAsync(string name, Type type)
         {
             AssetBundleRequest r = new AssetBundleRequest();
@@ -258,16 +183,7 @@ namespace UnityEngine
             r.m_done = true;
             return r;
         }
-        public Object[] LoadAll() { return LoadAll(typeof(Object)); }
-        public Object[] LoadAll(Type type)
-        {
-            List<Object> l = new List<Object>();
-            foreach (string n in m_order) { Object o = Load(n, type); if (o != null) l.Add(o); }
-            return l.ToArray();
-        }
-        public string[] GetAllAssetNames() { return m_order.ToArray(); }
         public void Unload(bool unloadAllLoadedObjects) { m_unloaded = true; m_destroyed = true; }
     }
     public sealed class AssetBundleRequest : AsyncOperation { internal Object m_asset; public Object asset { get { return m_asset; } } }
-    public sealed class AssetBundleCreateRequest : AsyncOperation { internal AssetBundle m_bundle; public AssetBundle assetBundle { get { return m_bundle; } } }
 }
