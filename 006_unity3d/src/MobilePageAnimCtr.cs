@@ -20,7 +20,7 @@ public class MobilePageAnimCtr : NGUIExtraPanel<MobilePageAnimCtr>
     /// <returns></returns>
     public static MobilePageAnimCtr Show()
     {
-        return CreateShow(true, "panel_page_anim", null, true); 
+        return CreateShow(true, "panel_page_anim", null, true, true); 
     }
 
     /// <summary>
