@@ -285,16 +285,7 @@ namespace Tests
         public void TavernDrawShowsTheRecruitedHero()
         {
             LoadShippedConf();
-            string shipped = Path.Combine(SourceDir(), "..", "start", "Data", "persistent");
-            foreach (string file in Directory.GetFiles(shipped, "*", SearchOption.AllDirectories))
-            {
-                string target = Path.Combine(Application.persistentDataPath, Path.GetRelativePath(shipped, file));
-                Directory.CreateDirectory(Path.GetDirectoryName(target));
-                File.Copy(file, target, true);
-            }
-            // The tavern's model scene loads a level: the cameras and the UI root outlive it, as in the start.
-            GameObject.Find("/UI Root (2D)").AddComponent<KACoreObject>();
-            GameObject.Find("Main Camera").AddComponent<KACoreObject>();
+            CopyShippedModels();
             MessageMan man = Util.KAMain.GameMessageMan;
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 1, 2);
             PushHeroes(new Hero { hero_id = 40901, lv = 1 });
@@ -323,9 +314,19 @@ namespace Tests
             }
         }
 
-        static string SourceDir([System.Runtime.CompilerServices.CallerFilePath] string thisFile = "")
+        // The start's shipped persistent files (blank placeholder scenes and models), as the start copies them; the
+        // cameras and the UI root outlive the level loads of the model scenes, as in the start.
+        static void CopyShippedModels([System.Runtime.CompilerServices.CallerFilePath] string thisFile = "")
         {
-            return Path.GetDirectoryName(thisFile);
+            GameObject.Find("/UI Root (2D)").AddComponent<KACoreObject>();
+            GameObject.Find("Main Camera").AddComponent<KACoreObject>();
+            string shipped = Path.Combine(Path.GetDirectoryName(thisFile), "..", "start", "Data", "persistent");
+            foreach (string file in Directory.GetFiles(shipped, "*", SearchOption.AllDirectories))
+            {
+                string target = Path.Combine(Application.persistentDataPath, Path.GetRelativePath(shipped, file));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target, true);
+            }
         }
 
         // Job 26 (treasure draws): the soul pocket shows only inside a configured window and where the VIP row allows
