@@ -195,7 +195,9 @@ namespace UnityEngine
                 }
                 catch (InvalidDataException) { m_entries.Clear(); m_order.Clear(); zip = false; }
             }
-            if (!zip) { TextAsset t = new TextAsset(data); t.name = "main"; m_main = t; AddView(data); }
+            bool png = data.Length > 24 && data[0] == 0x89 && data[1] == (byte)'P' && data[2] == (byte)'N' && data[3] == (byte)'G';
+            if (png) { Texture2D tex = new Texture2D(2, 2); tex.name = "main"; tex.LoadImage(data); m_main = tex; }
+            else if (!zip) { TextAsset t = new TextAsset(data); t.name = "main"; m_main = t; AddView(data); }
             else if (m_order.Count > 0) m_main = Load(m_order[0]);
         }
         void Add(string fullName, byte[] b)
@@ -238,6 +240,8 @@ namespace UnityEngine
         {
             byte[] b;
             if (m_unloaded || name == null) return null;
+            // a bundle that is one picture (PNG bytes) hands its texture back for a texture's load
+            if (m_main is Texture2D) return type == null || type.IsAssignableFrom(typeof(Texture2D)) ? m_main : null;
             // a view the bundle holds (<name>.prefab.json, Views.cs) is a GameObject asset
             if (type != null && !type.IsAssignableFrom(typeof(TextAsset)))
             {
