@@ -22,7 +22,6 @@ namespace UnityEngine
         static readonly List<Routine> s_routines = new List<Routine>();
         static readonly List<Invocation> s_invokes = new List<Invocation>();
         static readonly List<KeyValuePair<Object, float>> s_destroyQueue = new List<KeyValuePair<Object, float>>();
-        static readonly Queue<Action> s_mainThreadQueue = new Queue<Action>();
         static volatile bool s_stop;
         static float s_fixedAccum;
         internal static string s_pendingLevel;
@@ -72,12 +71,6 @@ namespace UnityEngine
         {
             MainThreadId = Thread.CurrentThread.ManagedThreadId;
             Time.Advance(dt);
-            for (;;)
-            {
-                Action a;
-                lock (s_mainThreadQueue) { if (s_mainThreadQueue.Count == 0) break; a = s_mainThreadQueue.Dequeue(); }
-                Safe(a);
-            }
             if (s_pendingLevel != null) DoLoadLevel();
 
             CallStarts();
