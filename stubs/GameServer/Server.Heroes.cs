@@ -37,9 +37,8 @@ namespace GameServer
         static readonly int[] StartGoods = { 1, 2, 3 }, RefreshCost = { 10, 20 };
         // item_base rows: sale prices (basePrice), and what a used item gives (stype 6: stamina, stype 5: its value in gold).
         static readonly Dictionary<int, int> ItemPrice = new Dictionary<int, int> { { 61001, 10 }, { 61002, 50 }, { 61003, 20 }, { 61004, 100 }, { 61005, 500 } };
-        // Exp potions' exp (item_base baseValue); a level takes 100 exp a level (mob_levelup), up to the lead's level (1 here).
+        // Exp potions' exp (item_base baseValue); a level takes 100 exp a level (mob_levelup), up to the lead's level.
         static readonly Dictionary<int, int> PotionExp = new Dictionary<int, int> { { 61001, 20 }, { 61002, 50 } };
-        const int LeadLevel = 1;
         // hero_recruit_item rows: a draw's item (a hero card, or a count of an item); hero_recruit rows: one draw's price.
         static readonly int[][] RecruitItems = { new[] { 10101, 1 }, new[] { 10102, 1 }, new[] { 61001, 2 } };
         // Hero cards and their soul stones (mob_hero spid); a card of an owned hero comes as soul stones (hero_card_to_debris).
@@ -285,7 +284,7 @@ namespace GameServer
                 items.items.Add(new Item { id = req.item.id, count = count - req.item.count });
                 Hero hero = p.heroes[req.hero_id];
                 hero.exp += PotionExp[req.item.id] * req.item.count;
-                while (hero.exp >= hero.lv * 100 && hero.lv < LeadLevel)
+                while (hero.exp >= hero.lv * 100 && hero.lv < p.level)
                     hero.exp -= hero.lv++ * 100;
                 hero.exp = Math.Min(hero.exp, hero.lv * 100);
                 state.lv = hero.lv;

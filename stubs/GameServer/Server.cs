@@ -44,6 +44,8 @@ namespace GameServer
         public string roleName { get; set; }
         public int vocation { get; set; }
         public int sex { get; set; }
+        /// <summary>The lead hero's level (the role's level: level-gated screens open by it).</summary>
+        public int level { get; set; } = 1;
     }
 
     public sealed class ItemSetting
@@ -57,7 +59,7 @@ namespace GameServer
     {
         public long roleId;
         public string passport, roleName;
-        public int vocation, sex, leader, city;
+        public int vocation, sex, leader, city, level = 1;
         public long firstLogin;
         public readonly Dictionary<int, long> resources = new Dictionary<int, long>();
         public readonly Dictionary<int, int> items = new Dictionary<int, int>();
@@ -86,7 +88,7 @@ namespace GameServer
         {
             this.settings = settings;
             foreach (RoleSetting r in settings.roles)
-                createRole(r.passport, r.roleName, r.vocation, r.sex);
+                createRole(r.passport, r.roleName, r.vocation, r.sex).level = r.level;
         }
 
         /// <summary>Starts listening on 127.0.0.1 (port 0 = any free port; see TcpPort/HttpPort).</summary>
@@ -353,7 +355,7 @@ namespace GameServer
         {
             Player p = session.player;
             if (p == null) return;
-            Hero lead = new Hero { hero_id = p.leader, lv = 1, qua = 1, star = 1 };
+            Hero lead = new Hero { hero_id = p.leader, lv = p.level, qua = 1, star = 1 };
             lead.skills.Add(new Skill { sid = 1, lv = 1 }); // the strike, the lead's normal skill (mob_hero normalSkillId)
             PlayerHeroNotify heroes = new PlayerHeroNotify();
             heroes.hero.Add(lead);
