@@ -233,6 +233,8 @@ namespace GameServer
                     bool handled = false;
                     handleAccount(session, id, body, ref handled);
                     handleBattle(session, id, body, ref handled);
+                    handlePvp(session, id, body, ref handled);
+                    handleExpedition(session, id, body, ref handled);
                     handleHeroes(session, id, body, ref handled);
                     handleSocial(session, id, body, ref handled);
                     handleQuests(session, id, body, ref handled);
@@ -245,6 +247,8 @@ namespace GameServer
         // The job areas' handlers (Server.<area>.cs); each sets handled when it answered.
         partial void handleAccount(Session session, UGHeader id, byte[] body, ref bool handled);
         partial void handleBattle(Session session, UGHeader id, byte[] body, ref bool handled);
+        partial void handlePvp(Session session, UGHeader id, byte[] body, ref bool handled);
+        partial void handleExpedition(Session session, UGHeader id, byte[] body, ref bool handled);
         partial void handleHeroes(Session session, UGHeader id, byte[] body, ref bool handled);
         partial void handleSocial(Session session, UGHeader id, byte[] body, ref bool handled);
         partial void handleQuests(Session session, UGHeader id, byte[] body, ref bool handled);
