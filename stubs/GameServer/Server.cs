@@ -236,6 +236,7 @@ namespace GameServer
                     handlePvp(session, id, body, ref handled);
                     handleExpedition(session, id, body, ref handled);
                     handleHeroes(session, id, body, ref handled);
+                    handleGuardian(session, id, body, ref handled);
                     handleSocial(session, id, body, ref handled);
                     handleQuests(session, id, body, ref handled);
                     if (!handled)
@@ -250,6 +251,7 @@ namespace GameServer
         partial void handlePvp(Session session, UGHeader id, byte[] body, ref bool handled);
         partial void handleExpedition(Session session, UGHeader id, byte[] body, ref bool handled);
         partial void handleHeroes(Session session, UGHeader id, byte[] body, ref bool handled);
+        partial void handleGuardian(Session session, UGHeader id, byte[] body, ref bool handled);
         partial void handleSocial(Session session, UGHeader id, byte[] body, ref bool handled);
         partial void handleQuests(Session session, UGHeader id, byte[] body, ref bool handled);
         // The pushes of the quests area that the player gets on entering the game (Server.Quests.cs).
