@@ -1,0 +1,150 @@
+// The guardian-force jobs' answers (area D): what the client's own flow waits for beyond the plain answer.
+// Costs and gains mirror the shipped config rows (006_unity3d/Configure: guardian_force_base, guardian_force_level_up,
+// guardian_force_stage, guardian_force_stage_up_cost).
+using System;
+using System.Collections.Generic;
+using com.tortemex.game.protocol.game;
+
+namespace GameServer
+{
+    public sealed partial class Player
+    {
+        /// <summary>The guardian forces recruited, by summon id.</summary>
+        public readonly Dictionary<int, Summon> summons = new Dictionary<int, Summon>();
+    }
+
+    public sealed partial class Server
+    {
+        // guardian_force_base rows: summon id -> its soul stone (spid) and the stones of each star (star1..star5).
+        static readonly Dictionary<int, int[]> SummonStones = new Dictionary<int, int[]>
+        {
+            { 80001, new[] { 63001, 10, 10, 20, 30, 40 } }, { 80002, new[] { 63002, 10, 10, 20, 30, 40 } },
+        };
+        // guardian_force_level_up rows: exp a level, exp an enhance, gold a level (times the level) and the item it takes.
+        const int SummonLevelExp = 100, SummonEnhanceExp = 100, SummonEnhanceGold = 100, SummonEnhanceItem = 61001;
+        // guardian_force_stage rows: the level cap of each stage (ipv + 1).
+        static readonly int[] SummonStageLevel = { 3, 6, 11 };
+        // guardian_force_stage_up_cost rows: (summon id, ipv) -> item, count, gold.
+        static readonly Dictionary<int, int[]> SummonStageUpCost = new Dictionary<int, int[]>
+        {
+            { 80001 * 10 + 1, new[] { 61002, 1, 500 } }, { 80001 * 10 + 2, new[] { 61002, 2, 1000 } }, { 80002 * 10 + 1, new[] { 61005, 5, 500 } },
+        };
+
+        partial void handleGuardian(Session session, UGHeader id, byte[] body, ref bool handled)
+        {
+            Player p = session.player;
+            if (p == null) return;
+            switch (id)
+            {
+                case UGHeader.SUMMON_CONVET_SOUL_STONE:
+                    onCreateSummon(session, p, decode<CreateSummonRequest>(body).summon_id);
+                    handled = true;
+                    break;
+                case UGHeader.SUMMON_ENHANCE:
+                    onSummonEnhance(session, p, decode<EnhanceRequest>(body).summon_id);
+                    handled = true;
+                    break;
+                case UGHeader.SUMMON_IMPROVE:
+                    onSummonImprove(session, p, decode<ImproveRequest>(body).summon_id);
+                    handled = true;
+                    break;
+                case UGHeader.SUMMON_UPGRADE_STAR:
+                    onSummonStar(session, p, decode<SummonStarRequest>(body).summon_id);
+                    handled = true;
+                    break;
+            }
+        }
+
+        // Takes count of an item (or of a resource, when gold) and adds the new counts to the pushes.
+        void take(Player p, int item, int count, PlayerItemNotify items)
+        {
+            int have;
+            p.items.TryGetValue(item, out have);
+            p.items[item] = have - count;
+            items.items.Add(new Item { id = item, count = have - count });
+        }
+
+        void takeGold(Player p, long gold, PlayerResourceNotify resources)
+        {
+            p.resources[Gold] -= gold;
+            resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
+        }
+
+        // Recruiting: the soul stones of its first star go, and the guardian force comes at level 1, star 1.
+        void onCreateSummon(Session session, Player p, int summonId)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            lock (players)
+            {
+                int[] stones = SummonStones[summonId];
+                take(p, stones[0], stones[1], items);
+                p.summons[summonId] = new Summon { summon_id = summonId, level = 1, star = 1 };
+            }
+            send(session, items);
+            send(session, new CreateSummonResponse { summon_id = summonId });
+            send(session, new PlayerGetSummonNotify { summon_id = summonId });
+        }
+
+        // Enhancing: the level's gold and item go, an enhance's exp comes; the level rises to one short of the stage's cap,
+        // where the exp stops full (and the client offers the improve).
+        void onSummonEnhance(Session session, Player p, int summonId)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            Summon s;
+            lock (players)
+            {
+                s = p.summons[summonId];
+                takeGold(p, SummonEnhanceGold * s.level, resources);
+                take(p, SummonEnhanceItem, 1, items);
+                int top = SummonStageLevel[s.ipv] - 1;
+                s.exp += SummonEnhanceExp;
+                while (s.exp >= SummonLevelExp && s.level < top)
+                {
+                    s.exp -= SummonLevelExp;
+                    s.level++;
+                }
+                s.exp = Math.Min(s.exp, SummonLevelExp);
+            }
+            send(session, resources);
+            send(session, items);
+            send(session, new EnhanceResponse { summon_id = summonId, level = s.level, exp = s.exp, crit = 1 });
+        }
+
+        // Improving: the stage's gold and items go; the next stage, one level more, the exp from nought.
+        void onSummonImprove(Session session, Player p, int summonId)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            lock (players)
+            {
+                Summon s = p.summons[summonId];
+                int[] cost = SummonStageUpCost[summonId * 10 + s.ipv + 1];
+                takeGold(p, cost[2], resources);
+                take(p, cost[0], cost[1], items);
+                s.ipv++;
+                s.level++;
+                s.exp = 0;
+            }
+            send(session, resources);
+            send(session, items);
+            send(session, new ImproveResponse { summon_id = summonId });
+        }
+
+        // A star more: the soul stones of the next star go.
+        void onSummonStar(Session session, Player p, int summonId)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            Summon s;
+            lock (players)
+            {
+                s = p.summons[summonId];
+                int[] stones = SummonStones[summonId];
+                take(p, stones[0], stones[s.star + 1], items);
+                s.star++;
+            }
+            send(session, items);
+            send(session, new SummonStarResponse { summon_id = summonId, star = s.star });
+        }
+    }
+}
