@@ -1,7 +1,8 @@
 // Social jobs of the stand-in: mail (the player's letters, read and claimed); friends (a few stand-in roles to find,
 // who take a friend request at once); player info (rename, the first one free, then 100 diamonds; pet phrases); rank boards
-// (the stand-in roles and the player); unions (two stand-in unions that take an applicant at once, and the ones
-// players found) and their dungeon (chapters, stages, the damage list); the player card a chat line asks for.
+// (the stand-in roles and the player); unions (two stand-in unions that take an applicant at once, and the ones players
+// found; their log of members joining and quitting) and their dungeon (chapters, stages, the damage list); the player card
+// a chat line asks for.
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
 
@@ -36,6 +37,8 @@ namespace GameServer
         // Union posts (the client's UnionPost): 0 president, 3 member; the price of a new union (KAUnion.establishUnionNeeedDiamond).
         const int UnionPostLeader = 0, UnionPostMember = 3, EstablishUnionDiamonds = 1000;
         const int ErrorNoUnion = 2517;
+        // The union log's actions (the client's ActionType): a member joined, a member quit.
+        const int LogJoined = 2557, LogQuit = 2554;
 
         // Unions by id: two stand-ins from the start, then the ones players found.
         readonly Dictionary<long, UnionInfo> unions = new Dictionary<long, UnionInfo>
@@ -170,6 +173,7 @@ namespace GameServer
                         p.union = applied;
                         p.unionPost = UnionPostMember;
                         unions[applied].count++;
+                        unions[applied].log.Add(new UnionLog { uid = applied, role_name = p.roleName, aid = LogJoined, desc = "", create_time = nowMs() });
                     }
                     send(session, new PlayerEnterUnionNotify { uid = applied });
                     break;
@@ -230,10 +234,20 @@ namespace GameServer
                     lock (players)
                     {
                         if (p.union != 0)
+                        {
                             unions[p.union].count--;
+                            unions[p.union].log.Add(new UnionLog { uid = p.union, role_name = p.roleName, aid = LogQuit, desc = "", create_time = nowMs() });
+                        }
                         p.union = 0;
                     }
                     send(session, new UnionQuitResponse());
+                    break;
+                case UGHeader.UNION_LOG:
+                    UnionLogListResponse logs = new UnionLogListResponse();
+                    lock (players)
+                        if (p.union != 0)
+                            logs.log.AddRange(unions[p.union].log);
+                    send(session, logs);
                     break;
                 case UGHeader.CHAT_OTHER_INFO:
                     long asked = decode<ChatInfoRequest>(body).roleid;
