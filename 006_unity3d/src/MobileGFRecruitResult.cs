@@ -24,7 +24,7 @@ public class MobileGFRecruitResult : NGUIExtraPanel<MobileGFRecruitResult>
 	
 	public static MobileGFRecruitResult Show()
 	{
-		return CreateShow (true, "panel_guardian_force_recruit_result");
+		return CreateShow (true, "panel_guardian_force_recruit_result", null, false, true);
 	}
 	
 	protected override void initialize ()

@@ -256,9 +256,7 @@ public class MobileGuardianForce : NGUIExtraPanel<MobileGuardianForce> {
                 break;
             case GFOPType.Recruit:
                 if (curSummonId == summId) {
-                    // Run on KAMain: the modal result window this shows switches this panel off,
-                    // which would stop a coroutine of its own.
-                    Util.KAMain.StartCoroutine(playRecruitFx());
+                    StartCoroutine(playRecruitFx());
                 }
                 else {
                     // When the recruited companion is not the one on screen, the list is rebuilt
