@@ -105,7 +105,7 @@ namespace Tests
             Answer(man, 0, new GetServerTimeResponse { time = BattleMillis(BattleNow) });
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
             PlayerHeroNotify heroes = new PlayerHeroNotify();
-            heroes.hero.Add(new Hero { hero_id = 40901, lv = level, qua = 2, star = 1 });
+            heroes.hero.Add(new Hero { hero_id = 40901, lv = level, qua = 2, star = 1, skills = { new Skill { sid = 1, lv = 1 } } });
             Answer(man, 0, heroes);
             PlayerResourceNotify power = new PlayerResourceNotify();
             foreach (KATokens.Type started in new[] { KATokens.Type.POWER, KATokens.Type.SKILL_POINT })
@@ -137,6 +137,40 @@ namespace Tests
         {
             for (float t = 0; t < seconds; t += 0.05f)
                 UnityEngine.Host.Step(0.05f);
+        }
+
+        // The campaign battle (job 11) through its screens: the dungeon entry's battle button opens the team screen, whose
+        // battle button asks to start; the start answer loads the battle scene (the shipped placeholder scene and models),
+        // where the frame loop fights the dungeon on the client; the level-40 lead fells Forest Gate's wolf and the finish
+        // request reports three stars; its answer brings up the win panel with the three stars; its continue leaves the
+        // battle.
+        [Fact]
+        public void CampaignBattleIsFoughtOnTheClientToTheWinPanel()
+        {
+            using BattleClockKept clock = BattleScreens(40);
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Util.SetBattleRandom(7); // the login answer's seed
+            MobileDunEnter enter = MobileDunEnter.Show();
+            enter.setup(10101);
+            BattleWait(0.1f);
+            BattleTap(enter.btnBattle);
+            BattleTap(MobileFormation.Get().btnBattle);
+            Assert.Equal(10101, BattleSent<DungeonBattleStartRequest>(UGHeader.DUNGEON_BATTLESTART).dunId);
+            man.OuputMessageDeque.Clear();
+            Answer(man, 0, new DungeonBattleStartResponse { dunId = 10101 });
+            StepUntil(() => man.OuputMessageDeque.Count > 0, 3000);
+            DungeonBattleFinishRequest finish = BattleSent<DungeonBattleFinishRequest>(UGHeader.DUNGEON_BATTLEFINISH);
+            Assert.Equal((10101, 3), (finish.dunId, finish.star));
+            Answer(man, 0, new DungeonBattleFinishResponse { dunId = 10101, star = 3 });
+            StepUntil(() => DungeonResultPanel.IsShowing(), 1000);
+            DungeonResultPanel won = DungeonResultPanel.Get();
+            StepUntil(() => won.ButtonList[0].activeSelf, 1000);
+            Assert.True(won.starList.All(star => star.enabled));
+            BattleTap(won.ButtonList[0].GetComponent<UIButton>());
+            StepUntil(() => Util.BattleScene == null && !DungeonResultPanel.IsShowing(), 1000);
+            Assert.Equal((false, false), (Util.BattleScene != null, DungeonResultPanel.IsShowing()));
+            man.OuputMessageDeque.Clear();
         }
 
         // Campaign progress, sweep and chapter rewards (jobs 11, 12) on the chapter and dungeon screens: the pass push
