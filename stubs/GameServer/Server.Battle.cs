@@ -1,5 +1,6 @@
 // The battle jobs' answers (area C): the campaign's progress that the client reads from the pass push
-// (stars, passes and resets today by dungeon) and the chapter rewards taken, kept on the in-memory player.
+// (stars, passes and resets today by dungeon) and the chapter rewards taken, kept on the in-memory player; a friend's
+// defence and the friend battle, fought here and replayed by the client.
 using System;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
@@ -98,7 +99,90 @@ namespace GameServer
                     handled = true;
                     break;
                 }
+                case UGHeader.FRIEND_JJC_INFO:
+                {
+                    // A friend's defence: his lead at his level, with its strike.
+                    long roleid = decode<FriendJJCInfoRequest>(body).roleid;
+                    PlayerInfo friend;
+                    lock (players)
+                        p.friends.TryGetValue(roleid, out friend);
+                    if (friend == null)
+                        return;
+                    PlayerDetail d = friend.playerDetail;
+                    Hero lead = new Hero { hero_id = d.leader_id, lv = d.lv, qua = 1, star = 1 };
+                    lead.skills.Add(new Skill { sid = 1, lv = 1 });
+                    BattleTeam defend = new BattleTeam();
+                    defend.unit.Add(new com.tortemex.game.protocol.game.BattleUnit { slot = 1, hero = lead });
+                    send(session, new FriendJJCInfoResponse { unit = new JJCUnit { role_id = roleid, role_name = d.name, lv = d.lv, headpic = d.leader_id, combat = d.combat, defend = defend } });
+                    handled = true;
+                    break;
+                }
+                case UGHeader.FRIEND_BATTLE:
+                {
+                    // The server fights a friend battle and the client replays it, as in the arena.
+                    FriendBattleRequest req = decode<FriendBattleRequest>(body);
+                    PlayerInfo friend;
+                    lock (players)
+                        p.friends.TryGetValue(req.roleid, out friend);
+                    if (friend == null)
+                        return;
+                    List<Hero>[] teams = { new List<Hero>(), new List<Hero> { new Hero { hero_id = friend.playerDetail.leader_id, lv = friend.playerDetail.lv } } };
+                    List<int>[] slots = { new List<int>(), new List<int> { 1 } };
+                    foreach (com.tortemex.game.protocol.game.BattleUnit u in req.team.unit)
+                    {
+                        teams[0].Add(u.hero);
+                        slots[0].Add(u.slot);
+                    }
+                    fightFriend(session, teams, slots);
+                    send(session, new FriendBattleResponse());
+                    handled = true;
+                    break;
+                }
             }
+        }
+
+        // A plain fight: each unit has 100 HP and strikes for 20 a level; by bouts, the red team (the player) strikes
+        // first, each living unit hitting the first living foe, until a team falls or twenty bouts pass (red loses).
+        void fightFriend(Session session, List<Hero>[] teams, List<int>[] slots)
+        {
+            BattleStartNotify start = new BattleStartNotify { battle_id = 1, self_team = 0 };
+            int[][] hp = new int[2][];
+            for (int t = 0; t < 2; t++)
+            {
+                hp[t] = new int[teams[t].Count];
+                for (int i = 0; i < teams[t].Count; i++)
+                {
+                    Hero h = teams[t][i];
+                    hp[t][i] = 100 * h.lv;
+                    BattlerAppearance b = new BattlerAppearance { slot = slots[t][i], id = h.hero_id, hp = hp[t][i], maxHp = hp[t][i], lv = h.lv, star = 1, qua = 1 };
+                    b.skill.Add(new Skill { sid = 1, lv = 1 });
+                    (t == 0 ? start.red : start.blue).Add(b);
+                }
+            }
+            BattleActionNotify actions = new BattleActionNotify { isEnd = 1 };
+            int winner = 1;
+            for (int bout = 1; bout <= 20 && winner == 1; bout++)
+            {
+                for (int t = 0; t < 2; t++)
+                    for (int i = 0; i < teams[t].Count; i++)
+                    {
+                        int foe = Array.FindIndex(hp[1 - t], h => h > 0);
+                        if (hp[t][i] <= 0 || foe < 0)
+                            continue;
+                        int blow = 20 * teams[t][i].lv;
+                        hp[1 - t][foe] = Math.Max(0, hp[1 - t][foe] - blow);
+                        BattleAction a = new BattleAction { bout = bout, team = t, slot = slots[t][i], skill = 1, count = 1 };
+                        a.action.Add(new BattleAction.Action { team = 1 - t, slot = slots[1 - t][foe], type = ActionType.ACTION_TYPE_CHANGE_HP, param1 = -blow * 10000, param2 = 1, param6 = hp[1 - t][foe] });
+                        actions.action.Add(a);
+                    }
+                if (Array.TrueForAll(hp[1], h => h <= 0))
+                    winner = 0;
+                else if (Array.TrueForAll(hp[0], h => h <= 0))
+                    break;
+            }
+            send(session, start);
+            send(session, actions);
+            send(session, new BattleEndNotify { win_team = winner });
         }
 
         DungeonPassNotify.Rate dungeonRate(Player p, int code)
