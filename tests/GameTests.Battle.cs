@@ -443,24 +443,59 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
 
-        // Friend battle (job 18): the request names the friend and sends the team (the beast slot as the summon, none
-        // here); the server's start (self_team 0: the player is red) replaces the enemy formation with the friend's heroes.
+        // The friend battle (job 18) from the friend panel: a friend's challenge button asks for his defence, whose answer
+        // opens his card; its challenge opens the team screen, and the lead's battle asks for the fight with him; the
+        // server's fight (start, actions, end) and its answer are replayed in the battle scene to the arena win panel,
+        // whose continue leaves the battle.
         [Fact]
-        public void FriendBattleSendsTheTeamAndTakesTheFriendsHeroes()
+        public void FriendBattleIsReplayedToTheArenaWinPanel()
         {
-            using BattleClockKept clock = BattleWorld("27");
-            Dictionary<int, ClientHero> team = new Dictionary<int, ClientHero> { { 1, new ClientHero(Util.KAStorage.getArmyInfoByID(1001)) } };
-            Dictionary<int, ClientHero> enemies = new Dictionary<int, ClientHero> { { 5, new ClientHero { hero = new Hero { hero_id = 3999 } } } };
-            Util.KAPVP.requestFriendBattleStart(4242, team, enemies);
-            FriendBattleRequest request = BattleSent<FriendBattleRequest>(UGHeader.FRIEND_BATTLE);
-            Assert.Equal((4242L, 1001, null), (request.roleid, request.team.unit.Single().hero.hero_id, request.team.summon));
-            BattleStartNotify start = new BattleStartNotify { self_team = 0 };
-            start.red.Add(Battler(1, 1001, 500, 500, 11));
-            start.blue.Add(Battler(0, 5001, 650, 700, 21));
-            start.blue.Add(Battler(3, 5002, 300, 300, 21));
-            Answer(Util.KAMain.GameMessageMan, 0, start);
-            Assert.Equal(new[] { (0, 5001), (3, 5002) }, enemies.OrderBy(p => p.Key).Select(p => (p.Key, p.Value.hero.hero_id)));
-            Util.KAMain.GameMessageMan.OuputMessageDeque.Clear();
+            using BattleClockKept clock = BattleScreens(40);
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            MobileFriendMainPanel panel = MobileFriendMainPanel.Show();
+            try
+            {
+                FriendListResponse friends = new FriendListResponse();
+                friends.friend.Add(new PlayerInfo { playerDetail = new PlayerDetail { roleid = 20003, name = "Dov", lv = 9, leader_id = 40901 }, relation = 2 });
+                Answer(man, 0, friends);
+                StepUntil(() => panel.m_friendPanel.m_gridfriend.GetChildList().Count > 0, 100);
+                BattleTap(panel.m_friendPanel.m_gridfriend.GetChildList()[0].GetComponent<MobileFriendItem>().m_btnOperator);
+                Assert.Equal(20003L, BattleSent<FriendJJCInfoRequest>(UGHeader.FRIEND_JJC_INFO).roleid);
+                BattleTeam defend = new BattleTeam();
+                defend.unit.Add(new com.tortemex.game.protocol.game.BattleUnit { slot = 1, hero = new Hero { hero_id = 40901, lv = 9, qua = 1, star = 1 } });
+                Answer(man, 0, new FriendJJCInfoResponse { unit = new JJCUnit { role_id = 20003, role_name = "Dov", lv = 9, defend = defend } });
+                BattleTap(MobileBattleArenaEnemyDetailPanel.Get().m_btnChallenge);
+                MobileFormation team = MobileFormation.Get();
+                BattleTap(team.transform.Find("gridHeroList/hero_40901"));
+                BattleTap(team.btnBattle);
+                FriendBattleRequest fight = BattleSent<FriendBattleRequest>(UGHeader.FRIEND_BATTLE);
+                Assert.Equal((20003L, 40901), (fight.roleid, fight.team.unit.Single().hero.hero_id));
+                man.OuputMessageDeque.Clear();
+
+                BattleStartNotify start = new BattleStartNotify { battle_id = 1, self_team = 0 };
+                start.red.Add(Battler(1, 40901, 4000, 4000, 1));
+                start.blue.Add(Battler(1, 40901, 900, 900, 1));
+                Answer(man, 0, start);
+                com.tortemex.game.protocol.game.BattleAction blow = new com.tortemex.game.protocol.game.BattleAction { bout = 1, team = 0, slot = 1, skill = 1, count = 1 };
+                blow.action.Add(new com.tortemex.game.protocol.game.BattleAction.Action { team = 1, slot = 1, type = com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_CHANGE_HP, param1 = -900 * 10000, param2 = 1 });
+                BattleActionNotify actions = new BattleActionNotify { isEnd = 1 };
+                actions.action.Add(blow);
+                Answer(man, 0, actions);
+                Answer(man, 0, new BattleEndNotify { win_team = 0 });
+                Answer(man, 0, new FriendBattleResponse());
+                StepUntil(() => MobileAreanResultPanel.IsShowing() && MobileAreanResultPanel.Get().BtnContinue.activeSelf, 3000);
+                MobileAreanResultPanel won = MobileAreanResultPanel.Get();
+                Assert.True(won.shengLiSprite.enabled);
+                BattleTap(won.BtnContinue.transform);
+                StepUntil(() => Util.BattleScene == null, 1000);
+                Assert.Null(Util.BattleScene);
+            }
+            finally
+            {
+                MobileFriendMainPanel.Hide();
+                man.OuputMessageDeque.Clear();
+            }
         }
 
         // Mine (job 19) from the PVP menu (level 35): the preview asks for the player's mines and shows the occupations
