@@ -88,6 +88,14 @@ namespace GameServer
                     onShopRefresh(session, p, decode<ShopRefreshRequest>(body).shopId);
                     handled = true;
                     break;
+                case UGHeader.HERO_SET_EQUIP:
+                    onSetEquip(session, p, decode<SetEquipRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.HERO_CREATE:
+                    onCreateHero(session, p, decode<CreateHeroRequest>(body).hero_id);
+                    handled = true;
+                    break;
             }
         }
 
@@ -315,11 +323,7 @@ namespace GameServer
                 int[] got = RecruitItems[lid - 1];
                 if (HeroCards.ContainsKey(got[0]) && !p.heroes.ContainsKey(got[0]))
                 {
-                    Hero hero = new Hero { hero_id = got[0], lv = 1, qua = 1, star = 1 };
-                    for (int i = 0; i < 6; i++)
-                        hero.equips.Add(new Hero.Equip());
-                    for (int i = 0; i < 3; i++)
-                        hero.talents.Add(new Hero.Talent());
+                    Hero hero = newHero(got[0]);
                     p.heroes[got[0]] = hero;
                     heroes.hero.Add(hero);
                 }
@@ -343,6 +347,60 @@ namespace GameServer
             else if (id == UGHeader.LOTTERY_GOLD) send(session, new GoldLotteryResponse { card = card });
             else if (id == UGHeader.LOTTERY_DIAMOND_FREE) send(session, new DiaFreeLotteryResponse { card = card });
             else send(session, new DiaLotteryResponse { card = card });
+        }
+    
+        // A new hero: level 1, one star, six empty equip slots and three talent slots.
+        static Hero newHero(int heroId)
+        {
+            Hero hero = new Hero { hero_id = heroId, lv = 1, qua = 1, star = 1 };
+            for (int i = 0; i < 6; i++)
+                hero.equips.Add(new Hero.Equip());
+            for (int i = 0; i < 3; i++)
+                hero.talents.Add(new Hero.Talent());
+            return hero;
+        }
+
+        // Equipping: the items go from the bag onto the hero's (1-based) slots.
+        void onSetEquip(Session session, Player p, SetEquipRequest req)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            lock (players)
+            {
+                Hero hero;
+                p.heroes.TryGetValue(req.hero_id, out hero);
+                for (int i = 0; i < req.eq_id.Count; i++)
+                {
+                    int count;
+                    p.items.TryGetValue(req.eq_id[i], out count);
+                    p.items[req.eq_id[i]] = count - 1;
+                    items.items.Add(new Item { id = req.eq_id[i], count = count - 1 });
+                    if (hero != null)
+                        hero.equips[req.eq_idx[i] - 1].eid = req.eq_id[i];
+                }
+            }
+            SetEquipResponse equipped = new SetEquipResponse { hero_id = req.hero_id };
+            equipped.eq_id.AddRange(req.eq_id);
+            equipped.eq_idx.AddRange(req.eq_idx);
+            send(session, items);
+            send(session, equipped);
+        }
+
+        // A hero from his soul stones (mob_hero star1, the stones of his first star): the stones go and he comes.
+        void onCreateHero(Session session, Player p, int heroId)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            HeroGetNotify heroes = new HeroGetNotify();
+            lock (players)
+            {
+                int stones = HeroCards[heroId], count;
+                p.items.TryGetValue(stones, out count);
+                p.items[stones] = count - CardStones;
+                items.items.Add(new Item { id = stones, count = count - CardStones });
+                heroes.hero.Add(p.heroes[heroId] = newHero(heroId));
+            }
+            send(session, items);
+            send(session, heroes);
+            send(session, new CreateHeroResponse { hero_id = heroId });
         }
     }
 }

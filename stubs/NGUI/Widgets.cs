@@ -32,7 +32,7 @@ public class UIWidget : UIRect
 	protected int mWidth = 100;
 	protected int mHeight = 100;
 	protected int mDepth = 0;
-	protected Material mMat;
+	[SerializeField] protected Material mMat;
 	protected Shader mShader;
 
 	public Color color { get { return mColor; } set { mColor = value; } }

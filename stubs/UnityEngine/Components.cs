@@ -33,6 +33,7 @@ namespace UnityEngine
         public int renderQueue = -1;
         public string[] shaderKeywords = new string[0];
         public Material(Shader shader) { m_shader = shader; name = shader == null ? "" : shader.name; }
+        Material() : this((Shader)null) { }   // a blank material a view holds ("mMat": {})
         public Material(Material source)
         {
             m_shader = source.m_shader; m_props = new Dictionary<string, object>(source.m_props);
