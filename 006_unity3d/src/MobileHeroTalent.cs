@@ -305,8 +305,8 @@ public class MobileHeroTalent : NGUIExtraPanel<MobileHeroTalent>
 			packItem.pressCallbacks.Add(onEquipItemPress);
 			packItem.dragCallbacks.Add(onEquipItemDrag);
 			extraBtn.clickCallbacks.Add(onEquipItemReduceOnClick);
-			packItem.UserData = i;
 			setGridItemContent(allEquips[i], packItem);
+			packItem.UserData = i;
 		}
 		// Buttons past the current material count are destroyed, and removing at the same index
 		// moves the rest down, so the loop always ends.

@@ -18,6 +18,8 @@ namespace GameServer
         /// <summary>The heroes won besides the lead, and the recruit draws so far (they take the recruit items in turn).</summary>
         public readonly Dictionary<int, Hero> heroes = new Dictionary<int, Hero>();
         public int draws;
+        /// <summary>The heroes' talents by hero and (1-based) slot: level and exp.</summary>
+        public readonly Dictionary<(int, int), int[]> talents = new Dictionary<(int, int), int[]>();
     }
 
     public sealed partial class Server
@@ -45,6 +47,10 @@ namespace GameServer
         static readonly Dictionary<int, int> HeroCards = new Dictionary<int, int> { { 10101, 62101 }, { 10102, 62102 } };
         const int CardStones = 10;
         const int GoldDrawCost = 2000, DiamondDrawCost = 50;
+        // talent_lv_up_cost rows by talent level: exp to the next level, diamonds for it, the hero level it needs;
+        // the talent scrolls' exp (item_base magic).
+        static readonly int[][] TalentCost = { new[] { 100, 10, 18 }, new[] { 200, 20, 25 }, new[] { 300, 30, 35 }, new[] { 400, 40, 45 }, new[] { 500, 50, 55 } };
+        static readonly Dictionary<int, int> TalentScrollExp = new Dictionary<int, int> { { 64101, 60 }, { 64102, 150 } };
         static readonly Dictionary<int, int[]> ItemGives = new Dictionary<int, int[]> { { 61003, new[] { Power, 30 } }, { 61004, new[] { Gold, 5000 } } };
 
         partial void handleHeroes(Session session, UGHeader id, byte[] body, ref bool handled)
@@ -90,6 +96,10 @@ namespace GameServer
                     break;
                 case UGHeader.HERO_SET_EQUIP:
                     onSetEquip(session, p, decode<SetEquipRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.HERO_UPGRADE_TALENT:
+                    onUpTalent(session, p, decode<UpTalentRequest>(body));
                     handled = true;
                     break;
                 case UGHeader.HERO_CREATE:
@@ -401,6 +411,51 @@ namespace GameServer
             send(session, items);
             send(session, heroes);
             send(session, new CreateHeroResponse { hero_id = heroId });
+        }
+    
+        // A talent's level-up: with scrolls (type 0) their exp goes in, with diamonds (type 1) it rises as far as the
+        // hero's level lets it; levels roll up while the cost table and the hero's level allow.
+        void onUpTalent(Session session, Player p, UpTalentRequest req)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            UpTalentResponse answer = new UpTalentResponse { hero_id = req.hero_id, tal_id = req.tal_id, tal_idx = req.tal_idx };
+            lock (players)
+            {
+                Hero hero;
+                int heroLv = p.heroes.TryGetValue(req.hero_id, out hero) ? hero.lv : p.level;
+                int[] talent;
+                if (!p.talents.TryGetValue((req.hero_id, req.tal_idx), out talent))
+                    p.talents[(req.hero_id, req.tal_idx)] = talent = new int[2];
+                foreach (Item used in req.items)
+                {
+                    int count;
+                    p.items.TryGetValue(used.id, out count);
+                    p.items[used.id] = count - used.count;
+                    items.items.Add(new Item { id = used.id, count = count - used.count });
+                    talent[1] += TalentScrollExp[used.id] * used.count;
+                }
+                while (talent[0] < TalentCost.Length && TalentCost[talent[0]][2] <= heroLv && (req.type == 1 || talent[1] >= TalentCost[talent[0]][0]))
+                {
+                    if (req.type == 1)
+                    {
+                        p.resources[Diamond] -= TalentCost[talent[0]][1];
+                        talent[1] = TalentCost[talent[0]][0];
+                    }
+                    talent[1] -= TalentCost[talent[0]][0];
+                    talent[0]++;
+                }
+                if (talent[0] < TalentCost.Length)
+                    talent[1] = Math.Min(talent[1], TalentCost[talent[0]][0]);
+                answer.lv = talent[0];
+                answer.exp = talent[1];
+                resources.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
+            }
+            if (items.items.Count > 0)
+                send(session, items);
+            else
+                send(session, resources);
+            send(session, answer);
         }
     }
 }
