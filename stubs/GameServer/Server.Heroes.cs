@@ -2,6 +2,7 @@
 // Prices and gains mirror the shipped config rows (006_unity3d/Configure: gold_buy, power_buy, skill_point_buy).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using com.tortemex.game.protocol.game;
 
 namespace GameServer
@@ -20,6 +21,8 @@ namespace GameServer
         public int draws;
         /// <summary>The heroes' talents by hero and (1-based) slot: level and exp.</summary>
         public readonly Dictionary<(int, int), int[]> talents = new Dictionary<(int, int), int[]>();
+        /// <summary>The runes the player holds by id (worn or in the bag).</summary>
+        public Dictionary<long, Rune> runes;
     }
 
     public sealed partial class Server
@@ -51,6 +54,10 @@ namespace GameServer
         // the talent scrolls' exp (item_base magic).
         static readonly int[][] TalentCost = { new[] { 100, 10, 18 }, new[] { 200, 20, 25 }, new[] { 300, 30, 35 }, new[] { 400, 40, 45 }, new[] { 500, 50, 55 } };
         static readonly Dictionary<int, int> TalentScrollExp = new Dictionary<int, int> { { 64101, 60 }, { 64102, 150 } };
+        // The runes every player starts with (rune_base items); a rune's exp as fodder (rune_base exp) and the exp of its
+        // levels (rune_lv_up: 100 x level x quality).
+        static readonly int[][] StartRunes = { new[] { 65001, 2 }, new[] { 65002, 2 }, new[] { 65003, 1 }, new[] { 65003, 1 } };
+        const int RuneFodderExp = 150;
         static readonly Dictionary<int, int[]> ItemGives = new Dictionary<int, int[]> { { 61003, new[] { Power, 30 } }, { 61004, new[] { Gold, 5000 } } };
 
         partial void handleHeroes(Session session, UGHeader id, byte[] body, ref bool handled)
@@ -100,6 +107,10 @@ namespace GameServer
                     break;
                 case UGHeader.HERO_UPGRADE_TALENT:
                     onUpTalent(session, p, decode<UpTalentRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.HERO_UPGRADE_RUNE:
+                    onUpRune(session, p, decode<UpRuneRequest>(body));
                     handled = true;
                     break;
                 case UGHeader.HERO_CREATE:
@@ -456,6 +467,49 @@ namespace GameServer
             else
                 send(session, resources);
             send(session, answer);
+        }
+    
+        // On entering the game: the player's runes.
+        partial void enterHeroes(Session session)
+        {
+            Player p = session.player;
+            PlayerRuneNotify runes = new PlayerRuneNotify();
+            lock (players)
+            {
+                if (p.runes == null)
+                {
+                    p.runes = new Dictionary<long, Rune>();
+                    for (int i = 0; i < StartRunes.Length; i++)
+                        p.runes[7001 + i] = new Rune { id = 7001 + i, item_id = StartRunes[i][0], lv = 1 };
+                }
+                runes.rune.AddRange(p.runes.Values);
+            }
+            send(session, runes);
+        }
+
+        // A rune's level-up: the fodder runes go, their exp (their own and that of their levels) goes into the rune,
+        // and its levels roll up.
+        void onUpRune(Session session, Player p, UpRuneRequest req)
+        {
+            Rune rune;
+            lock (players)
+            {
+                rune = p.runes[req.rid];
+                rune.hero_id = req.hero_id;
+                foreach (long id in req.crid)
+                {
+                    Rune fodder = p.runes[id];
+                    int exp = RuneFodderExp + fodder.exp;
+                    for (int lv = 1; lv < fodder.lv; lv++)
+                        exp += 100 * lv * StartRunes.First(r => r[0] == fodder.item_id)[1];
+                    rune.exp += exp;
+                    p.runes.Remove(id);
+                }
+                int quality = StartRunes.First(r => r[0] == rune.item_id)[1];
+                while (rune.lv < 5 && rune.exp >= 100 * rune.lv * quality)
+                    rune.exp -= 100 * rune.lv++ * quality;
+            }
+            send(session, new UpRuneResponse { hero_id = req.hero_id, rune = rune });
         }
     }
 }

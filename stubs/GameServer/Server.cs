@@ -256,6 +256,8 @@ namespace GameServer
         partial void handleQuests(Session session, UGHeader id, byte[] body, ref bool handled);
         // The pushes of the quests area that the player gets on entering the game (Server.Quests.cs).
         partial void enterQuests(Session session);
+        // The pushes of the heroes area that the player gets on entering the game (Server.Heroes.cs).
+        partial void enterHeroes(Session session);
 
         // Requests and responses by their UGHeader id (the default of their header).
         static readonly Dictionary<UGHeader, Type> requests = new Dictionary<UGHeader, Type>();
@@ -388,6 +390,7 @@ namespace GameServer
             // The VIP state: level 0, nothing recharged (KAPlayer reads it from the main panel on).
             send(session, new PlayerImprestNotify());
             enterQuests(session);
+            enterHeroes(session);
 
             send(session, new EnterGameResponse { role_id = p.roleId, hero_id = p.leader });
         }
