@@ -109,9 +109,7 @@ namespace Tests
         {
             LoadShippedConf();
             MessageMan man = Util.KAMain.GameMessageMan;
-            // The heroes earlier tests pushed stay in the one launch scene's storage: the pack lists only this roster.
-            ((System.Collections.IDictionary)typeof(KAStorage).GetField("armyInfoDict", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .GetValue(Util.KAStorage)).Clear();
+            ClearRoster();
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
             PushHeroes(RosterHero(40901, 10, 1, 1, 0), RosterHero(10101, 10, 5, 5, 0));
             PushItems((61001, 3));
@@ -147,115 +145,193 @@ namespace Tests
             }
         }
 
-        // Job 21 (equip): KAStorage offers the empty slots' stage items the hero owns and is high enough for; the
-        // SetEquip answer (1-based slots) puts the item on the hero.
-        [Fact]
-        public void EquipOffersOwnedItemsAndTheAnswerFillsTheSlot()
+        // The roster only as the test pushes it: the heroes earlier tests pushed stay in the one launch scene's storage.
+        static void ClearRoster()
         {
-            Conf.MobArmyStageUpConf stages = new Conf.MobArmyStageUpConf { mobArmyStageUpList = { new Conf.MobArmyStageUpConf.MobArmyStageUpInfo { id = 1, heroId = 2002, qua = 1, eq1 = 63001, eq2 = 63002, eq3 = 63003, eq4 = 63004, eq5 = 63005, eq6 = 63006 } } };
-            Conf.ItemBaseConf items = new Conf.ItemBaseConf();
-            foreach (int id in new[] { 63001, 63003, 63004, 63005, 63006 })
-                items.itemBaseList.Add(ItemRow(id, 6, 1, 5));
-            items.itemBaseList.Add(ItemRow(63002, 6, 1, 20));
-            LoadTables("121", ("mob_armystagelup", stages), ("item_base", items));
-            KAStorage storage = Util.KAStorage;
-            PushHeroes(RosterHero(2002, 10, 1, 1, 0));
-            PushItems((63001, 1), (63002, 1));
-
-            Assert.Equal(new[] { 63001 }, storage.canEquipItem(2002));
-            Assert.True(storage.isCanEquipItem(storage.getArmyInfoByID(2002)));
-
-            Answer(Util.KAMain.GameMessageMan, 0, new SetEquipResponse { hero_id = 2002, eq_id = { 63001 }, eq_idx = { 1 } });
-
-            Assert.Equal(63001, storage.getArmyInfoByID(2002).equips[0].eid);
-            Assert.Empty(storage.canEquipItem(2002));
-            Assert.False(storage.isCanEquipItem(storage.getArmyInfoByID(2002)));
+            ((System.Collections.IDictionary)typeof(KAStorage).GetField("armyInfoDict", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .GetValue(Util.KAStorage)).Clear();
         }
 
-        // Job 22 (runes): the rune push fills the bag; SetRune puts a bag rune in a hero's (1-based) slot, its exp push
-        // reaches the worn rune, an upgrade answer removes the runes queued as fodder and OffRune takes it off again.
-        [Fact]
-        public void RuneAnswersMoveRunesBetweenBagAndHero()
+        // The pack's hero card opens the army panel on that hero (its parts set up over a few tenths of a second).
+        static void OpenArmy(string card)
         {
-            MessageMan man = Util.KAMain.GameMessageMan;
-            KAStorage storage = Util.KAStorage;
-            PushHeroes(RosterHero(2003, 10, 1, 1, 0));
-            PlayerRuneNotify bag = new PlayerRuneNotify();
-            bag.rune.AddRange(new long[] { 7001, 7002, 7003 }.Select(id => new Rune { id = id, item_id = 64001, lv = 1 }));
-            Answer(man, 0, bag);
-
-            Answer(man, 0, new SetRuneResponse { hero_id = 2003, rid = { 7001 }, idx = { 3 } });
-            Hero hero = storage.getArmyInfoByID(2003);
-            Assert.Same(storage.getRune(7001), hero.runes[2]);
-            Assert.Equal(2003, storage.getRune(7001).hero_id);
-
-            Answer(man, 0, new PlayerRuneExpNotify { rid = 7001, lv = 4, exp = 30 });
-            Assert.Equal(4, hero.runes[2].lv);
-
-            storage.setUsedToLvUpRune(new List<long> { 7002, 7003 });
-            Answer(man, 0, new UpRuneResponse { hero_id = 2003, rune = new Rune { id = 7001, lv = 5, exp = 0, item_id = 64001, hero_id = 2003 } });
-            Assert.Null(storage.getRune(7002));
-            Assert.Null(storage.getRune(7003));
-            Assert.Equal(5, hero.runes[2].lv);
-
-            Answer(man, 0, new OffRuneResponse { hero_id = 2003, idx = { 3 } });
-            Assert.Null(hero.runes[2]);
-            Assert.Equal(0, storage.getRune(7001).hero_id);
+            MobileHeroPack.Show();
+            Host.Step(0.01f);
+            Click("panel_hero_pack/packGrid1/" + card + "/btnHeroCard");
+            for (int i = 0; i < 50; i++)
+                Host.Step(0.02f);
         }
 
-        // Job 23 (talents): the UpTalent answer writes the talent into its (1-based) slot and tells listeners whether
-        // that slot's level rose.
-        [Fact]
-        public void TalentAnswerWritesTheSlotAndReportsLevelUps()
+        static void CloseArmy(MessageMan man)
         {
+            MobileArmy.Hide();
+            MobileHeroPack.Hide();
+            StepUntil(() => Ui("panel_army") == null && Ui("panel_hero_pack") == null, 100);
+            man.OuputMessageDeque.Clear();
+        }
+
+        // The text of the newest notice board (the earlier ones stay under the notice panel).
+        static string NoticeText()
+        {
+            Transform board = null;
+            foreach (Transform t in Ui("panel_notice/anchor_center").transform)
+                if (t.name == "panel_notice_board" && t.gameObject.activeInHierarchy)
+                    board = t;
+            return board.Find("panel/lab_text").GetComponent<UILabel>().text;
+        }
+
+        // Job 21 (equip): an empty slot of the army panel opens the equip info of its stage item, whose equip button sends
+        // the item for that (1-based) slot; the answer puts it on, and one-key equip, left with only the level-10 shield,
+        // tells that the hero's level is too low.
+        [Fact]
+        public void ArmyPanelEquipsTheStageItems()
+        {
+            LoadShippedConf();
             MessageMan man = Util.KAMain.GameMessageMan;
-            PushHeroes(RosterHero(2004, 10, 1, 1, 0));
-            List<(int, bool)> updates = new List<(int, bool)>();
-            Action<Hero, int, bool> onTalent = (hero, index, up) => updates.Add((index, up));
-            KAStorage.ArmyTalentUpdate += onTalent;
+            ClearRoster();
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            PushHeroes(RosterHero(40901, 40, 1, 1, 0), RosterHero(10101, 1, 1, 1, 0));
+            PushItems((66001, 1), (66005, 1));
             try
             {
-                Answer(man, 0, new UpTalentResponse { hero_id = 2004, tal_idx = 2, tal_id = 8101, lv = 3, exp = 5 });
-                Answer(man, 0, new UpTalentResponse { hero_id = 2004, tal_idx = 2, tal_id = 8101, lv = 3, exp = 9 });
+                OpenArmy("hero_1");
+                Click("panel_army/armyEquipPanel/inventoryArray0");
+                Assert.Equal("Iron helm", Text("panel_equip_info/labEquipName"));
+                Click("panel_equip_info/btnLeft");
+                SetEquipRequest equip = Sent<SetEquipRequest>();
+                Assert.Equal((10101, 66001, 1), (equip.hero_id, equip.eq_id.Single(), equip.eq_idx.Single()));
+                PushItems((66001, 0));
+                Answer(man, 0, new SetEquipResponse { hero_id = 10101, eq_id = { 66001 }, eq_idx = { 1 } });
+                Host.Step(0.01f);
+                Assert.Null(Ui("panel_army/armyEquipPanel/inventoryArray0/sprFrame"));
+                Assert.NotNull(Ui("panel_army/armyEquipPanel/inventoryArray4/sprFrame"));
+
+                Click("panel_army/armyEquipPanel/btnEquipOneKey");
+                Assert.Equal("hero level is not enough to euip!", NoticeText());
             }
             finally
             {
-                KAStorage.ArmyTalentUpdate -= onTalent;
+                MobileEquipInfo.Hide();
+                CloseArmy(man);
             }
-            Hero.Talent talent = Util.KAStorage.getArmyInfoByID(2004).talents[1];
-            Assert.Equal((8101, 3, 9), (talent.eid, talent.lv, talent.exp));
-            Assert.Equal(new[] { (1, true), (1, false) }, updates);
         }
 
-        // Job 24 (hero from soul stones): a soul stone (hero debris naming its hero) recruits once the stones reach the
-        // hero's total soul cost; the strengthen tip lights, and the server's hero push takes it off the recruit list.
+        // Job 22 (runes): the rune panel lists the bag's runes; a bag rune's equip button sends it for the first open slot,
+        // and the answer shows it in the slot; the worn rune's level-up, with no fodder picked, tells to pick some.
         [Fact]
-        public void SoulStonesRecruitTheHeroOnceEnough()
+        public void RunePanelEquipsABagRune()
         {
-            LoadTables("124", ("mob_hero", new Conf.MobHeroConf { mobHeroList = { new Conf.MobHeroConf.MobHeroInfo { id = 2005, name = "Cerys", star = 2, spid = 62005, star1 = 10, star2 = 20 } } }),
-                ("item_base", new Conf.ItemBaseConf { itemBaseList = { ItemRow(62005, 3, 1, baseValue: "2005") } }));
-            KAStorage storage = Util.KAStorage;
-            List<bool> tips = new List<bool>();
-            Action<ShowTipsType, bool> onTip = (type, on) => { if (type == ShowTipsType.HERO_STRENGTHEN) tips.Add(on); };
-            SignalSlot.showTispChangeCallBack += onTip;
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            ClearRoster();
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            PushHeroes(RosterHero(40901, 40, 1, 1, 0));
+            Answer(man, 0, new PlayerRuneNotify { rune = { new Rune { id = 7101, item_id = 65001, lv = 1 } } });
             try
             {
-                PushItems((62005, 29));
-                Assert.False(storage.hasHeroCanRecruit());
-                Answer(Util.KAMain.GameMessageMan, 0, new ItemGetNotify { item = { new Item { id = 62005, count = 30 } } });
-                Assert.True(storage.hasHeroCanRecruit());
-                Assert.Equal((62005, 30), storage.getNoRecuitSouls().Select(i => (i.id, i.count)).Single());
+                OpenArmy("hero_0");
+                Click("panel_army/btnRune");
+                Host.Step(0.01f);
+                Assert.Equal("open lv", Text("panel_hero_rune/heroRuneItems5/labText"));
+                Tap(Ui("panel_hero_rune/gridRunes").GetComponent<UIGrid>().GetChildList()
+                    .Single(t => Util.KAStorage.getNoneUseRune()[(int)t.GetComponent<NGUIExtraIconButton2>().UserData].id == 7101).gameObject);
+                Assert.Equal("Rune of VigorLV.1", Text("panel_rune_info/labRuneName"));
+                Click("panel_rune_info/btnLeft");
+                SetRuneRequest set = Sent<SetRuneRequest>();
+                Assert.Equal((40901, 7101L, 1), (set.hero_id, set.rid.Single(), set.idx.Single()));
+                Answer(man, 0, new SetRuneResponse { hero_id = 40901, rid = { 7101 }, idx = { 1 } });
+                StepUntil(() => Ui("panel_rune_info") == null, 100);
+                Assert.StartsWith("LV.1\n", Text("panel_hero_rune/heroRuneItems0/labText"));
 
-                Answer(Util.KAMain.GameMessageMan, 0, new HeroGetNotify { hero = { new Hero { hero_id = 2005, lv = 1, qua = 1, star = 2 } } });
+                Click("panel_hero_rune/heroRuneItems0");
+                Click("panel_rune_info/btnRight");
+                Click("panel_rune_info/btnRight");
+                Assert.Equal("need select rune mat", NoticeText());
             }
             finally
             {
-                SignalSlot.showTispChangeCallBack -= onTip;
+                MobileRuneInfo.Hide();
+                MobileHeroRune.Hide();
+                StepUntil(() => Ui("panel_rune_info") == null && Ui("panel_hero_rune") == null, 100);
+                CloseArmy(man);
             }
-            Assert.True(storage.hasHero(2005));
-            Assert.False(storage.hasHeroCanRecruit());
-            Assert.Empty(storage.getNoRecuitSouls());
-            Assert.Equal(new[] { false, true }, tips);
+        }
+
+        // Job 23 (talents): the talent panel lists the lead's talents; two talent scrolls and the strengthen button send
+        // them for the first talent (1-based), whose answer shows its new level; a talent above the hero's level takes no
+        // scrolls and says it is not open.
+        [Fact]
+        public void TalentPanelStrengthensWithScrolls()
+        {
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            ClearRoster();
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            PushHeroes(RosterHero(40901, 40, 1, 1, 0));
+            PushItems((64101, 5));
+            Answer(man, 0, new PlayerResourceNotify { kv = { new KeyValue { key = (int)KATokens.Type.GOLD, value = 100000 } } });
+            try
+            {
+                OpenArmy("hero_0");
+                Click("panel_army/btnTalent");
+                for (int i = 0; i < 50; i++)
+                    Host.Step(0.02f); // the panel sets up its talents and scrolls once its selection effect has loaded
+                Assert.Equal("Toughness LV.0", Text("panel_hero_talent/labCurTalentNameLv"));
+                Click("panel_hero_talent/gridInvs/item");
+                Click("panel_hero_talent/gridInvs/item");
+                Click("panel_hero_talent/btnStrength");
+                UpTalentRequest up = Sent<UpTalentRequest>();
+                Assert.Equal((40901, 8101, 1, 0, 64101, 2), (up.hero_id, up.tal_id, up.tal_idx, up.type, up.items.Single().id, up.items.Single().count));
+                PushItems((64101, 3));
+                Answer(man, 0, new UpTalentResponse { hero_id = 40901, tal_id = 8101, tal_idx = 1, lv = 1, exp = 20 });
+                Assert.Equal("Toughness LV.1", Text("panel_hero_talent/labCurTalentNameLv"));
+                Assert.Equal("20/200", Text("panel_hero_talent/labCurTalentExp"));
+
+                Click("panel_hero_talent/talentItems2");
+                Click("panel_hero_talent/gridInvs/item");
+                Assert.Equal("select talent not open", NoticeText());
+            }
+            finally
+            {
+                MobileHeroTalent.Hide();
+                StepUntil(() => Ui("panel_hero_talent") == null, 100);
+                CloseArmy(man);
+            }
+        }
+
+        // Job 24 (hero from soul stones): the pack's soul page lists the stones of heroes not yet owned; with enough of
+        // them the tap sends the hero's creation, and the new hero walks out in the recruit model scene. (The lead-actor
+        // model's answer refreshes the city's own hero, a MainScene the tests don't load: its walk shows it.)
+        [Fact]
+        public void SoulStonesMakeAHero()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            ClearRoster();
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            PushHeroes(RosterHero(40901, 40, 1, 1, 0));
+            PushItems((62101, 10), (62102, 0));
+            try
+            {
+                MobileHeroPack.Show();
+                Host.Step(0.01f);
+                Click("panel_hero_pack/btnHeroSpulPack");
+                Assert.Equal("10/10", Text("panel_hero_pack/packGrid1/hero_0/labSoulNum"));
+                Click("panel_hero_pack/packGrid1/hero_0/btnHeroSoul");
+                Assert.Equal(10101, Sent<CreateHeroRequest>().hero_id);
+                PushItems((62101, 0));
+                Answer(man, 0, new HeroGetNotify { hero = { RosterHero(10101, 1, 1, 1, 0) } });
+                Answer(man, 0, new CreateHeroResponse { hero_id = 10101 });
+                StepUntil(() => MobileHeroRecruitModel.Get() != null && MobileHeroRecruitModel.Get().labHeroName.text == "Brannoc", 1000);
+                Assert.Equal("Brannoc", MobileHeroRecruitModel.Get().labHeroName.text);
+            }
+            finally
+            {
+                MobileHeroRecruitModel.Hide();
+                CloseArmy(man);
+                StepUntil(() => Ui("panel_hero_recruit_model") == null, 100);
+            }
         }
 
         // Job 25 (recruit): the lottery info answer sets the free draws' cool-downs from the recruit table; KAPlayer's
