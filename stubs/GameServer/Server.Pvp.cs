@@ -1,0 +1,214 @@
+// The arena and mine jobs' answers (area C, PVP): the arena's ladder against a small fixed set of opponents,
+// fought by the server (the client replays the result), kept on the in-memory player.
+using System;
+using System.Collections.Generic;
+using com.tortemex.game.protocol.game;
+
+namespace GameServer
+{
+    public sealed partial class Player
+    {
+        // The arena: the player's rank and best rank, the attempts used today, the opponents' ranks (by role id),
+        // the defend team (hero ids by slot) and the battle log.
+        public int jjcRank = Server.JJCStartRank, jjcBest = Server.JJCStartRank, jjcFights;
+        public readonly Dictionary<long, int> jjcRanks = new Dictionary<long, int>();
+        public readonly List<int> jjcDefend = new List<int>();
+        public readonly List<JJCBattleLog> jjcLog = new List<JJCBattleLog>();
+        public long nextBattleId = 1;
+    }
+
+    public sealed partial class Server
+    {
+        internal const int JJCStartRank = 100;
+        // The arena's opponents: role id, name, level and their defend team's heroes (mob_hero ids) at that level
+        // (the hero whose model ships: start/Data/persistent/KAPackaged_A/prefab/character).
+        static readonly object[][] JJCBots =
+        {
+            new object[] { 90001L, "Brannoc the Bold", 20, new[] { 40901 } },
+            new object[] { 90002L, "Cerys of the Vale", 30, new[] { 40901, 40901 } },
+            new object[] { 90003L, "Old Warden", 60, new[] { 40901, 40901 } },
+        };
+        static readonly int[] JJCBotRanks = { 98, 95, 90 };
+
+        partial void handlePvp(Session session, UGHeader id, byte[] body, ref bool handled)
+        {
+            Player p = session.player;
+            if (p == null) return;
+            switch (id)
+            {
+                case UGHeader.JJC_OPEN:
+                {
+                    JJCOpenResponse res = new JJCOpenResponse();
+                    lock (players)
+                    {
+                        res.rank = p.jjcRank;
+                        res.best = p.jjcBest;
+                        res.fight_count = p.jjcFights;
+                        res.defend_team.AddRange(p.jjcDefend);
+                        res.unit.AddRange(jjcOpponents(p));
+                    }
+                    send(session, res);
+                    handled = true;
+                    break;
+                }
+                case UGHeader.JJC_REFRESH:
+                {
+                    JJCRefreshResponse res = new JJCRefreshResponse();
+                    lock (players) res.unit.AddRange(jjcOpponents(p));
+                    send(session, res);
+                    handled = true;
+                    break;
+                }
+                case UGHeader.JJC_SET_DEFEND:
+                {
+                    JJCSetDefendRequest req = decode<JJCSetDefendRequest>(body);
+                    lock (players)
+                    {
+                        p.jjcDefend.Clear();
+                        for (int i = 0; i < req.hero_idx.Count && i < req.hero_code.Count; i++)
+                        {
+                            while (p.jjcDefend.Count <= req.hero_idx[i]) p.jjcDefend.Add(0);
+                            p.jjcDefend[req.hero_idx[i]] = req.hero_code[i];
+                        }
+                    }
+                    send(session, new JJCSetDefendResponse());
+                    handled = true;
+                    break;
+                }
+                case UGHeader.JJC_BATTLE:
+                    onJJCBattle(session, p, decode<JJCBattleRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.JJC_LOG_LIST:
+                {
+                    JJCLogListResponse res = new JJCLogListResponse();
+                    lock (players) res.log.AddRange(p.jjcLog);
+                    send(session, res);
+                    handled = true;
+                    break;
+                }
+            }
+        }
+
+        /// <summary>The three opponents ranked nearest above the player (or below, at the top).</summary>
+        List<JJCUnit> jjcOpponents(Player p)
+        {
+            List<JJCUnit> units = new List<JJCUnit>();
+            for (int i = 0; i < JJCBots.Length; i++)
+            {
+                long roleId = (long)JJCBots[i][0];
+                int lv = (int)JJCBots[i][2];
+                int rank;
+                if (!p.jjcRanks.TryGetValue(roleId, out rank))
+                    p.jjcRanks[roleId] = rank = JJCBotRanks[i];
+                JJCUnit unit = new JJCUnit { rank = rank, role_id = roleId, role_name = (string)JJCBots[i][1], lv = lv, defend = jjcBotTeam(i) };
+                foreach (BattleUnit u in unit.defend.unit)
+                    unit.combat += teamPower(u.hero);
+                units.Add(unit);
+            }
+            return units;
+        }
+
+        static BattleTeam jjcBotTeam(int bot)
+        {
+            BattleTeam team = new BattleTeam();
+            int[] heroes = (int[])JJCBots[bot][3];
+            for (int i = 0; i < heroes.Length; i++)
+                team.unit.Add(new BattleUnit { slot = i, hero = new Hero { hero_id = heroes[i], lv = (int)JJCBots[bot][2], qua = 1, star = 1 } });
+            return team;
+        }
+
+        /// <summary>A hero's weight in a fight: its level, its quality and its stars.</summary>
+        static int teamPower(Hero h)
+        {
+            return h.lv * (h.qua + h.star);
+        }
+
+        void onJJCBattle(Session session, Player p, JJCBattleRequest req)
+        {
+            int bot = Array.FindIndex(JJCBots, b => (long)b[0] == req.roleid);
+            if (bot < 0)
+            {
+                answerPlainly(session, UGHeader.JJC_BATTLE, new byte[0]);
+                return;
+            }
+            BattleTeam enemy = jjcBotTeam(bot);
+            JJCBattleResponse res;
+            bool win;
+            BattleStartNotify start;
+            lock (players)
+            {
+                int mine = 0, theirs = 0;
+                foreach (BattleUnit u in req.team.unit) mine += teamPower(u.hero);
+                foreach (BattleUnit u in enemy.unit) theirs += teamPower(u.hero);
+                win = mine >= theirs;
+                int oldRank = p.jjcRank, botRank = p.jjcRanks[req.roleid];
+                // A win over an opponent ranked above takes his place; he takes the player's.
+                if (win && botRank < oldRank)
+                {
+                    p.jjcRank = botRank;
+                    p.jjcRanks[req.roleid] = oldRank;
+                }
+                p.jjcFights++;
+                res = new JJCBattleResponse
+                {
+                    old_rank = oldRank, cur_rank = p.jjcRank, fight_count = p.jjcFights, is_win = win ? 0 : 1,
+                    // A rank better than the best so far pays a diamond (item 90001) a rank gained.
+                    win_reward = win && p.jjcRank < p.jjcBest ? DiamondItem + "_" + (p.jjcBest - p.jjcRank) : string.Empty
+                };
+                if (win && p.jjcRank < p.jjcBest)
+                    p.resources[Diamond] += p.jjcBest - p.jjcRank;
+                p.jjcBest = Math.Min(p.jjcBest, p.jjcRank);
+                start = new BattleStartNotify { battle_id = p.nextBattleId++, self_team = 0 };
+                foreach (BattleUnit u in req.team.unit) start.red.Add(appearance(0, u.slot, u.hero));
+                foreach (BattleUnit u in enemy.unit) start.blue.Add(appearance(1, u.slot, u.hero));
+                JJCBattleLog log = new JJCBattleLog
+                {
+                    bid = start.battle_id, atker_id = p.roleId, atker_name = p.roleName, atker_lv = p.level, atker_before = oldRank,
+                    atker_after = p.jjcRank, defer_id = req.roleid, defer_name = (string)JJCBots[bot][1], defer_lv = (int)JJCBots[bot][2],
+                    defer_before = botRank, defer_after = p.jjcRanks[req.roleid], battle_time = nowMs(),
+                    data = new JJCBattleData { start = start, end = new BattleEndNotify { win_team = win ? 0 : 1 } }
+                };
+                log.data.action.Add(fight(start, win ? 0 : 1));
+                p.jjcLog.Insert(0, log);
+            }
+            // The server fights; the client replays: the teams, the actions and the end, then the answer and the result.
+            send(session, start);
+            send(session, fight(start, win ? 0 : 1));
+            send(session, new BattleEndNotify { win_team = win ? 0 : 1 });
+            send(session, res);
+            if (res.win_reward.Length > 0)
+            {
+                PlayerResourceNotify diamonds = new PlayerResourceNotify();
+                lock (players) diamonds.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
+                send(session, diamonds);
+            }
+            send(session, new PlayerJJCBattleResultNotify
+            {
+                old_rank = res.old_rank, cur_rank = res.cur_rank, win_reward = res.win_reward, fight_count = res.fight_count, is_win = res.is_win
+            });
+        }
+
+        /// <summary>The fight as the client replays it: the winning team's heroes strike (skill 1, the strike) the
+        /// losers one by one, each blow taking the whole of the target's HP.</summary>
+        static BattleActionNotify fight(BattleStartNotify start, int winTeam)
+        {
+            List<BattlerAppearance> winners = winTeam == 0 ? start.red : start.blue, losers = winTeam == 0 ? start.blue : start.red;
+            BattleActionNotify actions = new BattleActionNotify { isEnd = 1 };
+            for (int i = 0; i < losers.Count && winners.Count > 0; i++)
+            {
+                BattlerAppearance by = winners[i % winners.Count], to = losers[i];
+                BattleAction a = new BattleAction { bout = 1, team = winTeam, slot = by.slot, skill = 1 };
+                a.action.Add(new BattleAction.Action { team = 1 - winTeam, slot = to.slot, type = ActionType.ACTION_TYPE_CHANGE_HP, param1 = -to.hp });
+                actions.action.Add(a);
+            }
+            return actions;
+        }
+
+        static BattlerAppearance appearance(int team, int slot, Hero h)
+        {
+            int hp = 100 * h.lv;
+            return new BattlerAppearance { team = team, slot = slot, id = h.hero_id, maxHp = hp, hp = hp, maxMp = 100, lv = h.lv, star = h.star, qua = h.qua };
+        }
+    }
+}
