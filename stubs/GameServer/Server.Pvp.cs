@@ -9,8 +9,9 @@ namespace GameServer
     public sealed partial class Player
     {
         // The arena: the player's rank and best rank, the attempts used today, the opponents' ranks (by role id),
-        // the defend team (hero ids by slot) and the battle log.
+        // the end of the cooldown after a challenge (ms), the defend team (hero ids by slot) and the battle log.
         public int jjcRank = Server.JJCStartRank, jjcBest = Server.JJCStartRank, jjcFights;
+        public long jjcCd;
         public readonly Dictionary<long, int> jjcRanks = new Dictionary<long, int>();
         public readonly List<int> jjcDefend = new List<int>();
         public readonly List<JJCBattleLog> jjcLog = new List<JJCBattleLog>();
@@ -20,6 +21,7 @@ namespace GameServer
     public sealed partial class Server
     {
         internal const int JJCStartRank = 100;
+        const int JJCCooldownMin = 10;
         // The arena's opponents: role id, name, level and their defend team's heroes (mob_hero ids) at that level
         // (the hero whose model ships: start/Data/persistent/KAPackaged_A/prefab/character).
         static readonly object[][] JJCBots =
@@ -44,6 +46,7 @@ namespace GameServer
                         res.rank = p.jjcRank;
                         res.best = p.jjcBest;
                         res.fight_count = p.jjcFights;
+                        res.battle_cd = p.jjcCd;
                         res.defend_team.AddRange(p.jjcDefend);
                         res.unit.AddRange(jjcOpponents(p));
                     }
@@ -150,9 +153,10 @@ namespace GameServer
                     p.jjcRanks[req.roleid] = oldRank;
                 }
                 p.jjcFights++;
+                p.jjcCd = nowMs() + JJCCooldownMin * 60000L;
                 res = new JJCBattleResponse
                 {
-                    old_rank = oldRank, cur_rank = p.jjcRank, fight_count = p.jjcFights, is_win = win ? 0 : 1,
+                    old_rank = oldRank, cur_rank = p.jjcRank, fight_count = p.jjcFights, battle_cd = p.jjcCd, is_win = win ? 0 : 1,
                     // A rank better than the best so far pays a diamond (item 90001) a rank gained.
                     win_reward = win && p.jjcRank < p.jjcBest ? DiamondItem + "_" + (p.jjcBest - p.jjcRank) : string.Empty
                 };
@@ -185,7 +189,7 @@ namespace GameServer
             }
             send(session, new PlayerJJCBattleResultNotify
             {
-                old_rank = res.old_rank, cur_rank = res.cur_rank, win_reward = res.win_reward, fight_count = res.fight_count, is_win = res.is_win
+                old_rank = res.old_rank, cur_rank = res.cur_rank, win_reward = res.win_reward, fight_count = res.fight_count, battle_cd = res.battle_cd, is_win = res.is_win
             });
         }
 
