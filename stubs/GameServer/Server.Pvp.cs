@@ -1,5 +1,6 @@
-// The arena and mine jobs' answers (area C, PVP): the arena's ladder against a small fixed set of opponents,
-// fought by the server (the client replays the result), kept on the in-memory player.
+// The arena and mine jobs' answers (area C, PVP): the arena's ladder against a small fixed set of opponents and the
+// mines' pits (guarded by monsters, or held by a fixed set of rivals), fought by the server (the client replays the
+// result), kept on the in-memory player.
 using System;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
@@ -16,6 +17,11 @@ namespace GameServer
         public readonly List<int> jjcDefend = new List<int>();
         public readonly List<JJCBattleLog> jjcLog = new List<JJCBattleLog>();
         public long nextBattleId = 1;
+        // The mines: the pits held by the player (by pit id), the occupations today and the log of his mine fights.
+        public readonly Dictionary<int, Mine> mines = new Dictionary<int, Mine>();
+        public int mineOccupations;
+        public readonly HashSet<int> minesTaken = new HashSet<int>();
+        public readonly List<MineBattleLog> mineLog = new List<MineBattleLog>();
     }
 
     public sealed partial class Server
@@ -31,6 +37,20 @@ namespace GameServer
             new object[] { 90003L, "Old Warden", 60, new[] { 40901, 40901 } },
         };
         static readonly int[] JJCBotRanks = { 98, 95, 90 };
+
+        // The mine pits (mine_pit_conf): group, and level (its monster guard's level: mine_monster_conf -> mob_party ->
+        // mob_monster 7001 level 1, 7002 level 2).
+        static readonly Dictionary<int, int> PitGroups = new Dictionary<int, int>
+        {
+            { 101, 1 }, { 102, 1 }, { 103, 1 }, { 201, 2 }, { 202, 2 }, { 203, 2 }, { 1101, 11 }, { 1102, 11 }, { 1103, 11 }, { 1201, 12 }, { 1202, 12 }, { 1203, 12 },
+        };
+        static readonly Dictionary<int, int> PitLevels = new Dictionary<int, int>
+        {
+            { 101, 1 }, { 102, 2 }, { 103, 3 }, { 201, 1 }, { 202, 2 }, { 203, 3 }, { 1101, 1 }, { 1102, 2 }, { 1103, 3 }, { 1201, 1 }, { 1202, 2 }, { 1203, 3 },
+        };
+        static readonly Dictionary<int, int[]> PitGuards = new Dictionary<int, int[]> { { 1, new[] { 7001, 1 } }, { 2, new[] { 7002, 2 } }, { 3, new[] { 7002, 2 } } };
+        // Pits held by the arena's rivals (JJCBots): pit, rival, and how long ago (minutes) he took it (an hour keeps it safe).
+        static readonly int[][] RivalPits = { new[] { 102, 2, 120 }, new[] { 202, 1, 0 } };
 
         partial void handlePvp(Session session, UGHeader id, byte[] body, ref bool handled)
         {
@@ -82,6 +102,72 @@ namespace GameServer
                     onJJCBattle(session, p, decode<JJCBattleRequest>(body));
                     handled = true;
                     break;
+                case UGHeader.PLAYER_MINE_INFO:
+                {
+                    GetPlayerMineInfoResponse res = new GetPlayerMineInfoResponse();
+                    lock (players)
+                    {
+                        res.count = p.mineOccupations;
+                        res.mine.AddRange(p.mines.Values);
+                    }
+                    send(session, res);
+                    handled = true;
+                    break;
+                }
+                case UGHeader.MINE_INFO:
+                {
+                    int gid = decode<GetMineInfoRequest>(body).gid;
+                    GetMineInfoResponse res = new GetMineInfoResponse();
+                    lock (players)
+                        foreach (KeyValuePair<int, int> pit in PitGroups)
+                            if (pit.Value == gid && heldMine(p, pit.Key) != null)
+                                res.mine.Add(heldMine(p, pit.Key));
+                    send(session, res);
+                    handled = true;
+                    break;
+                }
+                case UGHeader.MINE_DETAIL_INFO:
+                {
+                    GetMineDetailInfoResponse res = new GetMineDetailInfoResponse();
+                    lock (players) res.mine = heldMine(p, decode<GetMineDetailInfoRequest>(body).mid);
+                    send(session, res);
+                    handled = true;
+                    break;
+                }
+                case UGHeader.MINE_BATTLE:
+                    onMineBattle(session, p, decode<MineBattleRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.MINE_SET_DEFEND:
+                {
+                    MineSetDefendRequest req = decode<MineSetDefendRequest>(body);
+                    lock (players)
+                    {
+                        Mine held;
+                        if (p.mines.TryGetValue(req.mid, out held))
+                        {
+                            held.defend = new BattleTeam();
+                            for (int i = 0; i < req.hero_code.Count && i < req.hero_idx.Count; i++)
+                                held.defend.unit.Add(new BattleUnit { slot = req.hero_idx[i], hero = new Hero { hero_id = req.hero_code[i], lv = p.level, qua = 1, star = 1 } });
+                        }
+                    }
+                    send(session, new MineSetDefendResponse());
+                    handled = true;
+                    break;
+                }
+                case UGHeader.MINE_GIVE_UP:
+                    lock (players) p.mines.Remove(decode<MineGiveupRequest>(body).mid);
+                    send(session, new MineGiveupResponse());
+                    handled = true;
+                    break;
+                case UGHeader.PLAYER_MINE_LOG:
+                {
+                    GetPlayerMineLogResponse res = new GetPlayerMineLogResponse();
+                    lock (players) res.mine_log.AddRange(p.mineLog);
+                    send(session, res);
+                    handled = true;
+                    break;
+                }
                 case UGHeader.JJC_LOG_LIST:
                 {
                     JJCLogListResponse res = new JJCLogListResponse();
@@ -91,6 +177,65 @@ namespace GameServer
                     break;
                 }
             }
+        }
+
+        /// <summary>Who holds the pit: the player, a rival, or no one (null: its monsters guard it).</summary>
+        Mine heldMine(Player p, int mid)
+        {
+            Mine held;
+            if (p.mines.TryGetValue(mid, out held))
+                return held;
+            foreach (int[] r in RivalPits)
+                if (r[0] == mid && !p.minesTaken.Contains(mid))
+                {
+                    object[] bot = JJCBots[r[1]];
+                    Mine mine = new Mine
+                    {
+                        mid = mid, roleid = (long)bot[0], name = (string)bot[1], lv = (int)bot[2], head_pic = 40901, start = nowMs() - r[2] * 60000L,
+                        defend = jjcBotTeam(r[1])
+                    };
+                    foreach (BattleUnit u in mine.defend.unit) mine.combat += teamPower(u.hero);
+                    return mine;
+                }
+            return null;
+        }
+
+        void onMineBattle(Session session, Player p, MineBattleRequest req)
+        {
+            BattleStartNotify start;
+            bool win;
+            lock (players)
+            {
+                Mine held = heldMine(p, req.mid);
+                BattleTeam enemy = held != null ? held.defend : new BattleTeam();
+                if (held == null)
+                {
+                    // The pit's monster guard, in the slot the client puts him (the party's first).
+                    int lv;
+                    PitLevels.TryGetValue(req.mid, out lv);
+                    int[] guard = PitGuards[lv];
+                    enemy.unit.Add(new BattleUnit { slot = 0, hero = new Hero { hero_id = guard[0], lv = guard[1], qua = 1, star = 1 } });
+                }
+                int mine = 0, theirs = 0;
+                foreach (BattleUnit u in req.team.unit) mine += teamPower(u.hero);
+                foreach (BattleUnit u in enemy.unit) theirs += teamPower(u.hero);
+                win = mine >= theirs;
+                p.mineOccupations++;
+                start = new BattleStartNotify { battle_id = p.nextBattleId++, self_team = 0 };
+                foreach (BattleUnit u in req.team.unit) start.red.Add(appearance(0, u.slot, u.hero));
+                foreach (BattleUnit u in enemy.unit) start.blue.Add(appearance(1, u.slot, u.hero));
+                if (win)
+                {
+                    // The pit is the player's from now, defended by the team that took it.
+                    p.minesTaken.Add(req.mid);
+                    p.mines[req.mid] = new Mine { mid = req.mid, roleid = p.roleId, name = p.roleName, lv = p.level, head_pic = p.leader, start = nowMs(), defend = req.team, combat = mine };
+                }
+                p.mineLog.Insert(0, new MineBattleLog { mid = req.mid, atker_name = held != null ? held.name : "mine guardian", win = win ? 1 : 0, battle_time = nowMs(), got = string.Empty, item = string.Empty });
+            }
+            send(session, start);
+            send(session, fight(start, win ? 0 : 1));
+            send(session, new BattleEndNotify { win_team = win ? 0 : 1 });
+            send(session, new MineBattleResponse());
         }
 
         /// <summary>The three opponents ranked nearest above the player (or below, at the top).</summary>
