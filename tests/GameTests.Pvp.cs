@@ -52,5 +52,53 @@ namespace Tests
             arena.ThisHide();
             BattleWait(0.1f);
         }
+
+        // Mine occupation (job 19): a free pit's click asks for its detail; the empty answer opens the monster-guarded
+        // detail, whose occupy goes through the formation screen to the fight request for that pit with the chosen hero;
+        // once a gold pit is held, occupying another gold pit gets the code's own refusal and no request.
+        [Fact]
+        public void MinePitOccupySendsTheTeamAndASecondGoldPitIsRefused()
+        {
+            using BattleClockKept clock = BattleScreens(40);
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new GetPlayerMineInfoResponse());
+            MobileMine mines = MobileMine.Show();
+            mines.setup(1);
+            BattleWait(0.1f);
+            MineItemButton pit = mines.gridParent.GetChildList().Single().GetComponent<MineGroupView>().mineItemBtns[0];
+            man.OuputMessageDeque.Clear();
+            BattleTap(pit.btnClick);
+            Assert.Equal(101, BattleSent<GetMineDetailInfoRequest>(UGHeader.MINE_DETAIL_INFO).mid);
+            Answer(man, 0, new GetMineDetailInfoResponse());
+            BattleWait(0.1f);
+            MobileMinePitDetail detail = MobileMinePitDetail.Get();
+            Assert.Equal("mine guardian", detail.labOccupierName.text);
+            BattleTap(detail.btnOccupy);
+            BattleWait(0.1f);
+            MobileFormation formation = MobileFormation.Get();
+            BattleTap(formation.gridHeroList.GetChildList().First());
+            man.OuputMessageDeque.Clear();
+            BattleTap(formation.btnBattle);
+            MineBattleRequest occupy = BattleSent<MineBattleRequest>(UGHeader.MINE_BATTLE);
+            Assert.Equal(101, occupy.mid);
+            Assert.Equal(new[] { 40901 }, occupy.team.unit.Select(u => u.hero.hero_id));
+            formation.ThisHide();
+            BattleWait(0.1f);
+
+            GetPlayerMineInfoResponse held = new GetPlayerMineInfoResponse { count = 1 };
+            held.mine.Add(new Mine { mid = 101, roleid = 9001, name = "Aldric", start = BattleMillis(BattleNow) });
+            Answer(man, 0, held);
+            man.OuputMessageDeque.Clear();
+            BattleTap(detail.btnOccupy);
+            BattleWait(0.1f);
+            Assert.Equal("you have occupied one gole mine!", Util.NGUIExtraMan.UINotice.GetComponentsInChildren<NGUIExtraNoticeBoard>(true).Last().getText());
+            Assert.False(MobileFormation.IsShowing());
+            Assert.Empty(man.OuputMessageDeque);
+            // The next tests start with no pit held.
+            Answer(man, 0, new GetPlayerMineInfoResponse());
+            detail.ThisHide();
+            mines.ThisHide();
+            BattleWait(0.1f);
+        }
     }
 }
