@@ -1,4 +1,4 @@
-// The arena and mine jobs' answers (area C, PVP): the arena's ladder against a small fixed set of opponents and the
+// The arena, scarlet arenas and mine jobs' answers (area C, PVP): the arena's ladder against a small fixed set of opponents and the
 // mines' pits (guarded by monsters, or held by a fixed set of rivals), fought by the server (the client replays the
 // result), kept on the in-memory player.
 using System;
@@ -22,6 +22,9 @@ namespace GameServer
         public int mineOccupations;
         public readonly HashSet<int> minesTaken = new HashSet<int>();
         public readonly List<MineBattleLog> mineLog = new List<MineBattleLog>();
+        // The scarlet arenas: score, level, entries today and the log of the matches.
+        public int saScore, saLv = 1, saCount;
+        public readonly List<PVPLogListResponse.PVPBattleLog> saLog = new List<PVPLogListResponse.PVPBattleLog>();
     }
 
     public sealed partial class Server
@@ -51,6 +54,9 @@ namespace GameServer
         static readonly Dictionary<int, int[]> PitGuards = new Dictionary<int, int[]> { { 1, new[] { 7001, 1 } }, { 2, new[] { 7002, 2 } }, { 3, new[] { 7002, 2 } } };
         // Pits held by the arena's rivals (JJCBots): pit, rival, and how long ago (minutes) he took it (an hour keeps it safe).
         static readonly int[][] RivalPits = { new[] { 102, 2, 120 }, new[] { 202, 1, 0 } };
+
+        // The scarlet arenas' season runs from yesterday for a week, all day (0-23 h), five entries a day.
+        const int SAEntries = 5;
 
         partial void handlePvp(Session session, UGHeader id, byte[] body, ref bool handled)
         {
@@ -102,6 +108,38 @@ namespace GameServer
                     onJJCBattle(session, p, decode<JJCBattleRequest>(body));
                     handled = true;
                     break;
+                case UGHeader.PVP_INFO:
+                {
+                    long now = nowMs();
+                    lock (players)
+                        send(session, new PVPInfoResponse
+                        {
+                            rank = -1, score = p.saScore, lv = p.saLv, exp = p.saScore, start_date = now - 86400000L, end_date = now + 6 * 86400000L,
+                            start_hour = 0, end_hour = 23, count = p.saCount, total = SAEntries
+                        });
+                    handled = true;
+                    break;
+                }
+                case UGHeader.PVP_MATCH:
+                {
+                    // The match: the next of the arena's rivals, with his heroes.
+                    object[] bot;
+                    lock (players) bot = JJCBots[p.saCount % JJCBots.Length];
+                    send(session, new PVPMatchResponse());
+                    PPNotify match = new PPNotify { status = 0, roleid = (long)bot[0], rolename = (string)bot[1], headpic = 40901, score = 100 * (int)bot[2] };
+                    match.heroId.AddRange((int[])bot[3]);
+                    send(session, match);
+                    handled = true;
+                    break;
+                }
+                case UGHeader.PVP_LOG_LIST:
+                {
+                    PVPLogListResponse res = new PVPLogListResponse();
+                    lock (players) res.log.AddRange(p.saLog);
+                    send(session, res);
+                    handled = true;
+                    break;
+                }
                 case UGHeader.PLAYER_MINE_INFO:
                 {
                     GetPlayerMineInfoResponse res = new GetPlayerMineInfoResponse();
