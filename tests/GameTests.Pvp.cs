@@ -100,5 +100,42 @@ namespace Tests
             mines.ThisHide();
             BattleWait(0.1f);
         }
+
+        // Scarlet arenas' match (job 15): the arenas' challenge asks for a match and waits; the match push closes the
+        // wait and shows the rival; with the day's entries used, the challenge gets the code's own refusal and no request.
+        [Fact]
+        public void ScarletArenasChallengeMatchesARivalAndRefusesWithNoEntryLeft()
+        {
+            using BattleClockKept clock = BattleScreens(40);
+            MessageMan man = Util.KAMain.GameMessageMan;
+            PVPInfoResponse info = new PVPInfoResponse { start_date = BattleMillis(BattleNow.AddDays(-1)), end_date = BattleMillis(BattleNow.AddDays(6)),
+                start_hour = 0, end_hour = 23, total = 5, count = 4, lv = 1 };
+            Answer(man, 0, info);
+            MobileScarletArenas arenas = MobileScarletArenas.Show();
+            BattleWait(0.1f);
+            man.OuputMessageDeque.Clear();
+            BattleTap(arenas.btnChallenge);
+            BattleSent<PVPMatchRequest>(UGHeader.PVP_MATCH);
+            Assert.True(MobileScarletArenasWaiting.IsShowing());
+            PPNotify match = new PPNotify { status = 0, roleid = 90001, rolename = "Brannoc", headpic = 40901, score = 2000 };
+            match.heroId.Add(40901);
+            Answer(man, 0, match);
+            BattleWait(0.1f);
+            Assert.False(MobileScarletArenasWaiting.IsShowing());
+            Assert.Equal("Brannoc", MObileScarletArenasMatchResult.Get().enemySAInfo.labPlayerName.text);
+            MObileScarletArenasMatchResult.Hide();
+            BattleWait(0.1f);
+
+            info.count = 5;
+            Answer(man, 0, info);
+            man.OuputMessageDeque.Clear();
+            BattleTap(arenas.btnChallenge);
+            Assert.Equal("no sa pvp times", Util.NGUIExtraMan.UINotice.GetComponentsInChildren<NGUIExtraNoticeBoard>(true).Last().getText());
+            Assert.Empty(man.OuputMessageDeque);
+            Assert.False(MobileScarletArenasWaiting.IsShowing());
+            arenas.StopAllCoroutines();
+            arenas.ThisHide();
+            BattleWait(0.1f);
+        }
     }
 }
