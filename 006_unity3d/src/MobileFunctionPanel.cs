@@ -36,7 +36,7 @@ public class MobileFunctionPanel : NGUIExtraSubWidget
 			case "btn_pvp": MobilePvPMenu.Show(); break;
 			case "btn_activity_dun": MobileActivityDun.Show(); break;
 			case "btn_army": MobileHeroPack.Show(); break;
-			case "btn_formation": MobileFormation.Show(); break;
+			case "btn_formation": MobileFormation.Show().setUp(0, null, Util.KAStorage.getHeroFormation(FormationType.DUN_BATTLE), needCloseAfterFormation: true); break;
 			case "btn_item": MobileItemPack.Show(); break;
 			case "btn_recruit": MobileHeroRecruit.Show(); break;
 			case "btn_guardian_force": MobileGuardianForce.Show(); break;
