@@ -258,7 +258,9 @@ public class MobileActRuneBox : MobileActivityBasePanel
             return true;
         }
 
-        StartCoroutine(yielToShowResult(resp.card));
+        // Run on KAMain: the modal result window switches the activity panel (and this one in it)
+        // off, which would stop a coroutine of its own before the box is free to open again.
+        Util.KAMain.StartCoroutine(yielToShowResult(resp.card));
         return true;
     }
 

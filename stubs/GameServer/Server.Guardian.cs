@@ -11,6 +11,8 @@ namespace GameServer
     {
         /// <summary>The guardian forces recruited, by summon id.</summary>
         public readonly Dictionary<int, Summon> summons = new Dictionary<int, Summon>();
+        /// <summary>The runes got so far (their ids count on from 1); the rune box draws take the loot rows in turn.</summary>
+        public readonly List<Rune> runes = new List<Rune>();
     }
 
     public sealed partial class Server
@@ -29,6 +31,13 @@ namespace GameServer
         {
             { 80001 * 10 + 1, new[] { 61002, 1, 500 } }, { 80001 * 10 + 2, new[] { 61002, 2, 1000 } }, { 80002 * 10 + 1, new[] { 61005, 5, 500 } },
         };
+        // rune_box rows: box id -> its key item, the resource paid without a key and the price of one opening.
+        static readonly Dictionary<int, int[]> RuneBoxes = new Dictionary<int, int[]>
+        {
+            { 1, new[] { 64001, Gold, 5000 } }, { 2, new[] { 64002, Diamond, 50 } }, { 3, new[] { 64003, Diamond, 200 } },
+        };
+        // hero_recruit_item rows of the rune box's loot (id -> rune item).
+        static readonly int[][] RuneBoxLoot = { new[] { 4, 65001 }, new[] { 5, 65002 } };
 
         partial void handleGuardian(Session session, UGHeader id, byte[] body, ref bool handled)
         {
@@ -50,6 +59,10 @@ namespace GameServer
                     break;
                 case UGHeader.SUMMON_UPGRADE_STAR:
                     onSummonStar(session, p, decode<SummonStarRequest>(body).summon_id);
+                    handled = true;
+                    break;
+                case UGHeader.LOTTERY_TREASURE_RUNE:
+                    onRuneBox(session, p, decode<TreasureRuneRequest>(body));
                     handled = true;
                     break;
             }
@@ -145,6 +158,43 @@ namespace GameServer
             }
             send(session, items);
             send(session, new SummonStarResponse { summon_id = summonId, star = s.star });
+        }
+
+        // Opening a rune box: a key an opening while there are keys, else the box's price; the runes come from the
+        // loot rows in turn, in the rune push, and the answer's cards name their rows.
+        void onRuneBox(Session session, Player p, TreasureRuneRequest req)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            RuneGetNotify got = new RuneGetNotify();
+            TreasureRuneResponse answer = new TreasureRuneResponse();
+            lock (players)
+            {
+                int[] box = RuneBoxes[req.tid];
+                int keys;
+                p.items.TryGetValue(box[0], out keys);
+                if (keys >= req.count)
+                    take(p, box[0], req.count, items);
+                else
+                {
+                    p.resources[box[1]] -= (long)box[2] * req.count;
+                    resources.kv.Add(new KeyValue { key = box[1], value = p.resources[box[1]] });
+                }
+                for (int i = 0; i < req.count; i++)
+                {
+                    int[] loot = RuneBoxLoot[p.runes.Count % RuneBoxLoot.Length];
+                    Rune rune = new Rune { id = p.runes.Count + 1, lv = 1, item_id = loot[1] };
+                    p.runes.Add(rune);
+                    got.rune.Add(rune);
+                    answer.card.Add(new Card { lid = loot[0] });
+                }
+            }
+            if (items.items.Count > 0)
+                send(session, items);
+            if (resources.kv.Count > 0)
+                send(session, resources);
+            send(session, got);
+            send(session, answer);
         }
     }
 }
