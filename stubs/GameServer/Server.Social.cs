@@ -1,8 +1,8 @@
 // Social jobs of the stand-in: mail (the player's letters, read and claimed); friends (a few stand-in roles to find,
 // who take a friend request at once); player info (rename, the first one free, then 100 diamonds; pet phrases); rank boards
 // (the stand-in roles and the player); unions (two stand-in unions that take an applicant at once, and the ones players
-// found; their log of members joining and quitting) and their dungeon (chapters, stages, the damage list); the player card
-// a chat line asks for.
+// found; their log of members joining and quitting) and their dungeon (chapters, stages, the damage list, the challenges a
+// battle uses); the player card a chat line asks for.
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
 
@@ -21,6 +21,8 @@ namespace GameServer
         public int unionPost;
         /// <summary>When the player last made each donation (by id).</summary>
         public readonly Dictionary<int, long> donated = new Dictionary<int, long>();
+        /// <summary>The union dungeon's challenges used this week, by chapter (one of chapter 9's used).</summary>
+        public readonly Dictionary<int, int> unionDunChallenges = new Dictionary<int, int> { { 9, 1 } };
     }
 
     public sealed class Letter
@@ -260,9 +262,19 @@ namespace GameServer
                 case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                     // The union's chapters, opened a day and two days ago, with the challenges used.
                     UnionDungeonChapterResponse chapters = new UnionDungeonChapterResponse();
-                    chapters.chapter.Add(new UnionDungeonChapterResponse.Chapter { cid = 9, open = nowMs() - Day, count = 1 });
-                    chapters.chapter.Add(new UnionDungeonChapterResponse.Chapter { cid = 10, open = nowMs() - 2 * Day, count = 0 });
+                    lock (players)
+                    {
+                        chapters.chapter.Add(new UnionDungeonChapterResponse.Chapter { cid = 9, open = nowMs() - Day, count = p.unionDunChallenges.GetValueOrDefault(9) });
+                        chapters.chapter.Add(new UnionDungeonChapterResponse.Chapter { cid = 10, open = nowMs() - 2 * Day, count = p.unionDunChallenges.GetValueOrDefault(10) });
+                    }
                     send(session, chapters);
+                    break;
+                case UGHeader.UNION_DUNGEON_BATTLE_START:
+                    // A battle started uses one of the chapter's challenges.
+                    UnionDungeonStartRequest start = decode<UnionDungeonStartRequest>(body);
+                    lock (players)
+                        p.unionDunChallenges[start.dun_id / 100] = p.unionDunChallenges.GetValueOrDefault(start.dun_id / 100) + 1;
+                    send(session, new UnionDungeonStartResponse { uid = start.uid, dun_id = start.dun_id });
                     break;
                 case UGHeader.UNION_DUNGEON_DETAIL_INFO:
                     int chapterId = decode<UnionDungeonDetailRequest>(body).cid;
@@ -296,11 +308,11 @@ namespace GameServer
             }
         }
 
-        /// <summary>A new role's mailbox: a welcome letter with gold and diamonds, and a notice.</summary>
+        /// <summary>A new role's mailbox: a welcome letter with gold and diamonds (the price of a union's charter), and a notice.</summary>
         static void giveFirstLetters(Player p)
         {
             long now = nowMs();
-            p.letters.Add(new Letter { id = 1, sendTime = now - 60000, sender = "Steward", title = "Welcome", content = "Welcome to the city. A gift for the road.", attach = GoldItem + "_500," + DiamondItem + "_20" });
+            p.letters.Add(new Letter { id = 1, sendTime = now - 60000, sender = "Steward", title = "Welcome", content = "Welcome to the city. A gift for the road.", attach = GoldItem + "_500," + DiamondItem + "_1000" });
             p.letters.Add(new Letter { id = 2, sendTime = now, sender = "Herald", title = "Notice", content = "The arena opens at level 10." });
         }
 
