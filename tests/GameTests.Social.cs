@@ -289,6 +289,59 @@ namespace Tests
             Assert.False(union.isInUnion);
         }
 
+        // Job 34 (union management): in a president's member list a member's row opens his card with the posts he may be
+        // given; a post chosen and confirmed sends the appointment and shows it; demoting past the lowest post asks to kick
+        // him, and confirming sends the kick and drops his row.
+        [Fact]
+        public void UnionPresidentAppointsAndKicksAMember()
+        {
+            LoadShippedConf();
+            GameObject panels = AccountPanels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            SocialLeader(man, 1);
+            Answer(man, 0, new PlayerEnterUnionNotify { uid = 601 });
+            Answer(man, 0, new UnionInfoResponse { unionInfo = new UnionInfo { uid = 601, name = "Wolves", lv = 1 },
+                member = new UnionMember { n_roleid = 9001, role = (int)UnionPost.Union_President } });
+            List<UnionMember> members = new List<UnionMember>
+            {
+                new UnionMember { n_roleid = 9001, role = (int)UnionPost.Union_President, role_name = "Aldric", level = 1 },
+                new UnionMember { n_roleid = 20002, role = (int)UnionPost.Normal_Member, role_name = "Cora", level = 15, combat = 2400 },
+            };
+            man.OuputMessageDeque.Clear();
+            MobileUnionMemberList list = MobileUnionMemberList.Show();
+            try
+            {
+                list.setup(0, members);
+                Host.Step(0.01f);
+                UnionMemberListItem cora = list.gridUnionMembers.GetChildList().Select(t => t.GetComponent<UnionMemberListItem>()).Single(r => r.labMemberName.text == "Cora");
+                SocialClick(cora.btnDetail);
+                MobileUnionMemberDetail detail = MobileUnionMemberDetail.INS;
+                Assert.Equal("Cora", detail.playerDetailInfo.labName.text);
+                NGUIExtraButton[] posts = detail.gridSetPost.GetChildList().Select(t => t.GetComponent<NGUIExtraButton>()).ToArray();
+                Assert.Equal(new[] { 1, 2, 3 }.Select(KAUnion.getUnionPostName), posts.Select(b => b.labText.text));
+
+                SocialClick(posts[0]);
+                SocialClick(Assert.Single(panels.GetComponentsInChildren<NGUIExtraNoticePrompt>()).btnOk);
+                UnionAppointRequest appoint = SocialSent<UnionAppointRequest>(man);
+                Assert.Equal((20002L, (int)UnionPost.Union_Senator), (appoint.roleid, appoint.role));
+                Assert.Equal(KAUnion.getUnionPostName(1), detail.labMemberPost.text);
+                DropAccountPanels(panels);
+
+                SocialClick(detail.btnDemotion);
+                SocialClick(Assert.Single(panels.GetComponentsInChildren<NGUIExtraNoticePrompt>()).btnOk);
+                Assert.Equal(20002, SocialSent<UnionKickRequest>(man).roleid);
+                Assert.Equal(new[] { "Aldric" }, list.gridUnionMembers.GetChildList().Select(t => t.GetComponent<UnionMemberListItem>().labMemberName.text));
+            }
+            finally
+            {
+                MobileUnionMemberDetail.Hide();
+                MobileUnionMemberList.Hide();
+                DropAccountPanels(panels);
+                Answer(man, 0, new PlayerKickUnionNotify());
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
         // Job 35 (union dungeon): KAUnion's chapter progress counts passed stages and the share of the current stage's
         // monster HP taken (earlier parties whole); the keep-alive tick (2523) goes out with the dungeon and union ids
         // while a union battle runs and stops itself once none does.
