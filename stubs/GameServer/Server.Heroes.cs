@@ -2,6 +2,7 @@
 // Prices and gains mirror the shipped config rows (006_unity3d/Configure: gold_buy, power_buy, skill_point_buy).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using com.tortemex.game.protocol.game;
 
 namespace GameServer
@@ -18,6 +19,10 @@ namespace GameServer
         /// <summary>The heroes won besides the lead, and the recruit draws so far (they take the recruit items in turn).</summary>
         public readonly Dictionary<int, Hero> heroes = new Dictionary<int, Hero>();
         public int draws;
+        /// <summary>The heroes' talents by hero and (1-based) slot: level and exp.</summary>
+        public readonly Dictionary<(int, int), int[]> talents = new Dictionary<(int, int), int[]>();
+        /// <summary>The runes the player holds by id (worn or in the bag).</summary>
+        public Dictionary<long, Rune> runes;
     }
 
     public sealed partial class Server
@@ -45,6 +50,14 @@ namespace GameServer
         static readonly Dictionary<int, int> HeroCards = new Dictionary<int, int> { { 10101, 62101 }, { 10102, 62102 } };
         const int CardStones = 10;
         const int GoldDrawCost = 2000, DiamondDrawCost = 50;
+        // talent_lv_up_cost rows by talent level: exp to the next level, diamonds for it, the hero level it needs;
+        // the talent scrolls' exp (item_base magic).
+        static readonly int[][] TalentCost = { new[] { 100, 10, 18 }, new[] { 200, 20, 25 }, new[] { 300, 30, 35 }, new[] { 400, 40, 45 }, new[] { 500, 50, 55 } };
+        static readonly Dictionary<int, int> TalentScrollExp = new Dictionary<int, int> { { 64101, 60 }, { 64102, 150 } };
+        // The runes every player starts with (rune_base items); a rune's exp as fodder (rune_base exp) and the exp of its
+        // levels (rune_lv_up: 100 x level x quality).
+        static readonly int[][] StartRunes = { new[] { 65001, 2 }, new[] { 65002, 2 }, new[] { 65003, 1 }, new[] { 65003, 1 } };
+        const int RuneFodderExp = 150;
         static readonly Dictionary<int, int[]> ItemGives = new Dictionary<int, int[]> { { 61003, new[] { Power, 30 } }, { 61004, new[] { Gold, 5000 } } };
 
         partial void handleHeroes(Session session, UGHeader id, byte[] body, ref bool handled)
@@ -86,6 +99,22 @@ namespace GameServer
                     break;
                 case UGHeader.SHOP_REFRESH:
                     onShopRefresh(session, p, decode<ShopRefreshRequest>(body).shopId);
+                    handled = true;
+                    break;
+                case UGHeader.HERO_SET_EQUIP:
+                    onSetEquip(session, p, decode<SetEquipRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.HERO_UPGRADE_TALENT:
+                    onUpTalent(session, p, decode<UpTalentRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.HERO_UPGRADE_RUNE:
+                    onUpRune(session, p, decode<UpRuneRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.HERO_CREATE:
+                    onCreateHero(session, p, decode<CreateHeroRequest>(body).hero_id);
                     handled = true;
                     break;
             }
@@ -315,11 +344,7 @@ namespace GameServer
                 int[] got = RecruitItems[lid - 1];
                 if (HeroCards.ContainsKey(got[0]) && !p.heroes.ContainsKey(got[0]))
                 {
-                    Hero hero = new Hero { hero_id = got[0], lv = 1, qua = 1, star = 1 };
-                    for (int i = 0; i < 6; i++)
-                        hero.equips.Add(new Hero.Equip());
-                    for (int i = 0; i < 3; i++)
-                        hero.talents.Add(new Hero.Talent());
+                    Hero hero = newHero(got[0]);
                     p.heroes[got[0]] = hero;
                     heroes.hero.Add(hero);
                 }
@@ -343,6 +368,148 @@ namespace GameServer
             else if (id == UGHeader.LOTTERY_GOLD) send(session, new GoldLotteryResponse { card = card });
             else if (id == UGHeader.LOTTERY_DIAMOND_FREE) send(session, new DiaFreeLotteryResponse { card = card });
             else send(session, new DiaLotteryResponse { card = card });
+        }
+    
+        // A new hero: level 1, one star, six empty equip slots and three talent slots.
+        static Hero newHero(int heroId)
+        {
+            Hero hero = new Hero { hero_id = heroId, lv = 1, qua = 1, star = 1 };
+            for (int i = 0; i < 6; i++)
+                hero.equips.Add(new Hero.Equip());
+            for (int i = 0; i < 3; i++)
+                hero.talents.Add(new Hero.Talent());
+            return hero;
+        }
+
+        // Equipping: the items go from the bag onto the hero's (1-based) slots.
+        void onSetEquip(Session session, Player p, SetEquipRequest req)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            lock (players)
+            {
+                Hero hero;
+                p.heroes.TryGetValue(req.hero_id, out hero);
+                for (int i = 0; i < req.eq_id.Count; i++)
+                {
+                    int count;
+                    p.items.TryGetValue(req.eq_id[i], out count);
+                    p.items[req.eq_id[i]] = count - 1;
+                    items.items.Add(new Item { id = req.eq_id[i], count = count - 1 });
+                    if (hero != null)
+                        hero.equips[req.eq_idx[i] - 1].eid = req.eq_id[i];
+                }
+            }
+            SetEquipResponse equipped = new SetEquipResponse { hero_id = req.hero_id };
+            equipped.eq_id.AddRange(req.eq_id);
+            equipped.eq_idx.AddRange(req.eq_idx);
+            send(session, items);
+            send(session, equipped);
+        }
+
+        // A hero from his soul stones (mob_hero star1, the stones of his first star): the stones go and he comes.
+        void onCreateHero(Session session, Player p, int heroId)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            HeroGetNotify heroes = new HeroGetNotify();
+            lock (players)
+            {
+                int stones = HeroCards[heroId], count;
+                p.items.TryGetValue(stones, out count);
+                p.items[stones] = count - CardStones;
+                items.items.Add(new Item { id = stones, count = count - CardStones });
+                heroes.hero.Add(p.heroes[heroId] = newHero(heroId));
+            }
+            send(session, items);
+            send(session, heroes);
+            send(session, new CreateHeroResponse { hero_id = heroId });
+        }
+    
+        // A talent's level-up: with scrolls (type 0) their exp goes in, with diamonds (type 1) it rises as far as the
+        // hero's level lets it; levels roll up while the cost table and the hero's level allow.
+        void onUpTalent(Session session, Player p, UpTalentRequest req)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            UpTalentResponse answer = new UpTalentResponse { hero_id = req.hero_id, tal_id = req.tal_id, tal_idx = req.tal_idx };
+            lock (players)
+            {
+                Hero hero;
+                int heroLv = p.heroes.TryGetValue(req.hero_id, out hero) ? hero.lv : p.level;
+                int[] talent;
+                if (!p.talents.TryGetValue((req.hero_id, req.tal_idx), out talent))
+                    p.talents[(req.hero_id, req.tal_idx)] = talent = new int[2];
+                foreach (Item used in req.items)
+                {
+                    int count;
+                    p.items.TryGetValue(used.id, out count);
+                    p.items[used.id] = count - used.count;
+                    items.items.Add(new Item { id = used.id, count = count - used.count });
+                    talent[1] += TalentScrollExp[used.id] * used.count;
+                }
+                while (talent[0] < TalentCost.Length && TalentCost[talent[0]][2] <= heroLv && (req.type == 1 || talent[1] >= TalentCost[talent[0]][0]))
+                {
+                    if (req.type == 1)
+                    {
+                        p.resources[Diamond] -= TalentCost[talent[0]][1];
+                        talent[1] = TalentCost[talent[0]][0];
+                    }
+                    talent[1] -= TalentCost[talent[0]][0];
+                    talent[0]++;
+                }
+                if (talent[0] < TalentCost.Length)
+                    talent[1] = Math.Min(talent[1], TalentCost[talent[0]][0]);
+                answer.lv = talent[0];
+                answer.exp = talent[1];
+                resources.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
+            }
+            if (items.items.Count > 0)
+                send(session, items);
+            else
+                send(session, resources);
+            send(session, answer);
+        }
+    
+        // On entering the game: the player's runes.
+        partial void enterHeroes(Session session)
+        {
+            Player p = session.player;
+            PlayerRuneNotify runes = new PlayerRuneNotify();
+            lock (players)
+            {
+                if (p.runes == null)
+                {
+                    p.runes = new Dictionary<long, Rune>();
+                    for (int i = 0; i < StartRunes.Length; i++)
+                        p.runes[7001 + i] = new Rune { id = 7001 + i, item_id = StartRunes[i][0], lv = 1 };
+                }
+                runes.rune.AddRange(p.runes.Values);
+            }
+            send(session, runes);
+        }
+
+        // A rune's level-up: the fodder runes go, their exp (their own and that of their levels) goes into the rune,
+        // and its levels roll up.
+        void onUpRune(Session session, Player p, UpRuneRequest req)
+        {
+            Rune rune;
+            lock (players)
+            {
+                rune = p.runes[req.rid];
+                rune.hero_id = req.hero_id;
+                foreach (long id in req.crid)
+                {
+                    Rune fodder = p.runes[id];
+                    int exp = RuneFodderExp + fodder.exp;
+                    for (int lv = 1; lv < fodder.lv; lv++)
+                        exp += 100 * lv * StartRunes.First(r => r[0] == fodder.item_id)[1];
+                    rune.exp += exp;
+                    p.runes.Remove(id);
+                }
+                int quality = StartRunes.First(r => r[0] == rune.item_id)[1];
+                while (rune.lv < 5 && rune.exp >= 100 * rune.lv * quality)
+                    rune.exp -= 100 * rune.lv++ * quality;
+            }
+            send(session, new UpRuneResponse { hero_id = req.hero_id, rune = rune });
         }
     }
 }
