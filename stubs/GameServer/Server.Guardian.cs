@@ -3,6 +3,7 @@
 // guardian_force_stage, guardian_force_stage_up_cost).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using com.tortemex.game.protocol.game;
 
 namespace GameServer
@@ -11,8 +12,8 @@ namespace GameServer
     {
         /// <summary>The guardian forces recruited, by summon id.</summary>
         public readonly Dictionary<int, Summon> summons = new Dictionary<int, Summon>();
-        /// <summary>The runes got so far (their ids count on from 1); the rune box draws take the loot rows in turn.</summary>
-        public readonly List<Rune> runes = new List<Rune>();
+        /// <summary>The rune box draws so far (they take the loot rows in turn; the runes join Server.Heroes.cs's runes).</summary>
+        public int runeDraws;
     }
 
     public sealed partial class Server
@@ -182,9 +183,9 @@ namespace GameServer
                 }
                 for (int i = 0; i < req.count; i++)
                 {
-                    int[] loot = RuneBoxLoot[p.runes.Count % RuneBoxLoot.Length];
-                    Rune rune = new Rune { id = p.runes.Count + 1, lv = 1, item_id = loot[1] };
-                    p.runes.Add(rune);
+                    int[] loot = RuneBoxLoot[p.runeDraws++ % RuneBoxLoot.Length];
+                    Rune rune = new Rune { id = p.runes.Keys.DefaultIfEmpty(0).Max() + 1, lv = 1, item_id = loot[1] };
+                    p.runes[rune.id] = rune;
                     got.rune.Add(rune);
                     answer.card.Add(new Card { lid = loot[0] });
                 }
