@@ -250,6 +250,7 @@ namespace Tests
             Assert.True(desc.gameObject.activeSelf && !group.gameObject.activeSelf);
             Assert.Equal("Easy gold.", desc.labTips.text);
             BattlePassPush((12002, 0, 1, 0));
+            Util.KAMain.GameMessageMan.OuputMessageDeque.Clear();
             BattleTap(desc.btnEnterActivityDun);
             Assert.Empty(Util.KAMain.GameMessageMan.OuputMessageDeque);
             Assert.Equal("dun no enough times?", Util.NGUIExtraMan.UINotice.GetComponentsInChildren<NGUIExtraNoticeBoard>(true).Last().getText());

@@ -74,19 +74,29 @@ namespace Tests
 
     // The engine stand-in keeps its objects and clock in statics: every test that runs frames is in this one collection.
     [CollectionDefinition("Engine", DisableParallelization = true)]
-    public class EngineCollection : ICollectionFixture<LaunchScene> { }
+    public class EngineCollection { }
 
     // A behaviour of the test's own, only to run the game's coroutines on the frame loop.
     public class CoroutineHost : MonoBehaviour { }
 
+    // Each test starts from a launch of its own, as the app does: the scene's objects, panels and managers are new.
     [Collection("Engine")]
-    public partial class GameTests
+    public partial class GameTests : IDisposable
     {
+        readonly LaunchScene scene = new LaunchScene();
         readonly GameObject systems;
 
-        public GameTests(LaunchScene scene)
+        public GameTests()
         {
             systems = scene.systems;
+            // The VIP state of a role that has entered the game (level 0; the city's main panel reads it).
+            Util.KAPlayer.m_vipNotify = new PlayerImprestNotify();
+            Util.KAPlayer.VIP = 0;
+        }
+
+        public void Dispose()
+        {
+            scene.Dispose();
         }
 
         static void StepUntil(Func<bool> done, int maxFrames = 500)
