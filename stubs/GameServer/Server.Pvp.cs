@@ -23,7 +23,7 @@ namespace GameServer
         public readonly HashSet<int> minesTaken = new HashSet<int>();
         public readonly List<MineBattleLog> mineLog = new List<MineBattleLog>();
         // The scarlet arenas: score, level, entries today and the log of the matches.
-        public int saScore, saLv = 1, saCount;
+        public int saScore, saLv = 1, saCount, saRival = -1;
         public readonly List<PVPLogListResponse.PVPBattleLog> saLog = new List<PVPLogListResponse.PVPBattleLog>();
     }
 
@@ -55,8 +55,8 @@ namespace GameServer
         // Pits held by the arena's rivals (JJCBots): pit, rival, and how long ago (minutes) he took it (an hour keeps it safe).
         static readonly int[][] RivalPits = { new[] { 102, 2, 120 }, new[] { 202, 1, 0 } };
 
-        // The scarlet arenas' season runs from yesterday for a week, all day (0-23 h), five entries a day.
-        const int SAEntries = 5;
+        // The scarlet arenas' season runs from yesterday for a week, all day (0-23 h), two entries a day.
+        const int SAEntries = 2;
 
         partial void handlePvp(Session session, UGHeader id, byte[] body, ref bool handled)
         {
@@ -124,11 +124,35 @@ namespace GameServer
                 {
                     // The match: the next of the arena's rivals, with his heroes.
                     object[] bot;
-                    lock (players) bot = JJCBots[p.saCount % JJCBots.Length];
+                    lock (players) bot = JJCBots[p.saRival = p.saCount % JJCBots.Length];
                     send(session, new PVPMatchResponse());
                     PPNotify match = new PPNotify { status = 0, roleid = (long)bot[0], rolename = (string)bot[1], headpic = 40901, score = 100 * (int)bot[2] };
                     match.heroId.AddRange((int[])bot[3]);
                     send(session, match);
+                    handled = true;
+                    break;
+                }
+                case UGHeader.PVP_REMOVE_HERO:
+                    // The hanging of heroes: the rival hangs none.
+                    send(session, new PVPRemoveResponse());
+                    send(session, new PPRemoveNotify());
+                    handled = true;
+                    break;
+                case UGHeader.PVP_QUIT:
+                {
+                    // Giving up the match loses it: an entry used, ten points off the score, the rival's win in the log.
+                    PPOverNotify over;
+                    lock (players)
+                    {
+                        p.saCount++;
+                        p.saScore = Math.Max(0, p.saScore - 10);
+                        over = new PPOverNotify { result = 1, lv = p.saLv, score = p.saScore };
+                        if (p.saRival >= 0)
+                            p.saLog.Insert(0, new PVPLogListResponse.PVPBattleLog { win_roleid = (long)JJCBots[p.saRival][0], name1 = p.roleName, name2 = (string)JJCBots[p.saRival][1], create = nowMs() });
+                        p.saRival = -1;
+                    }
+                    send(session, new PVPQuitResponse());
+                    send(session, over);
                     handled = true;
                     break;
                 }
