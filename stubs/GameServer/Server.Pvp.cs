@@ -1,6 +1,7 @@
-// The arena, scarlet arenas and mine jobs' answers (area C, PVP): the arena's ladder against a small fixed set of opponents and the
-// mines' pits (guarded by monsters, or held by a fixed set of rivals), fought by the server (the client replays the
-// result), kept on the in-memory player.
+// The arena, scarlet arenas and mine jobs' answers (area C, PVP): the arena's ladder against a small fixed set of
+// opponents, the scarlet arenas' matches against the same rivals, and the mines' pits (guarded by monsters, or held by
+// those rivals); the arena's and the mines' fights are fought by the server (the client replays the result). All of it
+// kept on the in-memory player.
 using System;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
@@ -17,7 +18,8 @@ namespace GameServer
         public readonly List<int> jjcDefend = new List<int>();
         public readonly List<JJCBattleLog> jjcLog = new List<JJCBattleLog>();
         public long nextBattleId = 1;
-        // The mines: the pits held by the player (by pit id), the occupations today and the log of his mine fights.
+        // The mines: the pits held by the player (by pit id), the occupations today, the pits he took (no longer the
+        // rivals') and the log of his mine fights.
         public readonly Dictionary<int, Mine> mines = new Dictionary<int, Mine>();
         public int mineOccupations;
         public readonly HashSet<int> minesTaken = new HashSet<int>();
@@ -41,8 +43,8 @@ namespace GameServer
         };
         static readonly int[] JJCBotRanks = { 98, 95, 90 };
 
-        // The mine pits (mine_pit_conf): group, and level (its monster guard's level: mine_monster_conf -> mob_party ->
-        // mob_monster 7001 level 1, 7002 level 2).
+        // The mine pits (mine_pit_conf): their group, their level, and by level the monster guard and his level
+        // (mine_monster_conf -> mob_party -> mob_monster 7001 level 1, 7002 level 2).
         static readonly Dictionary<int, int> PitGroups = new Dictionary<int, int>
         {
             { 101, 1 }, { 102, 1 }, { 103, 1 }, { 201, 2 }, { 202, 2 }, { 203, 2 }, { 1101, 11 }, { 1102, 11 }, { 1103, 11 }, { 1201, 12 }, { 1202, 12 }, { 1203, 12 },
