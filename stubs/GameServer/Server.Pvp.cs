@@ -1,6 +1,7 @@
-// The arena, scarlet arenas and mine jobs' answers (area C, PVP): the arena's ladder against a small fixed set of opponents and the
-// mines' pits (guarded by monsters, or held by a fixed set of rivals), fought by the server (the client replays the
-// result), kept on the in-memory player.
+// The arena, scarlet arenas and mine jobs' answers (area C, PVP): the arena's ladder against a small fixed set of
+// opponents, the scarlet arenas' matches against the same rivals, and the mines' pits (guarded by monsters, or held by
+// those rivals); the arena's and the mines' fights are fought by the server (the client replays the result). All of it
+// kept on the in-memory player.
 using System;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
@@ -17,13 +18,14 @@ namespace GameServer
         public readonly List<int> jjcDefend = new List<int>();
         public readonly List<JJCBattleLog> jjcLog = new List<JJCBattleLog>();
         public long nextBattleId = 1;
-        // The mines: the pits held by the player (by pit id), the occupations today and the log of his mine fights.
+        // The mines: the pits held by the player (by pit id), the occupations today, the pits he took (no longer the
+        // rivals') and the log of his mine fights.
         public readonly Dictionary<int, Mine> mines = new Dictionary<int, Mine>();
         public int mineOccupations;
         public readonly HashSet<int> minesTaken = new HashSet<int>();
         public readonly List<MineBattleLog> mineLog = new List<MineBattleLog>();
         // The scarlet arenas: score, level, entries today and the log of the matches.
-        public int saScore, saLv = 1, saCount;
+        public int saScore, saLv = 1, saCount, saRival = -1;
         public readonly List<PVPLogListResponse.PVPBattleLog> saLog = new List<PVPLogListResponse.PVPBattleLog>();
     }
 
@@ -41,8 +43,8 @@ namespace GameServer
         };
         static readonly int[] JJCBotRanks = { 98, 95, 90 };
 
-        // The mine pits (mine_pit_conf): group, and level (its monster guard's level: mine_monster_conf -> mob_party ->
-        // mob_monster 7001 level 1, 7002 level 2).
+        // The mine pits (mine_pit_conf): their group, their level, and by level the monster guard and his level
+        // (mine_monster_conf -> mob_party -> mob_monster 7001 level 1, 7002 level 2).
         static readonly Dictionary<int, int> PitGroups = new Dictionary<int, int>
         {
             { 101, 1 }, { 102, 1 }, { 103, 1 }, { 201, 2 }, { 202, 2 }, { 203, 2 }, { 1101, 11 }, { 1102, 11 }, { 1103, 11 }, { 1201, 12 }, { 1202, 12 }, { 1203, 12 },
@@ -55,8 +57,8 @@ namespace GameServer
         // Pits held by the arena's rivals (JJCBots): pit, rival, and how long ago (minutes) he took it (an hour keeps it safe).
         static readonly int[][] RivalPits = { new[] { 102, 2, 120 }, new[] { 202, 1, 0 } };
 
-        // The scarlet arenas' season runs from yesterday for a week, all day (0-23 h), five entries a day.
-        const int SAEntries = 5;
+        // The scarlet arenas' season runs from yesterday for a week, all day (0-23 h), two entries a day.
+        const int SAEntries = 2;
 
         partial void handlePvp(Session session, UGHeader id, byte[] body, ref bool handled)
         {
@@ -124,11 +126,35 @@ namespace GameServer
                 {
                     // The match: the next of the arena's rivals, with his heroes.
                     object[] bot;
-                    lock (players) bot = JJCBots[p.saCount % JJCBots.Length];
+                    lock (players) bot = JJCBots[p.saRival = p.saCount % JJCBots.Length];
                     send(session, new PVPMatchResponse());
                     PPNotify match = new PPNotify { status = 0, roleid = (long)bot[0], rolename = (string)bot[1], headpic = 40901, score = 100 * (int)bot[2] };
                     match.heroId.AddRange((int[])bot[3]);
                     send(session, match);
+                    handled = true;
+                    break;
+                }
+                case UGHeader.PVP_REMOVE_HERO:
+                    // The hanging of heroes: the rival hangs none.
+                    send(session, new PVPRemoveResponse());
+                    send(session, new PPRemoveNotify());
+                    handled = true;
+                    break;
+                case UGHeader.PVP_QUIT:
+                {
+                    // Giving up the match loses it: an entry used, ten points off the score, the rival's win in the log.
+                    PPOverNotify over;
+                    lock (players)
+                    {
+                        p.saCount++;
+                        p.saScore = Math.Max(0, p.saScore - 10);
+                        over = new PPOverNotify { result = 1, lv = p.saLv, score = p.saScore };
+                        if (p.saRival >= 0)
+                            p.saLog.Insert(0, new PVPLogListResponse.PVPBattleLog { win_roleid = (long)JJCBots[p.saRival][0], name1 = p.roleName, name2 = (string)JJCBots[p.saRival][1], create = nowMs() });
+                        p.saRival = -1;
+                    }
+                    send(session, new PVPQuitResponse());
+                    send(session, over);
                     handled = true;
                     break;
                 }
