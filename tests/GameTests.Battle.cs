@@ -104,9 +104,6 @@ namespace Tests
             BattleClockKept clock = new BattleClockKept();
             Answer(man, 0, new GetServerTimeResponse { time = BattleMillis(BattleNow) });
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
-            // Heroes other tests left in the roster that the shipped config doesn't know (the team screen can't list them) go.
-            foreach (Hero left in Util.KAStorage.getArmyList().Where(h => ConfMan.ins.MobConf.getMobHeroInfo(h.hero_id) == null))
-                Util.KAStorage.removeArmyInfo(left.hero_id);
             PlayerHeroNotify heroes = new PlayerHeroNotify();
             heroes.hero.Add(new Hero { hero_id = 40901, lv = level, qua = 2, star = 1, skills = { new Skill { sid = 1, lv = 1 } } });
             Answer(man, 0, heroes);
@@ -136,13 +133,6 @@ namespace Tests
             at.gameObject.SendMessage("OnClick", UnityEngine.SendMessageOptions.DontRequireReceiver);
         }
 
-        // A team with room left while the roster holds more heroes (other tests' heroes) asks to go on: the player goes on.
-        static void BattleConfirmPrompts()
-        {
-            foreach (NGUIExtraNoticePrompt prompt in Util.NGUIExtraMan.UINotice.GetComponentsInChildren<NGUIExtraNoticePrompt>())
-                BattleTap(prompt.btnOk);
-        }
-
         static void BattleWait(float seconds)
         {
             for (float t = 0; t < seconds; t += 0.05f)
@@ -166,11 +156,10 @@ namespace Tests
             BattleWait(0.1f);
             BattleTap(enter.btnBattle);
             BattleTap(MobileFormation.Get().btnBattle);
-            BattleConfirmPrompts();
             Assert.Equal(10101, BattleSent<DungeonBattleStartRequest>(UGHeader.DUNGEON_BATTLESTART).dunId);
             man.OuputMessageDeque.Clear();
             Answer(man, 0, new DungeonBattleStartResponse { dunId = 10101 });
-            StepUntil(() => man.OuputMessageDeque.Count > 0, 3000);
+            StepUntil(() => man.OuputMessageDeque.Count > 0 && man.OuputMessageDeque.Last.Value.minorId == (int)UGHeader.DUNGEON_BATTLEFINISH, 3000);
             DungeonBattleFinishRequest finish = BattleSent<DungeonBattleFinishRequest>(UGHeader.DUNGEON_BATTLEFINISH);
             Assert.Equal((10101, 3), (finish.dunId, finish.star));
             Answer(man, 0, new DungeonBattleFinishResponse { dunId = 10101, star = 3 });
@@ -482,8 +471,7 @@ namespace Tests
                 BattleWait(0.1f);
                 BattleTap(team.transform.Find("gridHeroList/hero_40901"));
                 BattleTap(team.btnBattle);
-                BattleConfirmPrompts();
-                FriendBattleRequest fight = BattleSent<FriendBattleRequest>(UGHeader.FRIEND_BATTLE);
+                    FriendBattleRequest fight = BattleSent<FriendBattleRequest>(UGHeader.FRIEND_BATTLE);
                 Assert.Equal((20003L, 40901), (fight.roleid, fight.team.unit.Single().hero.hero_id));
                 man.OuputMessageDeque.Clear();
 
