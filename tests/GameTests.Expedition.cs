@@ -41,6 +41,9 @@ namespace Tests
         {
             using BattleClockKept clock = BattleScreens(40);
             MessageMan man = Util.KAMain.GameMessageMan;
+            // Two days before the others' clock: the state's time stamp (KAActivityDun asks once a day) doesn't keep a
+            // later test's request back.
+            Answer(man, 0, new GetServerTimeResponse { time = BattleMillis(BattleNow.AddDays(-2)) });
             MobileActivityDun activity = MobileActivityDun.Show(ActivityDunType.EXPEDITION);
             try
             {
