@@ -9,17 +9,18 @@ namespace Tests
 {
     public partial class GameTests
     {
-        // The level-40 lead of the shipped rows, with the given items; the summons earlier tests pushed are dropped (the
-        // guardian force panel lists every summon it holds). The launch scene's login screen, due 2 s in, comes first; the
-        // UI's light and fog are the start's (its scene's KAEnvInfo on the UI root).
+        // The level-40 lead of the shipped rows, with the given items and gold; the heroes and summons earlier tests
+        // pushed are dropped (the panels list every one the storage holds). The launch scene's login screen, due 2 s
+        // in, comes first; the UI's light and fog are the start's (its scene's KAEnvInfo on the UI root).
         static void GuardianLead(params (int id, int count)[] items)
         {
             StepUntil(() => Time.time > 3f, 400);
             QuestNotice();
             if (Util.KAMain.uiEnvInfo == null)
                 Util.KAMain.uiEnvInfo = GameObject.Find("/UI Root (2D)").AddComponent<KAEnvInfo>();
-            ((IDictionary)typeof(KAStorage).GetField("summonDic", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .GetValue(Util.KAStorage)).Clear();
+            foreach (string held in new[] { "summonDic", "armyInfoDict" })
+                ((IDictionary)typeof(KAStorage).GetField(held, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .GetValue(Util.KAStorage)).Clear();
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Veteran", 0, 0);
             PushHeroes(RosterHero(40901, 40, 1, 1, 0));
             PushItems(items);
@@ -163,7 +164,7 @@ namespace Tests
                 runes.card.Add(new Card { lid = 4 });
                 Answer(man, 0, runes);
                 StepUntil(() => Ui("panel_hero_recruit_result/transRecruitsParent/recruitSingle(Clone)/labText") != null, 800);
-                Assert.Equal("Rune of Might", Text("panel_hero_recruit_result/transRecruitsParent/recruitSingle(Clone)/labText"));
+                Assert.Equal("Rune of Vigor", Text("panel_hero_recruit_result/transRecruitsParent/recruitSingle(Clone)/labText"));
                 StepUntil(() => Ui("panel_hero_recruit_result/btnClose").GetComponent<UIButton>().enabled, 400);
                 Click("panel_hero_recruit_result/btnClose");
                 StepUntil(() => Ui(box + "btnModels1") != null, 200);

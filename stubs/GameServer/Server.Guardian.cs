@@ -11,8 +11,9 @@ namespace GameServer
     {
         /// <summary>The guardian forces recruited, by summon id.</summary>
         public readonly Dictionary<int, Summon> summons = new Dictionary<int, Summon>();
-        /// <summary>The runes got so far (their ids count on from 1); the rune box draws take the loot rows in turn.</summary>
-        public readonly List<Rune> runes = new List<Rune>();
+        /// <summary>The rune box openings so far: they take the loot rows in turn, and their runes (in runes, Server.Heroes.cs)
+        /// count their ids on from 8001.</summary>
+        public int runeDraws;
     }
 
     public sealed partial class Server
@@ -182,9 +183,9 @@ namespace GameServer
                 }
                 for (int i = 0; i < req.count; i++)
                 {
-                    int[] loot = RuneBoxLoot[p.runes.Count % RuneBoxLoot.Length];
-                    Rune rune = new Rune { id = p.runes.Count + 1, lv = 1, item_id = loot[1] };
-                    p.runes.Add(rune);
+                    int[] loot = RuneBoxLoot[p.runeDraws % RuneBoxLoot.Length];
+                    Rune rune = new Rune { id = 8001 + p.runeDraws++, lv = 1, item_id = loot[1] };
+                    p.runes[rune.id] = rune;
                     got.rune.Add(rune);
                     answer.card.Add(new Card { lid = loot[0] });
                 }
