@@ -65,7 +65,7 @@ public class GFSkillPanel : GFBasePanel
             // upgrade requests.
             if (summon.skills == null || summon.skills.Count == 0)
             {
-                armySkillItem.setup(summon, skillRes, skillInfo, i);
+                armySkillItem.setup(summon, skillRes, skillInfo, i, skillOwnerType: (int)ArmySkillType.Summon);
             }
             else
             {
@@ -81,7 +81,7 @@ public class GFSkillPanel : GFBasePanel
                     }
                 }
 
-                armySkillItem.setup(summon, skillRes, skillInfo, i, curSkill, skillLvUpBtnClickCall);
+                armySkillItem.setup(summon, skillRes, skillInfo, i, curSkill, skillLvUpBtnClickCall, skillOwnerType: (int)ArmySkillType.Summon);
             }
         }
     }
