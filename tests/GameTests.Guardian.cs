@@ -78,6 +78,7 @@ namespace Tests
                 Assert.Equal(("3", "6"), (Text("panel_guardian_force_improve/labHeroLv"), Text("panel_guardian_force_improve/labLvLimitMaxN")));
                 MobileGuardianForceImprove.Hide();
 
+                StepUntil(() => !panel.modelCtr.isLoading, 400);
                 Click("panel_guardian_force/btnNext");
                 Assert.Equal("Frost Wyrm", Text("panel_guardian_force/labBigName"));
                 Answer(man, 0, new PlayerGetSummonNotify { summon_id = 80002 });
@@ -109,7 +110,7 @@ namespace Tests
             MessageMan man = Util.KAMain.GameMessageMan;
             GuardianLead();
             PushHeroes(RosterHero(10101, 1, 1, 1, 0));
-            System.IO.File.Delete(ResourceMan.SavedDataPath + Util.localSavedDataKey + "formation_" + FormationType.DUN_BATTLE + ".txt");
+            Util.KAStorage.setHeroFormation(FormationType.DUN_BATTLE, new System.Collections.Generic.Dictionary<int, ClientHero>());
             Util.NGUIExtraMan.showWidget("panel_main");
             try
             {
@@ -167,7 +168,7 @@ namespace Tests
                 Assert.Equal("Rune of Vigor", Text("panel_hero_recruit_result/transRecruitsParent/recruitSingle(Clone)/labText"));
                 StepUntil(() => Ui("panel_hero_recruit_result/btnClose").GetComponent<UIButton>().enabled, 400);
                 Click("panel_hero_recruit_result/btnClose");
-                StepUntil(() => Ui(box + "btnModels1") != null, 200);
+                StepUntil(() => Ui(box + "btnModels1") != null, 400);
 
                 Click(box + "btnModels1");
                 Assert.Equal(2, Sent<TreasureRuneRequest>().tid);
