@@ -15,6 +15,12 @@ namespace Tests
         static void GuardianLead(params (int id, int count)[] items)
         {
             StepUntil(() => Time.time > 3f, 400);
+            // Panels an earlier test left open would be reused by their Show() instead of opening anew.
+            MobileFormation.Hide();
+            MobileHeroRecruitResult.Hide();
+            MobileActivityMainPanel.Hide();
+            MobileGuardianForce.Hide();
+            StepUntil(() => !MobileFormation.IsShowing() && !MobileHeroRecruitResult.IsShowing() && !MobileActivityMainPanel.IsShowing(), 100);
             QuestNotice();
             if (Util.KAMain.uiEnvInfo == null)
                 Util.KAMain.uiEnvInfo = GameObject.Find("/UI Root (2D)").AddComponent<KAEnvInfo>();
