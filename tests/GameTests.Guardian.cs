@@ -15,7 +15,9 @@ namespace Tests
         static void GuardianLead(params (int id, int count)[] items)
         {
             StepUntil(() => Time.time > 3f, 400);
-            // Panels an earlier test left open would be reused by their Show() instead of opening anew.
+            // A click handler that threw in an earlier test leaves UIButton.current set, and every later button ignores
+            // its clicks; panels an earlier test left open would be reused by their Show() instead of opening anew.
+            UIButton.current = null;
             MobileFormation.Hide();
             MobileHeroRecruitResult.Hide();
             MobileActivityMainPanel.Hide();
@@ -94,7 +96,7 @@ namespace Tests
                 man.OuputMessageDeque.Clear();
                 Click("panel_guardian_force/infoPanels1/btnEnhance");
                 Assert.Empty(man.OuputMessageDeque);
-                Assert.Equal("item be used to improve guardian force is not enough!", Text("panel_notice/anchor_center/panel_notice_board/panel/lab_text"));
+                Assert.Contains("item be used to improve guardian force is not enough!", Ui("panel_notice").GetComponentsInChildren<UILabel>().Select(l => l.text));
             }
             finally
             {
@@ -117,7 +119,7 @@ namespace Tests
             GuardianLead();
             PushHeroes(RosterHero(10101, 1, 1, 1, 0));
             Util.KAStorage.setHeroFormation(FormationType.DUN_BATTLE, new System.Collections.Generic.Dictionary<int, ClientHero>());
-            Util.NGUIExtraMan.showWidget("panel_main");
+            NGUIExtraWidget city = Util.NGUIExtraMan.showWidget("panel_main");
             try
             {
                 StepUntil(() => Ui("panel_main/panel_function/menu/btn_formation") != null, 100);
@@ -139,7 +141,7 @@ namespace Tests
             finally
             {
                 MobileFormation.Hide();
-                Util.NGUIExtraMan.destroyWidget("panel_main");
+                Util.NGUIExtraMan.destroyWidget(city);
                 StepUntil(() => Ui("panel_army_formation") == null && Ui("panel_main") == null, 100);
                 man.OuputMessageDeque.Clear();
             }
