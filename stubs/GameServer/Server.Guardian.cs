@@ -3,6 +3,7 @@
 // guardian_force_stage, guardian_force_stage_up_cost).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using com.tortemex.game.protocol.game;
 
 namespace GameServer
@@ -11,8 +12,7 @@ namespace GameServer
     {
         /// <summary>The guardian forces recruited, by summon id.</summary>
         public readonly Dictionary<int, Summon> summons = new Dictionary<int, Summon>();
-        /// <summary>The rune box openings so far: they take the loot rows in turn, and their runes (in runes, Server.Heroes.cs)
-        /// count their ids on from 8001.</summary>
+        /// <summary>The rune box draws so far (they take the loot rows in turn; the runes join Server.Heroes.cs's runes).</summary>
         public int runeDraws;
     }
 
@@ -183,8 +183,8 @@ namespace GameServer
                 }
                 for (int i = 0; i < req.count; i++)
                 {
-                    int[] loot = RuneBoxLoot[p.runeDraws % RuneBoxLoot.Length];
-                    Rune rune = new Rune { id = 8001 + p.runeDraws++, lv = 1, item_id = loot[1] };
+                    int[] loot = RuneBoxLoot[p.runeDraws++ % RuneBoxLoot.Length];
+                    Rune rune = new Rune { id = p.runes.Keys.DefaultIfEmpty(0).Max() + 1, lv = 1, item_id = loot[1] };
                     p.runes[rune.id] = rune;
                     got.rune.Add(rune);
                     answer.card.Add(new Card { lid = loot[0] });
