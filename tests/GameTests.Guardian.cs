@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Linq;
 using com.tortemex.game.protocol.game;
 using UnityEngine;
@@ -9,26 +8,16 @@ namespace Tests
 {
     public partial class GameTests
     {
-        // The level-40 lead of the shipped rows, with the given items and gold; the heroes and summons earlier tests
-        // pushed are dropped (the panels list every one the storage holds). The launch scene's login screen, due 2 s
-        // in, comes first; the UI's light and fog are the start's (its scene's KAEnvInfo on the UI root).
+        // The level-40 lead of the shipped rows, with the given items and gold. The launch scene's login screen, due 2 s
+        // in, comes first; the UI's light and fog are the start's (its scene's KAEnvInfo on the UI root). A click
+        // handler that threw in an earlier test leaves the static UIButton.current set, and every button ignores clicks.
         static void GuardianLead(params (int id, int count)[] items)
         {
-            StepUntil(() => Time.time > 3f, 400);
-            // A click handler that threw in an earlier test leaves UIButton.current set, and every later button ignores
-            // its clicks; panels an earlier test left open would be reused by their Show() instead of opening anew.
+            StepUntil(() => Ui("panel_login") != null, 400);
             UIButton.current = null;
-            MobileFormation.Hide();
-            MobileHeroRecruitResult.Hide();
-            MobileActivityMainPanel.Hide();
-            MobileGuardianForce.Hide();
-            StepUntil(() => !MobileFormation.IsShowing() && !MobileHeroRecruitResult.IsShowing() && !MobileActivityMainPanel.IsShowing(), 100);
             QuestNotice();
             if (Util.KAMain.uiEnvInfo == null)
                 Util.KAMain.uiEnvInfo = GameObject.Find("/UI Root (2D)").AddComponent<KAEnvInfo>();
-            foreach (string held in new[] { "summonDic", "armyInfoDict" })
-                ((IDictionary)typeof(KAStorage).GetField(held, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .GetValue(Util.KAStorage)).Clear();
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Veteran", 0, 0);
             PushHeroes(RosterHero(40901, 40, 1, 1, 0));
             PushItems(items);
