@@ -459,6 +459,68 @@ namespace Tests
             }
         }
 
+        // Job 35 (union dungeon battle): with the campaign's Forest Gate passed, the dungeon panel's Enter opens the stage in
+        // play, which asks for its state; its battle button asks again and opens the team screen, whose battle button asks
+        // the server to start the stage; the start answer loads the battle, which the frame loop fights through the stage's
+        // parties from the one in play (the second, down to 50 HP); the finish request reports the stage, and its answer
+        // brings up the union dungeon's result with the team's damage.
+        [Fact]
+        public void UnionDungeonBattleIsFoughtToItsResult()
+        {
+            using BattleClockKept clock = BattleScreens(40);
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Util.SetBattleRandom(7);
+            Answer(man, 0, new PlayerEnterUnionNotify { uid = 502 });
+            Answer(man, 0, new UnionInfoResponse { unionInfo = new UnionInfo { uid = 502, name = "Ravens", lv = 2 }, member = new UnionMember { n_roleid = 9001, role = 3 } });
+            DungeonPassNotify passed = new DungeonPassNotify();
+            passed.rates.Add(new DungeonPassNotify.Rate { dungeon_code = 10101, level = 1, pass = 1 });
+            Answer(man, 0, passed);
+            UnionDungeonInfoResponse stage = new UnionDungeonInfoResponse { pid = 9022 };
+            stage.monster.Add(new Monster { id = 90221, hp = 50 });
+            man.OuputMessageDeque.Clear();
+            MobileUnionDun dun = MobileUnionDun.Show();
+            try
+            {
+                StepUntil(() => man.OuputMessageDeque.Count > 0, 10);
+                UnionDungeonChapterResponse chapters = new UnionDungeonChapterResponse();
+                chapters.chapter.Add(new UnionDungeonChapterResponse.Chapter { cid = 9, open = Util.KAMain.serverTime - 24 * 3600 * 1000L, count = 1 });
+                Answer(man, 0, chapters);
+                UnionDungeonDetailResponse detail = new UnionDungeonDetailResponse();
+                detail.dungeon.Add(new UnionDungeonInfo { dun_id = 901, pass = 1 });
+                detail.dungeon.Add(new UnionDungeonInfo { dun_id = 902, pid = 9022, monster = { new Monster { id = 90221, hp = 50 } } });
+                Answer(man, 0, detail);
+                SocialClick(dun.btnEnter);
+                MobileUnionDunEnter enter = MobileUnionDunEnter.INS;
+                Answer(man, 0, stage);
+                BattleTap(enter.btnBattle);
+                Answer(man, 0, stage);
+                Assert.Equal(902, SocialSent<UnionDungeonReadyRequest>(man).dun_id);
+                BattleTap(MobileFormation.Get().btnBattle);
+                UnionDungeonStartRequest start = BattleSent<UnionDungeonStartRequest>(UGHeader.UNION_DUNGEON_BATTLE_START);
+                Assert.Equal((502L, 902), (start.uid, start.dun_id));
+                man.OuputMessageDeque.Clear();
+                Answer(man, 0, new UnionDungeonStartResponse { uid = 502, dun_id = 902 });
+                StepUntil(() => man.OuputMessageDeque.Count > 0 && man.OuputMessageDeque.Last.Value.minorId == (int)UGHeader.UNION_DUNGEON_BATTLE_FINISH, 3000);
+                UnionDungeonFinishRequest finish = BattleSent<UnionDungeonFinishRequest>(UGHeader.UNION_DUNGEON_BATTLE_FINISH);
+                Assert.Equal(902, finish.dun_id);
+                Answer(man, 0, new UnionDungeonFinishResponse());
+                StepUntil(() => MobileTeamDungeonResultPanel.IsShowing(), 1000);
+                MobileTeamDungeonResultPanel result = MobileTeamDungeonResultPanel.Get();
+                StepUntil(() => result.ButtonList[0].activeSelf, 1000);
+                Assert.Equal(Singleton<I18n>.ins._("TeamDamage") + ": " + finish.data.total_damage0, result.mDamageUILabel.text);
+                BattleTap(result.ButtonList[0].GetComponent<UIButton>());
+                StepUntil(() => Util.BattleScene == null && !MobileTeamDungeonResultPanel.IsShowing(), 1000);
+            }
+            finally
+            {
+                MobileUnionDunEnter.Hide();
+                MobileUnionDun.Hide();
+                Answer(man, 0, new PlayerKickUnionNotify());
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
         // Job 36 (chat lines and the player card): the chat window's list (MobileInputManager) shows a line with the
         // sender's name up to the '_' (the hero's own as "myself") and an emoticon code (e0xx) as a gap in the text with
         // the code in the icon line above it; tapping another player's line asks the server for his card (2205); one's own

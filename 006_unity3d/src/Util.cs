@@ -1616,7 +1616,10 @@ public static class Util
 		BattleSceneData data = new BattleSceneData();
 		data.fightReason = BATTLEREASON.UNIONDUNGEON;
 		data.unionDunInfo = info;
-		SetBattleGround(data);
+		// The stage's own scene (its row's resourceID), else the ground other battles take.
+		data.sceneResourceInfo = ConfMan.ins.SceneConf.getSceneResourceInfo(info.unionDunInfo.resourceID);
+		if (data.sceneResourceInfo == null)
+			SetBattleGround(data);
 		data.SelfTeamFormationHeros = CopyFormation(pendingUnionSelf);
 		data.EnemyTeamFormationHeros = CopyFormation(pendingUnionEnemy);
 		SceneMan.changeTo(SceneMan.SceneType.Fight, data);
