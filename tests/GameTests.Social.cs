@@ -467,6 +467,7 @@ namespace Tests
         [Fact]
         public void UnionDungeonBattleIsFoughtToItsResult()
         {
+            ClearRoster();
             using BattleClockKept clock = BattleScreens(40);
             CopyShippedModels();
             MessageMan man = Util.KAMain.GameMessageMan;
@@ -501,7 +502,12 @@ namespace Tests
                 Assert.Equal((502L, 902), (start.uid, start.dun_id));
                 man.OuputMessageDeque.Clear();
                 Answer(man, 0, new UnionDungeonStartResponse { uid = 502, dun_id = 902 });
-                StepUntil(() => man.OuputMessageDeque.Count > 0 && man.OuputMessageDeque.Last.Value.minorId == (int)UGHeader.UNION_DUNGEON_BATTLE_FINISH, 3000);
+                // The stage's parties are fought over up to two minutes of battle time (a keep-alive tick goes out meanwhile).
+                for (int frame = 0; frame < 2400 && man.OuputMessageDeque.Last?.Value.minorId != (int)UGHeader.UNION_DUNGEON_BATTLE_FINISH; frame++)
+                {
+                    Host.Step(0.05f);
+                    System.Threading.Thread.Sleep(2);
+                }
                 UnionDungeonFinishRequest finish = BattleSent<UnionDungeonFinishRequest>(UGHeader.UNION_DUNGEON_BATTLE_FINISH);
                 Assert.Equal(902, finish.dun_id);
                 Answer(man, 0, new UnionDungeonFinishResponse());
