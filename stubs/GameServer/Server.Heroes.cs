@@ -41,7 +41,8 @@ namespace GameServer
         };
         static readonly int[] StartGoods = { 1, 2, 3 }, RefreshCost = { 10, 20 };
         // item_base rows: sale prices (basePrice), and what a used item gives (stype 6: stamina, stype 5: its value in gold).
-        static readonly Dictionary<int, int> ItemPrice = new Dictionary<int, int> { { 61001, 10 }, { 61002, 50 }, { 61003, 20 }, { 61004, 100 }, { 61005, 500 } };
+        static readonly Dictionary<int, int> ItemPrice = new Dictionary<int, int> { { 61001, 10 }, { 61002, 50 }, { 61003, 20 }, { 61004, 100 }, { 61005, 500 },
+            { 62101, 100 }, { 62102, 100 }, { 64101, 100 }, { 64102, 300 }, { 66001, 100 }, { 66002, 100 }, { 66003, 100 }, { 66004, 100 }, { 66005, 100 }, { 66006, 100 }, { 66007, 100 } };
         // Exp potions' exp (item_base baseValue); a level takes 100 exp a level (mob_levelup), up to the lead's level.
         static readonly Dictionary<int, int> PotionExp = new Dictionary<int, int> { { 61001, 20 }, { 61002, 50 } };
         // hero_recruit_item rows: a draw's item (a hero card, or a count of an item); hero_recruit rows: one draw's price.
