@@ -274,11 +274,11 @@ namespace Tests
             {
                 OpenArmy("hero_0");
                 Click("panel_army/btnTalent");
-                for (int i = 0; i < 50; i++)
-                    Host.Step(0.02f); // the panel sets up its talents and scrolls once its selection effect has loaded
+                StepUntil(() => false, 300); // the panel lists its scrolls once its selection effect has loaded (a file read, in real time)
                 Assert.Equal("Toughness LV.0", Text("panel_hero_talent/labCurTalentNameLv"));
-                Click("panel_hero_talent/gridInvs/item");
-                Click("panel_hero_talent/gridInvs/item");
+                GameObject scroll = Ui("panel_hero_talent/gridInvs").GetComponent<UIGrid>().GetChildList().Single().gameObject;
+                Tap(scroll);
+                Tap(scroll);
                 Click("panel_hero_talent/btnStrength");
                 UpTalentRequest up = Sent<UpTalentRequest>();
                 Assert.Equal((40901, 8101, 1, 0, 64101, 2), (up.hero_id, up.tal_id, up.tal_idx, up.type, up.items.Single().id, up.items.Single().count));
