@@ -264,6 +264,7 @@ namespace Tests
         public void TalentPanelStrengthensWithScrolls()
         {
             LoadShippedConf();
+            CopyShippedModels();
             MessageMan man = Util.KAMain.GameMessageMan;
             ClearRoster();
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
@@ -274,7 +275,7 @@ namespace Tests
             {
                 OpenArmy("hero_0");
                 Click("panel_army/btnTalent");
-                StepUntil(() => false, 300); // the panel lists its scrolls once its selection effect has loaded (a file read, in real time)
+                StepUntil(() => Ui("panel_hero_talent/gridInvs").GetComponent<UIGrid>().GetChildList().Any(t => t.GetComponent<NGUIExtraIconButton2>().UserData != null));
                 Assert.Equal("Toughness LV.0", Text("panel_hero_talent/labCurTalentNameLv"));
                 GameObject scroll = Ui("panel_hero_talent/gridInvs").GetComponent<UIGrid>().GetChildList().Single().gameObject;
                 Tap(scroll);
