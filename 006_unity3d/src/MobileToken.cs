@@ -22,7 +22,7 @@ public class MobileToken : NGUIExtraPanel<MobileToken>
     public static MobileToken Show()
 	{
 
-		return CreateShow (true, "panel_token");
+		return CreateShow (true, "panel_token", null, false, true);
 	}
 
     public void showOrHide(bool show)

@@ -24,6 +24,11 @@ namespace GameServer
         public int signCount, signFlag;
         public long lastSign;
         public readonly HashSet<string> redeemedCodes = new HashSet<string>();
+        // The limited-time task given (0 none) and when; the next one given is the one after it in LimitTasks.
+        public int limitTask, limitTasksGiven;
+        public long limitAccepted;
+        // A campaign battle fought since the last check (a task is offered on coming back from one).
+        public bool limitFought;
     }
 
     public sealed partial class Server
@@ -36,6 +41,15 @@ namespace GameServer
         static readonly int[] MainLine = { 10001, 10002, 10003, 10004 };
         // The daily tasks' scores (the dailyquest rows').
         static readonly Dictionary<int, int> DailyScores = new Dictionary<int, int> { { 31, 30 }, { 32, 40 } };
+        // The limited-time tasks given in turn (limittimequest rows: 1 limit fight, 2 monster hunter, 3 bounty hunter), what
+        // the task info answers (the fight's rival, the kills made) and the items each claim gives (the rows' bonus1 at
+        // that count, the rival being the weaker).
+        static readonly int[] LimitTasks = { 1, 2, 3 };
+        static readonly Dictionary<int, int> LimitKills = new Dictionary<int, int> { { 1, 0 }, { 2, 25 }, { 3, 3 } };
+        static readonly Dictionary<int, KeyValuePair<int, int>> LimitRewards = new Dictionary<int, KeyValuePair<int, int>>
+        {
+            { 1, new KeyValuePair<int, int>(61001, 5) }, { 2, new KeyValuePair<int, int>(61003, 2) }, { 3, new KeyValuePair<int, int>(61004, 3) }
+        };
 
         // On entering the game: the player's quests (accepted, then offered), achievements, sign-in days, 7-day rewards
         // taken, login days and salary cards (none), as the client keeps them from these pushes only.
@@ -70,6 +84,8 @@ namespace GameServer
         partial void handleQuests(Session session, UGHeader id, byte[] body, ref bool handled)
         {
             Player p = session.player;
+            if (p != null && id == UGHeader.DUNGEON_BATTLEFINISH)
+                lock (players) p.limitFought = true;
             if (p == null || handled) return;
             handled = true;
             switch (id)
@@ -171,6 +187,56 @@ namespace GameServer
                         send(session, new RedeemCodeUseResponse { reward = RedeemReward });
                     else
                         sendError(session, id, ErrorCodeUsed);
+                    break;
+                case UGHeader.TASK_LIMIT_CHECK:
+                    // A role from level 13 asks whenever the city's main menu shows: the task it holds, else, on coming
+                    // back from a campaign battle, the next one, accepted now.
+                    TaskLimitedNotify limited;
+                    lock (players)
+                    {
+                        if (p.limitTask == 0 && p.limitFought)
+                        {
+                            p.limitTask = LimitTasks[p.limitTasksGiven++ % LimitTasks.Length];
+                            p.limitAccepted = nowMs();
+                        }
+                        p.limitFought = false;
+                        limited = new TaskLimitedNotify { taskLimit = new TaskLimit { tid = p.limitTask, accept = p.limitAccepted, lv = p.level } };
+                    }
+                    send(session, new TaskLimitCheckResponse());
+                    send(session, limited);
+                    break;
+                case UGHeader.TASK_LIMIT_INFO:
+                    TaskLimitResponse info = new TaskLimitResponse();
+                    lock (players)
+                    {
+                        info.tid = p.limitTask;
+                        info.proc = p.limitTask == 0 ? 0 : LimitKills[p.limitTask];
+                        if (p.limitTask == 1)
+                        {
+                            info.name = "Rowan";
+                            info.combat = 1;
+                            info.hero_id = p.leader;
+                        }
+                    }
+                    send(session, info);
+                    break;
+                case UGHeader.TASK_LIMIT_REWARD:
+                    PlayerItemNotify got = new PlayerItemNotify();
+                    lock (players)
+                    {
+                        KeyValuePair<int, int> reward;
+                        if (LimitRewards.TryGetValue(p.limitTask, out reward))
+                        {
+                            int held;
+                            p.items.TryGetValue(reward.Key, out held);
+                            p.items[reward.Key] = held + reward.Value;
+                            got.items.Add(new Item { id = reward.Key, count = held + reward.Value });
+                        }
+                        p.limitTask = 0;
+                    }
+                    if (got.items.Count > 0)
+                        send(session, got);
+                    send(session, new TaskLimitRewardResponse());
                     break;
                 default:
                     handled = false;
