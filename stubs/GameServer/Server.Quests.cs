@@ -29,6 +29,8 @@ namespace GameServer
         public long limitAccepted;
         // A campaign battle fought since the last check (a task is offered on coming back from one).
         public bool limitFought;
+        // The heroes whose recruiting the game's broadcast has told.
+        public readonly HashSet<int> heroesBroadcast = new HashSet<int>();
     }
 
     public sealed partial class Server
@@ -86,6 +88,8 @@ namespace GameServer
             Player p = session.player;
             if (p != null && id == UGHeader.DUNGEON_BATTLEFINISH)
                 lock (players) p.limitFought = true;
+            if (p != null && (id == UGHeader.LOTTERY_GOLD_FREE || id == UGHeader.LOTTERY_GOLD || id == UGHeader.LOTTERY_DIAMOND_FREE || id == UGHeader.LOTTERY_DIAMOND))
+                broadcastRecruits(session, p);
             if (p == null || handled) return;
             handled = true;
             switch (id)
@@ -242,6 +246,19 @@ namespace GameServer
                     handled = false;
                     break;
             }
+        }
+
+        // After a recruit draw, the game's broadcast (type 1: the player's name and the hero's id) of each hero newly
+        // recruited, as the ticker over the city shows it.
+        void broadcastRecruits(Session session, Player p)
+        {
+            List<GameBroadcastNotify> told = new List<GameBroadcastNotify>();
+            lock (players)
+                foreach (int hero in p.heroes.Keys)
+                    if (p.heroesBroadcast.Add(hero))
+                        told.Add(new GameBroadcastNotify { bty = 1, param = { p.roleName, hero.ToString() } });
+            foreach (GameBroadcastNotify notify in told)
+                send(session, notify);
         }
 
         // The HTTP addresses of the settings (IpConfigs.json) that the board, feedback and recharge screens fetch:
