@@ -273,29 +273,93 @@ namespace Tests
             }
         }
 
-        // Job 42 (limited-time quests): when the main menu shows, a leader from level 13 asks the server for a
-        // limited-time task; once the push has brought one, the client shows it instead of asking again.
+        // Job 42 (limited-time quests): when the main menu shows, a leader from level 13 (not 12) asks for a limited-time
+        // task; the push brings a monster hunt whose time is up, its button asks for the kills, and the hunt panel (from
+        // its view) shows them against the cap and claims the reward sets they earned (25 kills, 10 a set: 2).
         [Fact]
-        public void LimitedTimeTaskIsAskedForFromLevelThirteen()
+        public void LimitedTimeHuntIsAskedForShownAndClaimed()
         {
+            LoadShippedConf();
+            QuestNotice();
             MessageMan man = Util.KAMain.GameMessageMan;
-            KAActivity activity = Util.KAActivity;
-            Func<bool> asked = () => man.OuputMessageDeque.Any(p => p.minorId == (int)UGHeader.TASK_LIMIT_CHECK);
-            man.OuputMessageDeque.Clear();
-            QuestLeaderAt(12);
-            SignalSlot.ExcuteMainMenuVisibleCallBack(true);
-            Assert.False(asked());
-            QuestLeaderAt(13);
-            SignalSlot.ExcuteMainMenuVisibleCallBack(true);
-            Assert.True(asked());
-            Assert.True(activity.isNewLimitTask);
-            man.OuputMessageDeque.Clear();
-            Answer(man, 0, new TaskLimitedNotify { taskLimit = new TaskLimit { tid = 5, proc = 1, lv = 13 } });
-            Assert.Equal(5, activity.m_tlMessage.tid);
-            SignalSlot.ExcuteMainMenuVisibleCallBack(true);
-            Assert.False(asked());
-            Assert.False(activity.isNewLimitTask);
-            man.OuputMessageDeque.Clear();
+            NGUIExtraWidget main = QuestMainPanel();
+            ClearSent();
+            try
+            {
+                QuestLeaderAt(12);
+                SignalSlot.ExcuteMainMenuVisibleCallBack(true);
+                Assert.Empty(Sent<TaskLimitCheckRequest>(man));
+                QuestLeaderAt(13);
+                SignalSlot.ExcuteMainMenuVisibleCallBack(true);
+                Assert.Single(Sent<TaskLimitCheckRequest>(man));
+                Answer(man, 0, new TaskLimitedNotify { taskLimit = new TaskLimit { tid = 2, lv = 13, accept = Util.KAMain.serverTime - 61000 } });
+                Host.Step(0.01f);
+                Assert.True(MobileReceiveLimitTime.IsShowing());
+                Assert.NotEmpty(Sent<TaskLimitRequest>(man));
+                Answer(man, 0, new TaskLimitResponse { tid = 2, proc = 25 });
+                Host.Step(0.01f);
+                Assert.True(MobileLimitMonsterHunterpanel.IsShowing());
+                MobileLimitMonster hunt = UnityEngine.Object.FindObjectOfType<MobileLimitMonster>();
+                Assert.Equal("25/30", hunt.lab_KillCount.text);
+                QuestClick(hunt.but_Get);
+                Assert.Single(Sent<TaskLimitRewardRequest>(man));
+                Answer(man, 0, new TaskLimitRewardResponse());
+                Host.Step(0.01f);
+                Assert.False(MobileLimitMonsterHunterpanel.IsShowing());
+                Assert.Equal(0, Util.KAActivity.m_tlMessage.tid);
+                MObileNoticePromptItem prompt = UnityEngine.Object.FindObjectOfType<MObileNoticePromptItem>();
+                Assert.Equal("2", Assert.Single(prompt.gridItem.GetChildList()).GetComponent<NGUIExtraIconButton2>().txtLayers[0].lab.text);
+                UnityEngine.Object.DestroyImmediate(prompt.gameObject);
+            }
+            finally
+            {
+                MobileReceiveLimitTime.Hide();
+                QuestMainPanelClose(main);
+                ClearSent();
+            }
+        }
+
+        // Job 53 (broadcast ticker): the game's broadcast of a recruit (type 1: the player's name, the hero's id) scrolls
+        // over the city's main panel (from its view) in the shipped format with the hero's name; a type without a format
+        // row is dropped.
+        [Fact]
+        public void RecruitBroadcastScrollsOverTheCity()
+        {
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            NGUIExtraWidget main = QuestMainPanel();
+            try
+            {
+                Util.KANormal.systemBoardcastsStrs.Clear();
+                Answer(man, 0, new GameBroadcastNotify { bty = 99, param = { "Veteran", "1" } });
+                Assert.Empty(Util.KANormal.systemBoardcastsStrs);
+                Answer(man, 0, new GameBroadcastNotify { bty = 1, param = { "Veteran", "10101" } });
+                for (int i = 0; i < 31; i++)
+                    Host.Step(0.1f);
+                Assert.Equal("Veteran has recruited Brannoc!", main.GetComponentInChildren<MobileSystemBroadcast>().labSystemBroadcast.text);
+            }
+            finally
+            {
+                QuestMainPanelClose(main);
+            }
+        }
+
+        // The city's main panel as SceneMan opens it on entering a city (it opens the token bar itself), after the VIP
+        // push of entering the game (its badges read the VIP row).
+        static NGUIExtraWidget QuestMainPanel()
+        {
+            Answer(Util.KAMain.GameMessageMan, 0, new PlayerImprestNotify());
+            NGUIExtraWidget main = Util.NGUIExtraMan.showWidget("panel_main");
+            Host.Step(1.5f);
+            return main;
+        }
+
+        static void QuestMainPanelClose(NGUIExtraWidget main)
+        {
+            Util.NGUIExtraMan.destroyWidget(main);
+            MobileToken.Hide();
+            Util.KAMain.mobileMainPanel = null;
+            Host.Step(0.5f);
         }
 
         // Job 43 (achievements): the achievement push keeps the server's progress, but the client counts the hero roster
