@@ -31,6 +31,8 @@ namespace GameServer
         public bool limitFought;
         // The heroes whose recruiting the game's broadcast has told.
         public readonly HashSet<int> heroesBroadcast = new HashSet<int>();
+        // The operation activities' rewards taken, by activity id and reward id.
+        public readonly HashSet<KeyValuePair<int, int>> opactDrawn = new HashSet<KeyValuePair<int, int>>();
     }
 
     public sealed partial class Server
@@ -51,6 +53,15 @@ namespace GameServer
         static readonly Dictionary<int, KeyValuePair<int, int>> LimitRewards = new Dictionary<int, KeyValuePair<int, int>>
         {
             { 1, new KeyValuePair<int, int>(61001, 5) }, { 2, new KeyValuePair<int, int>(61003, 2) }, { 3, new KeyValuePair<int, int>(61004, 3) }
+        };
+
+        // The operation activities (pid above 100: the welfare panel's dynamic tabs): a week around now, each with its
+        // rewards (rid, text, "itemId_count"), given once each on asking.
+        static readonly Dictionary<int, string> Opacts = new Dictionary<int, string> { { 101, "Spring Festival" }, { 102, "Gold Rush" } };
+        static readonly Dictionary<int, string[][]> OpactRewards = new Dictionary<int, string[][]>
+        {
+            { 101, new[] { new[] { "1", "Festival gift", "61001_3" }, new[] { "2", "Festival potion", "61003_1" } } },
+            { 102, new[] { new[] { "1", "Gold rush pouch", "61004_2" } } }
         };
 
         // On entering the game: the player's quests (accepted, then offered), achievements, sign-in days, 7-day rewards
@@ -241,6 +252,46 @@ namespace GameServer
                     if (got.items.Count > 0)
                         send(session, got);
                     send(session, new TaskLimitRewardResponse());
+                    break;
+                case UGHeader.OPACT_OPEN:
+                    // The activities, then what this player took of them, then the answer that builds the tabs.
+                    long day = 86400000L, now = nowMs();
+                    OpactInfoNotify opacts = new OpactInfoNotify { version = 1 };
+                    PlayerOpactDrawCountNotify drawn = new PlayerOpactDrawCountNotify();
+                    foreach (KeyValuePair<int, string> a in Opacts)
+                    {
+                        OpactInfo act = new OpactInfo { pid = a.Key, name = a.Value, brief = a.Value, desc = "", order = 200 - a.Key,
+                            show_start = now - day, show_end = now + 7 * day, valid_start = now - day, valid_end = now + 7 * day };
+                        foreach (string[] r in OpactRewards[a.Key])
+                            act.item.Add(new OpactItemInfo { rid = int.Parse(r[0]), desc = r[1], reward = r[2], draw_type = 1, cycle_count = 1, notice = "" });
+                        opacts.opact_info.Add(act);
+                    }
+                    lock (players)
+                        foreach (KeyValuePair<int, int> d in p.opactDrawn)
+                            drawn.opact_draw.Add(new OpactDrawCount { pid = d.Key, rid = d.Value, count = 1, total_count = 1, last_modify = now });
+                    send(session, opacts);
+                    send(session, drawn);
+                    send(session, new OpenOpactResponse());
+                    break;
+                case UGHeader.OPACT_DRAW_REWARD:
+                    DrawOpactRewardRequest draw = decode<DrawOpactRewardRequest>(body);
+                    string[] given = null;
+                    string[][] rewards;
+                    if (OpactRewards.TryGetValue(draw.pid, out rewards))
+                        given = System.Array.Find(rewards, r => r[0] == draw.rid.ToString());
+                    PlayerItemNotify bag = new PlayerItemNotify();
+                    lock (players)
+                        if (given != null && p.opactDrawn.Add(new KeyValuePair<int, int>(draw.pid, draw.rid)))
+                        {
+                            string[] pair = given[2].Split('_');
+                            int item = int.Parse(pair[0]), held;
+                            p.items.TryGetValue(item, out held);
+                            p.items[item] = held + int.Parse(pair[1]);
+                            bag.items.Add(new Item { id = item, count = p.items[item] });
+                        }
+                    if (bag.items.Count > 0)
+                        send(session, bag);
+                    send(session, new DrawOpactRewardResponse { pid = draw.pid, rid = draw.rid, count = 1, total_count = 1 });
                     break;
                 default:
                     handled = false;
