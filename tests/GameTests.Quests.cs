@@ -568,6 +568,50 @@ namespace Tests
             Assert.False(player.hasCloseBetaTestSignReward());
         }
 
+        // Job 46 (operation activities): the welfare panel (from its view) asks for the activities; with their push and the
+        // answer, each running one gets a tab, its tab opens the dynamic page (menu row 100) listing its rewards, and a
+        // claim sends the activity's and the reward's ids; the answer shows the reward taken.
+        [Fact]
+        public void WelfareTabOpensTheActivityPageAndClaimsItsReward()
+        {
+            LoadShippedConf();
+            QuestNotice();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            long now = Util.KAMain.serverTime, day = 86400000;
+            ClearSent();
+            try
+            {
+                MobileActLimitedtimeMainPanel panel = MobileActLimitedtimeMainPanel.Show();
+                Host.Step(0.01f);
+                Assert.Single(Sent<OpenOpactRequest>(man));
+                Answer(man, 0, new OpactInfoNotify { version = 2, opact_info = {
+                    new OpactInfo { pid = 4611, name = "Spring Festival", brief = "Spring Festival", desc = "", show_start = now - day, show_end = now + day,
+                        valid_start = now - day, valid_end = now + day, item = { new OpactItemInfo { rid = 1, desc = "Festival gift", reward = "61001_3", draw_type = 1, cycle_count = 1, notice = "" } } },
+                    new OpactInfo { pid = 4612, name = "Over", show_start = now - 3 * day, show_end = now - day } } });
+                Answer(man, 0, new OpenOpactResponse());
+                Host.Step(0.01f);
+                Assert.Null(panel.btnGrid.transform.Find("btn_dynamic_tab_btn_4612"));
+                QuestClick(panel.btnGrid.transform.Find("btn_dynamic_tab_btn_4611"));
+                Host.Step(0.01f);
+                MobileActDynamicPanel page = panel.GetComponentInChildren<MobileActDynamicPanel>();
+                Assert.Equal("Festival gift", page.activeItemInfoList[0].lab_Info.text);
+                QuestClick(page.activeItemInfoList[0].btn_Get);
+                DrawOpactRewardRequest draw = Assert.Single(Sent<DrawOpactRewardRequest>(man));
+                Assert.Equal((4611, 1), (draw.pid, draw.rid));
+                Answer(man, 0, new DrawOpactRewardResponse { pid = 4611, rid = 1, count = 1, total_count = 1 });
+                Host.Step(0.01f);
+                Assert.True(page.activeItemInfoList[0].spr_getYes.activeSelf);
+                Assert.False(page.activeItemInfoList[0].btn_Get.gameObject.activeSelf);
+            }
+            finally
+            {
+                MobileActLimitedtimeMainPanel.Hide();
+                Host.Step(0.5f);
+                Answer(man, 0, new OpactInfoNotify());
+                ClearSent();
+            }
+        }
+
         // Job 46 (operation activities): the activity push builds the list; a reward item opens once the progress
         // push reaches its goal (cumulative top-up), and the claim answer counts it as taken and restarts its progress.
         [Fact]
