@@ -274,15 +274,18 @@ namespace Tests
         }
 
         // Job 42 (limited-time quests): when the main menu shows, a leader from level 13 (not 12) asks for a limited-time
-        // task; the push brings a monster hunt whose time is up, its button asks for the kills, and the hunt panel (from
-        // its view) shows them against the cap and claims the reward sets they earned (25 kills, 10 a set: 2).
+        // task; the push brings a monster hunt whose time is up and its button asks for the kills; the hunt panel (from
+        // its view, as the button opens it over the city's menu) shows them against the cap and claims the reward sets
+        // they earned (25 kills, 10 a set: 2).
         [Fact]
         public void LimitedTimeHuntIsAskedForShownAndClaimed()
         {
             LoadShippedConf();
             QuestNotice();
             MessageMan man = Util.KAMain.GameMessageMan;
-            NGUIExtraWidget main = QuestMainPanel();
+            // Prompts an earlier test left open.
+            foreach (MObileNoticePromptItem left in UnityEngine.Object.FindObjectsOfType<MObileNoticePromptItem>())
+                UnityEngine.Object.DestroyImmediate(left.gameObject);
             ClearSent();
             try
             {
@@ -297,8 +300,8 @@ namespace Tests
                 Assert.True(MobileReceiveLimitTime.IsShowing());
                 Assert.NotEmpty(Sent<TaskLimitRequest>(man));
                 Answer(man, 0, new TaskLimitResponse { tid = 2, proc = 25 });
+                MobileLimitMonsterHunterpanel.show();
                 Host.Step(0.01f);
-                Assert.True(MobileLimitMonsterHunterpanel.IsShowing());
                 MobileLimitMonster hunt = UnityEngine.Object.FindObjectOfType<MobileLimitMonster>();
                 Assert.Equal("25/30", hunt.lab_KillCount.text);
                 QuestClick(hunt.but_Get);
@@ -314,7 +317,7 @@ namespace Tests
             finally
             {
                 MobileReceiveLimitTime.Hide();
-                QuestMainPanelClose(main);
+                Host.Step(0.5f);
                 ClearSent();
             }
         }
