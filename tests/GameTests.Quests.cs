@@ -273,29 +273,96 @@ namespace Tests
             }
         }
 
-        // Job 42 (limited-time quests): when the main menu shows, a leader from level 13 asks the server for a
-        // limited-time task; once the push has brought one, the client shows it instead of asking again.
+        // Job 42 (limited-time quests): when the main menu shows, a leader from level 13 (not 12) asks for a limited-time
+        // task; the push brings a monster hunt whose time is up and its button asks for the kills; the hunt panel (from
+        // its view, as the button opens it over the city's menu) shows them against the cap and claims the reward sets
+        // they earned (25 kills, 10 a set: 2).
         [Fact]
-        public void LimitedTimeTaskIsAskedForFromLevelThirteen()
+        public void LimitedTimeHuntIsAskedForShownAndClaimed()
         {
+            LoadShippedConf();
+            QuestNotice();
             MessageMan man = Util.KAMain.GameMessageMan;
-            KAActivity activity = Util.KAActivity;
-            Func<bool> asked = () => man.OuputMessageDeque.Any(p => p.minorId == (int)UGHeader.TASK_LIMIT_CHECK);
-            man.OuputMessageDeque.Clear();
-            QuestLeaderAt(12);
-            SignalSlot.ExcuteMainMenuVisibleCallBack(true);
-            Assert.False(asked());
-            QuestLeaderAt(13);
-            SignalSlot.ExcuteMainMenuVisibleCallBack(true);
-            Assert.True(asked());
-            Assert.True(activity.isNewLimitTask);
-            man.OuputMessageDeque.Clear();
-            Answer(man, 0, new TaskLimitedNotify { taskLimit = new TaskLimit { tid = 5, proc = 1, lv = 13 } });
-            Assert.Equal(5, activity.m_tlMessage.tid);
-            SignalSlot.ExcuteMainMenuVisibleCallBack(true);
-            Assert.False(asked());
-            Assert.False(activity.isNewLimitTask);
-            man.OuputMessageDeque.Clear();
+            // Prompts an earlier test left open.
+            foreach (MObileNoticePromptItem left in UnityEngine.Object.FindObjectsOfType<MObileNoticePromptItem>())
+                UnityEngine.Object.DestroyImmediate(left.gameObject);
+            ClearSent();
+            try
+            {
+                QuestLeaderAt(12);
+                SignalSlot.ExcuteMainMenuVisibleCallBack(true);
+                Assert.Empty(Sent<TaskLimitCheckRequest>(man));
+                QuestLeaderAt(13);
+                SignalSlot.ExcuteMainMenuVisibleCallBack(true);
+                Assert.Single(Sent<TaskLimitCheckRequest>(man));
+                Answer(man, 0, new TaskLimitedNotify { taskLimit = new TaskLimit { tid = 2, lv = 13, accept = Util.KAMain.serverTime - 61000 } });
+                Host.Step(0.01f);
+                Assert.True(MobileReceiveLimitTime.IsShowing());
+                Assert.NotEmpty(Sent<TaskLimitRequest>(man));
+                Answer(man, 0, new TaskLimitResponse { tid = 2, proc = 25 });
+                MobileLimitMonsterHunterpanel.show();
+                Host.Step(0.01f);
+                MobileLimitMonster hunt = UnityEngine.Object.FindObjectOfType<MobileLimitMonster>();
+                Assert.Equal("25/30", hunt.lab_KillCount.text);
+                QuestClick(hunt.but_Get);
+                Assert.Single(Sent<TaskLimitRewardRequest>(man));
+                Answer(man, 0, new TaskLimitRewardResponse());
+                Host.Step(0.01f);
+                Assert.False(MobileLimitMonsterHunterpanel.IsShowing());
+                Assert.Equal(0, Util.KAActivity.m_tlMessage.tid);
+                MObileNoticePromptItem prompt = UnityEngine.Object.FindObjectOfType<MObileNoticePromptItem>();
+                Assert.Equal("2", Assert.Single(prompt.gridItem.GetChildList()).GetComponent<NGUIExtraIconButton2>().txtLayers[0].lab.text);
+                UnityEngine.Object.DestroyImmediate(prompt.gameObject);
+            }
+            finally
+            {
+                MobileReceiveLimitTime.Hide();
+                Host.Step(0.5f);
+                ClearSent();
+            }
+        }
+
+        // Job 53 (broadcast ticker): the game's broadcast of a recruit (type 1: the player's name, the hero's id) scrolls
+        // over the city's main panel (from its view) in the shipped format with the hero's name; a type without a format
+        // row is dropped.
+        [Fact]
+        public void RecruitBroadcastScrollsOverTheCity()
+        {
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            NGUIExtraWidget main = QuestMainPanel();
+            try
+            {
+                Util.KANormal.systemBoardcastsStrs.Clear();
+                Answer(man, 0, new GameBroadcastNotify { bty = 99, param = { "Veteran", "1" } });
+                Assert.Empty(Util.KANormal.systemBoardcastsStrs);
+                Answer(man, 0, new GameBroadcastNotify { bty = 1, param = { "Veteran", "10101" } });
+                for (int i = 0; i < 31; i++)
+                    Host.Step(0.1f);
+                Assert.Equal("Veteran has recruited Brannoc!", main.GetComponentInChildren<MobileSystemBroadcast>().labSystemBroadcast.text);
+            }
+            finally
+            {
+                QuestMainPanelClose(main);
+            }
+        }
+
+        // The city's main panel as SceneMan opens it on entering a city (it opens the token bar itself), after the VIP
+        // push of entering the game (its badges read the VIP row).
+        static NGUIExtraWidget QuestMainPanel()
+        {
+            Answer(Util.KAMain.GameMessageMan, 0, new PlayerImprestNotify());
+            NGUIExtraWidget main = Util.NGUIExtraMan.showWidget("panel_main");
+            Host.Step(1.5f);
+            return main;
+        }
+
+        static void QuestMainPanelClose(NGUIExtraWidget main)
+        {
+            Util.NGUIExtraMan.destroyWidget(main);
+            MobileToken.Hide();
+            Util.KAMain.mobileMainPanel = null;
+            Host.Step(0.5f);
         }
 
         // Job 43 (achievements): the achievement push keeps the server's progress, but the client counts the hero roster
@@ -502,6 +569,50 @@ namespace Tests
             closedBeta.index.Add(2);
             Answer(man, 0, closedBeta);
             Assert.False(player.hasCloseBetaTestSignReward());
+        }
+
+        // Job 46 (operation activities): the welfare panel (from its view) asks for the activities; with their push and the
+        // answer, each running one gets a tab, its tab opens the dynamic page (menu row 100) listing its rewards, and a
+        // claim sends the activity's and the reward's ids; the answer shows the reward taken.
+        [Fact]
+        public void WelfareTabOpensTheActivityPageAndClaimsItsReward()
+        {
+            LoadShippedConf();
+            QuestNotice();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            long now = Util.KAMain.serverTime, day = 86400000;
+            ClearSent();
+            try
+            {
+                MobileActLimitedtimeMainPanel panel = MobileActLimitedtimeMainPanel.Show();
+                Host.Step(0.01f);
+                Assert.Single(Sent<OpenOpactRequest>(man));
+                Answer(man, 0, new OpactInfoNotify { version = 2, opact_info = {
+                    new OpactInfo { pid = 4611, name = "Spring Festival", brief = "Spring Festival", desc = "", show_start = now - day, show_end = now + day,
+                        valid_start = now - day, valid_end = now + day, item = { new OpactItemInfo { rid = 1, desc = "Festival gift", reward = "61001_3", draw_type = 1, cycle_count = 1, notice = "" } } },
+                    new OpactInfo { pid = 4612, name = "Over", show_start = now - 3 * day, show_end = now - day } } });
+                Answer(man, 0, new OpenOpactResponse());
+                Host.Step(0.01f);
+                Assert.Null(panel.btnGrid.transform.Find("btn_dynamic_tab_btn_4612"));
+                QuestClick(panel.btnGrid.transform.Find("btn_dynamic_tab_btn_4611"));
+                Host.Step(0.01f);
+                MobileActDynamicPanel page = panel.GetComponentInChildren<MobileActDynamicPanel>();
+                Assert.Equal("Festival gift", page.activeItemInfoList[0].lab_Info.text);
+                QuestClick(page.activeItemInfoList[0].btn_Get);
+                DrawOpactRewardRequest draw = Assert.Single(Sent<DrawOpactRewardRequest>(man));
+                Assert.Equal((4611, 1), (draw.pid, draw.rid));
+                Answer(man, 0, new DrawOpactRewardResponse { pid = 4611, rid = 1, count = 1, total_count = 1 });
+                Host.Step(0.01f);
+                Assert.True(page.activeItemInfoList[0].spr_getYes.activeSelf);
+                Assert.False(page.activeItemInfoList[0].btn_Get.gameObject.activeSelf);
+            }
+            finally
+            {
+                MobileActLimitedtimeMainPanel.Hide();
+                Host.Step(0.5f);
+                Answer(man, 0, new OpactInfoNotify());
+                ClearSent();
+            }
         }
 
         // Job 46 (operation activities): the activity push builds the list; a reward item opens once the progress

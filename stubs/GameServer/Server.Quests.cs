@@ -24,6 +24,15 @@ namespace GameServer
         public int signCount, signFlag;
         public long lastSign;
         public readonly HashSet<string> redeemedCodes = new HashSet<string>();
+        // The limited-time task given (0 none) and when; the next one given is the one after it in LimitTasks.
+        public int limitTask, limitTasksGiven;
+        public long limitAccepted;
+        // A campaign battle fought since the last check (a task is offered on coming back from one).
+        public bool limitFought;
+        // The heroes whose recruiting the game's broadcast has told.
+        public readonly HashSet<int> heroesBroadcast = new HashSet<int>();
+        // The operation activities' rewards taken, by activity id and reward id.
+        public readonly HashSet<KeyValuePair<int, int>> opactDrawn = new HashSet<KeyValuePair<int, int>>();
     }
 
     public sealed partial class Server
@@ -36,6 +45,24 @@ namespace GameServer
         static readonly int[] MainLine = { 10001, 10002, 10003, 10004 };
         // The daily tasks' scores (the dailyquest rows').
         static readonly Dictionary<int, int> DailyScores = new Dictionary<int, int> { { 31, 30 }, { 32, 40 } };
+        // The limited-time tasks given in turn (limittimequest rows: 1 limit fight, 2 monster hunter, 3 bounty hunter), what
+        // the task info answers (the fight's rival, the kills made) and the items each claim gives (the rows' bonus1 at
+        // that count, the rival being the weaker).
+        static readonly int[] LimitTasks = { 1, 2, 3 };
+        static readonly Dictionary<int, int> LimitKills = new Dictionary<int, int> { { 1, 0 }, { 2, 25 }, { 3, 3 } };
+        static readonly Dictionary<int, KeyValuePair<int, int>> LimitRewards = new Dictionary<int, KeyValuePair<int, int>>
+        {
+            { 1, new KeyValuePair<int, int>(61001, 5) }, { 2, new KeyValuePair<int, int>(61003, 2) }, { 3, new KeyValuePair<int, int>(61004, 3) }
+        };
+
+        // The operation activities (pid above 100: the welfare panel's dynamic tabs): a week around now, each with its
+        // rewards (rid, text, "itemId_count"), given once each on asking.
+        static readonly Dictionary<int, string> Opacts = new Dictionary<int, string> { { 101, "Spring Festival" }, { 102, "Gold Rush" } };
+        static readonly Dictionary<int, string[][]> OpactRewards = new Dictionary<int, string[][]>
+        {
+            { 101, new[] { new[] { "1", "Festival gift", "61001_3" }, new[] { "2", "Festival potion", "61003_1" } } },
+            { 102, new[] { new[] { "1", "Gold rush pouch", "61004_2" } } }
+        };
 
         // On entering the game: the player's quests (accepted, then offered), achievements, sign-in days, 7-day rewards
         // taken, login days and salary cards (none), as the client keeps them from these pushes only.
@@ -70,6 +97,10 @@ namespace GameServer
         partial void handleQuests(Session session, UGHeader id, byte[] body, ref bool handled)
         {
             Player p = session.player;
+            if (p != null && id == UGHeader.DUNGEON_BATTLEFINISH)
+                lock (players) p.limitFought = true;
+            if (p != null && (id == UGHeader.LOTTERY_GOLD_FREE || id == UGHeader.LOTTERY_GOLD || id == UGHeader.LOTTERY_DIAMOND_FREE || id == UGHeader.LOTTERY_DIAMOND))
+                broadcastRecruits(session, p);
             if (p == null || handled) return;
             handled = true;
             switch (id)
@@ -172,10 +203,113 @@ namespace GameServer
                     else
                         sendError(session, id, ErrorCodeUsed);
                     break;
+                case UGHeader.TASK_LIMIT_CHECK:
+                    // A role from level 13 asks whenever the city's main menu shows: the task it holds, else, on coming
+                    // back from a campaign battle, the next one, accepted now.
+                    TaskLimitedNotify limited;
+                    lock (players)
+                    {
+                        if (p.limitTask == 0 && p.limitFought)
+                        {
+                            p.limitTask = LimitTasks[p.limitTasksGiven++ % LimitTasks.Length];
+                            p.limitAccepted = nowMs();
+                        }
+                        p.limitFought = false;
+                        limited = new TaskLimitedNotify { taskLimit = new TaskLimit { tid = p.limitTask, accept = p.limitAccepted, lv = p.level } };
+                    }
+                    send(session, new TaskLimitCheckResponse());
+                    send(session, limited);
+                    break;
+                case UGHeader.TASK_LIMIT_INFO:
+                    TaskLimitResponse info = new TaskLimitResponse();
+                    lock (players)
+                    {
+                        info.tid = p.limitTask;
+                        info.proc = p.limitTask == 0 ? 0 : LimitKills[p.limitTask];
+                        if (p.limitTask == 1)
+                        {
+                            info.name = "Rowan";
+                            info.combat = 1;
+                            info.hero_id = p.leader;
+                        }
+                    }
+                    send(session, info);
+                    break;
+                case UGHeader.TASK_LIMIT_REWARD:
+                    PlayerItemNotify got = new PlayerItemNotify();
+                    lock (players)
+                    {
+                        KeyValuePair<int, int> reward;
+                        if (LimitRewards.TryGetValue(p.limitTask, out reward))
+                        {
+                            int held;
+                            p.items.TryGetValue(reward.Key, out held);
+                            p.items[reward.Key] = held + reward.Value;
+                            got.items.Add(new Item { id = reward.Key, count = held + reward.Value });
+                        }
+                        p.limitTask = 0;
+                    }
+                    if (got.items.Count > 0)
+                        send(session, got);
+                    send(session, new TaskLimitRewardResponse());
+                    break;
+                case UGHeader.OPACT_OPEN:
+                    // The activities, then what this player took of them, then the answer that builds the tabs.
+                    long day = 86400000L, now = nowMs();
+                    OpactInfoNotify opacts = new OpactInfoNotify { version = 1 };
+                    PlayerOpactDrawCountNotify drawn = new PlayerOpactDrawCountNotify();
+                    foreach (KeyValuePair<int, string> a in Opacts)
+                    {
+                        OpactInfo act = new OpactInfo { pid = a.Key, name = a.Value, brief = a.Value, desc = "", order = 200 - a.Key,
+                            show_start = now - day, show_end = now + 7 * day, valid_start = now - day, valid_end = now + 7 * day };
+                        foreach (string[] r in OpactRewards[a.Key])
+                            act.item.Add(new OpactItemInfo { rid = int.Parse(r[0]), desc = r[1], reward = r[2], draw_type = 1, cycle_count = 1, notice = "" });
+                        opacts.opact_info.Add(act);
+                    }
+                    lock (players)
+                        foreach (KeyValuePair<int, int> d in p.opactDrawn)
+                            drawn.opact_draw.Add(new OpactDrawCount { pid = d.Key, rid = d.Value, count = 1, total_count = 1, last_modify = now });
+                    send(session, opacts);
+                    send(session, drawn);
+                    send(session, new OpenOpactResponse());
+                    break;
+                case UGHeader.OPACT_DRAW_REWARD:
+                    DrawOpactRewardRequest draw = decode<DrawOpactRewardRequest>(body);
+                    string[] given = null;
+                    string[][] rewards;
+                    if (OpactRewards.TryGetValue(draw.pid, out rewards))
+                        given = System.Array.Find(rewards, r => r[0] == draw.rid.ToString());
+                    PlayerItemNotify bag = new PlayerItemNotify();
+                    lock (players)
+                        if (given != null && p.opactDrawn.Add(new KeyValuePair<int, int>(draw.pid, draw.rid)))
+                        {
+                            string[] pair = given[2].Split('_');
+                            int item = int.Parse(pair[0]), held;
+                            p.items.TryGetValue(item, out held);
+                            p.items[item] = held + int.Parse(pair[1]);
+                            bag.items.Add(new Item { id = item, count = p.items[item] });
+                        }
+                    if (bag.items.Count > 0)
+                        send(session, bag);
+                    send(session, new DrawOpactRewardResponse { pid = draw.pid, rid = draw.rid, count = 1, total_count = 1 });
+                    break;
                 default:
                     handled = false;
                     break;
             }
+        }
+
+        // After a recruit draw, the game's broadcast (type 1: the player's name and the hero's id) of each hero newly
+        // recruited, as the ticker over the city shows it.
+        void broadcastRecruits(Session session, Player p)
+        {
+            List<GameBroadcastNotify> told = new List<GameBroadcastNotify>();
+            lock (players)
+                foreach (int hero in p.heroes.Keys)
+                    if (p.heroesBroadcast.Add(hero))
+                        told.Add(new GameBroadcastNotify { bty = 1, param = { p.roleName, hero.ToString() } });
+            foreach (GameBroadcastNotify notify in told)
+                send(session, notify);
         }
 
         // The HTTP addresses of the settings (IpConfigs.json) that the board, feedback and recharge screens fetch:
