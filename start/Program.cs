@@ -271,6 +271,10 @@ namespace Start
                 systems.AddComponent(manager);
             foreach (MonoBehaviour component in systems.GetComponents<MonoBehaviour>())
                 SceneDefaults(component);
+            // The cities' camera bounds and look-at offsets, one a city (index = city id - 101), as the scene holds them.
+            KALimitCamera limits = systems.GetComponent<KALimitCamera>();
+            limits.CityCameraLimits = new[] { new KALimitCamera.LimitCamera(), new KALimitCamera.LimitCamera(), new KALimitCamera.LimitCamera() };
+            limits.lookPtOffset = new[] { new Vector3(8, 6, 2), new Vector3(8, 6, 2), new Vector3(8, 6, 2) };
             systems.SetActive(true);
         }
 
