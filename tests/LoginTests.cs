@@ -58,6 +58,11 @@ namespace Tests
             main.uiCamera = uiCamera.GetComponent<UICamera>();
             main.mainCamera = mainCamera.camera;
             main.loadLocalConf = true;
+            // The scene's values the city reads once loaded, as the start sets them: the atlases to preload, the cities' camera limits.
+            systems.AddComponent<KAAtlasPreLoaded>().atlas = new UIAtlas[0];
+            KALimitCamera limits = systems.AddComponent<KALimitCamera>();
+            limits.CityCameraLimits = new[] { new KALimitCamera.LimitCamera(), new KALimitCamera.LimitCamera(), new KALimitCamera.LimitCamera() };
+            limits.lookPtOffset = new[] { new Vector3(8, 6, 2), new Vector3(8, 6, 2), new Vector3(8, 6, 2) };
             systems.SetActive(true);
             scene = new[] { systems, uiRoot, mainCamera };
         }
@@ -126,15 +131,15 @@ namespace Tests
         }
 
         // Job 8 (city change): the city's function menu opens the map on the hero's plate (he stands in GaoKa County, the
-        // last city open to him); a tap on Southperry's node takes him there and tells the server.
+        // last city open to him); a tap on Southperry's node takes him there, tells the server and loads the city.
         [Fact]
         public void MapTakesTheHeroToAnOpenedCity()
         {
             StepUntil(() => Tappable("panel_login/_rootPanel/startPanel/btn_loginpage"));
             Type("panel_login/_rootPanel/startPanel/txt_username", "tester");
             Tap("panel_login/_rootPanel/startPanel/btn_loginpage");
-            // In the city once its terrain is in (a blank one here).
-            StepUntil(() => Find("panel_main/panel_token/labHeroName") != null && GameObject.Find("MainCityObjects").transform.childCount > 0);
+            // In the city once it has loaded (blank terrain, dummy and the rest here): the loading panel goes.
+            StepUntil(() => Find("panel_main/panel_token/labHeroName") != null && Find("panel_loading/compLoading") == null);
             int changes = 0;
             Util.MsgListen<ChangeCityResponse>((id, msg) => ++changes > 0);
 
@@ -146,6 +151,9 @@ namespace Tests
 
             Assert.Equal(SceneMan.SceneType.Southperry, Util.SceneMan.CurrentSceneType);
             Assert.Equal(101, PlayerPrefs.GetInt(Util.localSavedDataKey + "last_castle_id"));
+            // The new city finishes loading (its dummy places the hero and the Harbour Master): the loading panel goes.
+            StepUntil(() => Find("panel_loading/compLoading") != null);
+            StepUntil(() => Find("panel_loading/compLoading") == null);
         }
 
         // Frames in real time, for the answers that come over loopback HTTP and TCP.
