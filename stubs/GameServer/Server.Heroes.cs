@@ -260,7 +260,9 @@ namespace GameServer
                     p.items.TryGetValue(sold.id, out count);
                     p.items[sold.id] = count - sold.count;
                     items.items.Add(new Item { id = sold.id, count = count - sold.count });
-                    amount += (long)ItemPrice[sold.id] * sold.count;
+                    int price;
+                    ItemPrice.TryGetValue(sold.id, out price); // the rows without a price (basePrice 0) sell for nothing
+                    amount += (long)price * sold.count;
                 }
                 p.resources[Gold] += amount;
                 resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
