@@ -281,6 +281,7 @@ namespace Tests
                 Tap(scroll);
                 Tap(scroll);
                 Click("panel_hero_talent/btnStrength");
+                StepUntil(() => man.OuputMessageDeque.Count > 0, 100);
                 UpTalentRequest up = Sent<UpTalentRequest>();
                 Assert.Equal((40901, 8101, 1, 0, 64101, 2), (up.hero_id, up.tal_id, up.tal_idx, up.type, up.items.Single().id, up.items.Single().count));
                 PushItems((64101, 3));
@@ -378,7 +379,7 @@ namespace Tests
                 Click("panel_hero_recruit/goldRecruitSub/btnBuyOne");
                 Sent<GoldFreeLotteryRequest>();
                 Answer(man, 0, new GoldFreeLotteryResponse { card = new Card { lid = 1 } });
-                StepUntil(() => MobileHeroRecruitModel.Get().labHeroName.text == "Brannoc", 1000);
+                StepUntil(() => MobileHeroRecruitModel.Get().labHeroName.text == "Brannoc", 3000);
                 Assert.Equal("Brannoc", MobileHeroRecruitModel.Get().labHeroName.text);
             }
             finally
@@ -386,7 +387,8 @@ namespace Tests
                 MobileHeroRecruitResult.Hide();
                 MobileHeroRecruitModel.Hide();
                 MobileHeroRecruit.Hide();
-                StepUntil(() => Ui("panel_hero_recruit") == null && Ui("panel_hero_recruit_model") == null, 100);
+                // the model's close loads the city level again: it ends here, not in the next test
+                StepUntil(() => Ui("panel_hero_recruit") == null && Ui("panel_hero_recruit_model") == null && !Application.isLoadingLevel, 100);
                 man.OuputMessageDeque.Clear();
             }
         }

@@ -23,6 +23,7 @@ namespace Tests
         public LaunchScene()
         {
             ForgetCachedPaths();
+            UIButton.current = null;   // a new launch has no button in the middle of a click
             Application.SetPaths(Path.Combine(root, "persistent"), Path.Combine(root, "StreamingAssets"), Path.Combine(root, "data"), Path.Combine(root, "cache"));
             Resources.root = Path.Combine(AppContext.BaseDirectory, "Resources");
             GameObject mainCamera = new GameObject("Main Camera", typeof(Camera));
@@ -53,6 +54,9 @@ namespace Tests
 
         public void Dispose()
         {
+            // a level the test asked for loads now, not in the next test's launch
+            for (int i = 0; i < 100 && Application.isLoadingLevel; i++)
+                Host.Step(0.01f);
             foreach (GameObject go in roots)
                 UnityEngine.Object.DestroyImmediate(go);
             MessageMan.sendMsgIds.Clear();

@@ -27,6 +27,7 @@ namespace Tests
         {
             server.Start();
             LaunchScene.ForgetCachedPaths();
+            UIButton.current = null;   // a new launch has no button in the middle of a click
             ConfMan.Release();
             CopyFolder(Path.Combine(DataDir(), "persistent"), Path.Combine(root, "persistent"));
             CopyFolder(Path.Combine(DataDir(), "StreamingAssets"), Path.Combine(root, "StreamingAssets"));
