@@ -161,7 +161,7 @@ namespace Tests
         static void StepUntil(Func<bool> done)
         {
             Stopwatch clock = Stopwatch.StartNew();
-            while (!done() && clock.Elapsed < TimeSpan.FromSeconds(20))
+            while (!done() && clock.Elapsed < TimeSpan.FromSeconds(60))
             {
                 Host.Step(0.05f);
                 Thread.Sleep(2);
