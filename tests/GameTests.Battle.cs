@@ -96,9 +96,6 @@ namespace Tests
         // five sweep tickets: the player as the server stand-in makes him, some way into the game.
         BattleClockKept BattleScreens(int level = 30)
         {
-            // The launch's own start-up first (two seconds in, it opens the resource check's panel), so that it doesn't
-            // come up over the screens under test.
-            StepUntil(() => MobileUpdateVersonPanel.IsShowing() || MobileLoginPanel.IsShowing(), 400);
             LoadShippedConf();
             MessageMan man = Util.KAMain.GameMessageMan;
             BattleClockKept clock = new BattleClockKept();

@@ -8,13 +8,10 @@ namespace Tests
 {
     public partial class GameTests
     {
-        // The level-40 lead of the shipped rows, with the given items and gold. The launch scene's login screen, due 2 s
-        // in, comes first; the UI's light and fog are the start's (its scene's KAEnvInfo on the UI root). A click
-        // handler that threw in an earlier test leaves the static UIButton.current set, and every button ignores clicks.
+        // The level-40 lead of the shipped rows, with the given items and gold. The UI's light and fog are the start's
+        // (its scene's KAEnvInfo on the UI root).
         static void GuardianLead(params (int id, int count)[] items)
         {
-            StepUntil(() => Ui("panel_login") != null, 400);
-            UIButton.current = null;
             QuestNotice();
             if (Util.KAMain.uiEnvInfo == null)
                 Util.KAMain.uiEnvInfo = GameObject.Find("/UI Root (2D)").AddComponent<KAEnvInfo>();

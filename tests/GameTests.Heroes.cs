@@ -359,7 +359,7 @@ namespace Tests
         // Job 25 (recruit, from the tavern): the tavern asks for the draws' state; with the free gold draw due its button
         // sends the free draw, and the drawn card (recruit item 1, a hero card) walks its hero out in the tavern's
         // model scene (placeholder scene and models of start/Data) with the hero's name.
-        [Fact(Skip = "passes alone; run after the rune box, campaign or union battle tests, the tavern model's scene never loads: a state they leave, not found yet")]
+        [Fact]
         public void TavernDrawShowsTheRecruitedHero()
         {
             LoadShippedConf();

@@ -46,7 +46,9 @@ namespace Tests
             main.mainCamera = mainCamera.camera;
             main.loadLocalConf = true;
             systems.SetActive(true);
-            Host.Step(0.01f);
+            // The launch's own start-up (two seconds in, the resource check's panel) comes before the test's screens.
+            for (int i = 0; i < 400 && !MobileUpdateVersonPanel.IsShowing() && !MobileLoginPanel.IsShowing(); i++)
+                Host.Step(0.01f);
             // A manager's serialized list as the scene fills it (the start's SceneDefaults).
             Util.KAActivity.diaRedoubleCountList = new List<int>();
             roots = new[] { systems, uiRoot, mainCamera };
