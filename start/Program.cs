@@ -138,8 +138,21 @@ namespace Start
         {
             Transform root = UIRootTransform();
             if (root != null)
-                foreach (Transform child in root)
-                    ShowScreen(child, child.name);
+                ShowChildren(root, "");
+        }
+
+        // A child whose name an earlier active sibling has is shown as name#2, name#3... (as click takes it).
+        static void ShowChildren(Transform at, string path)
+        {
+            Dictionary<string, int> seen = new Dictionary<string, int>();
+            foreach (Transform child in at)
+            {
+                if (!child.gameObject.activeInHierarchy)
+                    continue;
+                int n;
+                seen[child.name] = n = seen.TryGetValue(child.name, out n) ? n + 1 : 1;
+                ShowScreen(child, path + child.name + (n > 1 ? "#" + n : ""));
+            }
         }
 
         static void ShowScreen(Transform at, string path)
@@ -159,8 +172,7 @@ namespace Start
                 Console.WriteLine(">   " + path + "  " + Quote(label.text));
             else if (at.GetComponent<UIWidget>() != null)
                 Console.WriteLine(">   " + path);
-            foreach (Transform child in at)
-                ShowScreen(child, path + "/" + child.name);
+            ShowChildren(at, path + "/");
         }
 
         static string Quote(string text)
@@ -168,14 +180,18 @@ namespace Start
             return "\"" + (text ?? "").Replace("\n", "\\n") + "\"";
         }
 
-        // The active object at a path under the UI root (an active one where names repeat).
+        // The active object at a path under the UI root (an active one where names repeat; name#N is the Nth active one).
         static GameObject Find(Transform at, string[] names, int index)
         {
             if (index == names.Length)
                 return at.gameObject;
+            string name = names[index];
+            int nth = 0, hash = name.LastIndexOf('#');
+            if (hash > 0 && int.TryParse(name.Substring(hash + 1), out nth))
+                name = name.Substring(0, hash);
             foreach (Transform child in at)
             {
-                if (child.name != names[index] || !child.gameObject.activeInHierarchy)
+                if (child.name != name || !child.gameObject.activeInHierarchy || --nth > 0)
                     continue;
                 GameObject found = Find(child, names, index + 1);
                 if (found != null)
