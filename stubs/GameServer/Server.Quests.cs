@@ -33,6 +33,9 @@ namespace GameServer
         public readonly HashSet<int> heroesBroadcast = new HashSet<int>();
         // The operation activities' rewards taken, by activity id and reward id.
         public readonly HashSet<KeyValuePair<int, int>> opactDrawn = new HashSet<KeyValuePair<int, int>>();
+        // The circus games' attempts used today (the ring of fire played once) and the best records ("name_seconds").
+        public int circusCircle = 1, circusJump;
+        public string circusCircleRecord = "Veteran_35", circusJumpRecord = "";
     }
 
     public sealed partial class Server
@@ -292,6 +295,10 @@ namespace GameServer
                     if (bag.items.Count > 0)
                         send(session, bag);
                     send(session, new DrawOpactRewardResponse { pid = draw.pid, rid = draw.rid, count = 1, total_count = 1 });
+                    break;
+                case UGHeader.CASUAL_INFO:
+                    lock (players)
+                        send(session, new CasualInfoResponse { ccount = p.circusCircle, jcount = p.circusJump, circle = p.circusCircleRecord, jumper = p.circusJumpRecord });
                     break;
                 default:
                     handled = false;
