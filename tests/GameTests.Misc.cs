@@ -129,6 +129,7 @@ namespace Tests
             LoadShippedConf();
             QuestNotice();
             Answer(Util.KAMain.GameMessageMan, 0, new PlayerImprestNotify());
+            Answer(Util.KAMain.GameMessageMan, 0, new PlayerSalaryNotify());
             List<string> asked = new List<string>();
             HttpListener web = LocalWebForMisc("1", asked, out string root);
             KAURLMgr shippedUrls = Util.KAURLMgr;

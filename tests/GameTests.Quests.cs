@@ -697,6 +697,34 @@ namespace Tests
             }
         }
 
+        // Job 47 (month card): the activity panel's month card tab loads its page by the activity menu row; with no card
+        // both cards are offered with their daily salary, and a card's buy leaves the activity panel for the recharge screen.
+        [Fact]
+        public void MonthCardTabOffersBothCardsAndItsBuyOpensRecharge()
+        {
+            LoadShippedConf();
+            QuestNotice();
+            Answer(Util.KAMain.GameMessageMan, 0, new PlayerSalaryNotify());
+            MobileActivityMainPanel panel = MobileActivityMainPanel.Show(ActivityType.MONTH_CARD);
+            try
+            {
+                Host.Step(0.01f);
+                QuestClick(panel.tabBtns[(int)ActivityType.MONTH_CARD]);
+                MobileActMonthCardPanel page = panel.GetComponentInChildren<MobileActMonthCardPanel>();
+                Assert.Equal(new[] { "100", "120" }, page.m_lstCard.Select(c => c.labDiamondCnt.text));
+                Assert.Equal(Singleton<I18n>.ins._("PurchaseTimes"), page.m_lstCard[0].m_btnBuy.labText.text);
+                QuestClick(page.m_lstCard[0].m_btnBuy);
+                StepUntil(() => MobileRechargePanel.IsShowing() && !MobileActivityMainPanel.IsShowing());
+            }
+            finally
+            {
+                MobileRechargePanel.Hide();
+                MobileActivityMainPanel.Hide();
+                Host.Step(0.5f);
+                ClearSent();
+            }
+        }
+
         // Job 47 (level-up gifts, growth fund): the player activity push says which level gifts and fund rebates were
         // taken and which fund was bought; a gift or rebate opens once the leader reaches its level.
         [Fact]
