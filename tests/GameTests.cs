@@ -59,6 +59,8 @@ namespace Tests
             // a level the test asked for loads now, not in the next test's launch
             for (int i = 0; i < 100 && Application.isLoadingLevel; i++)
                 Host.Step(0.01f);
+            // the panels leave the widget list (static), as at logout: no later launch shows them again
+            Util.NGUIExtraMan.clearVisibleWidgets();
             foreach (GameObject go in roots)
                 UnityEngine.Object.DestroyImmediate(go);
             MessageMan.sendMsgIds.Clear();
@@ -68,10 +70,12 @@ namespace Tests
         }
 
         // The game caches its data paths in statics on first use, as for one app launch; other tests in this
-        // process may have launched with other paths before.
+        // process may have launched with other paths before, and loaded other levels (a new launch is in none:
+        // KAMain keeps the level it starts in as the login's).
         internal static void ForgetCachedPaths()
         {
             const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+            typeof(Application).GetField("s_loadedLevelName", flags).SetValue(null, "");
             typeof(ResourceMan).GetField("_BundleInApkPath", flags).SetValue(null, null);
             typeof(ResourceMan).GetField("_savedDataPath", flags).SetValue(null, null);
             typeof(LocalResourcePath).GetField("_localPath", flags).SetValue(null, null);
