@@ -23,6 +23,8 @@ namespace GameServer
         {
             { 80001, new[] { 63001, 10, 10, 20, 30, 40 } }, { 80002, new[] { 63002, 10, 10, 20, 30, 40 } },
         };
+        // guardian_force_base rows: the skills a guardian force comes with (normal, active, three conditions; both rows alike).
+        static readonly int[] SummonSkills = { 80101, 80102, 0, 0, 0 };
         // guardian_force_level_up rows: exp a level, exp an enhance, gold a level (times the level) and the item it takes.
         const int SummonLevelExp = 100, SummonEnhanceExp = 100, SummonEnhanceGold = 100, SummonEnhanceItem = 61001;
         // guardian_force_stage rows: the level cap of each stage (ipv + 1).
@@ -62,6 +64,11 @@ namespace GameServer
                     onSummonStar(session, p, decode<SummonStarRequest>(body).summon_id);
                     handled = true;
                     break;
+                case UGHeader.SUMMON_UPGRADE_SKILL:
+                    SummonUpSkillRequest up = decode<SummonUpSkillRequest>(body);
+                    lock (players)
+                        p.summons[up.summon_id].skills.First(k => k.sid == up.skill_id).lv++;
+                    break;
                 case UGHeader.LOTTERY_TREASURE_RUNE:
                     onRuneBox(session, p, decode<TreasureRuneRequest>(body));
                     handled = true;
@@ -93,10 +100,22 @@ namespace GameServer
                 int[] stones = SummonStones[summonId];
                 take(p, stones[0], stones[1], items);
                 p.summons[summonId] = new Summon { summon_id = summonId, level = 1, star = 1 };
+                foreach (int sid in SummonSkills)
+                    p.summons[summonId].skills.Add(new Skill { sid = sid, lv = 1 });
             }
             send(session, items);
             send(session, new CreateSummonResponse { summon_id = summonId });
             send(session, new PlayerGetSummonNotify { summon_id = summonId });
+        }
+
+        // On entering the game: the guardian forces recruited (KAStorage fills its list from this push).
+        void enterGuardian(Session session)
+        {
+            Player p = session.player;
+            PlayerSummonListNotify list = new PlayerSummonListNotify();
+            lock (players)
+                list.summon.AddRange(p.summons.Values);
+            send(session, list);
         }
 
         // Enhancing: the level's gold and item go, an enhance's exp comes; the level rises to one short of the stage's cap,

@@ -472,7 +472,7 @@ namespace GameServer
             send(session, answer);
         }
     
-        // On entering the game: the player's runes.
+        // On entering the game: the player's runes, and the guardian forces (Server.Guardian.cs).
         partial void enterHeroes(Session session)
         {
             Player p = session.player;
@@ -488,6 +488,7 @@ namespace GameServer
                 runes.rune.AddRange(p.runes.Values);
             }
             send(session, runes);
+            enterGuardian(session);
         }
 
         // A rune's level-up: the fodder runes go, their exp (their own and that of their levels) goes into the rune,
