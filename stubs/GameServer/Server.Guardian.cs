@@ -64,7 +64,7 @@ namespace GameServer
                     onSummonStar(session, p, decode<SummonStarRequest>(body).summon_id);
                     handled = true;
                     break;
-                case UGHeader.SUMMON_UPGRADE_SKILL:
+                case UGHeader.SUMMON_UPGRADE_SKILL: // the plain answer goes; the skill's level is kept for the next login's list
                     SummonUpSkillRequest up = decode<SummonUpSkillRequest>(body);
                     lock (players)
                         p.summons[up.summon_id].skills.First(k => k.sid == up.skill_id).lv++;
