@@ -41,7 +41,7 @@ public class MobileUnionDun : NGUIExtraPanel<MobileUnionDun>
 	public static MobileUnionDun Show()
 	{
 		var path = "panel_union_dun";
-		var ret = CreateShow(true, path);
+		var ret = CreateShow(true, path, null, false, true);
 		return ret;
 	}
 

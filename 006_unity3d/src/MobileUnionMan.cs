@@ -26,7 +26,7 @@ public class MobileUnionMan : NGUIExtraPanel<MobileUnionMan>
 	
 	public static MobileUnionMan Show()
 	{
-		return NGUIExtraPanel<MobileUnionMan>.CreateShow(true, "panel_union_man");
+		return NGUIExtraPanel<MobileUnionMan>.CreateShow(true, "panel_union_man", null, false, true);
 	}
 	
 	protected override void initialize ()

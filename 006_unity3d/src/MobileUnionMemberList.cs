@@ -25,7 +25,7 @@ public class MobileUnionMemberList : NGUIExtraPanel<MobileUnionMemberList> {
     private int unionEliteNumber;
 
     public static MobileUnionMemberList Show() {
-        return MobileUnionMemberList.CreateShow(true, "panel_union_member_list");
+        return MobileUnionMemberList.CreateShow(true, "panel_union_member_list", null, false, true);
     }
 
     protected override void initialize() {
