@@ -342,6 +342,44 @@ namespace Tests
             }
         }
 
+        // Job 34 (union): the member list opens over the union screen after the camera's move, and closing it moves the
+        // camera back and brings the union's buttons again (the return runs on the union screen's own scene manager).
+        [Fact]
+        public void UnionButtonsComeBackWhenTheMemberListCloses()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new PlayerEnterUnionNotify { uid = 501 });
+            MobileUnion union = MobileUnion.Show();
+            try
+            {
+                // The show tween runs as the screen opens and again once the union's hall has loaded; the buttons follow it.
+                StepUntil(() => union.loadFinish && union.tweenShowOrHide.enabled, 1000);
+                StepUntil(() => !union.tweenShowOrHide.enabled);
+                Assert.True(union.goUnionOps.activeInHierarchy);
+                man.OuputMessageDeque.Clear();
+                SocialClick(union.btnUnionMembers);
+                Assert.Equal(501, SocialSent<UnionMemberListRequest>(man).uid);
+                UnionMemberListResponse members = new UnionMemberListResponse();
+                members.member.Add(new UnionMember { n_roleid = 9001, role = (int)UnionPost.Union_President, role_name = "Aldric", level = 1 });
+                Answer(man, 0, members);
+                StepUntil(() => MobileUnionMemberList.IsShowing());
+                Assert.False(union.goUnionOps.activeSelf);
+
+                SocialClick(MobileUnionMemberList.INS.btnClose);
+                StepUntil(() => union.goUnionOps.activeSelf);
+                Assert.True(union.goUnionOps.activeInHierarchy);
+            }
+            finally
+            {
+                MobileUnionMemberList.Hide();
+                MobileUnion.Hide();
+                Answer(man, 0, new PlayerKickUnionNotify());
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
         // Job 35 (union dungeon): KAUnion's chapter progress counts passed stages and the share of the current stage's
         // monster HP taken (earlier parties whole); the keep-alive tick (2523) goes out with the dungeon and union ids
         // while a union battle runs and stops itself once none does.
