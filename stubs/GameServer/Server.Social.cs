@@ -133,7 +133,10 @@ namespace GameServer
                     JJCRealTopResponse arena = new JJCRealTopResponse();
                     foreach (AbsTopVO top in ranking(p, 0))
                     {
-                        arena.top_unit.Add(new JJCTopVO { abs_top = top, defend = new BattleTeam() });
+                        // Each role defends with his lead at his level.
+                        BattleTeam defend = new BattleTeam();
+                        defend.unit.Add(new BattleUnit { slot = 1, hero = new Hero { hero_id = top.head_pic, lv = top.lv, qua = 1, star = 1 } });
+                        arena.top_unit.Add(new JJCTopVO { abs_top = top, defend = defend });
                         if (top.role_id == p.roleId)
                             arena.rank = top.rank;
                     }
@@ -149,6 +152,22 @@ namespace GameServer
                             combat.rank = top.rank;
                     }
                     send(session, combat);
+                    break;
+                case UGHeader.UNION_COMBAT_RANK_INFO:
+                    // The union board: the unions by level, then by members; the player's union's place (0 outside one).
+                    UnionTopRankInfoResponse unionBoard = new UnionTopRankInfoResponse();
+                    lock (players)
+                    {
+                        List<UnionInfo> byLevel = new List<UnionInfo>(unions.Values);
+                        byLevel.Sort((a, b) => a.lv != b.lv ? b.lv.CompareTo(a.lv) : b.count.CompareTo(a.count));
+                        foreach (UnionInfo u in byLevel)
+                        {
+                            unionBoard.top_unit.Add(new UnionTopVO { rank = unionBoard.top_unit.Count + 1, uid = u.uid, union_name = u.name, lv = u.lv, head_pic = u.hero_id });
+                            if (u.uid == p.union)
+                                unionBoard.rank = unionBoard.top_unit.Count;
+                        }
+                    }
+                    send(session, unionBoard);
                     break;
                 case UGHeader.UNION_LIST:
                     UnionListResponse unionList = new UnionListResponse();
