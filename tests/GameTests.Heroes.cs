@@ -122,6 +122,7 @@ namespace Tests
                 for (int i = 0; i < 50; i++)
                     Host.Step(0.02f); // the army panel sets up its parts over a few tenths of a second
                 Assert.Equal("0/1000", Text("panel_army/labExp"));
+                Assert.Equal("A shieldbearer of the northern marches.", Text("panel_army/labHeroDesc")); // the config's first line, whole
 
                 Click("panel_army/btnLvUp");
                 Assert.Equal("Small exp potion", Text("panel_hero_exp_up/gridExpItem/item_0/txt0"));

@@ -202,9 +202,8 @@ public class MobileArmy : NGUIExtraPanel<MobileArmy>
 	{
 		if (this.labHeroDesc != null)
 		{
-			// The separator chars are '\\' and 'n', so the text is split at a literal backslash or
-			// the letter n, not at a newline.
-			string[] desc = curHeroConfInfo.mobHeroInfo.descInfo.Split("\\n".ToCharArray());
+			// The config writes a line break as the two characters \n.
+			string[] desc = curHeroConfInfo.mobHeroInfo.descInfo.Split(new string[] { "\\n" }, System.StringSplitOptions.None);
 			// 一条描述
 			labHeroDesc.text = desc[0];
 		}

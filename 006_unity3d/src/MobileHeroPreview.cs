@@ -135,9 +135,8 @@ public class MobileHeroPreview : global::NGUIExtraPanel<MobileHeroPreview>
 
         if (labHeroDesc != null)
         {
-            // Split on a char array splits on both the backslash and the letter n, not on the
-            // two-character sequence, so only the text before the first of either is shown.
-            string[] strs = curHeroConfInfo.mobHeroInfo.descInfo.Split("\\n".ToCharArray());
+            // The config writes a line break as the two characters \n; only the first line is shown.
+            string[] strs = curHeroConfInfo.mobHeroInfo.descInfo.Split(new string[] { "\\n" }, System.StringSplitOptions.None);
             labHeroDesc.text = strs[0];
         }
 

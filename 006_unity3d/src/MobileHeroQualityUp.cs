@@ -253,9 +253,9 @@ public class MobileHeroQualityUp : global::NGUIExtraPanel<MobileHeroQualityUp>
         int skillLv = 1;
 
         descStr = skillInfo.skillInfo.describe;
-        // Splits on both the backslash and the letter n; empty pieces are dropped and the rest are
+        // Splits at the config's two-character \n; empty pieces are dropped and the rest are
         // joined with real line breaks.
-        string[] strings = descStr.Split("\\n".ToCharArray());
+        string[] strings = descStr.Split(new string[] { "\\n" }, System.StringSplitOptions.None);
         descStr = string.Empty;
 
         for (int i = 0; i < strings.Length - 1; i++)
