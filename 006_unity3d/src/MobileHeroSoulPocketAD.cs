@@ -75,7 +75,7 @@ public class MobileHeroSoulPocketAD : NGUIExtraPanel<MobileHeroSoulPocketAD>
         palytoSoulPocketTweens(true);
         yield return new WaitForSeconds(0.4f);
         ThisHide(0);
-
+        mobileHeroRecruit.adToSoulPocket();
     }
 
     void palytoSoulPocketTweens(bool play)

@@ -18,7 +18,7 @@ namespace GameServer
         public readonly Dictionary<int, int> shopRefreshes = new Dictionary<int, int>();
         /// <summary>The heroes won besides the lead, and the recruit draws so far (they take the recruit items in turn).</summary>
         public readonly Dictionary<int, Hero> heroes = new Dictionary<int, Hero>();
-        public int draws;
+        public int draws, pocketDraws;
         /// <summary>The heroes' talents by hero and (1-based) slot: level and exp.</summary>
         public readonly Dictionary<(int, int), int[]> talents = new Dictionary<(int, int), int[]>();
         /// <summary>The runes the player holds by id (worn or in the bag).</summary>
@@ -51,6 +51,10 @@ namespace GameServer
         static readonly Dictionary<int, int> HeroCards = new Dictionary<int, int> { { 10101, 62101 }, { 10102, 62102 } };
         const int CardStones = 10;
         const int GoldDrawCost = 2000, DiamondDrawCost = 50;
+        // The soul pocket (soul_pocket row 1, its price hero_recruit 1003's cost10): its featured hero's card, then
+        // its hots in turn.
+        static readonly int[][] PocketItems = { new[] { 10102, 1 }, new[] { 61002, 2 }, new[] { 62102, 5 } };
+        const int PocketCost = 40;
         // talent_lv_up_cost rows by talent level: exp to the next level, diamonds for it, the hero level it needs;
         // the talent scrolls' exp (item_base magic).
         static readonly int[][] TalentCost = { new[] { 100, 10, 18 }, new[] { 200, 20, 25 }, new[] { 300, 30, 35 }, new[] { 400, 40, 45 }, new[] { 500, 50, 55 } };
@@ -88,6 +92,10 @@ namespace GameServer
                 case UGHeader.LOTTERY_DIAMOND_FREE:
                 case UGHeader.LOTTERY_DIAMOND:
                     onDraw(session, p, id);
+                    handled = true;
+                    break;
+                case UGHeader.LOTTERY_TREASURE_CHEST:
+                    onSoulPocket(session, p);
                     handled = true;
                     break;
                 case UGHeader.SHOP_DETAIL:
@@ -373,6 +381,46 @@ namespace GameServer
             else send(session, new DiaLotteryResponse { card = card });
         }
     
+        // A soul pocket draw: its price in diamonds (short diamonds are refused), then the pocket's next item in turn:
+        // the featured hero's card comes as the hero if not yet owned (else as his stones), anything else as items.
+        void onSoulPocket(Session session, Player p)
+        {
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            HeroGetNotify heroes = new HeroGetNotify();
+            PlayerItemNotify items = new PlayerItemNotify();
+            int[] got;
+            lock (players)
+            {
+                if (p.resources[Diamond] < PocketCost)
+                {
+                    sendError(session, UGHeader.LOTTERY_TREASURE_CHEST, ErrorNotEnoughDiamond);
+                    return;
+                }
+                p.resources[Diamond] -= PocketCost;
+                resources.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
+                got = PocketItems[p.pocketDraws++ % PocketItems.Length];
+                if (HeroCards.ContainsKey(got[0]) && !p.heroes.ContainsKey(got[0]))
+                    heroes.hero.Add(p.heroes[got[0]] = newHero(got[0]));
+                else
+                {
+                    int item = HeroCards.ContainsKey(got[0]) ? HeroCards[got[0]] : got[0];
+                    int count;
+                    p.items.TryGetValue(item, out count);
+                    p.items[item] = count + (item == got[0] ? got[1] : CardStones);
+                    items.items.Add(new Item { id = item, count = p.items[item] });
+                }
+            }
+            send(session, resources);
+            if (heroes.hero.Count > 0)
+                send(session, heroes);
+            if (items.items.Count > 0)
+                send(session, items);
+            TreasureChestResponse answer = new TreasureChestResponse();
+            answer.item_id.Add(got[0]);
+            answer.count.Add(got[1]);
+            send(session, answer);
+        }
+
         // A new hero: level 1, one star, six empty equip slots and three talent slots.
         static Hero newHero(int heroId)
         {
