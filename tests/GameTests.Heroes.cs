@@ -409,6 +409,44 @@ namespace Tests
             }
         }
 
+        // Job 26 (soul pocket, from the tavern): the shipped config's pocket opens at VIP 0 for a lead of level 5 or more;
+        // its buy sends the pocket's draw for its price in diamonds and the drawn items show on the result screen.
+        [Fact]
+        public void SoulPocketDrawShowsItsItems()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 1, 2);
+            PushHeroes(new Hero { hero_id = 40901, lv = 40 });
+            Answer(man, 0, new PlayerResourceNotify { kv = { new KeyValue { key = (int)KATokens.Type.DIAMOND, value = 100 } } });
+            try
+            {
+                MobileHeroRecruit.Show();
+                Host.Step(0.01f);
+                MobileHeroSoulPocketAD.Hide();   // the pocket's board, once a day
+                Host.Step(0.01f);
+                Click("panel_hero_recruit/btnSoulPocket");
+                StepUntil(() => Ui("panel_hero_soul_pocket/btnBuySoulPocket") != null, 100);
+                Assert.Equal("40", Text("panel_hero_soul_pocket/labDiamond"));
+
+                Click("panel_hero_soul_pocket/btnBuySoulPocket");
+                Assert.Equal(1, Sent<TreasureChestRequest>().tid);
+                Answer(man, 0, new TreasureChestResponse { item_id = { 61002 }, count = { 2 } });
+                StepUntilAnswered(() => Ui("panel_hero_recruit_result/transRecruitsParent/recruitSingle(Clone)/labText") != null);
+                Assert.Equal("Large exp potion", Text("panel_hero_recruit_result/transRecruitsParent/recruitSingle(Clone)/labText"));
+            }
+            finally
+            {
+                MobileHeroRecruitResult.Hide();
+                MobileHeroSoulPocket.Hide();
+                MobileHeroRecruitModel.Hide();
+                MobileHeroRecruit.Hide();
+                StepUntil(() => Ui("panel_hero_recruit") == null && Ui("panel_hero_soul_pocket") == null && !Application.isLoadingLevel, 100);
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
         // Job 26 (treasure draws): the soul pocket shows only inside a configured window and where the VIP row allows
         // it; buying a pocket or a guardian draw needs the VIP row's draw flags.
         [Fact]
