@@ -50,6 +50,8 @@ namespace GameServer
         // Hero cards and their soul stones (mob_hero spid); a card of an owned hero comes as soul stones (hero_card_to_debris).
         static readonly Dictionary<int, int> HeroCards = new Dictionary<int, int> { { 10101, 62101 }, { 10102, 62102 } };
         const int CardStones = 10;
+        // mob_hero star2..star5: the stones a star-up takes from star 1, 2, 3 and 4.
+        static readonly int[] StarStones = { 20, 40, 80, 0 };
         const int GoldDrawCost = 2000, DiamondDrawCost = 50;
         // The soul pocket (soul_pocket row 1, its price hero_recruit 1003's cost10): its featured hero's card, then
         // its hots in turn.
@@ -120,6 +122,10 @@ namespace GameServer
                     break;
                 case UGHeader.HERO_UPGRADE_RUNE:
                     onUpRune(session, p, decode<UpRuneRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.HERO_UPGRADE_STAR:
+                    onUpStar(session, p, decode<UpStarRequest>(body).hero_id);
                     handled = true;
                     break;
                 case UGHeader.HERO_CREATE:
@@ -475,6 +481,28 @@ namespace GameServer
             send(session, new CreateHeroResponse { hero_id = heroId });
         }
     
+        // A star-up: the hero's stones for the next star and its gold (20000 up to star 2, then 10000 x 2^star, as the
+        // army panel prices it) go, and the star rises (the client counts it up on the response).
+        void onUpStar(Session session, Player p, int heroId)
+        {
+            PlayerItemNotify items = new PlayerItemNotify();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            lock (players)
+            {
+                Hero hero = p.heroes[heroId];
+                int stones = HeroCards[heroId], count;
+                p.items.TryGetValue(stones, out count);
+                p.items[stones] = count - StarStones[hero.star - 1];
+                items.items.Add(new Item { id = stones, count = p.items[stones] });
+                p.resources[Gold] -= hero.star + 1 <= 2 ? 20000L : (long)(10000 * Math.Pow(2, hero.star + 1));
+                resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
+                hero.star++;
+            }
+            send(session, items);
+            send(session, resources);
+            send(session, new UpStarResponse { hero_id = heroId, star = p.heroes[heroId].star });
+        }
+
         // A talent's level-up: with scrolls (type 0) their exp goes in, with diamonds (type 1) it rises as far as the
         // hero's level lets it; levels roll up while the cost table and the hero's level allow.
         void onUpTalent(Session session, Player p, UpTalentRequest req)
