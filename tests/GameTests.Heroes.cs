@@ -258,6 +258,41 @@ namespace Tests
             }
         }
 
+        // Job 20 (star-up): with the stones of the next star the army panel's star-up asks its gold price and sends the
+XX
+        [Fact]
+        public void ArmyStarUpRaisesTheStar()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            ClearRoster();
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            PushHeroes(RosterHero(40901, 40, 1, 1, 0), RosterHero(10101, 1, 1, 1, 0));
+            PushItems((62101, 20));
+            Answer(man, 0, new PlayerResourceNotify { kv = { new KeyValue { key = (int)KATokens.Type.GOLD, value = 30000 } } });
+            try
+            {
+                OpenArmy("hero_1");
+                Assert.Equal("20/20", Text("panel_army/labSoulGem"));
+                Click("panel_army/btnStarUp");
+                Assert.Equal("star up need cost20000coin,continue?", Text("panel_notice/anchor_center/panel_notice_prompt/lab_text"));
+                Click("panel_notice/anchor_center/panel_notice_prompt/btn_ok");
+                Assert.Equal(10101, Sent<UpStarRequest>().hero_id);
+                PushItems((62101, 0));
+                Answer(man, 0, new UpStarResponse { hero_id = 10101, star = 2 });
+                StepUntil(() => { System.Threading.Thread.Sleep(2); return Ui("panel_hero_star_up") != null; }, 3000);
+                Assert.Equal(2, Util.KAStorage.getArmyInfoByID(10101).star);
+                Assert.Equal("0/40", Text("panel_army/labSoulGem"));
+            }
+            finally
+            {
+                MobileHeroStarUp.Hide();
+                StepUntil(() => Ui("panel_hero_star_up") == null, 100);
+                CloseArmy(man);
+            }
+        }
+
         // Job 23 (talents): the talent panel lists the lead's talents; two talent scrolls and the strengthen button send
         // them for the first talent (1-based), whose answer shows its new level; a talent above the hero's level takes no
         // scrolls and says it is not open.
