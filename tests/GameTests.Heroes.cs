@@ -259,7 +259,7 @@ namespace Tests
         }
 
         // Job 20 (star-up): with the stones of the next star the army panel's star-up asks its gold price and sends the
-XX
+        // hero's star-up; the answer counts the star up, takes the stones off the panel's count and opens the star-up screen.
         [Fact]
         public void ArmyStarUpRaisesTheStar()
         {
