@@ -46,6 +46,8 @@ namespace GameServer
         public int sex { get; set; }
         /// <summary>The lead hero's level (the role's level: level-gated screens open by it).</summary>
         public int level { get; set; } = 1;
+        /// <summary>The heroes the role holds besides the lead: hero id and quality.</summary>
+        public Dictionary<int, int> heroes { get; set; } = new Dictionary<int, int>();
     }
 
     public sealed class ItemSetting
@@ -88,7 +90,11 @@ namespace GameServer
         {
             this.settings = settings;
             foreach (RoleSetting r in settings.roles)
+            {
                 createRole(r.passport, r.roleName, r.vocation, r.sex).level = r.level;
+                foreach (KeyValuePair<int, int> h in r.heroes)
+                    (players[r.passport].heroes[h.Key] = newHero(h.Key)).qua = h.Value;
+            }
         }
 
         /// <summary>Starts listening on 127.0.0.1 (port 0 = any free port; see TcpPort/HttpPort).</summary>
@@ -367,6 +373,7 @@ namespace GameServer
             lead.skills.Add(new Skill { sid = 1, lv = 1 }); // the strike, the lead's normal skill (mob_hero normalSkillId)
             PlayerHeroNotify heroes = new PlayerHeroNotify();
             heroes.hero.Add(lead);
+            lock (players) heroes.hero.AddRange(p.heroes.Values);
             send(session, heroes);
 
             long now = nowMs();
