@@ -725,6 +725,44 @@ namespace Tests
             }
         }
 
+        // Job 47 (level-up gifts): the activity panel's gift tab loads its page by the activity menu row and lists the
+        // shipped gifts; the leader's reached one asks for its gift, and the answer sinks it below the unreached one, claimed.
+        [Fact]
+        public void LevelGiftTabClaimsTheReachedGift()
+        {
+            LoadShippedConf();
+            QuestNotice();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new PlayerSalaryNotify());
+            QuestLeaderAt(1);
+            Util.KAActivity.LevelUpRewardHasReceive.Clear();
+            ClearSent();
+            MobileActivityMainPanel panel = MobileActivityMainPanel.Show(ActivityType.UPGRADE_GIFT);
+            try
+            {
+                Host.Step(0.01f);
+                QuestClick(panel.tabBtns[(int)ActivityType.UPGRADE_GIFT]);
+                MobileActLevelUpPanel page = panel.GetComponentInChildren<MobileActLevelUpPanel>();
+                List<MobileActRewardList> gifts = page.m_GridRewardList.GetChildList().Select(t => t.GetComponent<MobileActRewardList>()).ToList();
+                Assert.Equal(new[] { "LV.1", "LV.5" }, gifts.Select(g => g.lab_LV.text));
+                QuestClick(gifts[0].btn_Get);
+                Assert.Equal(1, Assert.Single(Sent<AcLevelRequest>(man)).id);
+                Answer(man, 0, new AcLevelResponse { id = 1 });
+                gifts = page.m_GridRewardList.GetChildList().Select(t => t.GetComponent<MobileActRewardList>()).ToList();
+                Assert.Equal(new[] { "LV.5", "LV.1" }, gifts.Select(g => g.lab_LV.text));
+                Assert.True(gifts[1].spr_getYes.activeSelf);
+                Assert.False(Util.KAActivity.CanGetLevelUpReward());
+            }
+            finally
+            {
+                MObileNoticePromptItem.Hide();
+                MobileActivityMainPanel.Hide();
+                Host.Step(0.5f);
+                Util.KAActivity.LevelUpRewardHasReceive.Clear();
+                ClearSent();
+            }
+        }
+
         // Job 47 (level-up gifts, growth fund): the player activity push says which level gifts and fund rebates were
         // taken and which fund was bought; a gift or rebate opens once the leader reaches its level.
         [Fact]
