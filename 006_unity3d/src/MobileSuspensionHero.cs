@@ -10,7 +10,7 @@ public class MobileSuspensionHero : NGUIExtraPanel<MobileSuspensionHero> {
 
     // 静态构造
     public static MobileSuspensionHero Show() {
-        return NGUIExtraPanel<MobileSuspensionHero>.CreateShow(true, "panel_pvp_suspension_hero", null);
+        return NGUIExtraPanel<MobileSuspensionHero>.CreateShow(true, "panel_pvp_suspension_hero", null, false, true);
     }
 
     // 初始化

@@ -26,6 +26,10 @@ namespace GameServer
         public readonly List<MineBattleLog> mineLog = new List<MineBattleLog>();
         // The scarlet arenas: score, level, entries today and the log of the matches.
         public int saScore, saLv = 1, saCount, saRival = -1;
+        // The match being set: the teams the player sent so far, and the battle once both teams are set.
+        public int saSetTeams;
+        public BattleStartNotify saBattle;
+        public bool saWin;
         public readonly List<PVPLogListResponse.PVPBattleLog> saLog = new List<PVPLogListResponse.PVPBattleLog>();
     }
 
@@ -59,6 +63,9 @@ namespace GameServer
 
         // The scarlet arenas' season runs from yesterday for a week, all day (0-23 h), two entries a day.
         const int SAEntries = 2;
+        // The team is set in turns, the player first: four turns of his (KAPVP.initScarletArenas: 1, 2, 2, 1 heroes),
+        // the rival's three in between.
+        const int SAPlayerTurns = 4;
 
         partial void handlePvp(Session session, UGHeader id, byte[] body, ref bool handled)
         {
@@ -135,11 +142,57 @@ namespace GameServer
                     break;
                 }
                 case UGHeader.PVP_REMOVE_HERO:
-                    // The hanging of heroes: the rival hangs none.
+                    // The hanging of heroes: the rival hangs none. Then the teams are set, the player first (index 0).
+                    lock (players) p.saSetTeams = 0;
                     send(session, new PVPRemoveResponse());
                     send(session, new PPRemoveNotify());
+                    send(session, new PPStartSetTeamNotify { index = 0 });
                     handled = true;
                     break;
+                case UGHeader.PVP_SET_TEAM:
+                    onPVPSetTeam(session, p, decode<PVPSetTeamRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+                {
+                    // The live battle: once the client has its units on the field, the whole fight and its end.
+                    BattleStartNotify start;
+                    bool win;
+                    lock (players)
+                    {
+                        start = p.saBattle;
+                        win = p.saWin;
+                        p.saBattle = null;
+                    }
+                    send(session, new ClientPlayFinishResponse());
+                    if (start != null)
+                    {
+                        send(session, fight(start, win ? 0 : 1));
+                        send(session, new BattleEndNotify { win_team = win ? 0 : 1 });
+                    }
+                    handled = true;
+                    break;
+                }
+                case UGHeader.BATTLE_EXIT:
+                {
+                    // Leaving the battle ends the match: an entry used, the score and the log.
+                    PPOverNotify over;
+                    lock (players)
+                    {
+                        if (p.saRival < 0)
+                            return;
+                        p.saCount++;
+                        p.saScore = Math.Max(0, p.saScore + (p.saWin ? 10 : -10));
+                        over = new PPOverNotify { result = p.saWin ? 0 : 1, lv = p.saLv, score = p.saScore };
+                        object[] bot = JJCBots[p.saRival];
+                        p.saLog.Insert(0, new PVPLogListResponse.PVPBattleLog { win_roleid = p.saWin ? p.roleId : (long)bot[0], name1 = p.roleName, name2 = (string)bot[1], create = nowMs() });
+                        p.saRival = -1;
+                    }
+                    send(session, new ExitBattleResponse());
+                    send(session, over);
+                    handled = true;
+                    break;
+                }
                 case UGHeader.PVP_QUIT:
                 {
                     // Giving up the match loses it: an entry used, ten points off the score, the rival's win in the log.
@@ -241,6 +294,39 @@ namespace GameServer
                     break;
                 }
             }
+        }
+
+        /// <summary>The player's turn of the team: the rival answers with his team, and after the player's last turn the
+        /// battle starts (the player red, team 0).</summary>
+        void onPVPSetTeam(Session session, Player p, PVPSetTeamRequest req)
+        {
+            BattleStartNotify start = null;
+            BattleTeam rival;
+            lock (players)
+            {
+                if (p.saRival < 0)
+                {
+                    answerPlainly(session, UGHeader.PVP_SET_TEAM, new byte[0]);
+                    return;
+                }
+                rival = jjcBotTeam(p.saRival);
+                if (++p.saSetTeams >= SAPlayerTurns)
+                {
+                    int mine = 0, theirs = 0;
+                    foreach (BattleUnit u in req.unit) mine += teamPower(u.hero);
+                    foreach (BattleUnit u in rival.unit) theirs += teamPower(u.hero);
+                    p.saWin = req.unit.Count > 0 && mine >= theirs;
+                    start = new BattleStartNotify { battle_id = p.nextBattleId++, self_team = 0 };
+                    foreach (BattleUnit u in req.unit) start.red.Add(appearance(0, u.slot, u.hero));
+                    foreach (BattleUnit u in rival.unit) start.blue.Add(appearance(1, u.slot, u.hero));
+                    p.saBattle = start;
+                }
+            }
+            send(session, new PVPSetTeamResponse());
+            if (start != null)
+                send(session, start);
+            else
+                send(session, new PPSetTeamNotify { team = rival });
         }
 
         /// <summary>Who holds the pit: the player, a rival, or no one (null: its monsters guard it).</summary>
