@@ -143,5 +143,51 @@ namespace Tests
                 man.OuputMessageDeque.Clear();
             }
         }
+
+        // Scarlet arenas' team pick (job 15): after the match the hanging-hero screen comes up over the arenas, and the
+        // server's start of the team setting opens the pick from the arenas' own coroutine; its confirm with the step's
+        // hero unpicked gets the code's own refusal and no request, and with the lead picked sends him for slot 0.
+        [Fact]
+        public void ScarletArenasTeamPickOpensAfterTheHangingAndSendsThePickedHero()
+        {
+            using BattleClockKept clock = BattleScreens(40);
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new PVPInfoResponse { start_date = BattleMillis(BattleNow.AddDays(-1)), end_date = BattleMillis(BattleNow.AddDays(6)),
+                start_hour = 0, end_hour = 23, total = 2, lv = 1 });
+            MobileScarletArenas arenas = MobileScarletArenas.Show();
+            try
+            {
+                BattleWait(0.1f);
+                PPNotify match = new PPNotify { status = 0, roleid = 90001, rolename = "Brannoc", headpic = 40901, score = 2000 };
+                match.heroId.Add(40901);
+                Answer(man, 0, match);
+                BattleWait(2.2f);
+                Assert.True(MobileSuspensionHero.IsShowing());
+                Answer(man, 0, new PPStartSetTeamNotify { index = 0 });
+                BattleWait(3.2f);
+                Assert.False(MobileSuspensionHero.IsShowing());
+                MobileTakePartInMatch pick = MobileTakePartInMatch.Get();
+                BattleWait(1.6f);
+
+                man.OuputMessageDeque.Clear();
+                BattleTap(pick.btnConfirm);
+                Assert.Contains("must select 1 hero to battle!", Util.NGUIExtraMan.UINotice.GetComponentsInChildren<NGUIExtraNoticeBoard>().Select(b => b.getText()));
+                Assert.Empty(man.OuputMessageDeque);
+
+                BattleTap(pick.heroSelectPanel.gridHeroList.GetChildList().Single(t => t.name == "hero_40901"));
+                BattleTap(pick.btnConfirm);
+                com.tortemex.game.protocol.game.BattleUnit sent = BattleSent<PVPSetTeamRequest>(UGHeader.PVP_SET_TEAM).unit.Single();
+                Assert.Equal((40901, 0), (sent.hero.hero_id, sent.slot));
+            }
+            finally
+            {
+                MobileTakePartInMatch.Hide();
+                MobileSuspensionHero.Hide();
+                MObileScarletArenasMatchResult.Hide();
+                arenas.ThisHide();
+                BattleWait(0.1f);
+                man.OuputMessageDeque.Clear();
+            }
+        }
     }
 }
