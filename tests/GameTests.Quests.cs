@@ -138,7 +138,9 @@ namespace Tests
             LoadShippedConf();
             QuestNotice();
             MessageMan man = Util.KAMain.GameMessageMan;
-            Hero hero = new Hero { hero_id = 40901, lv = 1, qua = 1, star = 1 };
+            Hero hero = new Hero { hero_id = 10101, lv = 1, qua = 1, star = 1 };
+            for (int i = 0; i < 6; i++)
+                hero.equips.Add(new Hero.Equip());   // a recruited hero's six empty equip slots
             Answer(man, 0, new PlayerHeroNotify { hero = { hero } });
             Answer(man, 0, new TaskHeroFinishNotify());
             ClearSent();
@@ -148,15 +150,15 @@ namespace Tests
             {
                 Host.Step(0.01f);
                 List<TaskHeroItem> quests = panel.gridTaskList.GetChildList().Select(t => t.GetComponent<TaskHeroItem>()).ToList();
-                Assert.Equal(new[] { "The Sellsword's Oath", "" }, quests.Select(q => q.btn_TaskItem.labText.text ?? ""));
+                Assert.Equal(new[] { "The Hillman's Vow", "" }, quests.Select(q => q.btn_TaskItem.labText.text ?? ""));
                 QuestClick(quests[1].btn_TaskItem);
                 Assert.False(TaskHeroDesc.IsShowing());
                 QuestClick(quests[0].btn_TaskItem);
                 TaskHeroDesc desc = TaskHeroDesc.Get();
                 Host.Step(0.01f);
-                Assert.Equal("The Sellsword's Oath", desc.lab_taskName.text);
+                Assert.Equal("The Hillman's Vow", desc.lab_taskName.text);
                 QuestClick(desc.btn_TaskAbout);
-                Assert.Equal(70001, Assert.Single(Sent<TaskHeroAcceptRequest>(man)).tid);
+                Assert.Equal(71001, Assert.Single(Sent<TaskHeroAcceptRequest>(man)).tid);
             }
             finally
             {
