@@ -138,7 +138,9 @@ namespace Tests
             LoadShippedConf();
             QuestNotice();
             MessageMan man = Util.KAMain.GameMessageMan;
-            Hero hero = new Hero { hero_id = 40901, lv = 1, qua = 1, star = 1 };
+            Hero hero = new Hero { hero_id = 10101, lv = 1, qua = 1, star = 1 };
+            for (int i = 0; i < 6; i++)
+                hero.equips.Add(new Hero.Equip());   // a recruited hero's six empty equip slots
             Answer(man, 0, new PlayerHeroNotify { hero = { hero } });
             Answer(man, 0, new TaskHeroFinishNotify());
             ClearSent();
@@ -148,15 +150,15 @@ namespace Tests
             {
                 Host.Step(0.01f);
                 List<TaskHeroItem> quests = panel.gridTaskList.GetChildList().Select(t => t.GetComponent<TaskHeroItem>()).ToList();
-                Assert.Equal(new[] { "The Sellsword's Oath", "" }, quests.Select(q => q.btn_TaskItem.labText.text ?? ""));
+                Assert.Equal(new[] { "The Hillman's Vow", "" }, quests.Select(q => q.btn_TaskItem.labText.text ?? ""));
                 QuestClick(quests[1].btn_TaskItem);
                 Assert.False(TaskHeroDesc.IsShowing());
                 QuestClick(quests[0].btn_TaskItem);
                 TaskHeroDesc desc = TaskHeroDesc.Get();
                 Host.Step(0.01f);
-                Assert.Equal("The Sellsword's Oath", desc.lab_taskName.text);
+                Assert.Equal("The Hillman's Vow", desc.lab_taskName.text);
                 QuestClick(desc.btn_TaskAbout);
-                Assert.Equal(70001, Assert.Single(Sent<TaskHeroAcceptRequest>(man)).tid);
+                Assert.Equal(71001, Assert.Single(Sent<TaskHeroAcceptRequest>(man)).tid);
             }
             finally
             {
@@ -721,6 +723,44 @@ namespace Tests
                 MobileRechargePanel.Hide();
                 MobileActivityMainPanel.Hide();
                 Host.Step(0.5f);
+                ClearSent();
+            }
+        }
+
+        // Job 47 (level-up gifts): the activity panel's gift tab loads its page by the activity menu row and lists the
+        // shipped gifts; the leader's reached one asks for its gift, and the answer sinks it below the unreached one, claimed.
+        [Fact]
+        public void LevelGiftTabClaimsTheReachedGift()
+        {
+            LoadShippedConf();
+            QuestNotice();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new PlayerSalaryNotify());
+            QuestLeaderAt(1);
+            Util.KAActivity.LevelUpRewardHasReceive.Clear();
+            ClearSent();
+            MobileActivityMainPanel panel = MobileActivityMainPanel.Show(ActivityType.UPGRADE_GIFT);
+            try
+            {
+                Host.Step(0.01f);
+                QuestClick(panel.tabBtns[(int)ActivityType.UPGRADE_GIFT]);
+                MobileActLevelUpPanel page = panel.GetComponentInChildren<MobileActLevelUpPanel>();
+                List<MobileActRewardList> gifts = page.m_GridRewardList.GetChildList().Select(t => t.GetComponent<MobileActRewardList>()).ToList();
+                Assert.Equal(new[] { "LV.1", "LV.5" }, gifts.Select(g => g.lab_LV.text));
+                QuestClick(gifts[0].btn_Get);
+                Assert.Equal(1, Assert.Single(Sent<AcLevelRequest>(man)).id);
+                Answer(man, 0, new AcLevelResponse { id = 1 });
+                gifts = page.m_GridRewardList.GetChildList().Select(t => t.GetComponent<MobileActRewardList>()).ToList();
+                Assert.Equal(new[] { "LV.5", "LV.1" }, gifts.Select(g => g.lab_LV.text));
+                Assert.True(gifts[1].spr_getYes.activeSelf);
+                Assert.False(Util.KAActivity.CanGetLevelUpReward());
+            }
+            finally
+            {
+                MObileNoticePromptItem.Hide();
+                MobileActivityMainPanel.Hide();
+                Host.Step(0.5f);
+                Util.KAActivity.LevelUpRewardHasReceive.Clear();
                 ClearSent();
             }
         }
