@@ -23,6 +23,8 @@ namespace GameServer
         public readonly Dictionary<(int, int), int[]> talents = new Dictionary<(int, int), int[]>();
         /// <summary>The runes the player holds by id (worn or in the bag).</summary>
         public Dictionary<long, Rune> runes;
+        /// <summary>The lead's skill levels raised this session (the login makes the lead anew, his skills at level 1).</summary>
+        public readonly Dictionary<int, int> leadSkills = new Dictionary<int, int>();
     }
 
     public sealed partial class Server
@@ -41,10 +43,10 @@ namespace GameServer
         };
         static readonly int[] StartGoods = { 1, 2, 3 }, RefreshCost = { 10, 20 };
         // item_base rows: sale prices (basePrice), and what a used item gives (stype 6: stamina, stype 5: its value in gold).
-        static readonly Dictionary<int, int> ItemPrice = new Dictionary<int, int> { { 61001, 10 }, { 61002, 50 }, { 61003, 20 }, { 61004, 100 }, { 61005, 500 },
+        static readonly Dictionary<int, int> ItemPrice = new Dictionary<int, int> { { 61001, 10 }, { 61002, 50 }, { 61003, 20 }, { 61004, 100 }, { 61005, 500 }, { 61008, 200 },
             { 62101, 100 }, { 62102, 100 }, { 64101, 100 }, { 64102, 300 }, { 66001, 100 }, { 66002, 100 }, { 66003, 100 }, { 66004, 100 }, { 66005, 100 }, { 66006, 100 }, { 66007, 100 } };
         // Exp potions' exp (item_base baseValue); a level takes 100 exp a level (mob_levelup), up to the lead's level.
-        static readonly Dictionary<int, int> PotionExp = new Dictionary<int, int> { { 61001, 20 }, { 61002, 50 } };
+        static readonly Dictionary<int, int> PotionExp = new Dictionary<int, int> { { 61001, 20 }, { 61002, 50 }, { 61008, 1000 } };
         // hero_recruit_item rows: a draw's item (a hero card, or a count of an item); hero_recruit rows: one draw's price.
         static readonly int[][] RecruitItems = { new[] { 10101, 1 }, new[] { 10102, 1 }, new[] { 61001, 2 } };
         // Hero cards and their soul stones (mob_hero spid); a card of an owned hero comes as soul stones (hero_card_to_debris).
@@ -65,6 +67,11 @@ namespace GameServer
         // levels (rune_lv_up: 100 x level x quality).
         static readonly int[][] StartRunes = { new[] { 65001, 2 }, new[] { 65002, 2 }, new[] { 65003, 1 }, new[] { 65003, 1 } };
         const int RuneFodderExp = 150;
+        // mob_hero conditionSkillId1: the skill a hero's quality 2 (green) opens; a skill's position among the hero's
+        // skills (normal 1, active 2, first condition skill 3), whose level-up costs 1000 gold x level x position
+        // (hero_skill_lv_up) and a skill point.
+        static readonly Dictionary<int, int> GreenSkill = new Dictionary<int, int> { { 10101, 10111 }, { 10102, 10121 } };
+        static readonly Dictionary<int, int> SkillPosition = new Dictionary<int, int> { { 1, 1 }, { 10111, 3 }, { 10121, 3 } };
         static readonly Dictionary<int, int[]> ItemGives = new Dictionary<int, int[]> { { 61003, new[] { Power, 30 } }, { 61004, new[] { Gold, 5000 } } };
 
         partial void handleHeroes(Session session, UGHeader id, byte[] body, ref bool handled)
@@ -122,6 +129,14 @@ namespace GameServer
                     break;
                 case UGHeader.HERO_UPGRADE_RUNE:
                     onUpRune(session, p, decode<UpRuneRequest>(body));
+                    handled = true;
+                    break;
+                case UGHeader.HERO_UPGRADE_QUA:
+                    onUpQuality(session, p, decode<UpQualityRequest>(body).hero_id);
+                    handled = true;
+                    break;
+                case UGHeader.HERO_UPGRADE_SKILL:
+                    onUpSkill(session, p, decode<UpSkillRequest>(body));
                     handled = true;
                     break;
                 case UGHeader.HERO_UPGRADE_STAR:
@@ -501,6 +516,52 @@ namespace GameServer
             send(session, items);
             send(session, resources);
             send(session, new UpStarResponse { hero_id = heroId, star = p.heroes[heroId].star });
+        }
+
+        // A quality-up: the six worn items go into it, the quality rises, and reaching quality 2 opens the hero's green
+        // skill at level 1 (the client counts all this on from the response).
+        void onUpQuality(Session session, Player p, int heroId)
+        {
+            UpQualityResponse answer = new UpQualityResponse { hero_id = heroId };
+            lock (players)
+            {
+                Hero hero = p.heroes[heroId];
+                foreach (Hero.Equip equip in hero.equips)
+                    equip.eid = 0;
+                if (++hero.qua == 2 && GreenSkill.ContainsKey(heroId))
+                {
+                    answer.skill_id = GreenSkill[heroId];
+                    hero.skills.Add(new Skill { sid = answer.skill_id, lv = 1 });
+                }
+            }
+            send(session, answer);
+        }
+
+        // A skill's level-up: its gold and a skill point go (the client has checked both), and the skill rises a level
+        // (the client counts it up on the response).
+        void onUpSkill(Session session, Player p, UpSkillRequest req)
+        {
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            lock (players)
+            {
+                Hero hero;
+                Skill skill = p.heroes.TryGetValue(req.hero_id, out hero) ? hero.skills.FirstOrDefault(s => s.sid == req.skill_id) : null;
+                int lv;
+                if (skill != null)
+                    lv = skill.lv++;
+                else if (!p.leadSkills.TryGetValue(req.skill_id, out lv))
+                    lv = 1;
+                if (skill == null)
+                    p.leadSkills[req.skill_id] = lv + 1;
+                p.resources[Gold] -= 1000L * lv * SkillPosition[req.skill_id];
+                resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
+                long now = nowMs();
+                p.skillPoints--;
+                resources.kv.Add(new KeyValue { key = SkillPoint, value = now - p.skillPoints * SkillPointPeriodMin * 60000L });
+                resources.kv.Add(new KeyValue { key = SkillPoint + 1, value = now });
+            }
+            send(session, resources);
+            send(session, new UpSkillResponse { hero_id = req.hero_id, skill_id = req.skill_id });
         }
 
         // A talent's level-up: with scrolls (type 0) their exp goes in, with diamonds (type 1) it rises as far as the
