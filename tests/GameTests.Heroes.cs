@@ -293,6 +293,81 @@ namespace Tests
             }
         }
 
+        // Job 20 (quality-up): with the six items of his stage worn, the army panel's stage-up sends the hero's quality-up;
+        // the answer raises his quality, empties his slots and gives his green skill, which the quality-up screen shows.
+        [Fact]
+        public void ArmyQualityUpOpensTheGreenSkill()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            ClearRoster();
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            Hero brannoc = RosterHero(10101, 10, 1, 1, 0);
+            for (int i = 0; i < 6; i++)
+                brannoc.equips[i].eid = 66001 + i;
+            PushHeroes(RosterHero(40901, 40, 1, 1, 0), brannoc);
+            try
+            {
+                OpenArmy("hero_1");
+                Click("panel_army/armyEquipPanel/btnStageUp");
+                Assert.Equal(10101, Sent<UpQualityRequest>().hero_id);
+                Answer(man, 0, new UpQualityResponse { hero_id = 10101, skill_id = 10111 });
+                StepUntil(() => { System.Threading.Thread.Sleep(2); return Ui("panel_hero_quality_up") != null; }, 3000);
+                Assert.Equal("Shield Bash", Text("panel_hero_quality_up/labNewSkillName"));
+                Assert.Equal("[CCFF66]Brannoc[-]", Text("panel_army/labName"));
+                Assert.All(Util.KAStorage.getArmyInfoByID(10101).equips, e => Assert.Equal(0, e.eid));
+                Assert.NotNull(Ui("panel_army/armyEquipPanel/btnEquipOneKey"));
+            }
+            finally
+            {
+                MobileHeroQualityUp.Hide();
+                StepUntil(() => Ui("panel_hero_quality_up") == null, 100);
+                CloseArmy(man);
+            }
+        }
+
+        // Job 20 (skills): the lead's skill panel shows his strike's level and the gold of its next level; its level-up
+        // sends the skill's level-up, whose answer counts the level up; short of gold for the next level, the same button
+        // sends nothing and points to the items that sell for gold.
+        [Fact]
+        public void ArmySkillLevelUpRaisesTheStrike()
+        {
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            ClearRoster();
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            PushHeroes(RosterHero(40901, 40, 1, 1, 0, (1, 1)));
+            PushItems((61005, 1));
+            long now = Util.dateTimeToUnixTimeInMillis(Util.KAMain.ServerTime);
+            Answer(man, 0, new PlayerResourceNotify { kv = {
+                new KeyValue { key = (int)KATokens.Type.GOLD, value = 1500 },
+                new KeyValue { key = (int)KATokens.Type.SKILL_POINT, value = now - 10 * 5 * 60000L },
+                new KeyValue { key = (int)KATokens.Type.SKILL_POINT + 1, value = now } } });
+            try
+            {
+                OpenArmy("hero_0");
+                Click("panel_army/btnArmySkill");
+                Assert.Equal(("1", "[ffffff]1000"), (Text("panel_army/armySkillPanel/skillItems0/labSkillLv"), Text("panel_army/armySkillPanel/skillItems0/labSkillLvUpCost")));
+                Click("panel_army/armySkillPanel/skillItems0/btnSkillLvUp");
+                UpSkillRequest up = Sent<UpSkillRequest>();
+                Assert.Equal((40901, 1), (up.hero_id, up.skill_id));
+                Answer(man, 0, new PlayerResourceNotify { kv = { new KeyValue { key = (int)KATokens.Type.GOLD, value = 500 } } });
+                Answer(man, 0, new UpSkillResponse { hero_id = 40901, skill_id = 1 });
+                Host.Step(0.01f);
+                Assert.Equal(("2", "[ff0000]2000"), (Text("panel_army/armySkillPanel/skillItems0/labSkillLv"), Text("panel_army/armySkillPanel/skillItems0/labSkillLvUpCost")));
+
+                man.OuputMessageDeque.Clear();
+                Click("panel_army/armySkillPanel/skillItems0/btnSkillLvUp");
+                Assert.Empty(man.OuputMessageDeque);
+                Assert.Equal("no enough gold to sell consum item", Text("panel_notice/anchor_center/panel_notice_prompt/lab_text"));
+            }
+            finally
+            {
+                CloseArmy(man);
+            }
+        }
+
         // Job 23 (talents): the talent panel lists the lead's talents; two talent scrolls and the strengthen button send
         // them for the first talent (1-based), whose answer shows its new level; a talent above the hero's level takes no
         // scrolls and says it is not open.
