@@ -4,7 +4,9 @@ using com.tortemex.game.protocol.game;
 
 /// <summary>
 /// The chat window: one sub-panel per channel (index 1 is the private chat). mInstance is set
-/// from Show until the window closes.
+/// from Show until the window closes. The send button sends the input's line on the shown
+/// channel; the lines the server pushes go to the list of their channel's sub-panel (a line's
+/// channel is that sub-panel's index: 0 world, 1 private, 2 union).
 /// </summary>
 public class MobileNewChatPanel : NGUIExtraPanel<MobileNewChatPanel>
 {
@@ -13,11 +15,66 @@ public class MobileNewChatPanel : NGUIExtraPanel<MobileNewChatPanel>
 	public MobileBasePanel[] m_panels;
 
 	private MobileBasePanel m_currentPanel;
+	private long privateRoleId;
+
+	private UIInput inputChat;
 
 	public static MobileNewChatPanel Show()
 	{
 		mInstance = CreateShow(true, "panel_newchat", null, true, true, true, false);
 		return mInstance;
+	}
+
+	protected override void initialize()
+	{
+		base.initialize();
+		inputChat = getChildControl<UIInput>("input_chat", null, Util.MatchPattern.Whole);
+		string[] buttons = { "btn_send", "btn_world", "btn_union" };
+		for (int i = 0; i < buttons.Length; i++)
+			getChildControl<NGUIExtraButton>(buttons[i], null, Util.MatchPattern.Whole).clickCallbacks.Add(onClick);
+		Util.MsgListen<PlayerChatNotify>(onPlayerChatNotify);
+		SwitchShow(0);
+	}
+
+	protected override void terminate()
+	{
+		base.terminate();
+		Util.MsgIgnore<PlayerChatNotify>(onPlayerChatNotify);
+	}
+
+	void onClick(NGUIExtraControl sender)
+	{
+		switch (sender.name)
+		{
+			case "btn_world": SwitchShow(0); break;
+			case "btn_union": SwitchShow(2); break;
+			case "btn_send": send(); break;
+		}
+	}
+
+	// An empty line (symbols stripped) is not sent, as ChatInput leaves it.
+	void send()
+	{
+		string text = NGUIText.StripSymbols(inputChat.value);
+		if (string.IsNullOrEmpty(text))
+			return;
+		switch (m_currentPanel.m_strPanelName)
+		{
+			case "WorldChatPanel": Util.MsgSend(new PublicChatRequest { content = text }); break;
+			case "PrivateChatPanel": Util.MsgSend(new PrivateChatRequest { roleid = privateRoleId, content = text }); break;
+			case "UnionChatPanel": Util.MsgSend(new UnionChatRequest { content = text }); break;
+		}
+		inputChat.value = "";
+	}
+
+	bool onPlayerChatNotify(int minorId, object msg)
+	{
+		PlayerChatNotify notify = msg as PlayerChatNotify;
+		if (notify == null)
+			return true;
+		foreach (ChatInfo info in notify.info)
+			m_panels[info.channel].GetComponent<MobileChatControllManager>().m_lstManager.Add(info);
+		return true;
 	}
 
 	public MobileBasePanel getCurentPanel()
@@ -45,6 +102,7 @@ public class MobileNewChatPanel : NGUIExtraPanel<MobileNewChatPanel>
 	/// </summary>
 	public void GoToPrivateChatByRoleID(long roleId, string roleName, ChatInfo chatInfo)
 	{
+		privateRoleId = roleId;
 		if (m_currentPanel == null)
 			return;
 		if (chatInfo != null)

@@ -2,7 +2,7 @@
 // who take a friend request at once); player info (rename, the first one free, then 100 diamonds; pet phrases); rank boards
 // (the stand-in roles and the player); unions (two stand-in unions that take an applicant at once, and the ones players
 // found; their log of members joining and quitting) and their dungeon (chapters, stages, the damage list, the challenges a
-// battle uses); the player card a chat line asks for.
+// battle uses); the player card a chat line asks for; chat lines (each back to its sender).
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
 
@@ -70,6 +70,16 @@ namespace GameServer
         {
             (9, "Cora", 14, 3100), (9, "Bram", 12, 4200), (10, "Dov", 9, 900), (10, "Bram", 12, 1500),
         };
+
+        // Chat channels: the index of the chat window's sub-panel (MobileNewChatPanel.m_panels).
+        const int ChannelWorld = 0, ChannelPrivate = 1, ChannelUnion = 2;
+
+        static PlayerChatNotify chatLine(Player p, int channel, string content)
+        {
+            PlayerChatNotify line = new PlayerChatNotify();
+            line.info.Add(new ChatInfo { roleid = p.roleId, name = p.roleName, cont = content, time = nowMs(), channel = channel });
+            return line;
+        }
 
         partial void handleSocial(Session session, UGHeader id, byte[] body, ref bool handled)
         {
@@ -277,6 +287,20 @@ namespace GameServer
                         sendError(session, id, ErrorNoRole);
                     else
                         send(session, new ChatInfoResponse { playerDetail = card.playerDetail });
+                    break;
+                case UGHeader.CHAT_PUBLIC:
+                    send(session, chatLine(p, ChannelWorld, decode<PublicChatRequest>(body).content));
+                    break;
+                case UGHeader.CHAT_PRIVATE:
+                    // The addressed roles are stand-ins, never online: the line goes back to the sender only.
+                    send(session, new PrivateChatResponse());
+                    send(session, chatLine(p, ChannelPrivate, decode<PrivateChatRequest>(body).content));
+                    break;
+                case UGHeader.CHAT_UNION:
+                    // To the union's members present: the sender, when he is in one.
+                    send(session, new UnionChatResponse());
+                    if (p.union != 0)
+                        send(session, chatLine(p, ChannelUnion, decode<UnionChatRequest>(body).content));
                     break;
                 case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                     // The union's chapters, opened a day and two days ago, with the challenges used.
