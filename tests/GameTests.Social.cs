@@ -565,12 +565,13 @@ namespace Tests
             }
         }
 
-        // Job 36 (chat lines and the player card): the chat window's list (MobileInputManager) shows a line with the
-        // sender's name up to the '_' (the hero's own as "myself") and an emoticon code (e0xx) as a gap in the text with
-        // the code in the icon line above it; tapping another player's line asks the server for his card (2205); one's own
-        // line asks nothing.
+        // Job 36 (chat and the player card): the chat window sends the typed line on the world channel and shows the
+        // lines the server pushes back, the sender's name up to the '_' (the hero's own as "myself"), an emoticon code
+        // (e0xx) as a gap in the text with the code in the icon line above it; an empty line is not sent. Tapping
+        // another player's line asks for his card (2205), one's own asks nothing; the card's chat button turns the window
+        // to the private channel, whose line goes to that player.
         [Fact]
-        public void ChatLinesShowTheSenderAndATapAsksForHisCard()
+        public void ChatWindowSendsALineAndShowsThePushedLinesAndTheCardOpensThePrivateChat()
         {
             MessageMan man = Util.KAMain.GameMessageMan;
             Util.KAHero.setHeroNormalInfo(9002, 1001, "Aldric", 1, 2);
@@ -578,23 +579,46 @@ namespace Tests
             try
             {
                 Host.Step(0.01f);
-                MobileInputManager input = MobileChatControllManager.m_ChatControll.m_lstManager;
-                Assert.Same(chat, input.GetComponentInParent<MobileNewChatPanel>());
-                input.Add(new ChatInfo { roleid = 77, name = "Bram_12", cont = "hi e012", vip = 2 });
-                input.Add(new ChatInfo { roleid = 9002, name = "Aldric_1", cont = "ok" });
-                MobilePrivateChatItem[] lines = input.m_uiParent.GetChildList().Select(t => t.GetComponent<MobilePrivateChatItem>()).ToArray();
-                Assert.Equal(new[] { "Bram", Singleton<I18n>.ins._("myself") }, lines.Select(l => l.labName.text));
+                UIInput input = chat.transform.Find("input_chat").GetComponent<UIInput>();
+                Transform send = chat.transform.Find("btn_send");
+                man.OuputMessageDeque.Clear();
+                SocialClick(send);
+                Assert.Empty(man.OuputMessageDeque);
+                input.value = "hi e012";
+                SocialClick(send);
+                Assert.Equal("hi e012", SocialSent<PublicChatRequest>(man).content);
+                Assert.Equal("", input.value);
+                PlayerChatNotify pushed = new PlayerChatNotify();
+                pushed.info.Add(new ChatInfo { roleid = 9002, name = "Aldric_1", cont = "hi e012", channel = 0 });
+                pushed.info.Add(new ChatInfo { roleid = 77, name = "Bram_12", cont = "ok", vip = 2, channel = 0 });
+                Answer(man, 0, pushed);
+                MobileInputManager world = chat.m_panels[0].GetComponent<MobileChatControllManager>().m_lstManager;
+                MobilePrivateChatItem[] lines = world.m_uiParent.GetChildList().Select(t => t.GetComponent<MobilePrivateChatItem>()).ToArray();
+                Assert.Equal(new[] { Singleton<I18n>.ins._("myself"), "Bram" }, lines.Select(l => l.labName.text));
                 Assert.Equal("hi    ", lines[0].labContent.text);
                 Assert.Equal(new string(' ', 13) + "e012", lines[0].labContentIcon.text);
 
                 man.OuputMessageDeque.Clear();
-                SocialClick(lines[1].m_btnToggle);
-                Assert.Empty(man.OuputMessageDeque);
                 SocialClick(lines[0].m_btnToggle);
+                Assert.Empty(man.OuputMessageDeque);
+                SocialClick(lines[1].m_btnToggle);
                 Assert.Equal(77, SocialSent<ChatInfoRequest>(man).roleid);
+                Answer(man, 0, new ChatInfoResponse { playerDetail = new PlayerDetail { roleid = 77, name = "Bram", lv = 12 } });
+                SocialClick(MobilePlayerInfo.INS.btnChat);
+                Assert.Equal("PrivateChatPanel", chat.getCurentPanel().m_strPanelName);
+                input.value = "see you";
+                SocialClick(send);
+                PrivateChatRequest told = SocialSent<PrivateChatRequest>(man);
+                Assert.Equal((77L, "see you"), (told.roleid, told.content));
+                PlayerChatNotify mine = new PlayerChatNotify();
+                mine.info.Add(new ChatInfo { roleid = 9002, name = "Aldric_1", cont = "see you", channel = 1 });
+                Answer(man, 0, mine);
+                Assert.Equal("see you", chat.m_panels[1].GetComponentInChildren<MobilePrivateChatItem>().labContent.text);
+                Assert.Equal(2, world.m_uiParent.GetChildList().Count);
             }
             finally
             {
+                MobilePlayerInfo.Hide();
                 MobileNewChatPanel.Hide();
                 man.OuputMessageDeque.Clear();
             }
