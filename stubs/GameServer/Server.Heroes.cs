@@ -549,10 +549,12 @@ namespace GameServer
                 int lv;
                 if (skill != null)
                     lv = skill.lv++;
-                else if (!p.leadSkills.TryGetValue(req.skill_id, out lv))
-                    lv = 1;
-                if (skill == null)
+                else
+                {
+                    if (!p.leadSkills.TryGetValue(req.skill_id, out lv))
+                        lv = 1;
                     p.leadSkills[req.skill_id] = lv + 1;
+                }
                 p.resources[Gold] -= 1000L * lv * SkillPosition[req.skill_id];
                 resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
                 long now = nowMs();
