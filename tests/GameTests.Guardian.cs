@@ -8,7 +8,7 @@ namespace Tests
 {
     public partial class GameTests
     {
-        // The level-40 lead of the shipped rows, with the given items and gold. The UI's light and fog are the start's
+        // The level-40 lead of the shipped rows, with the given items and gold and the login's card salary. The UI's light and fog are the start's
         // (its scene's KAEnvInfo on the UI root).
         static void GuardianLead(params (int id, int count)[] items)
         {
@@ -22,6 +22,7 @@ namespace Tests
             gold.kv.Add(new KeyValue { key = (int)KATokens.Type.GOLD, value = 10000 });
             Answer(Util.KAMain.GameMessageMan, 0, gold);
             Answer(Util.KAMain.GameMessageMan, 0, new PlayerImprestNotify());
+            Answer(Util.KAMain.GameMessageMan, 0, new PlayerSalaryNotify());
         }
 
         // A label's text, or null while it is not on the screen.
