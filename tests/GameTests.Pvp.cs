@@ -189,5 +189,38 @@ namespace Tests
                 man.OuputMessageDeque.Clear();
             }
         }
+
+        // Scarlet arenas opened again after the city let go of its pooled pictures (Util.clearTexPool, as leaving the
+        // city and the main panel's return run it): the busts (the shipped placeholders) load again, so the arenas go on
+        // to ask for their info.
+        [Fact]
+        public void ScarletArenasAskTheirInfoAgainAfterTheTexturePoolIsCleared()
+        {
+            CopyShippedModels();
+            using BattleClockKept clock = BattleScreens(40);
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new PVPInfoResponse { start_date = BattleMillis(BattleNow.AddDays(-1)), end_date = BattleMillis(BattleNow.AddDays(6)),
+                start_hour = 0, end_hour = 23, total = 2, lv = 1 });
+            try
+            {
+                MobileScarletArenas.Show();
+                StepUntil(() => { System.Threading.Thread.Sleep(2); return man.OuputMessageDeque.Any(m => m.minorId == (int)UGHeader.PVP_INFO); }, 1000);
+                BattleSent<PVPInfoRequest>(UGHeader.PVP_INFO);
+                MobileScarletArenas.Get().ThisHide();
+                Util.clearTexPool();
+                BattleWait(0.5f);
+
+                man.OuputMessageDeque.Clear();
+                MobileScarletArenas.Show();
+                StepUntil(() => { System.Threading.Thread.Sleep(2); return man.OuputMessageDeque.Any(m => m.minorId == (int)UGHeader.PVP_INFO); }, 1000);
+                BattleSent<PVPInfoRequest>(UGHeader.PVP_INFO);
+            }
+            finally
+            {
+                MobileScarletArenas.Get().ThisHide();
+                BattleWait(0.1f);
+                man.OuputMessageDeque.Clear();
+            }
+        }
     }
 }

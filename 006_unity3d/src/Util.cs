@@ -684,12 +684,16 @@ public static class Util
 	}
 
 	/// <summary>
-	/// Lets go of the icon textures; with all, the kept ones too.
+	/// Lets go of the icon textures and their pooled bundles (a later load reads the bundle again); with all, the kept ones too.
 	/// </summary>
 	public static void clearTexPool(bool all = false)
 	{
 		if (KAMain != null && texDic.Count > 0)
+		{
+			foreach (string url in texDic.Keys)
+				ResMan.UnloadAssertBundleResName(url, false);
 			KAMain.clearLoadedTex();
+		}
 		if (all)
 		{
 			unDestoryTexDic.Clear();
