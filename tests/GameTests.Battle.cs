@@ -170,6 +170,36 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
 
+        // A campaign boss's entry (job 11): chapter 1's Old Bridge troll (a boss type with entry 2, boss_dialog_info row 2)
+        // stops the battle's start for the boss screen with its name and words; the battle then goes on to its finish.
+        [Fact]
+        public void CampaignBossShowsItsBossScreenBeforeTheBattle()
+        {
+            using BattleClockKept clock = BattleScreens(40);
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Util.SetBattleRandom(7);
+            BattlePassPush((10101, 3, 1, 0));
+            MobileDunEnter enter = MobileDunEnter.Show();
+            enter.setup(10102);
+            BattleWait(0.1f);
+            BattleTap(enter.btnBattle);
+            BattleTap(MobileFormation.Get().btnBattle);
+            man.OuputMessageDeque.Clear();
+            Answer(man, 0, new DungeonBattleStartResponse { dunId = 10102 });
+            StepUntil(() => MobileBossInfoPanel.IsShowing(), 3000);
+            MobileBossInfoPanel boss = MobileBossInfoPanel.Get();
+            Assert.Equal(("Bridge Troll", "None cross my bridge!"), (boss.bossNameLabel.text, boss.bossDailogLabel.text));
+            StepUntil(() => man.OuputMessageDeque.Count > 0 && man.OuputMessageDeque.Last.Value.minorId == (int)UGHeader.DUNGEON_BATTLEFINISH, 3000);
+            Assert.Equal(10102, BattleSent<DungeonBattleFinishRequest>(UGHeader.DUNGEON_BATTLEFINISH).dunId);
+            Assert.False(MobileBossInfoPanel.IsShowing());
+            Answer(man, 0, new DungeonBattleFinishResponse { dunId = 10102, star = 3 });
+            StepUntil(() => DungeonResultPanel.IsShowing() && DungeonResultPanel.Get().ButtonList[0].activeSelf, 1000);
+            BattleTap(DungeonResultPanel.Get().ButtonList[0].GetComponent<UIButton>());
+            StepUntil(() => Util.BattleScene == null && !DungeonResultPanel.IsShowing(), 1000);
+            man.OuputMessageDeque.Clear();
+        }
+
         // Campaign progress, sweep and chapter rewards (jobs 11, 12) on the chapter and dungeon screens: the pass push
         // opens the next dungeons (the third waits for level 99); the map's jump to a normal dungeon opens its chapter;
         // the hero dungeon's tile opens its entry screen with the

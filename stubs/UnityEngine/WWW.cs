@@ -114,6 +114,7 @@ namespace UnityEngine
         readonly List<string> m_order = new List<string>();
         Object m_main;
         bool m_unloaded;
+        string m_viewName;   // a bundle that is one view: its main asset is that view, as a prefab's bundle is built
 
         internal AssetBundle(byte[] data)
         {
@@ -153,7 +154,10 @@ namespace UnityEngine
             {
                 using (System.Text.Json.JsonDocument doc = System.Text.Json.JsonDocument.Parse(data))
                     if (doc.RootElement.ValueKind == System.Text.Json.JsonValueKind.Object && doc.RootElement.TryGetProperty("name", out System.Text.Json.JsonElement name))
+                    {
                         m_entries[name.GetString() + ".prefab.json"] = data;
+                        m_viewName = name.GetString();
+                    }
             }
             catch (System.Text.Json.JsonException) { }
         }
@@ -161,7 +165,14 @@ namespace UnityEngine
         public static AssetBundle CreateFromMemoryImmediate(byte[] binary) { return new AssetBundle(binary); }
         public static AssetBundle CreateFromFile(string path) { return File.Exists(path) ? new AssetBundle(File.ReadAllBytes(path)) : null; }
 
-        public Object mainAsset { get { return m_unloaded ? null : m_main; } }
+        public Object mainAsset
+        {
+            get
+            {
+                if (m_viewName != null && m_main is TextAsset) m_main = Load(m_viewName, typeof(GameObject));
+                return m_unloaded ? null : m_main;
+            }
+        }
         public Object Load(string name) { return Load(name, typeof(Object)); }
         public Object Load(string name, Type type)
         {
