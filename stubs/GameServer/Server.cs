@@ -245,6 +245,7 @@ namespace GameServer
                     handleGuardian(session, id, body, ref handled);
                     handleSocial(session, id, body, ref handled);
                     handleQuests(session, id, body, ref handled);
+                    handleItems(session, id, body, ref handled);
                     if (!handled)
                         answerPlainly(session, id, body);
                     break;
@@ -260,6 +261,7 @@ namespace GameServer
         partial void handleGuardian(Session session, UGHeader id, byte[] body, ref bool handled);
         partial void handleSocial(Session session, UGHeader id, byte[] body, ref bool handled);
         partial void handleQuests(Session session, UGHeader id, byte[] body, ref bool handled);
+        partial void handleItems(Session session, UGHeader id, byte[] body, ref bool handled);
         // The pushes of the quests area that the player gets on entering the game (Server.Quests.cs).
         partial void enterQuests(Session session);
         // The pushes of the heroes area that the player gets on entering the game (Server.Heroes.cs).
