@@ -365,5 +365,84 @@ namespace Tests
                 UnityEngine.Object.DestroyImmediate(urlHolder);
             }
         }
+
+        // Job 29 (synthesis): an army slot's equip info opens its synthesis panel on the slot's item; the synthesis button
+        // sends the item's recipe, and the answer (after the materials' push) counts the materials down, in red once short;
+        // then the button, off, sends nothing.
+        [Fact]
+        public void EquipSynthesisSendsTheRecipeAndCountsTheMaterialsDown()
+        {
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            ClearRoster();
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            PushHeroes(RosterHero(40901, 40, 1, 1, 0), RosterHero(10101, 1, 1, 1, 0));
+            PushItems((67001, 3), (67002, 1));
+            string ingots = "panel_equip_info/equipSynthesisPanel/mobileSynthesisSub/gridSynthNeedInv/item/labText";
+            try
+            {
+                OpenArmy("hero_1");
+                Click("panel_army/armyEquipPanel/inventoryArray4");
+                Click("panel_equip_info/btnRight");
+                Assert.Equal("Knight's shield", Text("panel_equip_info/equipSynthesisPanel/labCurSelectInvName"));
+                Assert.Equal("[8fff00]3[8fff00]/2", Text(ingots));
+                Click("panel_equip_info/equipSynthesisPanel/btnSynthesis");
+                ItemCompoundRequest compound = Sent<ItemCompoundRequest>();
+                Assert.Equal((1, 66005), (compound.comId.Single(), compound.newId.Single()));
+                PushItems((67001, 1), (67002, 0), (66005, 1));
+                Answer(man, 0, new ItemCompoundResponse { newId = 66005 });
+                StepUntil(() => Text(ingots) != "[8fff00]3[8fff00]/2", 100);
+                Assert.Equal("[ff6a5f]1[8fff00]/2", Text(ingots));
+
+                man.OuputMessageDeque.Clear();
+                Click("panel_equip_info/equipSynthesisPanel/btnSynthesis");
+                Assert.Empty(man.OuputMessageDeque);
+            }
+            finally
+            {
+                PushItems((67001, 0), (66005, 0));
+                MobileEquipInfo.Hide();
+                CloseArmy(man);
+            }
+        }
+
+        // Job 29 (material exchange): in a union whose level opens its shop, the guild shop's exchange button asks the
+        // exchanges made and opens the exchange on the first entry; its button sends that entry, and the answer (after
+        // the scrip's push) shows the item got, the scrip left short of the price and the entry's wait.
+        [Fact]
+        public void GuildShopExchangeTradesScripForAMaterial()
+        {
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new UnionInfoResponse { unionInfo = new UnionInfo { uid = 502, lv = 2 }, member = new UnionMember { role = 3 } });
+            PushItems((67101, 3));
+            try
+            {
+                MobileShopMain.Show(KAShop.SHopType.GUILD_SHOP);
+                Host.Step(0.01f);
+                Click("panel_shop_main/btnUnionExchangeShop");
+                Sent<ItemExchangeInfoRequest>();
+                Answer(man, 0, new ItemExchangeInfoResponse());
+                StepUntil(() => Ui("panel_shop_main/unionExchangeShop/lab_needCount") != null && Text("panel_shop_main/unionExchangeShop/lab_needCount") != "", 100);
+                Assert.Equal("3/2", Text("panel_shop_main/unionExchangeShop/lab_needCount"));
+                Click("panel_shop_main/unionExchangeShop/btn_Get");
+                Assert.Equal(67001, Sent<CommonMaterialExchangeRequest>().id);
+                PushItems((67101, 1), (67001, 1));
+                Answer(man, 0, new CommonMaterialExchangeResponse { id = 67001 });
+                StepUntil(() => Text("panel_shop_main/unionExchangeShop/lab_needCount") != "", 100);
+                Assert.Equal("1", Text("panel_notice_prompt_item/gridItem/item/labCount"));
+                Assert.Equal("1/2", Text("panel_shop_main/unionExchangeShop/lab_needCount"));
+                Assert.StartsWith("Replenishment ing needs", Text("panel_shop_main/unionExchangeShop/lab_CountDown"));
+            }
+            finally
+            {
+                PushItems((67101, 0), (67001, 0));
+                MObileNoticePromptItem.Hide();
+                MobileShopMain.Hide();
+                StepUntil(() => Ui("panel_shop_main") == null && Ui("panel_notice_prompt_item") == null, 100);
+                Util.KAUnion.unionInfo = null;
+                man.OuputMessageDeque.Clear();
+            }
+        }
     }
 }
