@@ -367,17 +367,17 @@ namespace Tests
         }
 
         // Job 29 (synthesis): an army slot's equip info opens its synthesis panel on the slot's item; the synthesis button
-        // sends the item's recipe, and the answer (after the materials' push) counts the materials down, in red once short;
+        // sends the item's recipe, and the answer (after the material's push) counts the material down, in red once short;
         // then the button, off, sends nothing.
         [Fact]
-        public void EquipSynthesisSendsTheRecipeAndCountsTheMaterialsDown()
+        public void EquipSynthesisSendsTheRecipeAndCountsTheMaterialDown()
         {
             LoadShippedConf();
             MessageMan man = Util.KAMain.GameMessageMan;
             ClearRoster();
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
             PushHeroes(RosterHero(40901, 40, 1, 1, 0), RosterHero(10101, 1, 1, 1, 0));
-            PushItems((67001, 3), (67002, 1));
+            PushItems((67001, 1));
             string ingots = "panel_equip_info/equipSynthesisPanel/mobileSynthesisSub/gridSynthNeedInv/item/labText";
             try
             {
@@ -385,14 +385,14 @@ namespace Tests
                 Click("panel_army/armyEquipPanel/inventoryArray4");
                 Click("panel_equip_info/btnRight");
                 Assert.Equal("Knight's shield", Text("panel_equip_info/equipSynthesisPanel/labCurSelectInvName"));
-                Assert.Equal("[8fff00]3[8fff00]/2", Text(ingots));
+                Assert.Equal("[8fff00]1[8fff00]/1", Text(ingots));
                 Click("panel_equip_info/equipSynthesisPanel/btnSynthesis");
                 ItemCompoundRequest compound = Sent<ItemCompoundRequest>();
                 Assert.Equal((1, 66005), (compound.comId.Single(), compound.newId.Single()));
-                PushItems((67001, 1), (67002, 0), (66005, 1));
+                PushItems((67001, 0), (66005, 1));
                 Answer(man, 0, new ItemCompoundResponse { newId = 66005 });
-                StepUntil(() => Text(ingots) != "[8fff00]3[8fff00]/2", 100);
-                Assert.Equal("[ff6a5f]1[8fff00]/2", Text(ingots));
+                StepUntil(() => Text(ingots) != "[8fff00]1[8fff00]/1", 100);
+                Assert.Equal("[ff6a5f]0[8fff00]/1", Text(ingots));
 
                 man.OuputMessageDeque.Clear();
                 Click("panel_equip_info/equipSynthesisPanel/btnSynthesis");

@@ -13,10 +13,10 @@ namespace GameServer
 
     public sealed partial class Server
     {
-        // item_synthesis rows: recipe id -> the materials it takes (id, count, id, count).
+        // item_synthesis rows: recipe id -> the materials it takes (id, count, ...).
         static readonly Dictionary<int, int[]> Recipes = new Dictionary<int, int[]>
         {
-            { 1, new[] { 67001, 2, 67002, 1 } }, { 2, new[] { 67001, 1, 67002, 2 } },
+            { 1, new[] { 67001, 1 } }, { 2, new[] { 67002, 1 } },
         };
         // item_synthesis_common rows: the item got -> the common material it takes and its count.
         static readonly Dictionary<int, int[]> MaterialExchanges = new Dictionary<int, int[]>
