@@ -48,6 +48,8 @@ namespace GameServer
         public int level { get; set; } = 1;
         /// <summary>The heroes the role holds besides the lead: hero id and quality.</summary>
         public Dictionary<int, int> heroes { get; set; } = new Dictionary<int, int>();
+        /// <summary>The honor title the role holds (honor_info id; 0 none), pushed at each entry.</summary>
+        public int honor { get; set; }
     }
 
     public sealed class ItemSetting
@@ -61,7 +63,7 @@ namespace GameServer
     {
         public long roleId;
         public string passport, roleName;
-        public int vocation, sex, leader, city, level = 1;
+        public int vocation, sex, leader, city, level = 1, honor;
         public long firstLogin;
         public readonly Dictionary<int, long> resources = new Dictionary<int, long>();
         public readonly Dictionary<int, int> items = new Dictionary<int, int>();
@@ -91,7 +93,9 @@ namespace GameServer
             this.settings = settings;
             foreach (RoleSetting r in settings.roles)
             {
-                createRole(r.passport, r.roleName, r.vocation, r.sex).level = r.level;
+                Player role = createRole(r.passport, r.roleName, r.vocation, r.sex);
+                role.level = r.level;
+                role.honor = r.honor;
                 foreach (KeyValuePair<int, int> h in r.heroes)
                     (players[r.passport].heroes[h.Key] = newHero(h.Key)).qua = h.Value;
             }
@@ -398,6 +402,8 @@ namespace GameServer
             send(session, items);
             // The VIP state: level 0, nothing recharged (KAPlayer reads it from the main panel on).
             send(session, new PlayerImprestNotify());
+            if (p.honor != 0)
+                send(session, new PlayerHonorNotify { honor_id = p.honor });
             enterQuests(session);
             enterHeroes(session);
 
