@@ -471,6 +471,26 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
 
+        // A rune boss's trigger (job 17) in the city: the server's trigger push opens the boss's popup, where the shipped
+        // party 24001 (Rune Golem) runs in as its model with the player's hero after it, and the battle and cancel
+        // buttons come up.
+        [Fact]
+        public void RuneBossTriggerPushOpensTheBossPopup()
+        {
+            using BattleClockKept clock = BattleScreens(40);
+            CopyShippedModels();
+            if (Util.KAMain.uiEnvInfo == null)
+                Util.KAMain.uiEnvInfo = UnityEngine.GameObject.Find("/UI Root (2D)").AddComponent<KAEnvInfo>();
+            Util.SceneMan.changeTo(SceneMan.SceneType.GaoKaCounty);
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new PlayerFriendRuneBossTriggerNotify { rbid = 24001 });
+            StepUntil(() => MobileLesFormidablesCom.IsShowing() && MobileLesFormidablesCom.Get().btnToBattle.gameObject.activeSelf, 1000);
+            MobileLesFormidablesCom popup = MobileLesFormidablesCom.Get();
+            Assert.Equal((1, 1), (popup.lesAvatarParent.GetComponentsInChildren<KAMob>().Length, popup.lesHeroParent.GetComponentsInChildren<KAMob>().Length));
+            Assert.True(popup.btnCancel.gameObject.activeSelf);
+            man.OuputMessageDeque.Clear();
+        }
+
         // The friend battle (job 18) from the friend panel: a friend's challenge button asks for his defence, whose answer
         // opens his card; its challenge opens the team screen, and the lead's battle asks for the fight with him; the
         // server's fight (start, actions, end) and its answer are replayed in the battle scene to the arena win panel,
