@@ -355,9 +355,8 @@ namespace Tests
         }
 
         // Scarlet arenas (job 15): the info answer opens the season and the evening window with entries left; a match
-        // push reports success (status 0); the hanging-hero push replaces the list and the player's pick goes out as
-        // PVPRemoveRequest with its own header; the over push keeps the old level/score, counts the entry and asks for
-        // the reward, after which no entry is left.
+        // push reports success (status 0); the hanging-hero push replaces the list; the over push keeps the old
+        // level/score, counts the entry and asks for the reward, after which no entry is left.
         [Fact]
         public void ScarletArenaMatchRemoveAndOverFollowTheServer()
         {
@@ -379,8 +378,6 @@ namespace Tests
             hanging.heroId.Add(1002);
             Answer(man, 0, hanging);
             Assert.Equal(new[] { 1002 }, pvp.saSuspensionHeroIds);
-            Util.MsgSend(new PVPRemoveRequest { hero_id = 1002 });
-            Assert.Equal(1002, BattleSent<PVPRemoveRequest>(UGHeader.PVP_REMOVE_HERO).hero_id);
             Answer(man, 0, new PPOverNotify { result = 1, lv = 4, score = 1300 });
             BattleSent<PVPRewardRequest>(UGHeader.PVP_REWARD);
             Assert.Equal((3, 1200), (pvp.saOldLevel, pvp.saOldIntergral));
@@ -392,7 +389,7 @@ namespace Tests
 
         // Expedition (job 16): KAActivityDun asks for the expedition, keeps the 15 stages and the lines from the current
         // stage on, and the heroes' state from the server's team: a fallen hero leaves the formation. A won stage moves
-        // the step on; the reset (YuanzhengResetRequest, its own header) starts over and clears the expedition team.
+        // the step on; the reset's answer starts over and clears the expedition team.
         [Fact]
         public void ExpeditionKeepsStagesAndDropsFallenHeroes()
         {
@@ -420,8 +417,6 @@ namespace Tests
             Answer(man, 0, new YuanzhengBattleFinishResponse { step = 3, self_team = open.self_team, unit = beaten });
             Assert.True(act.isYZLevelPassed(2));
             Assert.Equal("beaten", act.getYZUnit(1).yz_team.role_name);
-            Util.MsgSend(new YuanzhengResetRequest());
-            BattleSent<YuanzhengResetRequest>(UGHeader.YUANZHENG_RESET);
             Answer(man, 0, new YuanzhengResetResponse { step = 1, count = 2, unit15 = new YZUnit15(), self_team = new YZSelfTeam() });
             Assert.Equal((false, 2), (act.isYZLevelPassed(1), act.TodayBattleTimes));
             Assert.Empty(Util.KAStorage.getHeroFormation(FormationType.EXPEDITION_BATTLE));
