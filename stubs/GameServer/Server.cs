@@ -97,7 +97,13 @@ namespace GameServer
                 role.level = r.level;
                 role.honor = r.honor;
                 foreach (KeyValuePair<int, int> h in r.heroes)
-                    (players[r.passport].heroes[h.Key] = newHero(h.Key)).qua = h.Value;
+                {
+                    Hero hero = players[r.passport].heroes[h.Key] = newHero(h.Key);
+                    hero.qua = h.Value;
+                    // A hero of quality 2 or more holds the green skill that quality 2 opens.
+                    if (hero.qua >= 2 && GreenSkill.ContainsKey(h.Key))
+                        hero.skills.Add(new Skill { sid = GreenSkill[h.Key], lv = 1 });
+                }
             }
         }
 
