@@ -1,7 +1,7 @@
 // The start: plays the Unity player's part and no more. It loads the launch scene (builds the objects
 // the code implies and sets the values the scene holds), points the engine stand-in at the project's
 // data and runs its frame loop until stopped (Ctrl+C, or --frames N / --seconds N, or the quit command).
-// It reads host commands (screen, click, type, wait, quit) from standard input and runs them between frames.
+// It reads host commands (screen, click, press, release, type, wait, quit) from standard input and runs them between frames.
 //   Start [--server-port 7001] [--frames N] [--seconds N] [--data DIR] [--run-dir DIR]
 // --server-port is the HTTP port of the game server stand-in (the server list); the IpConfigs asset
 // names 127.0.0.1:7001, and another port replaces that one.
@@ -113,10 +113,12 @@ namespace Start
                     {
                         case "screen": ShowScreen(); break;
                         case "click": Click(rest); break;
+                        case "press": Press(rest, true); break;
+                        case "release": Press(rest, false); break;
                         case "type": TypeText(rest); break;
                         case "wait": waitUntil = clock.Elapsed.TotalSeconds + double.Parse(rest, System.Globalization.CultureInfo.InvariantCulture); break;
                         case "quit": return false;
-                        default: Console.WriteLine("> error: unknown command " + verb + " (screen, click, type, wait, quit)"); break;
+                        default: Console.WriteLine("> error: unknown command " + verb + " (screen, click, press, release, type, wait, quit)"); break;
                     }
                 }
                 catch (Exception e)
@@ -218,6 +220,21 @@ namespace Start
             target.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
             target.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
             target.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+        }
+
+        // press <path> / release <path>: a touch held down on that object, and its lift (a press and lift on one object
+        // is a tap, as UICamera sends it)
+        static void Press(string path, bool down)
+        {
+            GameObject target = Find(path);
+            if (target == null)
+            {
+                Console.WriteLine("> error: no active object " + path);
+                return;
+            }
+            target.SendMessage("OnPress", down, SendMessageOptions.DontRequireReceiver);
+            if (!down)
+                target.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
         }
 
         // type <path> <text>: the path is the longest start of the line that names an active object.

@@ -33,8 +33,8 @@ namespace GameServer
         public readonly HashSet<int> heroesBroadcast = new HashSet<int>();
         // The operation activities' rewards taken, by activity id and reward id.
         public readonly HashSet<KeyValuePair<int, int>> opactDrawn = new HashSet<KeyValuePair<int, int>>();
-        // The circus games' attempts used today (the ring of fire played once) and the best records ("name_seconds").
-        public int circusCircle = 1, circusJump;
+        // The circus games' attempts used today (a game started uses it) and the best records ("name_seconds").
+        public int circusCircle, circusJump;
         public string circusCircleRecord = "Veteran_35", circusJumpRecord = "";
     }
 
@@ -300,10 +300,57 @@ namespace GameServer
                     lock (players)
                         send(session, new CasualInfoResponse { ccount = p.circusCircle, jcount = p.circusJump, circle = p.circusCircleRecord, jumper = p.circusJumpRecord });
                     break;
+                case UGHeader.CASUAL_CIRCLE_START:
+                    lock (players) p.circusCircle = 1;
+                    send(session, new CasualCircleStartResponse());
+                    break;
+                case UGHeader.CASUAL_JUMP_START:
+                    lock (players) p.circusJump = 1;
+                    send(session, new CasualJumpStartResponse());
+                    break;
+                case UGHeader.CASUAL_CIRCLE_FINISH:
+                    CasualCircleFinishRequest circle = decode<CasualCircleFinishRequest>(body);
+                    CasualCircleFinishResponse circleDone = new CasualCircleFinishResponse();
+                    circleDone.reward.Add(circusReward(session, p, circle.param3, circle.param1, circle.param3 >= 150, circle.param2, ref p.circusCircleRecord, out int circleNew));
+                    circleDone.param = circleNew;
+                    send(session, circleDone);
+                    break;
+                case UGHeader.CASUAL_JUMP_FINISH:
+                    CasualJumpFinishRequest jump = decode<CasualJumpFinishRequest>(body);
+                    CasualJumpFinishResponse jumpDone = new CasualJumpFinishResponse();
+                    jumpDone.reward.Add(circusReward(session, p, jump.param3, jump.param4, jump.param3 >= 300, jump.param2, ref p.circusJumpRecord, out int jumpNew));
+                    jumpDone.param = jumpNew;
+                    send(session, jumpDone);
+                    break;
                 default:
                     handled = false;
                     break;
             }
+        }
+
+        // A circus game's gold, as the game counts it on screen: 100 a level for each 10 of the distance and 200 a level
+        // for each chest (ring of fire) or high spring (slide plate). A game that reached its end (the distance the game
+        // sends on a win: 150, 300) in less time than the record sets the record ("name_seconds"; newRecord 1).
+        Reward circusReward(Session session, Player p, int distance, int bonuses, bool reachedEnd, long seconds, ref string record, out int newRecord)
+        {
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            long gold = (distance / 10 + 2 * bonuses) * 100L * p.level;
+            newRecord = 0;
+            lock (players)
+            {
+                p.resources[Gold] += gold;
+                resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
+                long best;
+                if (reachedEnd && (!long.TryParse(record.Substring(record.LastIndexOf('_') + 1), out best) || seconds < best))
+                {
+                    record = p.roleName + "_" + seconds;
+                    newRecord = 1;
+                }
+            }
+            send(session, resources);
+            Reward reward = new Reward();
+            reward.keyValue.Add(new KeyValue { key = Gold, value = gold });
+            return reward;
         }
 
         // After a recruit draw, the game's broadcast (type 1: the player's name and the hero's id) of each hero newly
