@@ -900,47 +900,55 @@ namespace Tests
             }
         }
 
-        // Job 49 (the slide plate, played): the circus view's slide-plate button opens the game's panel and its world (the
-        // shipped Circus/circus_hou, its rider and springboards); on a first opening the guide's OK starts the ready-go,
-        // whose end asks the server to start; the rider runs on by himself and crashes three times into the course's
-        // first high springboard; the finish reports the distance with no life left, and the answer's gold shows on the
-        // reward screen with the distance; its close leaves the game and the world.
-        [Fact]
-        public void CircusSlidePlateRunsToItsRewardScreen()
+        // Job 49 (the games, played): the circus view's game button opens the game's panel and its world (the shipped
+        // Circus/circus_zhu or circus_hou, the performer and the course); on a first opening the guide's OK starts the
+        // ready-go, whose end asks the server to start; with Go held the performer runs into the course's first obstacle
+        // three times (the ring of fire's fire pot, met by a trigger; the slide plate's high springboard, by its own box
+        // check); the finish reports no life left and the distance, and the answer's gold shows on the reward screen
+        // with the distance; its close leaves the game and its world.
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void CircusGameRunsToItsRewardScreen(bool ringOfFire)
         {
             using BattleClockKept clock = BattleScreens(40);
             CopyShippedModels();
             MessageMan man = Util.KAMain.GameMessageMan;
-            PlayerPrefs.DeleteKey("openGame_hou_new");
+            string world = ringOfFire ? "circus_zhu(Clone)" : "circus_hou(Clone)";
+            PlayerPrefs.DeleteKey(ringOfFire ? "openGame_zhu_new" : "openGame_hou_new");
             MobileActivityDun panel = MobileActivityDun.Show();
             BattleWait(0.5f);
             BattleTap(panel.gridActivityDun.GetChildList().Select(t => t.GetComponent<ActivityDunItem>()).Single(i => i.activityDunType == ActivityDunType.CIRCUS_TROUPE).btnItem);
             BattleWait(0.1f);
             MobileCircusTroupeView view = (MobileCircusTroupeView)panel.mobileActDunPanels[(int)ActivityDunType.CIRCUS_TROUPE];
             Answer(man, 0, new CasualInfoResponse { ccount = 0, jcount = 0, circle = "", jumper = "" });
-            BattleTap(view.btnSlidePlate);
+            BattleTap(ringOfFire ? view.btnRingOfFire : view.btnSlidePlate);
             for (int i = 0; i < 100 && !mobileCircueGuide.IsShowing(); i++)
                 BattleWait(0.05f);
-            Assert.True(panel_circusHou.IsShowing() && GameObject.Find("circus_hou(Clone)") != null);
-            Assert.Equal("circusguide_hou", mobileCircueGuide.Get().lab_tips.text);
+            Assert.True(GameObject.Find(world) != null);
+            Assert.Equal(ringOfFire ? "circusguide_zhu" : "circusguide_hou", mobileCircueGuide.Get().lab_tips.text);
             man.OuputMessageDeque.Clear();
             BattleTap(mobileCircueGuide.Get().btnOK);
             BattleWait(3f);
-            BattleSent<CasualJumpStartRequest>(UGHeader.CASUAL_JUMP_START);
-            Answer(man, 0, new CasualJumpStartResponse());
-            for (int i = 0; i < 1000 && man.OuputMessageDeque.Last.Value.minorId != (int)UGHeader.CASUAL_JUMP_FINISH; i++)
+            UGHeader start = ringOfFire ? UGHeader.CASUAL_CIRCLE_START : UGHeader.CASUAL_JUMP_START, end = ringOfFire ? UGHeader.CASUAL_CIRCLE_FINISH : UGHeader.CASUAL_JUMP_FINISH;
+            Assert.Equal((int)start, man.OuputMessageDeque.Last.Value.minorId);
+            (ringOfFire ? panel_circusZhu.Get().btnGo : panel_circusHou.Get().btnGo).gameObject.SendMessage("OnPress", true);
+            for (int i = 0; i < 1000 && man.OuputMessageDeque.Last.Value.minorId != (int)end; i++)
                 BattleWait(0.05f);
-            CasualJumpFinishRequest finish = BattleSent<CasualJumpFinishRequest>(UGHeader.CASUAL_JUMP_FINISH);
-            Assert.True(finish.param0 == 0 && finish.param3 > 0 && finish.param3 < 300, finish.param0 + " lives, " + finish.param3);
-            CasualJumpFinishResponse answer = new CasualJumpFinishResponse();
-            answer.reward.Add(new Reward { keyValue = { new KeyValue { key = 4, value = 4000 } } });
-            Answer(man, 0, answer);
+            (int lives, int distance) finish = ringOfFire ? (BattleSent<CasualCircleFinishRequest>(end).param0, BattleSent<CasualCircleFinishRequest>(end).param3)
+                : (BattleSent<CasualJumpFinishRequest>(end).param0, BattleSent<CasualJumpFinishRequest>(end).param3);
+            Assert.True(finish.lives == 0 && finish.distance > 0 && finish.distance < (ringOfFire ? 10 : 30), finish.ToString());
+            Reward gold = new Reward { keyValue = { new KeyValue { key = 4, value = 4000 } } };
+            if (ringOfFire)
+                Answer(man, 0, new CasualCircleFinishResponse { reward = { gold } });
+            else
+                Answer(man, 0, new CasualJumpFinishResponse { reward = { gold } });
             BattleWait(0.5f);
             MobileCircusReward reward = MobileCircusReward.Get();
-            Assert.Equal(("4000", "player move dis" + finish.param3 + "M"), (reward.labGoldReward.text, reward.lab_tipsDis.text));
+            Assert.Equal(("4000", "player move dis" + finish.distance + "M"), (reward.labGoldReward.text, reward.lab_tipsDis.text));
             BattleTap(reward.btnClose);
             BattleWait(0.1f);
-            Assert.False(panel_circusHou.IsShowing() || MobileActivityDun.IsShowing() || GameObject.Find("circus_hou(Clone)") != null);
+            Assert.False(panel_circusZhu.IsShowing() || panel_circusHou.IsShowing() || MobileActivityDun.IsShowing() || GameObject.Find(world) != null);
             man.OuputMessageDeque.Clear();
         }
     }

@@ -355,6 +355,7 @@ namespace UnityEngine
     {
         bool m_enabled = true;
         public bool enabled { get { return m_enabled; } set { m_enabled = value; } }
+        public bool isTrigger;
     }
     public class BoxCollider : Collider
     {
@@ -384,15 +385,62 @@ namespace UnityEngine
     }
     public class Rigidbody : Component
     {
+        internal static readonly List<Rigidbody> s_bodies = new List<Rigidbody>();
+        public Rigidbody() { s_bodies.Add(this); }
         public float mass = 1f, drag, angularDrag = 0.05f, maxAngularVelocity = 7f;
         public bool useGravity = true, freezeRotation, detectCollisions = true;
         bool m_sleeping;
         public void WakeUp() { m_sleeping = false; }
     }
 
-    // No physics world: rays hit nothing.
+    // No physics world: rays hit nothing. Of its contacts only triggers are kept: each frame, a box collider on a
+    // rigidbody's object that comes to overlap a trigger box (their world bounds) sends OnTriggerEnter to both objects.
     public static class Physics
     {
+        static HashSet<KeyValuePair<Collider, Collider>> s_touching = new HashSet<KeyValuePair<Collider, Collider>>();
+        internal static void StepTriggers()
+        {
+            Rigidbody.s_bodies.RemoveAll(b => !b.IsAlive);
+            HashSet<KeyValuePair<Collider, Collider>> touching = new HashSet<KeyValuePair<Collider, Collider>>();
+            List<BoxCollider> triggers = null;
+            foreach (Rigidbody body in Rigidbody.s_bodies.ToArray())
+            {
+                BoxCollider own = body.gameObject.activeInHierarchy ? body.GetComponent<BoxCollider>() : null;
+                if (own == null || !own.enabled) continue;
+                if (triggers == null)
+                {
+                    triggers = new List<BoxCollider>();
+                    foreach (Object o in Host.AllLiveObjects(typeof(BoxCollider)))
+                        if (((BoxCollider)o).isTrigger && ((BoxCollider)o).enabled) triggers.Add((BoxCollider)o);
+                }
+                Vector3 min, max, otherMin, otherMax;
+                WorldBounds(own, out min, out max);
+                foreach (BoxCollider trigger in triggers)
+                {
+                    if (trigger.gameObject == own.gameObject || !trigger.IsAlive) continue;
+                    WorldBounds(trigger, out otherMin, out otherMax);
+                    if (min.x > otherMax.x || otherMin.x > max.x || min.y > otherMax.y || otherMin.y > max.y || min.z > otherMax.z || otherMin.z > max.z) continue;
+                    KeyValuePair<Collider, Collider> pair = new KeyValuePair<Collider, Collider>(own, trigger);
+                    touching.Add(pair);
+                    if (s_touching.Contains(pair)) continue;
+                    trigger.gameObject.SendMessage("OnTriggerEnter", own, SendMessageOptions.DontRequireReceiver);
+                    if (own.IsAlive && trigger.IsAlive) own.gameObject.SendMessage("OnTriggerEnter", trigger, SendMessageOptions.DontRequireReceiver);
+                }
+            }
+            s_touching = touching;
+        }
+        static void WorldBounds(BoxCollider box, out Vector3 min, out Vector3 max)
+        {
+            min = new Vector3(float.MaxValue, float.MaxValue, float.MaxValue);
+            max = -min;
+            for (int i = 0; i < 8; i++)
+            {
+                Vector3 p = box.transform.TransformPoint(box.center + Vector3.Scale(box.size * 0.5f, new Vector3((i & 1) == 0 ? -1 : 1, (i & 2) == 0 ? -1 : 1, (i & 4) == 0 ? -1 : 1)));
+                min = new Vector3(Math.Min(min.x, p.x), Math.Min(min.y, p.y), Math.Min(min.z, p.z));
+                max = new Vector3(Math.Max(max.x, p.x), Math.Max(max.y, p.y), Math.Max(max.z, p.z));
+            }
+        }
+
         public static Vector3 gravity = new Vector3(0, -9.81f, 0);
         static readonly bool[,] s_ignore = new bool[32, 32];
         public static void IgnoreLayerCollision(int layer1, int layer2) { IgnoreLayerCollision(layer1, layer2, true); }

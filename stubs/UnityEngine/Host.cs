@@ -87,6 +87,7 @@ namespace UnityEngine
                 RunRoutines(Phase.Fixed);
             }
             if (fixedSteps == 5) s_fixedAccum = 0f;
+            Safe(Physics.StepTriggers);
 
             foreach (MonoBehaviour b in Snapshot()) if (Runs(b)) Lifecycle.Call(b, "Update");
             RunInvokes();
