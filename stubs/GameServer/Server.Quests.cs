@@ -311,15 +311,13 @@ namespace GameServer
                 case UGHeader.CASUAL_CIRCLE_FINISH:
                     CasualCircleFinishRequest circle = decode<CasualCircleFinishRequest>(body);
                     CasualCircleFinishResponse circleDone = new CasualCircleFinishResponse();
-                    circleDone.reward.Add(circusReward(session, p, circle.param3, circle.param1, circle.param3 >= 150, circle.param2, ref p.circusCircleRecord, out int circleNew));
-                    circleDone.param = circleNew;
+                    circleDone.reward.Add(circusReward(session, p, circle.param3, circle.param1, circle.param3 >= 150, circle.param2, ref p.circusCircleRecord));
                     send(session, circleDone);
                     break;
                 case UGHeader.CASUAL_JUMP_FINISH:
                     CasualJumpFinishRequest jump = decode<CasualJumpFinishRequest>(body);
                     CasualJumpFinishResponse jumpDone = new CasualJumpFinishResponse();
-                    jumpDone.reward.Add(circusReward(session, p, jump.param3, jump.param4, jump.param3 >= 300, jump.param2, ref p.circusJumpRecord, out int jumpNew));
-                    jumpDone.param = jumpNew;
+                    jumpDone.reward.Add(circusReward(session, p, jump.param3, jump.param4, jump.param3 >= 300, jump.param2, ref p.circusJumpRecord));
                     send(session, jumpDone);
                     break;
                 default:
@@ -330,22 +328,18 @@ namespace GameServer
 
         // A circus game's gold, as the game counts it on screen: 100 a level for each 10 of the distance and 200 a level
         // for each chest (ring of fire) or high spring (slide plate). A game that reached its end (the distance the game
-        // sends on a win: 150, 300) in less time than the record sets the record ("name_seconds"; newRecord 1).
-        Reward circusReward(Session session, Player p, int distance, int bonuses, bool reachedEnd, long seconds, ref string record, out int newRecord)
+        // sends on a win: 150, 300) in less time than the record sets the record ("name_seconds").
+        Reward circusReward(Session session, Player p, int distance, int bonuses, bool reachedEnd, long seconds, ref string record)
         {
             PlayerResourceNotify resources = new PlayerResourceNotify();
             long gold = (distance / 10 + 2 * bonuses) * 100L * p.level;
-            newRecord = 0;
             lock (players)
             {
                 p.resources[Gold] += gold;
                 resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
                 long best;
                 if (reachedEnd && (!long.TryParse(record.Substring(record.LastIndexOf('_') + 1), out best) || seconds < best))
-                {
                     record = p.roleName + "_" + seconds;
-                    newRecord = 1;
-                }
             }
             send(session, resources);
             Reward reward = new Reward();
