@@ -951,5 +951,41 @@ namespace Tests
             Assert.False(panel_circusZhu.IsShowing() || panel_circusHou.IsShowing() || MobileActivityDun.IsShowing() || GameObject.Find(world) != null);
             man.OuputMessageDeque.Clear();
         }
+
+        // Job 49 (the slide plate, cleared): a rider who jumps each high springboard from 3.6 to 3.9 short of it lands on
+        // it and bounces on (huodongtiaobanAni's landing check; a jump keeps his facing, iTween's lookahead 0), takes the
+        // chests over the highest ones and the goal by their triggers; the finish reports the whole 300 with no life lost
+        // and the chests taken, and the reward screen shows the clear.
+        [Fact]
+        public void CircusSlidePlateJumpedToTheGoalIsCleared()
+        {
+            using BattleClockKept clock = BattleScreens(40);
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            PlayerPrefs.SetString("openGame_hou_new", "hou");
+            MobileActivityDun panel = MobileActivityDun.Show();
+            BattleWait(0.5f);
+            BattleTap(panel.gridActivityDun.GetChildList().Select(t => t.GetComponent<ActivityDunItem>()).Single(i => i.activityDunType == ActivityDunType.CIRCUS_TROUPE).btnItem);
+            BattleWait(0.1f);
+            Answer(man, 0, new CasualInfoResponse { ccount = 0, jcount = 0, circle = "", jumper = "" });
+            BattleTap(((MobileCircusTroupeView)panel.mobileActDunPanels[(int)ActivityDunType.CIRCUS_TROUPE]).btnSlidePlate);
+            Transform rider = circusRiding.instance.m_trans, springs = circusSpringType.instance.m_transSpring;
+            float lastJump = -10f;
+            for (int i = 0; i < 5000 && man.OuputMessageDeque.Last.Value.minorId != (int)UGHeader.CASUAL_JUMP_FINISH; i++)
+            {
+                bool ahead = Enumerable.Range(0, springs.childCount).Select(springs.GetChild).Any(s => s.localPosition.y > 0 && s.localPosition.x - rider.localPosition.x > 3.6f && s.localPosition.x - rider.localPosition.x < 3.9f);
+                circusRiding.instance.clickJump = ahead && Time.time - lastJump > 1f;
+                if (circusRiding.instance.clickJump)
+                    lastJump = Time.time;
+                Host.Step(0.02f);
+            }
+            CasualJumpFinishRequest finish = BattleSent<CasualJumpFinishRequest>(UGHeader.CASUAL_JUMP_FINISH);
+            Assert.True(finish.param3 == 300 && finish.param0 == 2 && finish.param1 > 0, finish.param0 + " lives, " + finish.param1 + " chests, " + finish.param3);
+            Answer(man, 0, new CasualJumpFinishResponse());
+            BattleWait(5.5f);
+            Assert.Equal("spr_clearrank", MobileCircusReward.Get().sprEffect.spriteName);
+            BattleTap(MobileCircusReward.Get().btnClose);
+            man.OuputMessageDeque.Clear();
+        }
     }
 }

@@ -24,6 +24,7 @@ public class iTween : MonoBehaviour
 	Vector3[] mPoints;
 	Vector3 mAmount;
 	bool mOrientToPath = false;
+	float mLookAhead = 0.05f;
 	bool mReverse = false;
 
 	/// <summary>The arguments taken as key, value, key, value... into a table: Hash("position", p, "time", 1f).</summary>
@@ -66,6 +67,7 @@ public class iTween : MonoBehaviour
 		if (mArgs.Contains("islocal")) mLocal = (bool)mArgs["islocal"];
 		if (mArgs.Contains("ignoretimescale")) mIgnoreTimeScale = (bool)mArgs["ignoretimescale"];
 		if (mArgs.Contains("orienttopath")) mOrientToPath = (bool)mArgs["orienttopath"];
+		if (mArgs.Contains("lookahead")) mLookAhead = ToFloat(mArgs["lookahead"]);
 		if (mArgs.Contains("easetype"))
 		{
 			object e = mArgs["easetype"];
@@ -204,11 +206,11 @@ public class iTween : MonoBehaviour
 		mElapsed += delta;
 		float t = mTime > 0f ? Mathf.Clamp01(mElapsed / mTime) : 1f;
 		Vector3 value = ValueAt(mReverse ? 1f - t : t);
-		Vector3 before = Current();
 		Apply(value);
-		// facing the way it moves
-		if (mOrientToPath && mKind == Kind.Move && !mLocal && (value - before).sqrMagnitude > 1e-8f)
-			transform.LookAt(value + (value - before));
+		// facing the path's point "lookahead" (a share of the path) on from here; at 0 that is here, and it keeps its facing
+		Vector3 ahead = ValueAt(mReverse ? 1f - Mathf.Clamp01(t + mLookAhead) : Mathf.Clamp01(t + mLookAhead));
+		if (mOrientToPath && mKind == Kind.Move && !mLocal && (ahead - value).sqrMagnitude > 1e-8f)
+			transform.LookAt(ahead);
 
 		if (t < 1f) return;
 		if (mLoop == LoopType.loop) { mElapsed = 0f; return; }
