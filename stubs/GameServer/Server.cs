@@ -26,7 +26,7 @@ using ValvoLix.Roc;
 
 namespace GameServer
 {
-    public sealed class Settings
+    public sealed partial class Settings
     {
         public int tcpPort { get; set; } = 7000;
         public int httpPort { get; set; } = 7001;
@@ -184,8 +184,12 @@ namespace GameServer
                     httpPort = HttpPort.ToString(), openTime = "0", serverStatus = "2" } } });
             else if ((body = answerQuestsHttp(path)) == null)
             {
-                status = "404 Not Found";
-                body = string.Empty;
+                answerOperationsHttp(path, ref body);
+                if (body == null)
+                {
+                    status = "404 Not Found";
+                    body = string.Empty;
+                }
             }
             byte[] bytes = Encoding.UTF8.GetBytes(body);
             byte[] header = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + "\r\nContent-Type: text/plain; charset=utf-8\r\nContent-Length: " +
@@ -256,6 +260,9 @@ namespace GameServer
                     handleSocial(session, id, body, ref handled);
                     handleQuests(session, id, body, ref handled);
                     handleItems(session, id, body, ref handled);
+                    handleGuide(session, id, body, ref handled);
+                    handleOperations(session, id, body, ref handled);
+                    handleCity(session, id, body, ref handled);
                     if (!handled)
                         answerPlainly(session, id, body);
                     break;
@@ -272,10 +279,20 @@ namespace GameServer
         partial void handleSocial(Session session, UGHeader id, byte[] body, ref bool handled);
         partial void handleQuests(Session session, UGHeader id, byte[] body, ref bool handled);
         partial void handleItems(Session session, UGHeader id, byte[] body, ref bool handled);
+        partial void handleGuide(Session session, UGHeader id, byte[] body, ref bool handled);
+        partial void handleOperations(Session session, UGHeader id, byte[] body, ref bool handled);
+        partial void handleCity(Session session, UGHeader id, byte[] body, ref bool handled);
         // The pushes of the quests area that the player gets on entering the game (Server.Quests.cs).
         partial void enterQuests(Session session);
         // The pushes of the heroes area that the player gets on entering the game (Server.Heroes.cs).
         partial void enterHeroes(Session session);
+        // The pushes of the guide and scenario (Server.Guide.cs), the operations (Server.Operations.cs) and the city's
+        // other players (Server.City.cs) at entry.
+        partial void enterGuide(Session session);
+        partial void enterOperations(Session session);
+        partial void enterCity(Session session);
+        // The HTTP addresses of the operations area (Server.Operations.cs): body set when it answers the path.
+        partial void answerOperationsHttp(string path, ref string body);
 
         // Requests and responses by their UGHeader id (the default of their header).
         static readonly Dictionary<UGHeader, Type> requests = new Dictionary<UGHeader, Type>();
@@ -412,6 +429,9 @@ namespace GameServer
                 send(session, new PlayerHonorNotify { honor_id = p.honor });
             enterQuests(session);
             enterHeroes(session);
+            enterGuide(session);
+            enterOperations(session);
+            enterCity(session);
 
             send(session, new EnterGameResponse { role_id = p.roleId, hero_id = p.leader });
         }
