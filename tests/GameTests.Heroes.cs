@@ -233,7 +233,7 @@ namespace Tests
                 OpenArmy("hero_0");
                 Click("panel_army/btnRune");
                 Host.Step(0.01f);
-                Assert.Equal("open lv", Text("panel_hero_rune/heroRuneItems5/labText"));
+                Assert.Equal("Opens at level 50", Text("panel_hero_rune/heroRuneItems5/labText"));
                 Tap(Ui("panel_hero_rune/gridRunes").GetComponent<UIGrid>().GetChildList()
                     .Single(t => Util.KAStorage.getNoneUseRune()[(int)t.GetComponent<NGUIExtraIconButton2>().UserData].id == 7101).gameObject);
                 Assert.Equal("Rune of VigorLV.1", Text("panel_rune_info/labRuneName"));

@@ -444,5 +444,29 @@ namespace Tests
                 man.OuputMessageDeque.Clear();
             }
         }
+
+        // The translation catalogue (006_unity3d/i18n, made into the .mo by the build): a message the code fills with a
+        // value shows it: the sell form's count owned.
+        [Fact]
+        public void CatalogueShowsAFormattedMessageWithItsValue()
+        {
+            LoadShippedConf();
+            PushItems((61005, 3));
+            try
+            {
+                MobileItemPack.Show();
+                Host.Step(0.01f);
+                Tap(new[] { "packGrid1", "packGridR" }.SelectMany(g => Ui("panel_item_pack/" + g).GetComponent<UIGrid>().GetChildList())
+                    .Single(t => (t.GetComponent<NGUIExtraIconButton2>().UserData as Item)?.id == 61005).gameObject);
+                Click("panel_item_info/btnSell");
+                Assert.Equal("Owned: 3", Text("panel_item_info/mis/labOwnNum"));
+            }
+            finally
+            {
+                MobileItemInfo.Hide();
+                MobileItemPack.Hide();
+                StepUntil(() => Ui("panel_item_info") == null && Ui("panel_item_pack") == null, 100);
+            }
+        }
     }
 }

@@ -26,6 +26,9 @@ namespace Tests
             UIButton.current = null;   // a new launch has no button in the middle of a click
             Application.SetPaths(Path.Combine(root, "persistent"), Path.Combine(root, "StreamingAssets"), Path.Combine(root, "data"), Path.Combine(root, "cache"));
             Resources.root = Path.Combine(AppContext.BaseDirectory, "Resources");
+            // the translation catalogue the build makes, where I18n reads it
+            Directory.CreateDirectory(Path.Combine(root, "StreamingAssets", "i18n"));
+            File.Copy(Path.Combine(AppContext.BaseDirectory, "StreamingAssets", "i18n", "zh_TW.mo"), Path.Combine(root, "StreamingAssets", "i18n", "zh_TW.mo"));
             GameObject mainCamera = new GameObject("Main Camera", typeof(Camera));
             GameObject uiRoot = new GameObject("UI Root (2D)", typeof(UIRoot));
             GameObject uiCamera = new GameObject("Camera", typeof(Camera), typeof(UICamera));

@@ -32,6 +32,7 @@ namespace Tests
             CopyFolder(Path.Combine(DataDir(), "persistent"), Path.Combine(root, "persistent"));
             CopyFolder(Path.Combine(DataDir(), "StreamingAssets"), Path.Combine(root, "StreamingAssets"));
             CopyFolder(Path.Combine(AppContext.BaseDirectory, "Configure"), Path.Combine(root, "StreamingAssets", "KAPackaged_A", "Configure"));
+            CopyFolder(Path.Combine(AppContext.BaseDirectory, "StreamingAssets"), Path.Combine(root, "StreamingAssets"));
             Application.SetPaths(Path.Combine(root, "persistent"), Path.Combine(root, "StreamingAssets"), DataDir(), Path.Combine(root, "cache"));
             Resources.root = Path.Combine(AppContext.BaseDirectory, "Resources");
 
@@ -90,13 +91,17 @@ namespace Tests
 
         // Jobs 1, 2 and 7 (server list, login, main city): the login screen opens on the fetched list's server; a tap
         // with no account typed gets the screen's prompt; the typed passport logs in (LoginResponse travels
-        // scrambled), enters the game, and the city's main panel shows the role, with the server's gold.
+        // scrambled), enters the game, and the city's main panel shows the role, with the server's gold. A cleared box
+        // counts as no account.
         [Fact]
         public void LoginScreenLogsInAndOpensTheCity()
         {
             StepUntil(() => Tappable("panel_login/_rootPanel/startPanel/btn_loginpage"));
             Assert.Equal("Local(Smoothly)", Label("panel_login/_rootPanel/startPanel/btn_select_server/label"));
 
+            // an account typed and cleared again leaves the box's own text, which the tap takes for no account
+            Type("panel_login/_rootPanel/startPanel/txt_username", "tester");
+            Type("panel_login/_rootPanel/startPanel/txt_username", "");
             Tap("panel_login/_rootPanel/startPanel/btn_loginpage");
             Assert.Equal("Please input your account.", Label("panel_notice/anchor_center/panel_notice_prompt/lab_text"));
             Tap("panel_notice/anchor_center/panel_notice_prompt/btn_ok");

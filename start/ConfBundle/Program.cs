@@ -3,8 +3,12 @@
 // with ConfSerializer, QuickLZ-packed and stored as the zip entry <entry> of Configure/conf (what the engine
 // stand-in's AssetBundle reads). Configure/conf_ver.txt gets a stamp taken from the tables' bytes, so that a changed
 // row makes ConfMan take the bundled conf over the copy saved by an earlier run.
+// With --mo it makes the translation catalogue: a gettext .po (006_unity3d/i18n) written as the .mo that I18n's
+// MoReader reads (little-endian, no hash table).
 //   ConfBundle <rows folder> <output folder>...
+//   ConfBundle --mo <.po file> <output folder>...
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -19,6 +23,8 @@ namespace ConfBundle
     {
         public static int Main(string[] args)
         {
+            if (args[0] == "--mo")
+                return WriteMo(args[1], args.Skip(2));
             JsonSerializerOptions options = new JsonSerializerOptions
             {
                 PreferredObjectCreationHandling = JsonObjectCreationHandling.Populate,
@@ -63,6 +69,69 @@ namespace ConfBundle
                 }
             }
             return 0;
+        }
+
+        static int WriteMo(string po, IEnumerable<string> outputs)
+        {
+            // msgid "..." / msgstr "..." pairs, each string going on over the quoted lines that follow it.
+            SortedDictionary<string, string> catalogue = new SortedDictionary<string, string>(StringComparer.Ordinal);
+            string id = null, text = null, field = null;
+            foreach (string raw in File.ReadAllLines(po).Append(string.Empty))
+            {
+                string line = raw.Trim();
+                if (line.StartsWith("\""))
+                {
+                    if (field == "msgid") id += Unquote(line); else text += Unquote(line);
+                    continue;
+                }
+                if (field == "msgstr" && (line.Length == 0 || line.StartsWith("msgid")))
+                {
+                    catalogue[id] = text;
+                    field = null;
+                }
+                if (line.StartsWith("msgid "))
+                {
+                    field = "msgid";
+                    id = Unquote(line.Substring(6));
+                }
+                else if (line.StartsWith("msgstr "))
+                {
+                    field = "msgstr";
+                    text = Unquote(line.Substring(7));
+                }
+            }
+            List<byte[]> ids = catalogue.Keys.Select(k => System.Text.Encoding.UTF8.GetBytes(k)).ToList();
+            List<byte[]> texts = catalogue.Values.Select(v => System.Text.Encoding.UTF8.GetBytes(v)).ToList();
+            int n = ids.Count, offset = 28 + 16 * n;
+            MemoryStream mo = new MemoryStream();
+            BinaryWriter w = new BinaryWriter(mo);
+            foreach (int v in new[] { unchecked((int)0x950412de), 0, n, 28, 28 + 8 * n, 0, offset })
+                w.Write(v);
+            foreach (List<byte[]> table in new[] { ids, texts })
+                foreach (byte[] b in table)
+                {
+                    w.Write(b.Length);
+                    w.Write(offset);
+                    offset += b.Length + 1;
+                }
+            foreach (byte[] b in ids.Concat(texts))
+            {
+                w.Write(b);
+                w.Write((byte)0);
+            }
+            foreach (string output in outputs)
+            {
+                Directory.CreateDirectory(output);
+                File.WriteAllBytes(Path.Combine(output, Path.GetFileNameWithoutExtension(po) + ".mo"), mo.ToArray());
+            }
+            return 0;
+        }
+
+        static string Unquote(string quoted)
+        {
+            string s = quoted.Trim();
+            s = s.Substring(1, s.Length - 2);
+            return s.Replace("\\\\", "\u0001").Replace("\\n", "\n").Replace("\\t", "\t").Replace("\\\"", "\"").Replace("\u0001", "\\");
         }
     }
 }

@@ -247,6 +247,8 @@ public class UIInput : MonoBehaviour
 	public List<EventDelegate> onChange = new List<EventDelegate>();
 
 	string mValue = "";
+	// The label's own text, kept the first time the value is set: an empty value shows it (the input's default text).
+	string mDefaultText;
 
 	public string value
 	{
@@ -254,9 +256,10 @@ public class UIInput : MonoBehaviour
 		set
 		{
 			string text = value ?? "";
+			if (mDefaultText == null) mDefaultText = label != null ? label.text ?? "" : "";
 			if (mValue == text) return;
 			mValue = text;
-			if (label != null) label.text = text;
+			if (label != null) label.text = text.Length == 0 ? mDefaultText : text;
 			if (current == null)
 			{
 				current = this;
