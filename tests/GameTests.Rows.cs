@@ -1,8 +1,164 @@
+using System.Collections.Generic;
+using System.Linq;
+using com.tortemex.game.protocol.game;
+using UnityEngine;
+using ValvoLix.Roc.Protocol;
 using Xunit;
 
 namespace Tests
 {
     public partial class GameTests
     {
+        // Job 20 past the first rows: an exp potion takes a level-10 hero over to 11 (the exp panel reads level 11's
+        // row); the strike at level 3 costs its level-3 row and goes to 4; a quality-3 hero with his stage's six items
+        // worn steps up, and his quality-4 stage lists its own items.
+        [Fact]
+        public void HeroesGrowPastTheFirstLevelsSkillsAndQualities()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            ClearRoster();
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            Hero brannoc = RosterHero(10101, 10, 3, 1, 0);
+            brannoc.exp = 990;
+            for (int i = 0; i < 6; i++)
+                brannoc.equips[i].eid = 66001 + i;
+            PushHeroes(RosterHero(40901, 40, 1, 1, 0, (1, 3)), brannoc);
+            PushItems((61001, 3));
+            long now = Util.dateTimeToUnixTimeInMillis(Util.KAMain.ServerTime);
+            Answer(man, 0, new PlayerResourceNotify { kv = {
+                new KeyValue { key = (int)KATokens.Type.GOLD, value = 100000 },
+                new KeyValue { key = (int)KATokens.Type.SKILL_POINT, value = now - 10 * 5 * 60000L },
+                new KeyValue { key = (int)KATokens.Type.SKILL_POINT + 1, value = now } } });
+            try
+            {
+                OpenArmy("hero_1");
+                Click("panel_army/btnLvUp");
+                Click("panel_hero_exp_up/gridExpItem/item_0");
+                for (int i = 0; i < 100; i++)
+                    Host.Step(0.02f); // the bar fills up to the new level
+                Assert.Equal("11", Text("panel_hero_exp_up/labHeroLv"));
+                Assert.Equal(10101, Sent<UpLevelRequest>().hero_id);
+                MobileHeroExpUp.Hide();
+                StepUntil(() => Ui("panel_hero_exp_up") == null, 100);
+
+                Click("panel_army/armyEquipPanel/btnStageUp");
+                Assert.Equal(10101, Sent<UpQualityRequest>().hero_id);
+                Answer(man, 0, new UpQualityResponse { hero_id = 10101 });
+                StepUntil(() => { System.Threading.Thread.Sleep(2); return Ui("panel_hero_quality_up") != null; }, 3000);
+                MobileHeroQualityUp.Hide();
+                StepUntil(() => Ui("panel_hero_quality_up") == null, 100);
+                Click("panel_army/armyEquipPanel/inventoryArray0");
+                Assert.Equal("Steel helm", Text("panel_equip_info/labEquipName"));
+                MobileEquipInfo.Hide();
+                CloseArmy(man);
+
+                OpenArmy("hero_0");
+                Click("panel_army/btnArmySkill");
+                Assert.Equal(("3", "[ffffff]3000"), (Text("panel_army/armySkillPanel/skillItems0/labSkillLv"), Text("panel_army/armySkillPanel/skillItems0/labSkillLvUpCost")));
+                Click("panel_army/armySkillPanel/skillItems0/btnSkillLvUp");
+                Assert.Equal((40901, 1), (Sent<UpSkillRequest>().hero_id, Sent<UpSkillRequest>().skill_id));
+                Answer(man, 0, new UpSkillResponse { hero_id = 40901, skill_id = 1 });
+                Host.Step(0.01f);
+                Assert.Equal(("4", "[ffffff]4000"), (Text("panel_army/armySkillPanel/skillItems0/labSkillLv"), Text("panel_army/armySkillPanel/skillItems0/labSkillLvUpCost")));
+            }
+            finally
+            {
+                MobileHeroExpUp.Hide();
+                MobileHeroQualityUp.Hide();
+                MobileEquipInfo.Hide();
+                StepUntil(() => Ui("panel_hero_exp_up") == null && Ui("panel_hero_quality_up") == null, 100);
+                CloseArmy(man);
+            }
+        }
+
+        // The arena shop's refresh finds its price in refresh_shop (the search for the price row steps down from the
+        // next refresh's count and never ends without one) and asks it; OK sends the refresh.
+        [Fact]
+        public void ArenaShopRefreshAsksItsPrice()
+        {
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 40, 2);
+            PushHeroes(new Hero { hero_id = 40901, lv = 40 });
+            Answer(man, 0, new PlayerResourceNotify { kv = { new KeyValue { key = (int)KATokens.Type.DIAMOND, value = 100 } } });
+            Answer(man, 0, new PlayerImprestNotify { lv = 0 });
+            Util.KAUnion.unionInfo = Util.KAUnion.unionInfo ?? new UnionInfo();
+            int arena = (int)KAShop.SHopType.JJC_SHOP;
+            try
+            {
+                MobileShopMain.Show(KAShop.SHopType.JJC_SHOP);
+                Host.Step(0.01f);
+                Answer(man, 0, new ShopDetailResponse { shopId = arena, next_refresh = Util.dateTimeToUnixTimeInMillis(Util.KAMain.ServerTime.AddHours(3)),
+                    items = { new ShopDetailResponse.ShopItem { id = 1 } } });
+                System.Threading.Tasks.Task tap = System.Threading.Tasks.Task.Run(() => Click("panel_shop_main/shop/m_btnRefresh"));
+                Assert.True(tap.Wait(5000), "the refresh's price search never ends");
+                Click("panel_notice/anchor_center/panel_notice_prompt/btn_ok");
+                Assert.Equal(arena, Sent<ShopRefreshRequest>().shopId);
+            }
+            finally
+            {
+                MobileShopMain.Hide();
+                StepUntil(() => Ui("panel_shop_main") == null, 100);
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
+        // The privilege pages (VIP 1 to 15): VIP 1's page lists its gift's items, and the next-page arrow builds the
+        // pages of VIP 2 and 3 from their rows.
+        [Fact]
+        public void VipPrivilegePagesTurnToTheNextLevels()
+        {
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new PlayerImprestNotify { lv = 0 });
+            try
+            {
+                MobileRechargePanel.Show(1);
+                for (int i = 0; i < 20; i++)
+                    Host.Step(0.02f);
+                string pages = "panel_Recharge/m_ChildPanel/privilege/m_gridParent/";
+                Assert.Equal(3, Ui(pages + "1/m_grid1GiftBagParent").GetComponent<UIGrid>().GetChildList().Count);
+                for (int vip = 2; vip <= 3; vip++)
+                {
+                    Click("panel_Recharge/m_ChildPanel/privilege/m_btnRight");
+                    for (int i = 0; i < 100; i++)
+                        Host.Step(0.02f); // the pages spring one cell on
+                    Assert.Equal((vip.ToString(), vip == 2 ? "300" : "500"), (Text(pages + vip + "/labCurVip"), Text(pages + vip + "/m_labTotalDiamond")));
+                }
+            }
+            finally
+            {
+                MobileRechargePanel.Hide();
+                StepUntil(() => Ui("panel_Recharge") == null, 100);
+                man.OuputMessageDeque.Clear();
+            }
+        }
+
+        // The map holds a node for each chapter it has a row for: each node takes its chapter (a node with none threw
+        // on a tap).
+        [Fact]
+        public void MapDungeonNodesEachHoldAChapter()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 40, 2);
+            try
+            {
+                MobileMap.Show();
+                StepUntil(() => Ui("panel_map/gridScrollView/plateGrid/plate_0/dun_0/btnItem") != null, 300);
+                for (int i = 0; i < 100; i++)
+                    Host.Step(0.02f);
+                MobileMapDunNode[] nodes = Ui("panel_map/gridScrollView/plateGrid/plate_0").GetComponentsInChildren<MobileMapDunNode>();
+                Assert.NotEmpty(nodes);
+                Assert.All(nodes, n => Assert.Equal("Chapter 1: The Forest", n.instancingInfo.name));
+            }
+            finally
+            {
+                MobileMap.Hide();
+                StepUntil(() => Ui("panel_map") == null, 100);
+            }
+        }
     }
 }

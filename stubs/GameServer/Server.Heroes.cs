@@ -45,7 +45,7 @@ namespace GameServer
         // item_base rows: sale prices (basePrice), and what a used item gives (stype 6: stamina, stype 5: its value in gold).
         static readonly Dictionary<int, int> ItemPrice = new Dictionary<int, int> { { 61001, 10 }, { 61002, 50 }, { 61003, 20 }, { 61004, 100 }, { 61005, 500 }, { 61008, 200 },
             { 62101, 100 }, { 62102, 100 }, { 64101, 100 }, { 64102, 300 }, { 66001, 100 }, { 66002, 100 }, { 66003, 100 }, { 66004, 100 }, { 66005, 100 }, { 66006, 100 }, { 66007, 100 } };
-        // Exp potions' exp (item_base baseValue); a level takes 100 exp a level (mob_levelup), up to the lead's level.
+        // Exp potions' exp (item_base baseValue); a level takes its mob_levelup exp, up to the lead's level.
         static readonly Dictionary<int, int> PotionExp = new Dictionary<int, int> { { 61001, 20 }, { 61002, 50 }, { 61008, 1000 } };
         // hero_recruit_item rows: a draw's item (a hero card, or a count of an item); hero_recruit rows: one draw's price.
         static readonly int[][] RecruitItems = { new[] { 10101, 1 }, new[] { 10102, 1 }, new[] { 61001, 2 } };
@@ -345,9 +345,10 @@ namespace GameServer
                 items.items.Add(new Item { id = req.item.id, count = count - req.item.count });
                 Hero hero = p.heroes[req.hero_id];
                 hero.exp += PotionExp[req.item.id] * req.item.count;
-                while (hero.exp >= hero.lv * 100 && hero.lv < p.level)
-                    hero.exp -= hero.lv++ * 100;
-                hero.exp = Math.Min(hero.exp, hero.lv * 100);
+                Func<int, int> levelExp = lv => Row("mob_levelup", "id", lv).Value.Int("exp");
+                while (hero.exp >= levelExp(hero.lv) && hero.lv < p.level)
+                    hero.exp -= levelExp(hero.lv++);
+                hero.exp = Math.Min(hero.exp, levelExp(hero.lv));
                 state.lv = hero.lv;
                 state.exp = hero.exp;
             }
