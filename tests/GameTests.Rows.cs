@@ -160,5 +160,38 @@ namespace Tests
                 StepUntil(() => Ui("panel_map") == null, 100);
             }
         }
+            // The tavern's model scene seats its five NPCs from their mob_resource rows (the barmaid 10000005 and the
+        // others; a missing row left every later seat empty).
+        [Fact]
+        public void TavernSeatsEachNpc()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 1, 2);
+            PushHeroes(new Hero { hero_id = 40901, lv = 1 });
+            try
+            {
+                MobileHeroRecruit.Show();
+                Host.Step(0.01f);
+                long longAgo = Util.dateTimeToUnixTimeInMillis(Util.KAMain.ServerTime.AddDays(-1));
+                Answer(man, 0, new LotteryInfoResponse { last_gold_free = longAgo, last_dai_free = longAgo });
+                Host.Step(0.01f);
+                Click("panel_hero_recruit/goldRecruitSub/btnBuyOne");
+                Answer(man, 0, new GoldFreeLotteryResponse { card = new Card { lid = 1 } });
+                StepUntil(() => MobileHeroRecruitModel.Get().labHeroName.text == "Brannoc", 3000);
+                IDictionary<int, GameObject> npcs = (IDictionary<int, GameObject>)typeof(MobileHeroRecruitModel)
+                    .GetField("goNpcs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(MobileHeroRecruitModel.Get());
+                Assert.Equal(new[] { 40901, 10000004, 10000005, 10000008, 20000001 }, npcs.Keys.OrderBy(k => k));
+            }
+            finally
+            {
+                MobileHeroRecruitResult.Hide();
+                MobileHeroRecruitModel.Hide();
+                MobileHeroRecruit.Hide();
+                StepUntil(() => Ui("panel_hero_recruit") == null && Ui("panel_hero_recruit_model") == null && !Application.isLoadingLevel, 100);
+                man.OuputMessageDeque.Clear();
+            }
+        }
     }
 }
