@@ -193,5 +193,36 @@ namespace Tests
                 man.OuputMessageDeque.Clear();
             }
         }
+            // The campaign battle with the lead as the server stand-in pushes him (his strike and his active skill): the
+        // battle gives him and Old Bridge's troll their active skills (the lead's was "null", the monsters had none),
+        // and the troll, his MP full after his first blow, fights his.
+        [Fact]
+        public void CampaignBattleFightsWithActiveSkills()
+        {
+            using BattleClockKept clock = BattleScreens(40);
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            PushHeroes(new Hero { hero_id = 40901, lv = 40, qua = 1, star = 1, skills = { new Skill { sid = 1, lv = 1 }, new Skill { sid = 40911, lv = 1 } } });
+            BattlePassPush((10101, 3, 1, 0));
+            Util.SetBattleRandom(7);
+            MobileDunEnter enter = MobileDunEnter.Show();
+            enter.setup(10102);
+            BattleWait(0.1f);
+            BattleTap(enter.btnBattle);
+            BattleTap(MobileFormation.Get().btnBattle);
+            man.OuputMessageDeque.Clear();
+            Answer(man, 0, new DungeonBattleStartResponse { dunId = 10102 });
+            StepUntil(() => man.OuputMessageDeque.Count > 0 && man.OuputMessageDeque.Last.Value.minorId == (int)UGHeader.DUNGEON_BATTLEFINISH, 3000);
+            BattleLogic logic = Util.BattleScene.BattleLogicInc;
+            Assert.Equal((40911, 7012), (logic.SelfTeam.First(u => u != null).Attributes.ActiveSkill.skillInfo.id, logic.EnemyTeam.First(u => u != null).Attributes.ActiveSkill.skillInfo.id));
+            Assert.Contains(logic.replayBattleActionList, a => a.BattleActionType == ReplayBattleAction.ActionType.ActiveAction && a.battleAction.skillID == 7012);
+            Answer(man, 0, new DungeonBattleFinishResponse { dunId = 10102, star = 3 });
+            StepUntil(() => DungeonResultPanel.IsShowing(), 1000);
+            DungeonResultPanel won = DungeonResultPanel.Get();
+            StepUntil(() => won.ButtonList[0].activeSelf, 1000);
+            BattleTap(won.ButtonList[0].GetComponent<UIButton>());
+            StepUntil(() => Util.BattleScene == null && !DungeonResultPanel.IsShowing(), 1000);
+            man.OuputMessageDeque.Clear();
+        }
     }
 }

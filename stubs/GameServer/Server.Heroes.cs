@@ -71,7 +71,7 @@ namespace GameServer
         // skills (normal 1, active 2, first condition skill 3), whose level-up costs 1000 gold x level x position
         // (hero_skill_lv_up) and a skill point.
         static readonly Dictionary<int, int> GreenSkill = new Dictionary<int, int> { { 10101, 10111 }, { 10102, 10121 } };
-        static readonly Dictionary<int, int> SkillPosition = new Dictionary<int, int> { { 1, 1 }, { 10111, 3 }, { 10121, 3 } };
+        static readonly Dictionary<int, int> SkillPosition = new Dictionary<int, int> { { 1, 1 }, { 40911, 2 }, { 40912, 2 }, { 10111, 3 }, { 10121, 3 } };
         static readonly Dictionary<int, int[]> ItemGives = new Dictionary<int, int[]> { { 61003, new[] { Power, 30 } }, { 61004, new[] { Gold, 5000 } } };
 
         partial void handleHeroes(Session session, UGHeader id, byte[] body, ref bool handled)

@@ -400,6 +400,7 @@ namespace GameServer
             if (p == null) return;
             Hero lead = new Hero { hero_id = p.leader, lv = p.level, qua = 1, star = 1 };
             lead.skills.Add(new Skill { sid = 1, lv = 1 }); // the strike, the lead's normal skill (mob_hero normalSkillId)
+            lead.skills.Add(new Skill { sid = Row("mob_hero", "id", p.leader).Value.Int("activeSkillId"), lv = 1 }); // his active skill
             PlayerHeroNotify heroes = new PlayerHeroNotify();
             heroes.hero.Add(lead);
             lock (players) heroes.hero.AddRange(p.heroes.Values);
