@@ -9,9 +9,9 @@ namespace Tests
 {
     public partial class GameTests
     {
-        // Job 20 past the first rows: an exp potion takes a level-10 hero over to 11 (the exp panel reads level 11's
-        // row); the strike at level 3 costs its level-3 row and goes to 4; a quality-3 hero with his stage's six items
-        // worn steps up, and his quality-4 stage lists its own items.
+        // Job 20 past the first rows: Brannoc's HP grows with his level; an exp potion takes him from level 10 over to 11
+        // (the exp panel reads level 11's row); at quality 3 with his stage's six items worn he steps up, and his
+        // quality-4 stage lists its own items; the lead's strike at level 3 costs its level-3 row and goes to 4.
         [Fact]
         public void HeroesGrowPastTheFirstLevelsSkillsAndQualities()
         {
@@ -34,6 +34,7 @@ namespace Tests
             try
             {
                 OpenArmy("hero_1");
+                Assert.StartsWith("[663300]HP 640[-]", Text("panel_army/armyDetailPanel/labAtt0")); // 28 a level, and two stages' items
                 Click("panel_army/btnLvUp");
                 Click("panel_hero_exp_up/gridExpItem/item_0");
                 for (int i = 0; i < 100; i++)
@@ -58,7 +59,8 @@ namespace Tests
                 Click("panel_army/btnArmySkill");
                 Assert.Equal(("3", "[ffffff]3000"), (Text("panel_army/armySkillPanel/skillItems0/labSkillLv"), Text("panel_army/armySkillPanel/skillItems0/labSkillLvUpCost")));
                 Click("panel_army/armySkillPanel/skillItems0/btnSkillLvUp");
-                Assert.Equal((40901, 1), (Sent<UpSkillRequest>().hero_id, Sent<UpSkillRequest>().skill_id));
+                UpSkillRequest up = Sent<UpSkillRequest>();
+                Assert.Equal((40901, 1), (up.hero_id, up.skill_id));
                 Answer(man, 0, new UpSkillResponse { hero_id = 40901, skill_id = 1 });
                 Host.Step(0.01f);
                 Assert.Equal(("4", "[ffffff]4000"), (Text("panel_army/armySkillPanel/skillItems0/labSkillLv"), Text("panel_army/armySkillPanel/skillItems0/labSkillLvUpCost")));
