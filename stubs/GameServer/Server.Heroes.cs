@@ -36,11 +36,7 @@ namespace GameServer
         const int PowerPeriodMin = 6, SkillPointPeriodMin = 5;   // KATokens' refill periods
         const int ErrorNotEnoughDiamond = 1448;
         // shop_goods rows: id -> item, count of it, price resource and price; refresh_shop: diamonds by refresh.
-        static readonly Dictionary<int, int[]> Goods = new Dictionary<int, int[]>
-        {
-            { 1, new[] { 61001, 5, Gold, 1000 } }, { 2, new[] { 61002, 1, Diamond, 20 } },
-            { 3, new[] { 61003, 1, Gold, 2000 } }, { 4, new[] { 61001, 10, Gold, 2000 } },
-        };
+        static readonly Dictionary<int, int[]> Goods = Rows("shop_goods").ToDictionary(g => g.Int("id"), g => new[] { g.Int("itemId"), g.Int("itemVal"), g.Int("type"), g.Int("count") });
         static readonly int[] StartGoods = { 1, 2, 3 }, RefreshCost = { 10, 20 };
         // item_base rows: sale prices (basePrice), and what a used item gives (stype 6: stamina, stype 5: its value in gold).
         static readonly Dictionary<int, int> ItemPrice = new Dictionary<int, int> { { 61001, 10 }, { 61002, 50 }, { 61003, 20 }, { 61004, 100 }, { 61005, 500 }, { 61008, 200 },
@@ -205,7 +201,7 @@ namespace GameServer
             List<int> goods;
             if (!p.shopGoods.TryGetValue(shopId, out goods))
             {
-                p.shopGoods[shopId] = goods = new List<int>(StartGoods);
+                p.shopGoods[shopId] = goods = Row("shop", "shopId", shopId)?.Int("dropId1") is int drop && drop != 0 ? Rows("shop_goods").Where(g => g.Int("dropId") == drop).Select(g => g.Int("id")).ToList() : new List<int>(StartGoods);
                 p.shopBought[shopId] = new HashSet<int>();
             }
             return goods;
