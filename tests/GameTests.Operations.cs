@@ -1,8 +1,285 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Threading;
+using GameServer;
+using UnityEngine;
+using ValvoLix.Roc.Protocol;
 using Xunit;
 
 namespace Tests
 {
     public partial class GameTests
     {
+    }
+
+    // The operations jobs as a player meets them: the launch scene as the start builds it (again when logout loads the
+    // login level), a role logged in through the login screen, and the server stand-in's pushes over TCP from its settings.
+    public class OperationsTests : IDisposable
+    {
+        const string Broadcast = "The harbour fair opens at noon.";
+        readonly string root = Path.Combine(Path.GetTempPath(), "ops-test-" + Guid.NewGuid().ToString("N"));
+        readonly Server server = new Server(new Settings
+        {
+            tcpPort = 0, httpPort = 0, broadcast = Broadcast,
+            roles = { new RoleSetting { passport = "tester", roleName = "Aldric", level = 40 } },
+            activities =
+            {
+                new ActivitySetting { pid = 4601, atype = 1001, days = 7, conf = "0#61001_2@100#50001_20" },
+                new ActivitySetting { pid = 4602, atype = 1002, days = 7, conf = "10#61004_2@500#50001_30" },
+                new ActivitySetting { pid = 4603, atype = 1003, days = 7, conf = "1#61003_1@2#61004_1" },
+                new ActivitySetting { pid = 4604, atype = 1004, days = 7, conf = "40#20" },
+            }
+        });
+        GameObject[] scene;
+
+        public OperationsTests()
+        {
+            server.Start();
+            CopyFolder(Path.Combine(DataDir(), "persistent"), Path.Combine(root, "persistent"));
+            CopyFolder(Path.Combine(DataDir(), "StreamingAssets"), Path.Combine(root, "StreamingAssets"));
+            CopyFolder(Path.Combine(AppContext.BaseDirectory, "Configure"), Path.Combine(root, "StreamingAssets", "KAPackaged_A", "Configure"));
+            // Logout loads the level the launch started in (none here): the launch scene again, as the start builds it.
+            Host.SceneLoader = name => { if (name == "") BuildScene(); };
+            BuildScene();
+        }
+
+        void BuildScene()
+        {
+            LaunchScene.ForgetCachedPaths();
+            UIButton.current = null;
+            ConfMan.Release();
+            Application.SetPaths(Path.Combine(root, "persistent"), Path.Combine(root, "StreamingAssets"), DataDir(), Path.Combine(root, "cache"));
+            Resources.root = Path.Combine(AppContext.BaseDirectory, "Resources");
+            GameObject mainCamera = new GameObject("Main Camera", typeof(Camera), typeof(KACoreObject));
+            mainCamera.tag = "MainCamera";
+            GameObject uiRoot = new GameObject("UI Root (2D)", typeof(UIRoot), typeof(KACoreObject));
+            GameObject uiCamera = new GameObject("Camera", typeof(Camera), typeof(UICamera));
+            uiCamera.transform.parent = uiRoot.transform;
+            GameObject systems = new GameObject("Systems");
+            systems.SetActive(false);
+            TcpMessageDispatcher dispatcher = systems.AddComponent<TcpMessageDispatcher>();
+            dispatcher.errorReceiver = systems;
+            systems.AddComponent<ResourceMan>();
+            KAPlatformPlugin platform = systems.AddComponent<KAPlatformPlugin>();
+            platform.useResConf = true;
+            platform.gamePlatformConfigs = SceneText("gamePlatformConfigs.json");
+            systems.AddComponent<KAPlayer>().userPassPort = string.Empty;
+            KAURLMgr urls = systems.AddComponent<KAURLMgr>();
+            urls.IpConfigs = SceneText("IpConfigs.json");
+            urls.localServer = true;
+            KAMain main = systems.AddComponent<KAMain>();
+            main.gameMsgDispatcher = dispatcher;
+            main.uiRoot = uiRoot.GetComponent<UIRoot>();
+            main.uiCamera = uiCamera.GetComponent<UICamera>();
+            main.mainCamera = mainCamera.camera;
+            main.loadLocalConf = true;
+            systems.AddComponent<KAAtlasPreLoaded>().atlas = new UIAtlas[0];
+            KALimitCamera limits = systems.AddComponent<KALimitCamera>();
+            limits.CityCameraLimits = new[] { new KALimitCamera.LimitCamera(), new KALimitCamera.LimitCamera(), new KALimitCamera.LimitCamera() };
+            limits.lookPtOffset = new[] { new Vector3(8, 6, 2), new Vector3(8, 6, 2), new Vector3(8, 6, 2) };
+            // A manager's serialized list as the scene fills it (the start's SceneDefaults).
+            systems.AddComponent<KAActivity>().diaRedoubleCountList = new System.Collections.Generic.List<int>();
+            systems.SetActive(true);
+            scene = new[] { systems, uiRoot, mainCamera };
+        }
+
+        public void Dispose()
+        {
+            Host.SceneLoader = null;
+            Util.KAActivity.achievementId.Clear();
+            Util.NGUIExtraMan.clearVisibleWidgets();
+            while (Application.isLoadingLevel)
+                Host.Step(0.05f);
+            Util.KAMain.gameMsgDispatcher.stop();
+            MessageMan.messageDesKey = null;
+            MessageMan.sendMsgIds.Clear();
+            foreach (GameObject go in scene)
+                if (go != null)
+                    UnityEngine.Object.DestroyImmediate(go);
+            ConfMan.Release();
+            LaunchScene.ForgetCachedPaths();
+            server.Dispose();
+            Directory.Delete(root, true);
+        }
+
+        // The role logs in from the login screen and its city finishes loading.
+        void Enter()
+        {
+            StepUntil(() => Tappable("panel_login/_rootPanel/startPanel/btn_loginpage"));
+            Find("panel_login/_rootPanel/startPanel/txt_username").GetComponent<UIInput>().value = "tester";
+            Tap("panel_login/_rootPanel/startPanel/btn_loginpage");
+            StepUntil(() => Find("panel_main/panel_token/labHeroName") != null && Find("panel_loading/compLoading") == null);
+        }
+
+        // Job 5 (server stop): the stand-in told by its address pushes the stop to the player in the game; the countdown
+        // ends in the maintenance prompt, whose OK logs out to the login screen.
+        [Fact]
+        public void ServerStopCountdownEndsAtTheLoginScreen()
+        {
+            Enter();
+            using (HttpClient http = new HttpClient())
+                Assert.Contains("told to 1", http.GetStringAsync("http://127.0.0.1:" + server.HttpPort + "/stop?seconds=3").Result);
+            StepUntil(() => Find("panel_notice/anchor_center/panel_notice_prompt/lab_text") != null);
+            Assert.Equal("The server is maintaining!", Label("panel_notice/anchor_center/panel_notice_prompt/lab_text"));
+
+            Tap("panel_notice/anchor_center/panel_notice_prompt/btn_ok");
+            StepUntil(() => Tappable("panel_login/_rootPanel/startPanel/btn_loginpage"));
+            Assert.Null(Find("panel_main"));
+            Assert.False(Util.KAMain.GameServerLoggedIn);
+        }
+
+        // Job 53 (broadcast ticker): the settings' broadcast, pushed at entry, scrolls over the city.
+        [Fact]
+        public void BroadcastOfTheSettingsScrollsOverTheCity()
+        {
+            Enter();
+            StepUntil(() => Label("panel_main/panel_system_broadcast/labSystemBroadcast") == Broadcast);
+        }
+
+        // Job 30 (mystery shop): a won campaign battle brings the mystery merchant; back in the city the shop's mystery tab
+        // shows and opens on the goods of its shop row's drop (shop_goods rows).
+        [Fact]
+        public void MysteryTabOpensAfterAWonBattle()
+        {
+            Enter();
+            Tap("panel_main/panel_function/menu/btn_map");
+            StepUntil(() => Find("panel_map/gridScrollView/plateGrid/plate_0/dun_0/btnItem") != null);
+            Tap("panel_map/gridScrollView/plateGrid/plate_0/dun_0/btnItem");
+            StepUntil(() => Find("panel_dun_chapter/dunchapter_mode/panel_normal/panel_dun/item_0/btn_dungeon_item") != null);
+            Tap("panel_dun_chapter/dunchapter_mode/panel_normal/panel_dun/item_0/btn_dungeon_item");
+            StepUntil(() => Find("panel_dun_enter/btn_battle") != null);
+            Tap("panel_dun_enter/btn_battle");
+            StepUntil(() => Find("panel_army_formation/btnBattle") != null);
+            Tap("panel_army_formation/btnBattle");
+            StepUntil(() => Find("panel_battleresult_dungeon/ShakePanel/BtnBattleContinue") != null);
+            Tap("panel_battleresult_dungeon/ShakePanel/BtnBattleContinue");
+            StepUntil(() => Find("panel_dun_chapter/btn_close") != null && Find("panel_loading/compLoading") == null);
+            Tap("panel_dun_chapter/btn_close");
+
+            Tap("panel_main/panel_function/menu/btn_shop");
+            StepUntil(() => Find("panel_shop_main/btnShop1") != null);
+            Tap("panel_shop_main/btnShop1");
+            StepUntil(() => Find("panel_shop_main/shop/m_gridParent/0/m_labName") != null);
+            Assert.Equal("Mystery trader", Label("panel_shop_main/shop/m_labType"));
+            Assert.Equal(new[] { "Hero's tome", "Ember Drake's soul stone x5", "Talent scroll x2" },
+                Enumerable.Range(0, 3).Select(i => Label("panel_shop_main/shop/m_gridParent/" + i + "/m_labName")));
+        }
+
+        // Job 46 (operation activities): the welfare screen shows the pushed activities' tabs; the total recharge (a tier
+        // at nothing recharged), landing (the first day entered), slot machine (a spin for diamonds) and total consume
+        // (the spin's diamonds) pages each claim their reward, which the server gives.
+        [Fact]
+        public void WelfarePagesClaimTheirRewards()
+        {
+            Enter();
+            int potions = Util.KAStorage.getItemCntByCode(61001), stamina = Util.KAStorage.getItemCntByCode(61003), pouches = Util.KAStorage.getItemCntByCode(61004);
+            Tap("panel_main/panel_function/menu/btn_welfare");
+            StepUntil(() => Find("panel_activity_limitedtime/btnGrid/btn_total_recharge") != null);
+            const string pages = "panel_activity_limitedtime/transSubParent/";
+
+            Tap("panel_activity_limitedtime/btnGrid/btn_total_recharge");
+            string recharge = pages + "panel_activity_total_recharge/m_GridRewardList";
+            StepUntil(() => Row(recharge) != null);
+            Tap(Row(recharge).Find("btn_Get").gameObject);
+            StepUntil(() => Row(recharge).Find("spr_getYes").gameObject.activeSelf);
+            Assert.Equal(potions + 2, Util.KAStorage.getItemCntByCode(61001));
+
+            Tap("panel_activity_limitedtime/btnGrid/btn_landing_reward");
+            string landing = pages + "panel_activity_continuous_rec/m_grid_reward";
+            StepUntil(() => Row(landing) != null);
+            Tap(Row(landing).Find("btn_Get").gameObject);
+            StepUntil(() => Row(landing).Find("spr_getYes").gameObject.activeSelf);
+            Assert.Equal(stamina + 1, Util.KAStorage.getItemCntByCode(61003));
+
+            Tap("panel_activity_limitedtime/btnGrid/btn_slot_machine");
+            long diamonds = Util.KATokens.values[1] + Util.KATokens.values[2];
+            Tap(pages + "panel_activity_slot_machine/btn_slotMachine");
+            Tap("panel_notice/anchor_center/panel_notice_prompt/btn_ok");
+            StepUntil(() => Label(pages + "panel_activity_slot_machine/lab_remainTime").EndsWith(" 0"));
+            Assert.InRange(Util.KATokens.values[1] + Util.KATokens.values[2] - diamonds, 0, 20);
+
+            Tap("panel_activity_limitedtime/btnGrid/btn_consume");
+            string consume = pages + "panel_activity_total_consume/m_GridRewardList";
+            StepUntil(() => Row(consume) != null);
+            Assert.Equal("20", Label(pages + "panel_activity_total_consume/lab_totalConsumeCount"));
+            Tap(Row(consume).Find("btn_Get").gameObject);
+            StepUntil(() => Row(consume).Find("spr_getYes").gameObject.activeSelf);
+            Assert.Equal(pouches + 2, Util.KAStorage.getItemCntByCode(61004));
+        }
+
+        // A page's first reward row (the grid's template stays inactive before it; a claim may build the rows anew).
+        static Transform Row(string grid)
+        {
+            GameObject at = Find(grid);
+            return at == null ? null : Enumerable.Range(0, at.transform.childCount).Select(at.transform.GetChild).FirstOrDefault(c => c.gameObject.activeSelf);
+        }
+
+        static void StepUntil(Func<bool> done)
+        {
+            Stopwatch clock = Stopwatch.StartNew();
+            while (!done() && clock.Elapsed < TimeSpan.FromSeconds(90))
+            {
+                Host.Step(0.05f);
+                Thread.Sleep(2);
+            }
+            Assert.True(done());
+        }
+
+        static GameObject Find(string path)
+        {
+            GameObject ui = GameObject.Find("UI Root (2D)");
+            Transform at = ui == null ? null : ui.transform.Find(path);
+            return at != null && at.gameObject.activeInHierarchy ? at.gameObject : null;
+        }
+
+        static bool Tappable(string path)
+        {
+            GameObject go = Find(path);
+            return go != null && go.GetComponent<NGUIExtraControl>().Enable;
+        }
+
+        static string Label(string path)
+        {
+            GameObject go = Find(path);
+            return go == null ? null : go.GetComponent<UILabel>().text;
+        }
+
+        static void Tap(string path)
+        {
+            Tap(Find(path));
+        }
+
+        // What UICamera sends on a tap of the object, then a frame.
+        static void Tap(GameObject go)
+        {
+            go.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
+            go.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
+            go.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+            Host.Step(0.05f);
+        }
+
+        TextAsset SceneText(string file)
+        {
+            string text = File.ReadAllText(Path.Combine(DataDir(), "Scene", file)).Replace("http://127.0.0.1:7001", "http://127.0.0.1:" + server.HttpPort);
+            return AssetBundle.CreateFromMemoryImmediate(System.Text.Encoding.UTF8.GetBytes(text)).mainAsset as TextAsset;
+        }
+
+        static void CopyFolder(string from, string to)
+        {
+            foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+            {
+                string target = Path.Combine(to, Path.GetRelativePath(from, file));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target, true);
+            }
+        }
+
+        static string DataDir([System.Runtime.CompilerServices.CallerFilePath] string thisFile = "")
+        {
+            return Path.Combine(Path.GetDirectoryName(thisFile), "..", "start", "Data");
+        }
     }
 }
