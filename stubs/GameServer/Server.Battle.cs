@@ -1,8 +1,10 @@
 // The battle jobs' answers (area C): the campaign's progress that the client reads from the pass push
-// (stars, passes and resets today by dungeon) and the chapter rewards taken, kept on the in-memory player; a friend's
-// defence and the friend battle, fought here and replayed by the client.
+// (stars, passes and resets today by dungeon) and the chapter rewards taken, kept on the in-memory player; a dungeon's
+// stamina, drops and exp from its dungeon_info row (drops: item_Fix_loot rows of its fixId, item_loot rows of its id by
+// chance); a friend's defence and the friend battle, fought here and replayed by the client.
 using System;
 using System.Collections.Generic;
+using System.Text.Json;
 using com.tortemex.game.protocol.game;
 
 namespace GameServer
@@ -13,6 +15,9 @@ namespace GameServer
         public readonly Dictionary<int, DungeonPassNotify.Rate> dungeons = new Dictionary<int, DungeonPassNotify.Rate>();
         // Chapter -> the tiers taken (bit = tier).
         public readonly Dictionary<int, int> chapterRewards = new Dictionary<int, int>();
+        /// <summary>The drops of the dungeon battle begun (dungeon and its items), given at its win; the lead's exp.</summary>
+        public KeyValuePair<int, List<KeyValuePair<int, int>>> battleDrops;
+        public int leadExp;
     }
 
     public sealed partial class Server
@@ -27,11 +32,28 @@ namespace GameServer
                 return;
             switch (id)
             {
+                case UGHeader.DUNGEON_BATTLESTART:
+                {
+                    // The stamina goes at the start; the answer carries the drops that a win gives.
+                    int dunId = decode<DungeonBattleStartRequest>(body).dunId;
+                    JsonElement? dungeon = Row("dungeon_info", "id", dunId);
+                    if (dungeon == null)
+                        return;
+                    List<KeyValuePair<int, int>> drops = dungeonDrops(dungeon.Value);
+                    lock (players)
+                        p.battleDrops = new KeyValuePair<int, List<KeyValuePair<int, int>>>(dunId, drops);
+                    takePower(session, p, dungeon.Value.Int("needPower"));
+                    DungeonBattleStartResponse rsp = new DungeonBattleStartResponse { dunId = dunId };
+                    rsp.reward.Add(dropReward(drops));
+                    send(session, rsp);
+                    handled = true;
+                    break;
+                }
                 case UGHeader.DUNGEON_BATTLEFINISH:
                 {
-                    // The battle was fought on the client: a win (stars > 0) counts a pass and keeps the best stars.
+                    // The battle was fought on the client: a win (stars > 0) counts a pass and keeps the best stars, and
+                    // gives the drops, the lead's exp and the team's exp, before the answer that shows them.
                     DungeonBattleFinishRequest req = decode<DungeonBattleFinishRequest>(body);
-                    send(session, new DungeonBattleFinishResponse { dunId = req.dunId, star = req.star });
                     if (req.star > 0)
                     {
                         DungeonPassNotify.Rate rate = dungeonRate(p, req.dunId);
@@ -41,32 +63,71 @@ namespace GameServer
                             rate.pass++;
                         }
                         sendPass(session, rate);
+                        List<KeyValuePair<int, int>> drops = null;
+                        lock (players)
+                            if (p.battleDrops.Key == req.dunId)
+                            {
+                                drops = p.battleDrops.Value;
+                                p.battleDrops = default(KeyValuePair<int, List<KeyValuePair<int, int>>>);
+                            }
+                        JsonElement? dungeon = Row("dungeon_info", "id", req.dunId);
+                        if (drops != null)
+                            give(session, p, drops);
+                        if (dungeon != null)
+                        {
+                            giveLeadExp(session, p, dungeon.Value.Int("leadExp"));
+                            if (req.data != null && req.data.team0 != null)
+                                foreach (com.tortemex.game.protocol.game.BattleUnit u in req.data.team0.unit)
+                                    if (u.hero != null)
+                                        giveHeroExp(session, p, u.hero.hero_id, dungeon.Value.Int("exp"));
+                        }
                     }
+                    send(session, new DungeonBattleFinishResponse { dunId = req.dunId, star = req.star });
                     handled = true;
                     break;
                 }
                 case UGHeader.DUNGEON_MOBUP:
                 {
                     DungeonMopUpRequest req = decode<DungeonMopUpRequest>(body);
+                    JsonElement? dungeon = Row("dungeon_info", "id", req.dungeon_code);
+                    if (dungeon == null)
+                        return;
                     DungeonPassNotify.Rate rate = dungeonRate(p, req.dungeon_code);
                     PlayerItemNotify tickets = new PlayerItemNotify();
+                    PlayerResourceNotify diamonds = new PlayerResourceNotify();
                     lock (players)
                     {
                         rate.pass += req.count;
-                        // A sweep takes a ticket each (the client asks for diamonds where tickets run short).
+                        // A sweep takes a ticket each, and a diamond for each ticket short (as the client asks).
                         int held;
-                        if (p.items.TryGetValue(SweepTicket, out held) && held > 0)
+                        p.items.TryGetValue(SweepTicket, out held);
+                        if (held > 0)
                         {
-                            p.items[SweepTicket] = held = Math.Max(0, held - req.count);
-                            tickets.items.Add(new Item { id = SweepTicket, count = held });
+                            p.items[SweepTicket] = Math.Max(0, held - req.count);
+                            tickets.items.Add(new Item { id = SweepTicket, count = p.items[SweepTicket] });
+                        }
+                        if (held < req.count)
+                        {
+                            p.resources[Diamond] -= req.count - held;
+                            diamonds.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
                         }
                     }
                     sendPass(session, rate);
                     if (tickets.items.Count > 0)
                         send(session, tickets);
+                    if (diamonds.kv.Count > 0)
+                        send(session, diamonds);
+                    // Each round takes the stamina and gives its drops and the lead's exp, as a won battle does.
+                    takePower(session, p, dungeon.Value.Int("needPower") * req.count);
                     DungeonMopUpResponse rsp = new DungeonMopUpResponse { extra = new Reward() };
                     for (int i = 0; i < req.count; i++)
-                        rsp.reward.Add(new Reward());
+                    {
+                        List<KeyValuePair<int, int>> drops = dungeonDrops(dungeon.Value);
+                        give(session, p, drops);
+                        rsp.reward.Add(dropReward(drops));
+                    }
+                    rsp.got_exp = dungeon.Value.Int("leadExp") * req.count;
+                    giveLeadExp(session, p, rsp.got_exp);
                     send(session, rsp);
                     handled = true;
                     break;
@@ -183,6 +244,93 @@ namespace GameServer
             send(session, start);
             send(session, actions);
             send(session, new BattleEndNotify { win_team = winner });
+        }
+
+        // A dungeon's drops: every item_Fix_loot row of its fixId, and each item_loot row of its id by its chance (prob
+        // in 10000).
+        static List<KeyValuePair<int, int>> dungeonDrops(JsonElement dungeon)
+        {
+            List<KeyValuePair<int, int>> drops = new List<KeyValuePair<int, int>>();
+            int fixId = dungeon.Int("fixId"), id = dungeon.Int("id");
+            foreach (JsonElement r in Rows("item_Fix_loot"))
+                if (fixId != 0 && r.Int("dropId") == fixId)
+                    drops.Add(new KeyValuePair<int, int>(r.Int("itemId"), r.Int("count")));
+            foreach (JsonElement r in Rows("item_loot"))
+                if (r.Int("dropId") == id && Random.Shared.Next(10000) < r.Int("prob"))
+                    drops.Add(new KeyValuePair<int, int>(r.Int("itemId"), r.Int("count")));
+            return drops;
+        }
+
+        // Drops as the client reads a reward: a resource (item_base btype 5) as its key and amount (gold is key 4), any
+        // other as an item.
+        static Reward dropReward(List<KeyValuePair<int, int>> drops)
+        {
+            Reward reward = new Reward();
+            foreach (KeyValuePair<int, int> d in drops)
+            {
+                JsonElement? item = Row("item_base", "id", d.Key);
+                if (item != null && item.Value.Int("btype") == 5)
+                    reward.keyValue.Add(new KeyValue { key = item.Value.Int("stype"), value = d.Value });
+                else
+                    reward.item.Add(new Item { id = d.Key, count = d.Value });
+            }
+            return reward;
+        }
+
+        void takePower(Session session, Player p, int power)
+        {
+            if (power == 0)
+                return;
+            long now = nowMs();
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            lock (players)
+                p.power -= power;
+            resources.kv.Add(new KeyValue { key = Power, value = now - p.power * PowerPeriodMin * 60000L });
+            resources.kv.Add(new KeyValue { key = Power + 1, value = now });
+            send(session, resources);
+        }
+
+        // The lead's exp: his levels roll up by mob_levelup's leaderExp of each level, while the table has a row.
+        void giveLeadExp(Session session, Player p, int exp)
+        {
+            if (exp == 0)
+                return;
+            PlayerHeroExpNotify state = new PlayerHeroExpNotify { hero_id = p.leader };
+            lock (players)
+            {
+                p.leadExp += exp;
+                JsonElement? next;
+                while ((next = Row("mob_levelup", "id", p.level)) != null && next.Value.Int("leaderExp") > 0 && p.leadExp >= next.Value.Int("leaderExp"))
+                {
+                    p.leadExp -= next.Value.Int("leaderExp");
+                    p.level++;
+                }
+                state.lv = p.level;
+                state.exp = p.leadExp;
+            }
+            send(session, state);
+        }
+
+        // A hero's exp (not the lead's): his levels roll up by mob_levelup's exp of each level, up to the lead's level.
+        void giveHeroExp(Session session, Player p, int heroId, int exp)
+        {
+            Hero hero;
+            PlayerHeroExpNotify state = new PlayerHeroExpNotify { hero_id = heroId };
+            lock (players)
+            {
+                if (exp == 0 || !p.heroes.TryGetValue(heroId, out hero))
+                    return;
+                hero.exp += exp;
+                JsonElement? next;
+                while (hero.lv < p.level && (next = Row("mob_levelup", "id", hero.lv)) != null && hero.exp >= next.Value.Int("exp"))
+                {
+                    hero.exp -= next.Value.Int("exp");
+                    hero.lv++;
+                }
+                state.lv = hero.lv;
+                state.exp = hero.exp;
+            }
+            send(session, state);
         }
 
         DungeonPassNotify.Rate dungeonRate(Player p, int code)

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using com.tortemex.game.protocol.game;
 
 namespace GameServer
@@ -64,10 +65,9 @@ namespace GameServer
                     onSummonStar(session, p, decode<SummonStarRequest>(body).summon_id);
                     handled = true;
                     break;
-                case UGHeader.SUMMON_UPGRADE_SKILL: // the plain answer goes; the skill's level is kept for the next login's list
-                    SummonUpSkillRequest up = decode<SummonUpSkillRequest>(body);
-                    lock (players)
-                        p.summons[up.summon_id].skills.First(k => k.sid == up.skill_id).lv++;
+                case UGHeader.SUMMON_UPGRADE_SKILL:
+                    onSummonSkill(session, p, decode<SummonUpSkillRequest>(body));
+                    handled = true;
                     break;
                 case UGHeader.LOTTERY_TREASURE_RUNE:
                     onRuneBox(session, p, decode<TreasureRuneRequest>(body));
@@ -162,6 +162,25 @@ namespace GameServer
             send(session, resources);
             send(session, items);
             send(session, new ImproveResponse { summon_id = summonId });
+        }
+
+        // A skill's level-up: the gold of its guardian_force_skill_lv_up row (by its level and its 1-based place among the
+        // guardian force's skills, as the skill panel reads it) goes, and the level is kept for the next login's list.
+        void onSummonSkill(Session session, Player p, SummonUpSkillRequest req)
+        {
+            PlayerResourceNotify resources = new PlayerResourceNotify();
+            lock (players)
+            {
+                List<Skill> skills = p.summons[req.summon_id].skills;
+                Skill skill = skills.First(k => k.sid == req.skill_id);
+                foreach (JsonElement r in Rows("guardian_force_skill_lv_up"))
+                    if (r.Int("lv") == skill.lv && r.Int("idx") == skills.IndexOf(skill) + 1)
+                        takeGold(p, r.Int("cost"), resources);
+                skill.lv++;
+            }
+            if (resources.kv.Count > 0)
+                send(session, resources);
+            send(session, new SummonUpSkillResponse { summon_id = req.summon_id, skill_id = req.skill_id });
         }
 
         // A star more: the soul stones of the next star go.

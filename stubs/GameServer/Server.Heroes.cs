@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using com.tortemex.game.protocol.game;
 
 namespace GameServer
@@ -47,22 +48,15 @@ namespace GameServer
             { 62101, 100 }, { 62102, 100 }, { 64101, 100 }, { 64102, 300 }, { 66001, 100 }, { 66002, 100 }, { 66003, 100 }, { 66004, 100 }, { 66005, 100 }, { 66006, 100 }, { 66007, 100 } };
         // Exp potions' exp (item_base baseValue); a level takes 100 exp a level (mob_levelup), up to the lead's level.
         static readonly Dictionary<int, int> PotionExp = new Dictionary<int, int> { { 61001, 20 }, { 61002, 50 }, { 61008, 1000 } };
-        // hero_recruit_item rows: a draw's item (a hero card, or a count of an item); hero_recruit rows: one draw's price.
-        static readonly int[][] RecruitItems = { new[] { 10101, 1 }, new[] { 10102, 1 }, new[] { 61001, 2 } };
         // Hero cards and their soul stones (mob_hero spid); a card of an owned hero comes as soul stones (hero_card_to_debris).
         static readonly Dictionary<int, int> HeroCards = new Dictionary<int, int> { { 10101, 62101 }, { 10102, 62102 } };
         const int CardStones = 10;
         // mob_hero star2..star5: the stones a star-up takes from star 1, 2, 3 and 4.
         static readonly int[] StarStones = { 20, 40, 80, 0 };
-        const int GoldDrawCost = 2000, DiamondDrawCost = 50;
         // The soul pocket (soul_pocket row 1, its price hero_recruit 1003's cost10): its featured hero's card, then
         // its hots in turn.
         static readonly int[][] PocketItems = { new[] { 10102, 1 }, new[] { 61002, 2 }, new[] { 62102, 5 } };
         const int PocketCost = 40;
-        // talent_lv_up_cost rows by talent level: exp to the next level, diamonds for it, the hero level it needs;
-        // the talent scrolls' exp (item_base magic).
-        static readonly int[][] TalentCost = { new[] { 100, 10, 18 }, new[] { 200, 20, 25 }, new[] { 300, 30, 35 }, new[] { 400, 40, 45 }, new[] { 500, 50, 55 } };
-        static readonly Dictionary<int, int> TalentScrollExp = new Dictionary<int, int> { { 64101, 60 }, { 64102, 150 } };
         // The runes every player starts with (rune_base items); a rune's exp as fodder (rune_base exp) and the exp of its
         // levels (rune_lv_up: 100 x level x quality).
         static readonly int[][] StartRunes = { new[] { 65001, 2 }, new[] { 65002, 2 }, new[] { 65003, 1 }, new[] { 65003, 1 } };
@@ -100,6 +94,8 @@ namespace GameServer
                 case UGHeader.LOTTERY_GOLD:
                 case UGHeader.LOTTERY_DIAMOND_FREE:
                 case UGHeader.LOTTERY_DIAMOND:
+                case UGHeader.LOTTERY_GOLD10:
+                case UGHeader.LOTTERY_DIAMOND10:
                     onDraw(session, p, id);
                     handled = true;
                     break;
@@ -356,50 +352,67 @@ namespace GameServer
             send(session, state);
         }
 
-        // A recruit draw: its price (free draws cost nothing), then the next recruit item in turn: a hero card not yet
-        // owned comes as a new hero, anything else as items.
+        // A recruit draw, one or ten: the price of its hero_recruit row (gold 1001, diamonds 1002; its type the resource
+        // key, cost for one, cost10 for ten, nothing when free), then for each draw the next recruit item of the row's
+        // showItemIds in turn: a hero card not yet owned comes as a new hero, a card of an owned hero as the soul stones
+        // of his star (mob_hero star and spid, hero_card_to_debris), anything else as items.
         void onDraw(Session session, Player p, UGHeader id)
         {
+            bool gold = id == UGHeader.LOTTERY_GOLD_FREE || id == UGHeader.LOTTERY_GOLD || id == UGHeader.LOTTERY_GOLD10;
+            bool ten = id == UGHeader.LOTTERY_GOLD10 || id == UGHeader.LOTTERY_DIAMOND10;
+            bool free = id == UGHeader.LOTTERY_GOLD_FREE || id == UGHeader.LOTTERY_DIAMOND_FREE;
+            JsonElement recruit = Row("hero_recruit", "id", gold ? 1001 : 1002).Value;
             PlayerResourceNotify resources = new PlayerResourceNotify();
             HeroGetNotify heroes = new HeroGetNotify();
-            PlayerItemNotify items = new PlayerItemNotify();
-            int lid;
+            List<KeyValuePair<int, int>> items = new List<KeyValuePair<int, int>>();
+            List<Card> cards = new List<Card>();
+            int[] lids = recruit.Str("showItemIds").Split(',', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
             lock (players)
             {
-                int key = id == UGHeader.LOTTERY_GOLD ? Gold : id == UGHeader.LOTTERY_DIAMOND ? Diamond : 0;
-                if (key != 0)
+                if (!free)
                 {
-                    p.resources[key] -= key == Gold ? GoldDrawCost : DiamondDrawCost;
+                    int key = recruit.Int("type");
+                    long have;
+                    p.resources.TryGetValue(key, out have);
+                    p.resources[key] = have - recruit.Int(ten ? "cost10" : "cost");
                     resources.kv.Add(new KeyValue { key = key, value = p.resources[key] });
                 }
-                lid = p.draws++ % RecruitItems.Length + 1;
-                int[] got = RecruitItems[lid - 1];
-                if (HeroCards.ContainsKey(got[0]) && !p.heroes.ContainsKey(got[0]))
+                for (int i = 0; i < (ten ? 10 : 1); i++)
                 {
-                    Hero hero = newHero(got[0]);
-                    p.heroes[got[0]] = hero;
-                    heroes.hero.Add(hero);
-                }
-                else
-                {
-                    int item = HeroCards.ContainsKey(got[0]) ? HeroCards[got[0]] : got[0];
-                    int count;
-                    p.items.TryGetValue(item, out count);
-                    p.items[item] = count + (item == got[0] ? got[1] : CardStones);
-                    items.items.Add(new Item { id = item, count = p.items[item] });
+                    int lid = lids[p.draws++ % lids.Length];
+                    cards.Add(new Card { lid = lid });
+                    JsonElement got = Row("hero_recruit_item", "id", lid).Value;
+                    int itemId = got.Int("itemId");
+                    JsonElement? hero = Row("item_base", "id", itemId).Value.Int("btype") == 4 ? Row("mob_hero", "id", itemId) : null;
+                    if (hero != null && !p.heroes.ContainsKey(itemId))
+                        heroes.hero.Add(p.heroes[itemId] = newHero(itemId));
+                    else if (hero != null)
+                        items.Add(new KeyValuePair<int, int>(hero.Value.Int("spid"), Rows("hero_card_to_debris")[0].Int("star" + hero.Value.Int("star"))));
+                    else
+                        items.Add(new KeyValuePair<int, int>(itemId, got.Int("count")));
                 }
             }
             if (resources.kv.Count > 0)
                 send(session, resources);
             if (heroes.hero.Count > 0)
                 send(session, heroes);
-            if (items.items.Count > 0)
-                send(session, items);
-            Card card = new Card { lid = lid };
-            if (id == UGHeader.LOTTERY_GOLD_FREE) send(session, new GoldFreeLotteryResponse { card = card });
-            else if (id == UGHeader.LOTTERY_GOLD) send(session, new GoldLotteryResponse { card = card });
-            else if (id == UGHeader.LOTTERY_DIAMOND_FREE) send(session, new DiaFreeLotteryResponse { card = card });
-            else send(session, new DiaLotteryResponse { card = card });
+            give(session, p, items);
+            if (id == UGHeader.LOTTERY_GOLD_FREE) send(session, new GoldFreeLotteryResponse { card = cards[0] });
+            else if (id == UGHeader.LOTTERY_GOLD) send(session, new GoldLotteryResponse { card = cards[0] });
+            else if (id == UGHeader.LOTTERY_DIAMOND_FREE) send(session, new DiaFreeLotteryResponse { card = cards[0] });
+            else if (id == UGHeader.LOTTERY_DIAMOND) send(session, new DiaLotteryResponse { card = cards[0] });
+            else if (id == UGHeader.LOTTERY_GOLD10)
+            {
+                Gold10LotteryResponse answer = new Gold10LotteryResponse();
+                answer.card.AddRange(cards);
+                send(session, answer);
+            }
+            else
+            {
+                Dia10LotteryResponse answer = new Dia10LotteryResponse();
+                answer.card.AddRange(cards);
+                send(session, answer);
+            }
         }
     
         // A soul pocket draw: its price in diamonds (short diamonds are refused), then the pocket's next item in turn:
@@ -566,8 +579,10 @@ namespace GameServer
             send(session, new UpSkillResponse { hero_id = req.hero_id, skill_id = req.skill_id });
         }
 
-        // A talent's level-up: with scrolls (type 0) their exp goes in, with diamonds (type 1) it rises as far as the
-        // hero's level lets it; levels roll up while the cost table and the hero's level allow.
+        // A talent's level-up: with scrolls (type 0) their exp (item_base magic) goes in, and the gold that the panel
+        // counts for the exp gained (talent_lv_up_cost gold, by the share of each level's exp); with diamonds (type 1) it
+        // rises as far as the hero's level lets it, for each level's diamonds. Levels roll up while the cost rows and the
+        // hero's level allow.
         void onUpTalent(Session session, Player p, UpTalentRequest req)
         {
             PlayerItemNotify items = new PlayerItemNotify();
@@ -580,35 +595,61 @@ namespace GameServer
                 int[] talent;
                 if (!p.talents.TryGetValue((req.hero_id, req.tal_idx), out talent))
                     p.talents[(req.hero_id, req.tal_idx)] = talent = new int[2];
+                int fromLv = talent[0], fromExp = talent[1];
                 foreach (Item used in req.items)
                 {
                     int count;
                     p.items.TryGetValue(used.id, out count);
                     p.items[used.id] = count - used.count;
                     items.items.Add(new Item { id = used.id, count = count - used.count });
-                    talent[1] += TalentScrollExp[used.id] * used.count;
+                    talent[1] += Row("item_base", "id", used.id).Value.Int("magic") * used.count;
                 }
-                while (talent[0] < TalentCost.Length && TalentCost[talent[0]][2] <= heroLv && (req.type == 1 || talent[1] >= TalentCost[talent[0]][0]))
+                JsonElement? cost;
+                while ((cost = Row("talent_lv_up_cost", "id", talent[0])) != null && cost.Value.Int("heroLv") <= heroLv && (req.type == 1 || talent[1] >= cost.Value.Int("exp")))
                 {
                     if (req.type == 1)
                     {
-                        p.resources[Diamond] -= TalentCost[talent[0]][1];
-                        talent[1] = TalentCost[talent[0]][0];
+                        p.resources[Diamond] -= cost.Value.Int("diamond");
+                        talent[1] = cost.Value.Int("exp");
                     }
-                    talent[1] -= TalentCost[talent[0]][0];
+                    talent[1] -= cost.Value.Int("exp");
                     talent[0]++;
                 }
-                if (talent[0] < TalentCost.Length)
-                    talent[1] = Math.Min(talent[1], TalentCost[talent[0]][0]);
+                if ((cost = Row("talent_lv_up_cost", "id", talent[0])) != null)
+                    talent[1] = Math.Min(talent[1], cost.Value.Int("exp"));
                 answer.lv = talent[0];
                 answer.exp = talent[1];
-                resources.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
+                if (req.type == 1)
+                    resources.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
+                else
+                {
+                    p.resources[Gold] -= talentGold(fromLv, fromExp, talent[0], talent[1]);
+                    resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
+                }
             }
             if (items.items.Count > 0)
                 send(session, items);
-            else
-                send(session, resources);
+            send(session, resources);
             send(session, answer);
+        }
+
+        // The gold of a talent's exp from one level and exp to another, as the talent panel counts it: the rest of the
+        // first level's share, the whole gold of each level between, and the share of the last level's exp.
+        static int talentGold(int fromLv, int fromExp, int toLv, int toExp)
+        {
+            JsonElement? top = Row("talent_lv_up_cost", "id", fromLv);
+            if (top == null)
+                return 0;
+            JsonElement first = top.Value;
+            if (toLv == fromLv)
+                return (int)(first.Int("gold") * ((toExp - fromExp) * 1.0f / first.Int("exp")));
+            int gold = (int)(first.Int("gold") * (first.Int("exp") - fromExp) * 1.0f / first.Int("exp"));
+            for (int lv = fromLv + 1; lv < toLv; lv++)
+                gold += Row("talent_lv_up_cost", "id", lv).Value.Int("gold");
+            JsonElement? last = Row("talent_lv_up_cost", "id", toLv);
+            if (last != null)
+                gold += (int)(last.Value.Int("gold") * (toExp * 1.0f / last.Value.Int("exp")));
+            return gold;
         }
     
         // On entering the game: the player's runes, and the guardian forces (Server.Guardian.cs).

@@ -398,7 +398,7 @@ namespace GameServer
         {
             Player p = session.player;
             if (p == null) return;
-            Hero lead = new Hero { hero_id = p.leader, lv = p.level, qua = 1, star = 1 };
+            Hero lead = new Hero { hero_id = p.leader, lv = p.level, exp = p.leadExp, qua = 1, star = 1 };
             lead.skills.Add(new Skill { sid = 1, lv = 1 }); // the strike, the lead's normal skill (mob_hero normalSkillId)
             PlayerHeroNotify heroes = new PlayerHeroNotify();
             heroes.hero.Add(lead);
