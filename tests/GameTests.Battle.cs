@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using com.tortemex.game.protocol.game;
+using GameServer;
 using ValvoLix.Roc.Protocol;
 using Xunit;
 using Conf = com.conf.game.protocol;
@@ -168,6 +169,65 @@ namespace Tests
             StepUntil(() => Util.BattleScene == null && !DungeonResultPanel.IsShowing(), 1000);
             Assert.Equal((false, false), (Util.BattleScene != null, DungeonResultPanel.IsShowing()));
             man.OuputMessageDeque.Clear();
+        }
+
+        // A server stand-in of the test's own holding the role (10000 gold, 100 diamonds, 60 stamina as it makes a role);
+        // the launch scene's dispatcher logs in to it as a reconnect does, and KAMain's own login answer sets the key.
+        static Server StandInSession(RoleSetting role, params ItemSetting[] items)
+        {
+            Server server = new Server(new Settings { tcpPort = 0, httpPort = 0, roles = { role }, startItems = items.ToList() });
+            server.Start();
+            AccountPanels();
+            Util.KAMain.hostIP = "127.0.0.1";
+            Util.KAMain.hostPort = (ushort)server.TcpPort;
+            Util.KAPlayer.userPassPort = role.passport;
+            typeof(KAMain).GetMethod("onConfirmNetworkFaultReconnect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Util.KAMain, new object[] { null });
+            StepUntilAnswered(() => MessageMan.messageDesKey != null && Util.KAMain.serverTime > BattleMillis(BattleNow.AddDays(1)));
+            return server;
+        }
+
+        // The frame loop while the stand-in answers (in real time) until done.
+        static void StepServed(Func<bool> done, float seconds)
+        {
+            for (float t = 0; t < seconds && !done(); t += 0.05f)
+            {
+                UnityEngine.Host.Step(0.05f);
+                System.Threading.Thread.Sleep(2);
+            }
+        }
+
+        // Campaign loot (job 11) against the server stand-in: the start answer takes Forest Gate's six stamina and carries
+        // its row's drop (item_Fix_loot 101: 300 gold, one small exp potion); the level-40 lead wins, and the win panel
+        // shows "+300" and the potion, while the token bar's gold has the 300.
+        [Fact]
+        public void CampaignWinShowsTheRowsDropAndSpendsTheStamina()
+        {
+            using BattleClockKept clock = BattleScreens(40);
+            CopyShippedModels();
+            Server server = StandInSession(new RoleSetting { passport = "veteran", roleName = "Aldric", level = 40 });
+            try
+            {
+                Util.SetBattleRandom(7);
+                MobileDunEnter enter = MobileDunEnter.Show();
+                enter.setup(10101);
+                BattleWait(0.1f);
+                BattleTap(enter.btnBattle);
+                BattleTap(MobileFormation.Get().btnBattle);
+                StepServed(() => Util.BattleScene != null && Util.KATokens.values[(int)KATokens.Type.POWER] == 54, 10);
+                Assert.Equal(54, Util.KATokens.values[(int)KATokens.Type.POWER]);
+                StepServed(() => DungeonResultPanel.IsShowing() && DungeonResultPanel.Get().ButtonList[0].activeSelf, 60);
+                DungeonResultPanel won = DungeonResultPanel.Get();
+                Assert.Equal("+300", won.GoldValue.text);
+                Assert.Equal("1", won.ItemPanelList[0].GetComponentInChildren<UILabel>().text);
+                Assert.Equal((10300L, 1), (Util.KATokens.values[(int)KATokens.Type.GOLD], Util.KAStorage.getItemCntByCode(61001)));
+                BattleTap(won.ButtonList[0].GetComponent<UIButton>());
+                StepServed(() => Util.BattleScene == null && !DungeonResultPanel.IsShowing(), 5);
+            }
+            finally
+            {
+                EndSession();
+                server.Dispose();
+            }
         }
 
         // A campaign boss's entry (job 11): chapter 1's Old Bridge troll (a boss type with entry 2, boss_dialog_info row 2)

@@ -1,5 +1,6 @@
 using System.Linq;
 using com.tortemex.game.protocol.game;
+using GameServer;
 using UnityEngine;
 using ValvoLix.Roc.Protocol;
 using Xunit;
@@ -92,6 +93,46 @@ namespace Tests
                 MobileGuardianForce.Hide();
                 StepUntil(() => Ui("panel_guardian_force") == null, 100);
                 man.OuputMessageDeque.Clear();
+            }
+        }
+
+        // Job 27 (guardian force skills) against the server stand-in: the Ember Drake recruited from its ten stones and
+        // enhanced to level 2 (100 gold and a small exp potion), its skill tab's first skill level-up takes
+        // guardian_force_skill_lv_up's gold for level 1, place 1 (100), and the answer raises the skill.
+        [Fact]
+        public void GuardianForceSkillLevelUpTakesItsRowsGold()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            GuardianLead((63001, 10), (61001, 1));
+            Server server = StandInSession(new RoleSetting { passport = "veteran", roleName = "Veteran", level = 40 }, new ItemSetting { id = 63001, count = 10 }, new ItemSetting { id = 61001, count = 1 });
+            try
+            {
+                MobileGuardianForce.Show();
+                float opened = Time.time;
+                StepUntil(() => Time.time > opened + 2.5f && Ui("panel_guardian_force/modelCtr/tranAvatar")?.transform.childCount > 0, 400);
+                Click("panel_guardian_force/infoPanels0/btnGFRecruit");
+                StepServed(() => Ui("panel_guardian_force/infoPanels1/labGFLV") != null && Ui("panel_guardian_force_recruit_result") == null, 10);
+                Click("panel_guardian_force/infoPanels1/btnEnhance");
+                StepServed(() => Label("panel_guardian_force/infoPanels1/labGFLV") == "2", 5);
+                Assert.Equal(9900, Util.KATokens.values[(int)KATokens.Type.GOLD]);
+                Click("panel_guardian_force/tabBtns2");
+                Assert.Equal("[ffffff]100", Text("panel_guardian_force/infoPanels2/skillsGrid/skill_0/labSkillLvUpCost"));
+                Click("panel_guardian_force/infoPanels2/skillsGrid/skill_0/btnSkillLvUp");
+                StepServed(() => Util.KATokens.values[(int)KATokens.Type.GOLD] != 9900, 5);
+                Assert.Equal(9800, Util.KATokens.values[(int)KATokens.Type.GOLD]);
+                StepServed(() => Util.KAStorage.SummonDic[80001].skills[0].lv == 2, 5);
+                Assert.Equal(2, Util.KAStorage.SummonDic[80001].skills[0].lv);
+            }
+            finally
+            {
+                MobileGFRecruitResult.Hide();
+                MobileGuardianForce.Hide();
+                StepUntil(() => Ui("panel_guardian_force") == null, 100);
+                man.OuputMessageDeque.Clear();
+                EndSession();
+                server.Dispose();
             }
         }
 

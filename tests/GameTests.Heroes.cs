@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using com.tortemex.game.protocol.game;
+using GameServer;
 using UnityEngine;
 using ValvoLix.Roc.Protocol;
 using Xunit;
@@ -501,6 +502,76 @@ namespace Tests
                 // the model's close loads the city level again: it ends here, not in the next test
                 StepUntil(() => Ui("panel_hero_recruit") == null && Ui("panel_hero_recruit_model") == null && !Application.isLoadingLevel, 100);
                 man.OuputMessageDeque.Clear();
+            }
+        }
+
+        // Jobs 23 and 25 against the server stand-in, for the level-40 lead with 10000 gold and five talent scrolls: two
+        // scrolls bring Toughness to level 1 with 20 exp, for the 1200 gold the panel counts (talent_lv_up_cost: all of
+        // level 0's 1000, a tenth of level 1's 2000), and the answer takes them. Two gold purchases later (20100, 20904),
+        // the tavern's ten gold draws take hero_recruit 1001's cost10 (18000) and bring the ten cards of its recruit items
+        // in turn (Brannoc four times, Cerys three, two small exp potions three times): the new heroes, the soul stones
+        // of the cards of heroes held (ten a card) and the potions; the result walks a drawn hero out.
+        [Fact]
+        public void TalentAndTenDrawsTakeTheirRowsGold()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            ClearRoster();
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            PushHeroes(RosterHero(40901, 40, 1, 1, 0));
+            PushItems((64101, 5), (61001, 0), (62101, 0), (62102, 0));
+            Answer(man, 0, new PlayerResourceNotify { kv = { new KeyValue { key = (int)KATokens.Type.GOLD, value = 10000 }, new KeyValue { key = (int)KATokens.Type.DIAMOND, value = 100 } } });
+            Answer(man, 0, new PlayerImprestNotify { lv = 0 });
+            Server server = StandInSession(new RoleSetting { passport = "veteran", roleName = "Aldric", level = 40 }, new ItemSetting { id = 64101, count = 5 });
+            long[] tokens = Util.KATokens.values;
+            try
+            {
+                OpenArmy("hero_0");
+                Click("panel_army/btnTalent");
+                StepUntil(() => Ui("panel_hero_talent/gridInvs").GetComponent<UIGrid>().GetChildList().Any(t => t.GetComponent<NGUIExtraIconButton2>().UserData != null));
+                GameObject scroll = Ui("panel_hero_talent/gridInvs").GetComponent<UIGrid>().GetChildList().Single().gameObject;
+                Tap(scroll);
+                Tap(scroll);
+                Assert.Equal("[ffffff]1200", Text("panel_hero_talent/labGoldUsed"));
+                Click("panel_hero_talent/btnStrength");
+                StepServed(() => tokens[(int)KATokens.Type.GOLD] != 10000, 5);
+                Assert.Equal((8800L, 3), (tokens[(int)KATokens.Type.GOLD], Util.KAStorage.getItemCntByCode(64101)));
+                Assert.Equal(("Toughness LV.1", "20/200"), (Text("panel_hero_talent/labCurTalentNameLv"), Text("panel_hero_talent/labCurTalentExp")));
+                MobileHeroTalent.Hide();
+                StepUntil(() => Ui("panel_hero_talent") == null, 100);
+                CloseArmy(man);
+
+                BuyGoldPanel.Show();
+                Host.Step(0.01f);
+                Click("panel_buy_gold/btnOk");
+                StepServed(() => tokens[(int)KATokens.Type.GOLD] == 28900, 5);
+                Click("panel_buy_gold/btnOk");
+                StepServed(() => tokens[(int)KATokens.Type.GOLD] == 49804, 5);
+                BuyGoldPanel.Hide();
+                MobileHeroRecruit.Show();
+                // the day's soul pocket board comes first for a lead of level 5 or more; its close goes back to the tavern
+                StepServed(() => Ui("panel_hero_soul_pocket_AD/btnClose") != null, 5);
+                Click("panel_hero_soul_pocket_AD/btnClose");
+                StepServed(() => Label("panel_hero_recruit/goldRecruitSub/labBuyTensCost") == "18000", 5);
+                Click("panel_hero_recruit/goldRecruitSub/btnBuyTens");
+                StepServed(() => MobileHeroRecruitModel.Get() != null && MobileHeroRecruitModel.Get().labHeroName.text != "", 10);
+                Assert.Contains(MobileHeroRecruitModel.Get().labHeroName.text, new[] { "Brannoc", "Cerys" });
+                Assert.Equal(31804, tokens[(int)KATokens.Type.GOLD]);
+                Assert.True(Util.KAStorage.getArmyInfoByID(10101) != null && Util.KAStorage.getArmyInfoByID(10102) != null);
+                Assert.Equal((30, 20, 6), (Util.KAStorage.getItemCntByCode(62101), Util.KAStorage.getItemCntByCode(62102), Util.KAStorage.getItemCntByCode(61001)));
+            }
+            finally
+            {
+                MobileHeroTalent.Hide();
+                BuyGoldPanel.Hide();
+                MobileHeroRecruitResult.Hide();
+                MobileHeroRecruitModel.Hide();
+                MobileHeroRecruit.Hide();
+                StepUntil(() => Ui("panel_hero_recruit") == null && Ui("panel_hero_recruit_model") == null && !Application.isLoadingLevel, 100);
+                CloseArmy(man);
+                EndSession();
+                server.Dispose();
             }
         }
 
