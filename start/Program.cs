@@ -1,7 +1,7 @@
 // The start: plays the Unity player's part and no more. It loads the launch scene (builds the objects
 // the code implies and sets the values the scene holds), points the engine stand-in at the project's
 // data and runs its frame loop until stopped (Ctrl+C, or --frames N / --seconds N, or the quit command).
-// It reads host commands (screen, click, press, release, type, wait, quit) from standard input and runs them between frames.
+// It reads host commands (screen, click, press, release, tap, type, wait, quit) from standard input and runs them between frames.
 //   Start [--server-port 7001] [--frames N] [--seconds N] [--data DIR] [--run-dir DIR]
 // --server-port is the HTTP port of the game server stand-in (the server list); the IpConfigs asset
 // names 127.0.0.1:7001, and another port replaces that one.
@@ -76,7 +76,7 @@ namespace Start
         }
 
         // The host commands (the screen and touch), one a line from standard input, run between frames:
-        //   screen | click <path> | type <path> <text> | wait <seconds> | quit
+        //   screen | click <path> | tap <object name> | type <path> <text> | wait <seconds> | quit
         // Paths are object names joined by "/" from under the UI root. Their output lines start with "> ".
         static readonly Queue<string> commands = new Queue<string>();
         static double waitUntil;
@@ -115,10 +115,11 @@ namespace Start
                         case "click": Click(rest); break;
                         case "press": Press(rest, true); break;
                         case "release": Press(rest, false); break;
+                        case "tap": TapWorld(rest); break;
                         case "type": TypeText(rest); break;
                         case "wait": waitUntil = clock.Elapsed.TotalSeconds + double.Parse(rest, System.Globalization.CultureInfo.InvariantCulture); break;
                         case "quit": return false;
-                        default: Console.WriteLine("> error: unknown command " + verb + " (screen, click, press, release, type, wait, quit)"); break;
+                        default: Console.WriteLine("> error: unknown command " + verb + " (screen, click, press, release, tap, type, wait, quit)"); break;
                     }
                 }
                 catch (Exception e)
@@ -235,6 +236,24 @@ namespace Start
             target.SendMessage("OnPress", down, SendMessageOptions.DontRequireReceiver);
             if (!down)
                 target.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+        }
+
+        // tap <object name>: a finger's tap on the screen where the main camera sees that world object (its box
+        // collider's centre, else its position)
+        static void TapWorld(string name)
+        {
+            GameObject target = GameObject.Find(name);
+            if (target == null || Camera.main == null)
+            {
+                Console.WriteLine("> error: no active object " + name);
+                return;
+            }
+            BoxCollider box = target.GetComponent<BoxCollider>();
+            Vector3 at = Camera.main.WorldToScreenPoint(box != null ? target.transform.TransformPoint(box.center) : target.transform.position);
+            if (at.z <= 0f || at.x < 0f || at.y < 0f || at.x > Screen.width || at.y > Screen.height)
+                Console.WriteLine("> error: " + name + " is not on the screen");
+            else
+                Host.Tap(at);
         }
 
         // type <path> <text>: the path is the longest start of the line that names an active object.

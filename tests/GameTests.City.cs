@@ -1,8 +1,55 @@
+using UnityEngine;
 using Xunit;
 
 namespace Tests
 {
-    public partial class GameTests
+    // The city's other players, on the login tests' launch: a new role enters the city, where the server stand-in's
+    // other role (Aldric, of the passport "tester") stands online.
+    public partial class LoginTests
     {
+        void EnterCityAsNewRole()
+        {
+            StepUntil(() => Tappable("panel_login/_rootPanel/startPanel/btn_loginpage"));
+            Type("panel_login/_rootPanel/startPanel/txt_username", "newcomer");
+            Tap("panel_login/_rootPanel/startPanel/btn_loginpage");
+            StepUntil(() => Find("panel_createplayer/inputName") != null);
+            Type("panel_createplayer/inputName", "Brienne");
+            Tap("panel_createplayer/btnOK");
+            StepUntil(() => Find("panel_main/panel_token/labHeroName") != null && Find("panel_loading/compLoading") == null);
+        }
+
+        // Job 7 (the city's other players): the other role stands on the city's first bot point with his name board; a
+        // finger's tap where the camera sees him (the engine's mouse, the ray by the players' layer) asks for his
+        // card (2703), which opens with his name and level.
+        [Fact]
+        public void TappingAnotherHeroInTheCityOpensHisCard()
+        {
+            EnterCityAsNewRole();
+            GameObject other = null;
+            StepUntil(() => (other = GameObject.Find("Other_0")) != null && other.GetComponent<CityHero>().IsLoadingEnd);
+            Assert.Equal("Aldric", Label("panel_nameboard/panel/pannel_name_Other_0/ctrl_normal/lab_name"));
+
+            Host.Tap(Camera.main.WorldToScreenPoint(other.transform.TransformPoint(other.GetComponent<BoxCollider>().center)));
+            StepUntil(() => Find("panel_player_info/labName") != null);
+            Assert.Equal(("Aldric", "1"), (Label("panel_player_info/labName"), Label("panel_player_info/labLV")));
+        }
+
+        // Job 36 (another's chat line): a line said on the world channel is answered by the role standing in the city
+        // (a scene phrase of the pet phrase rows); a tap on his line asks for his card (2205), which opens.
+        [Fact]
+        public void AnotherPlayersChatLineOpensHisCard()
+        {
+            EnterCityAsNewRole();
+            Tap("panel_main/panel_function/menu/btn_chat");
+            StepUntil(() => Find("panel_newchat/input_chat") != null);
+            Type("panel_newchat/input_chat", "hello all");
+            Tap("panel_newchat/btn_send");
+            StepUntil(() => Find("panel_newchat/WorldChatPanel/m_scroll/m_uiParent/1/labName") != null);
+            Assert.Equal("Aldric", Label("panel_newchat/WorldChatPanel/m_scroll/m_uiParent/1/labName"));
+
+            Tap("panel_newchat/WorldChatPanel/m_scroll/m_uiParent/1");
+            StepUntil(() => Find("panel_player_info/labName") != null);
+            Assert.Equal("Aldric", Label("panel_player_info/labName"));
+        }
     }
 }

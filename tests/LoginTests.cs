@@ -17,7 +17,7 @@ namespace Tests
     // The login jobs as a user plays them: the launch scene as the start builds it (its data, the shipped views and
     // conf bundle, the server list from the server stand-in), then taps and typing on the login and create-player
     // screens; the client talks to the server stand-in over the TCP dispatcher.
-    public class LoginTests : IDisposable
+    public partial class LoginTests : IDisposable
     {
         readonly string root = Path.Combine(Path.GetTempPath(), "login-test-" + Guid.NewGuid().ToString("N"));
         readonly Server server = new Server(new Settings { tcpPort = 0, httpPort = 0, roles = { new RoleSetting { passport = "tester", roleName = "Aldric" } } });
@@ -41,6 +41,7 @@ namespace Tests
             GameObject uiRoot = new GameObject("UI Root (2D)", typeof(UIRoot), typeof(KACoreObject));
             GameObject uiCamera = new GameObject("Camera", typeof(Camera), typeof(UICamera));
             uiCamera.transform.parent = uiRoot.transform;
+            uiCamera.camera.orthographic = true;
             GameObject systems = new GameObject("Systems");
             systems.SetActive(false);
             TcpMessageDispatcher dispatcher = systems.AddComponent<TcpMessageDispatcher>();

@@ -425,7 +425,7 @@ using System.Collections.Generic;
 				Ray ray = Util.KAMain.mainCamera.ScreenPointToRay(clickPosition);
 				RaycastHit hitInfo;
 
-				// The pickable layer and the other-player layer are raycast separately, so one tap
+				// The pickable layer and the players' layer are raycast separately, so one tap
 				// may trigger both an NPC and an other hero.
 				if (Physics.Raycast(ray, out hitInfo, float.PositiveInfinity, Util.LAYER_PICKABLE_MASK))
 				{
@@ -435,7 +435,7 @@ using System.Collections.Generic;
 						cm.MonsterOnClick();
 					}
 				}
-				if ( Physics.Raycast(ray, out hitInfo, float.PositiveInfinity, Util.LAYER_OTHER_PLAYER_MASK))
+				if ( Physics.Raycast(ray, out hitInfo, float.PositiveInfinity, Util.LAYER_PLAYER_MASK))
 				{
 					CityHero ch = hitInfo.collider.GetComponent<CityHero>();
 					if(ch!=null)

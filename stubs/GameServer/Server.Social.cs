@@ -2,7 +2,7 @@
 // who take a friend request at once); player info (rename, the first one free, then 100 diamonds; pet phrases); rank boards
 // (the stand-in roles and the player); unions (two stand-in unions that take an applicant at once, and the ones players
 // found; their log of members joining and quitting) and their dungeon (chapters, stages, the damage list, the challenges a
-// battle uses); the player card a chat line asks for; chat lines (each back to its sender).
+// battle uses); the player card a chat line asks for; chat lines (each back to its sender; the others' answers in Server.City.cs).
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
 
@@ -281,20 +281,22 @@ namespace GameServer
                     send(session, logs);
                     break;
                 case UGHeader.CHAT_OTHER_INFO:
-                    long asked = decode<ChatInfoRequest>(body).roleid;
-                    PlayerInfo card = standInRoles().Find(r => r.playerDetail.roleid == asked);
+                    PlayerDetail card = roleDetail(decode<ChatInfoRequest>(body).roleid);
                     if (card == null)
                         sendError(session, id, ErrorNoRole);
                     else
-                        send(session, new ChatInfoResponse { playerDetail = card.playerDetail });
+                        send(session, new ChatInfoResponse { playerDetail = card });
                     break;
                 case UGHeader.CHAT_PUBLIC:
                     send(session, chatLine(p, ChannelWorld, decode<PublicChatRequest>(body).content));
+                    answerLine(session, p, ChannelWorld, 0);
                     break;
                 case UGHeader.CHAT_PRIVATE:
-                    // The addressed roles are stand-ins, never online: the line goes back to the sender only.
+                    // The line goes back to the sender, and the role it went to answers it.
+                    PrivateChatRequest told = decode<PrivateChatRequest>(body);
                     send(session, new PrivateChatResponse());
-                    send(session, chatLine(p, ChannelPrivate, decode<PrivateChatRequest>(body).content));
+                    send(session, chatLine(p, ChannelPrivate, told.content));
+                    answerLine(session, p, ChannelPrivate, told.roleid);
                     break;
                 case UGHeader.CHAT_UNION:
                     // To the union's members present: the sender, when he is in one.

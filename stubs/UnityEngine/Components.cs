@@ -393,8 +393,9 @@ namespace UnityEngine
         public void WakeUp() { m_sleeping = false; }
     }
 
-    // No physics world: rays hit nothing. Of its contacts only triggers are kept: each frame, a box collider on a
-    // rigidbody's object that comes to overlap a trigger box (their world bounds) sends OnTriggerEnter to both objects.
+    // No physics world: a ray hits the nearest box collider of the mask's layers (the box in its object's space). Of its
+    // contacts only triggers are kept: each frame, a box collider on a rigidbody's object that comes to overlap a trigger
+    // box (their world bounds) sends OnTriggerEnter to both objects.
     public static class Physics
     {
         static HashSet<KeyValuePair<Collider, Collider>> s_touching = new HashSet<KeyValuePair<Collider, Collider>>();
@@ -449,7 +450,37 @@ namespace UnityEngine
             if (layer1 < 0 || layer1 > 31 || layer2 < 0 || layer2 > 31) return;
             s_ignore[layer1, layer2] = s_ignore[layer2, layer1] = ignore;
         }
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float distance, int layerMask) { hitInfo = new RaycastHit(); return false; }
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float distance, int layerMask)
+        {
+            hitInfo = new RaycastHit();
+            foreach (Object o in Host.AllLiveObjects(typeof(BoxCollider)))
+            {
+                BoxCollider box = (BoxCollider)o;
+                if (!box.enabled || !box.gameObject.activeInHierarchy || (layerMask & 1 << box.gameObject.layer) == 0) continue;
+                // The world ray in the box's space (an affine map): from + along * s is the point s units along it.
+                Vector3 from = box.transform.InverseTransformPoint(ray.m_origin);
+                Vector3 along = box.transform.InverseTransformPoint(ray.m_origin + ray.m_direction) - from;
+                Vector3 low = box.center - box.size * 0.5f, high = box.center + box.size * 0.5f;
+                float[] start = { from.x, from.y, from.z }, step = { along.x, along.y, along.z }, min = { low.x, low.y, low.z }, max = { high.x, high.y, high.z };
+                float enter = 0f, exit = distance;
+                for (int axis = 0; axis < 3 && enter <= exit; axis++)
+                {
+                    if (step[axis] == 0f)
+                    {
+                        if (start[axis] < min[axis] || start[axis] > max[axis]) exit = -1f;
+                        continue;
+                    }
+                    float a = (min[axis] - start[axis]) / step[axis], b = (max[axis] - start[axis]) / step[axis];
+                    enter = Math.Max(enter, Math.Min(a, b));
+                    exit = Math.Min(exit, Math.Max(a, b));
+                }
+                if (enter > exit) continue;
+                distance = enter;
+                hitInfo.m_collider = box;
+                hitInfo.point = ray.m_origin + ray.m_direction * enter;
+            }
+            return hitInfo.m_collider != null;
+        }
     }
     public class AudioSource : Behaviour
     {

@@ -3,6 +3,7 @@
 //   Host.Step(dt)      runs one frame: time, Start, FixedUpdate, Update, Invoke timers, coroutines, LateUpdate,
 //                      end-of-frame coroutines, delayed Destroy, pending level loads.
 //   Host.Run(...)      loops frames (real-time paced by default) until Host.Stop() or Application.Quit().
+//   Host.Tap(point)    a tap at a screen point: the mouse button goes down there in the next frame and up in the one after.
 //   Host.SceneLoader   called with a level name when Application.LoadLevel(Async) takes effect, so that the
 //                      start program can build that scene's objects.
 //   Application.SetPaths(...), Resources.root, Application.platform etc. are settable by the start program.
@@ -23,6 +24,13 @@ namespace UnityEngine
         static readonly List<Invocation> s_invokes = new List<Invocation>();
         static readonly List<KeyValuePair<Object, float>> s_destroyQueue = new List<KeyValuePair<Object, float>>();
         static volatile bool s_stop;
+
+        public static void Tap(Vector3 screenPoint)
+        {
+            Input.s_mouse = screenPoint;
+            Input.s_downFrame = Time.frameCount + 1;
+            Input.s_upFrame = Time.frameCount + 2;
+        }
         static float s_fixedAccum;
         internal static string s_pendingLevel;
         internal static int s_pendingLevelIndex;

@@ -267,7 +267,7 @@ namespace UnityEngine
 
     public struct Ray
     {
-        Vector3 m_origin, m_direction;
+        internal Vector3 m_origin, m_direction;
         public Ray(Vector3 origin, Vector3 direction) { m_origin = origin; m_direction = direction.normalized; }
     }
 
