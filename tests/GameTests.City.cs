@@ -25,8 +25,11 @@ namespace Tests
         public void TappingAnotherHeroInTheCityOpensHisCard()
         {
             EnterCityAsNewRole();
+            // The city takes taps once its heroes have loaded: the player's own (his name board) and the other.
             GameObject other = null;
-            StepUntil(() => (other = GameObject.Find("Other_0")) != null && other.GetComponent<CityHero>().IsLoadingEnd);
+            StepUntil(() => (other = GameObject.Find("Other_0")) != null && other.GetComponent<CityHero>().IsLoadingEnd &&
+                Find("panel_nameboard/panel/pannel_name_Player") != null);
+            Host.Step(0.05f);
             Assert.Equal("Aldric", Label("panel_nameboard/panel/pannel_name_Other_0/ctrl_normal/lab_name"));
 
             Host.Tap(Camera.main.WorldToScreenPoint(other.transform.TransformPoint(other.GetComponent<BoxCollider>().center)));
