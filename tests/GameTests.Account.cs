@@ -59,6 +59,8 @@ namespace Tests
             Util.KAMain.gameMsgDispatcher.stop();
             MessageMan.messageDesKey = null;
             Util.KAMain.GameServerLoggedIn = false;
+            // the entry's achievements stay with the static hero-count callbacks, which later launches still call
+            Util.KAActivity.achievementId.Clear();
             ClearSent();
         }
 

@@ -16,6 +16,14 @@ namespace Tests
             Type("panel_createplayer/inputName", "Brienne");
             Tap("panel_createplayer/btnOK");
             StepUntil(() => Find("panel_main/panel_token/labHeroName") != null && Find("panel_loading/compLoading") == null);
+            // a new role's first entry: the guide's first lines are read through and the city's cutscene ends
+            StepUntil(() => Find("panel_guide/btnContinue") != null);
+            for (int i = 0; i < 10 && Find("panel_guide") != null; i++)
+            {
+                Tap("panel_guide/btnContinue");
+                Host.Step(0.1f);
+            }
+            StepUntil(() => Object.FindObjectOfType<USSequencer>() == null);
         }
 
         // Job 7 (the city's other players): the other role stands on the city's first bot point with his name board; a
@@ -32,7 +40,10 @@ namespace Tests
             Host.Step(0.05f);
             Assert.Equal("Aldric", Label("panel_nameboard/panel/pannel_name_Other_0/ctrl_normal/lab_name"));
 
-            Host.Tap(Camera.main.WorldToScreenPoint(other.transform.TransformPoint(other.GetComponent<BoxCollider>().center)));
+            // the camera and the heroes at rest, so that the tap lands where the hero is seen
+            Vector3 seen = Vector3.zero;
+            StepUntil(() => seen == (seen = Camera.main.WorldToScreenPoint(other.transform.TransformPoint(other.GetComponent<BoxCollider>().center))));
+            Host.Tap(seen);
             StepUntil(() => Find("panel_player_info/labName") != null);
             Assert.Equal(("Aldric", "1"), (Label("panel_player_info/labName"), Label("panel_player_info/labLV")));
         }

@@ -26,10 +26,6 @@ namespace Tests
             LaunchScene.ForgetCachedPaths();
             UIButton.current = null;
             ConfMan.Release();
-            // The cutscene manager outlives a launch (a singleton): a new one listens on this launch's messages.
-            if (Singleton<ScenarioManager>.HasInstance())
-                Singleton<ScenarioManager>.ins.OnDestroyThis();
-            ForgetCity();
             string data = DataDir();
             CopyFolder(Path.Combine(data, "persistent"), Path.Combine(root, "persistent"));
             CopyFolder(Path.Combine(data, "StreamingAssets"), Path.Combine(root, "StreamingAssets"));
@@ -81,7 +77,6 @@ namespace Tests
                 UnityEngine.Object.DestroyImmediate(go);
             ConfMan.Release();
             LaunchScene.ForgetCachedPaths();
-            ForgetCity();
             server.Dispose();
             Directory.Delete(root, true);
         }
@@ -134,15 +129,6 @@ namespace Tests
             Assert.InRange(Time.time - started, 3f, 4f);
             Assert.True(Util.SceneMan.CurrentScene.scene._scnObj.env.gameObject.activeSelf);
             Assert.Null(UnityEngine.Object.FindObjectOfType<ScenarioSequencer>());
-        }
-
-        // The city keeps its scene and loaded objects in statics for its next entry, as for one app launch: a new launch
-        // has none.
-        static void ForgetCity()
-        {
-            foreach (string kept in new[] { "_currentMainScene", "_currentObjects" })
-                typeof(MainScene).GetField(kept, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            typeof(MainScene).GetField("isFirstCrestSelfHero", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, true);
         }
 
         void EnterAsNewRole(string passport)

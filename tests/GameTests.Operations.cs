@@ -48,6 +48,9 @@ namespace Tests
 
         void BuildScene()
         {
+            // the scene before a logout keeps its entry's achievements on the static hero-count callback
+            if (Util.KAActivity != null)
+                Util.KAActivity.achievementId.Clear();
             LaunchScene.ForgetCachedPaths();
             UIButton.current = null;
             ConfMan.Release();

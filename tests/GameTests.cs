@@ -82,6 +82,13 @@ namespace Tests
             typeof(ResourceMan).GetField("_BundleInApkPath", flags).SetValue(null, null);
             typeof(ResourceMan).GetField("_savedDataPath", flags).SetValue(null, null);
             typeof(LocalResourcePath).GetField("_localPath", flags).SetValue(null, null);
+            // The city keeps its scene and loaded objects in statics for its next entry: a new launch has none.
+            foreach (string kept in new[] { "_currentMainScene", "_currentObjects" })
+                typeof(MainScene).GetField(kept, flags).SetValue(null, null);
+            typeof(MainScene).GetField("isFirstCrestSelfHero", flags).SetValue(null, true);
+            // The cutscene manager outlives a launch (a singleton): a new one listens on this launch's messages.
+            if (Singleton<ScenarioManager>.HasInstance())
+                Singleton<ScenarioManager>.ins.OnDestroyThis();
         }
     }
 
