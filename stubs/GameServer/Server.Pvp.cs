@@ -135,7 +135,7 @@ namespace GameServer
                     object[] bot;
                     lock (players) bot = JJCBots[p.saRival = p.saCount % JJCBots.Length];
                     send(session, new PVPMatchResponse());
-                    PPNotify match = new PPNotify { status = 0, roleid = (long)bot[0], rolename = (string)bot[1], headpic = 40901, score = 100 * (int)bot[2] };
+                    PPNotify match = new PPNotify { status = 0, roleid = (long)bot[0], rolename = (string)bot[1], headpic = 40901, score = saBotScore(p.saRival) };
                     match.heroId.AddRange((int[])bot[3]);
                     send(session, match);
                     handled = true;
@@ -285,6 +285,27 @@ namespace GameServer
                     handled = true;
                     break;
                 }
+                case UGHeader.TOP_PVP:
+                {
+                    // The scarlet arenas' board: the rivals at the score their matches offer and the player at his, highest first.
+                    TopPVPResponse res = new TopPVPResponse();
+                    lock (players)
+                    {
+                        for (int i = 0; i < JJCBots.Length; i++)
+                            res.top_unit.Add(new AbsTopVO { role_id = (long)JJCBots[i][0], role_name = (string)JJCBots[i][1], lv = (int)JJCBots[i][2], head_pic = 40901, combat = saBotScore(i) });
+                        res.top_unit.Add(new AbsTopVO { role_id = p.roleId, role_name = p.roleName, lv = p.level, head_pic = p.leader, combat = p.saScore });
+                        res.top_unit.Sort((a, b) => b.combat.CompareTo(a.combat));
+                        for (int i = 0; i < res.top_unit.Count; i++)
+                        {
+                            res.top_unit[i].rank = i + 1;
+                            if (res.top_unit[i].role_id == p.roleId)
+                                res.rank = i + 1;
+                        }
+                    }
+                    send(session, res);
+                    handled = true;
+                    break;
+                }
                 case UGHeader.JJC_LOG_LIST:
                 {
                     JJCLogListResponse res = new JJCLogListResponse();
@@ -386,6 +407,38 @@ namespace GameServer
             send(session, fight(start, win ? 0 : 1));
             send(session, new BattleEndNotify { win_team = win ? 0 : 1 });
             send(session, new MineBattleResponse());
+        }
+
+        /// <summary>A rival's scarlet arenas score: a hundred a level.</summary>
+        static int saBotScore(int bot)
+        {
+            return 100 * (int)JJCBots[bot][2];
+        }
+
+        /// <summary>The arena's ladder: the opponents and the player at their ranks (best first), each with his defend team
+        /// and its weight as his fight; the player's team is his defend team (his lead until he sets one).</summary>
+        List<JJCTopVO> jjcLadder(Player p)
+        {
+            List<JJCTopVO> ladder = new List<JJCTopVO>();
+            foreach (JJCUnit u in jjcOpponents(p))
+                ladder.Add(new JJCTopVO { abs_top = new AbsTopVO { role_id = u.role_id, role_name = u.role_name, lv = u.lv, head_pic = 40901, combat = u.combat, rank = u.rank }, defend = u.defend });
+            BattleTeam mine = new BattleTeam();
+            for (int slot = 0; slot < p.jjcDefend.Count; slot++)
+            {
+                Hero h;
+                if (p.jjcDefend[slot] == p.leader)
+                    mine.unit.Add(new BattleUnit { slot = slot, hero = new Hero { hero_id = p.leader, lv = p.level, qua = 1, star = 1 } });
+                else if (p.heroes.TryGetValue(p.jjcDefend[slot], out h))
+                    mine.unit.Add(new BattleUnit { slot = slot, hero = h });
+            }
+            if (mine.unit.Count == 0)
+                mine.unit.Add(new BattleUnit { slot = 1, hero = new Hero { hero_id = p.leader, lv = p.level, qua = 1, star = 1 } });
+            AbsTopVO self = new AbsTopVO { role_id = p.roleId, role_name = p.roleName, lv = p.level, head_pic = p.leader, rank = p.jjcRank };
+            foreach (BattleUnit u in mine.unit)
+                self.combat += teamPower(u.hero);
+            ladder.Add(new JJCTopVO { abs_top = self, defend = mine });
+            ladder.Sort((a, b) => a.abs_top.rank.CompareTo(b.abs_top.rank));
+            return ladder;
         }
 
         /// <summary>The three opponents ranked nearest above the player (or below, at the top).</summary>

@@ -1,9 +1,13 @@
 // Social jobs of the stand-in: mail (the player's letters, read and claimed); friends (a few stand-in roles to find,
 // who take a friend request at once); player info (rename, the first one free, then 100 diamonds; pet phrases); rank boards
-// (the stand-in roles and the player); unions (two stand-in unions that take an applicant at once, and the ones players
-// found; their log of members joining and quitting) and their dungeon (chapters, stages, the damage list, the challenges a
-// battle uses); the player card a chat line asks for; chat lines (each back to its sender).
+// (the stand-in roles and the player; the arena's ladder of Server.Pvp.cs); unions (two stand-in unions that take an
+// applicant at once, and the ones players found; their notice, summary and entry limits as set, the members' posts as
+// appointed and kicks, donations and the daily sign by the union_contribution and union_lv rows, the level that the
+// donations' exp raises, the shop's level by union_shop; their log of members joining, quitting, kicked and appointed) and
+// their dungeon (chapters, each union's stages as its battles leave them, the damage list with the player's, the challenges
+// a battle uses); the player card a chat line asks for; chat lines (each back to its sender).
 using System.Collections.Generic;
+using System.Text.Json;
 using com.tortemex.game.protocol.game;
 
 namespace GameServer
@@ -19,6 +23,8 @@ namespace GameServer
         public string sceneWord = "", startWord = "", winWord = "", lostWord = "";
         public long union;
         public int unionPost;
+        /// <summary>When the player last drew the union's daily power (the sign).</summary>
+        public long unionDrawn;
         /// <summary>When the player last made each donation (by id).</summary>
         public readonly Dictionary<int, long> donated = new Dictionary<int, long>();
         /// <summary>The union dungeon's challenges used this week, by chapter (one of chapter 9's used).</summary>
@@ -39,8 +45,10 @@ namespace GameServer
         // Union posts (the client's UnionPost): 0 president, 3 member; the price of a new union (KAUnion.establishUnionNeeedDiamond).
         const int UnionPostLeader = 0, UnionPostMember = 3, EstablishUnionDiamonds = 1000;
         const int ErrorNoUnion = 2517;
-        // The union log's actions (the client's ActionType): a member joined, a member quit.
-        const int LogJoined = 2557, LogQuit = 2554;
+        // The union log's actions (the client's ActionType): a member joined, quit, was kicked, changed post.
+        const int LogJoined = 2557, LogQuit = 2554, LogKicked = 2555, LogPost = 2556;
+        // The contribution a donation gives its donor (KATokens.Type.GUILD_GOLD).
+        const int UnionGold = 12;
 
         // Unions by id: two stand-ins from the start, then the ones players found.
         readonly Dictionary<long, UnionInfo> unions = new Dictionary<long, UnionInfo>
@@ -49,11 +57,11 @@ namespace GameServer
             { 502, new UnionInfo { uid = 502, name = "Ravens", lv = 2, count = 20, energy = 560, leader_name = "Bram", hero_id = MaleLead, summary = "We watch.", notice = "Dungeon at dusk.", limit_lv = 1 } },
         };
         long nextUnion = 601;
-        // Donations by id, as the shipped union_contribution rows price them: the resource, its cost, the union's gain.
-        static readonly Dictionary<int, (int key, int cost, int wealth)> Donations = new Dictionary<int, (int, int, int)>
-        {
-            { 1, (Gold, 5000, 50) }, { 2, (Diamond, 20, 150) }, { 3, (Diamond, 100, 400) },
-        };
+        // Each union's members other than the players (the stand-in roles, their posts as appointed), its dungeon stages as
+        // fought and its week's damage list, made on first use from the stand-in's start.
+        readonly Dictionary<long, List<UnionMember>> unionMembers = new Dictionary<long, List<UnionMember>>();
+        readonly Dictionary<long, List<UnionDungeonInfo>> unionStages = new Dictionary<long, List<UnionDungeonInfo>>();
+        readonly Dictionary<long, List<(int cid, UnionDamageListResponse.DamageUnit unit)>> unionDamage = new Dictionary<long, List<(int, UnionDamageListResponse.DamageUnit)>>();
 
         const long Day = 24 * 3600 * 1000L;
         // The union dungeon's stages as the stand-in unions stand (stage id / 100 is the chapter, as the shipped union_dun
@@ -140,15 +148,12 @@ namespace GameServer
                         send(session, new PlayerInfoResponse { scene_word = p.sceneWord, start_word = p.startWord, win_word = p.winWord, lost_word = p.lostWord });
                     break;
                 case UGHeader.TOP_JJC_REAL:
+                    // The arena's ladder (Server.Pvp.cs).
                     JJCRealTopResponse arena = new JJCRealTopResponse();
-                    foreach (AbsTopVO top in ranking(p, 0))
+                    lock (players)
                     {
-                        // Each role defends with his lead at his level.
-                        BattleTeam defend = new BattleTeam();
-                        defend.unit.Add(new BattleUnit { slot = 1, hero = new Hero { hero_id = top.head_pic, lv = top.lv, qua = 1, star = 1 } });
-                        arena.top_unit.Add(new JJCTopVO { abs_top = top, defend = defend });
-                        if (top.role_id == p.roleId)
-                            arena.rank = top.rank;
+                        arena.top_unit.AddRange(jjcLadder(p));
+                        arena.rank = p.jjcRank;
                     }
                     send(session, arena);
                     break;
@@ -230,8 +235,8 @@ namespace GameServer
                     {
                         if (p.union != 0)
                             info.unionInfo = unions[p.union];
-                        info.member = new UnionMember { n_roleid = p.roleId, role = p.unionPost, role_name = p.roleName, level = 1, n_hero_id = p.leader,
-                            d_last_gold = p.donated.GetValueOrDefault(1), d_last_dia = p.donated.GetValueOrDefault(2), d_last_dia10 = p.donated.GetValueOrDefault(3) };
+                        info.member = new UnionMember { n_roleid = p.roleId, role = p.unionPost, role_name = p.roleName, level = p.level, n_hero_id = p.leader,
+                            d_last_gold = p.donated.GetValueOrDefault(1), d_last_dia = p.donated.GetValueOrDefault(2), d_last_dia10 = p.donated.GetValueOrDefault(3), d_last_draw = p.unionDrawn };
                     }
                     if (info.unionInfo == null)
                         sendError(session, id, ErrorNoUnion);
@@ -241,26 +246,121 @@ namespace GameServer
                 case UGHeader.UNION_MEMBER_LIST:
                     UnionMemberListResponse members = new UnionMemberListResponse();
                     lock (players)
-                        members.member.Add(new UnionMember { n_roleid = p.roleId, role = p.unionPost, role_name = p.roleName, level = 1, n_hero_id = p.leader });
-                    foreach (PlayerInfo r in standInRoles())
-                        members.member.Add(new UnionMember { n_roleid = r.playerDetail.roleid, role = UnionPostMember, role_name = r.playerDetail.name,
-                            level = r.playerDetail.lv, combat = r.playerDetail.combat, n_hero_id = r.playerDetail.leader_id });
+                    {
+                        members.member.Add(new UnionMember { n_roleid = p.roleId, role = p.unionPost, role_name = p.roleName, level = p.level, n_hero_id = p.leader });
+                        if (p.union != 0)
+                            members.member.AddRange(unionOthers(p.union));
+                    }
                     send(session, members);
                     break;
                 case UGHeader.UNION_DONATE:
+                {
+                    // The union_contribution row: its cost (count of resource type), and its num, given as the donor's
+                    // contribution and as the union's wealth and exp; the exp raises the union's level by the union_lv rows.
                     int donation = decode<UnionDonateRequest>(body).id;
+                    JsonElement row = Row("union_contribution", "id", donation).Value;
                     PlayerResourceNotify spent = new PlayerResourceNotify();
                     lock (players)
                     {
-                        (int key, int cost, int wealth) = Donations[donation];
-                        p.resources[key] -= cost;
+                        int key = row.Int("type"), num = row.Int("num");
+                        p.resources[key] = p.resources.GetValueOrDefault(key) - row.Int("count");
+                        p.resources[UnionGold] = p.resources.GetValueOrDefault(UnionGold) + num;
                         spent.kv.Add(new KeyValue { key = key, value = p.resources[key] });
-                        unions[p.union].wealth += wealth;
+                        spent.kv.Add(new KeyValue { key = UnionGold, value = p.resources[UnionGold] });
+                        UnionInfo u = unions[p.union];
+                        u.wealth += num;
+                        u.exp += num;
+                        for (JsonElement? lv = Row("union_lv", "id", u.lv); lv != null && Row("union_lv", "id", u.lv + 1) != null && u.exp >= lv.Value.Int("exp"); lv = Row("union_lv", "id", u.lv))
+                        {
+                            u.exp -= lv.Value.Int("exp");
+                            u.lv++;
+                        }
                         p.donated[donation] = nowMs();
                     }
                     send(session, spent);
                     send(session, new UnionDonateResponse { id = donation });
                     break;
+                }
+                case UGHeader.UNION_DRAW:
+                {
+                    // The day's sign: the stamina of the union's level (its union_lv row's power).
+                    PlayerResourceNotify power = new PlayerResourceNotify();
+                    lock (players)
+                    {
+                        long now = nowMs();
+                        p.power += Row("union_lv", "id", unions[p.union].lv).Value.Int("power");
+                        p.unionDrawn = now;
+                        power.kv.Add(new KeyValue { key = Power, value = now - p.power * PowerPeriodMin * 60000L });
+                        power.kv.Add(new KeyValue { key = Power + 1, value = now });
+                    }
+                    send(session, power);
+                    send(session, new UnionDrawPowerResponse());
+                    break;
+                }
+                case UGHeader.UNION_SET_NOTICE:
+                    lock (players) unions[p.union].notice = decode<UnionSetNoticeRequest>(body).notice;
+                    send(session, new UnionSetNoticeResponse());
+                    break;
+                case UGHeader.UNION_SET_SUMMARY:
+                    lock (players) unions[p.union].summary = decode<UnionSetSummaryRequest>(body).summary;
+                    send(session, new UnionSetSummaryResponse());
+                    break;
+                case UGHeader.UNION_SET_APPLY_LIMIT:
+                {
+                    UnionSetApplyLimitRequest limit = decode<UnionSetApplyLimitRequest>(body);
+                    lock (players)
+                    {
+                        UnionInfo u = unions[p.union];
+                        u.limit_lv = limit.lv;
+                        u.limit_combat = limit.combat;
+                        u.auto_add = limit.apply;
+                    }
+                    send(session, new UnionSetApplyLimitResponse());
+                    break;
+                }
+                case UGHeader.UNION_APPOINT:
+                {
+                    UnionAppointRequest appoint = decode<UnionAppointRequest>(body);
+                    lock (players)
+                    {
+                        UnionMember m = unionOthers(p.union).Find(x => x.n_roleid == appoint.roleid);
+                        if (m != null)
+                        {
+                            unions[p.union].log.Add(new UnionLog { uid = p.union, role_name = p.roleName, aid = LogPost, desc = m.role_name + "_" + m.role + "_" + appoint.role, create_time = nowMs() });
+                            m.role = appoint.role;
+                        }
+                    }
+                    send(session, new UnionAppointResponse());
+                    break;
+                }
+                case UGHeader.UNION_KICK:
+                {
+                    long kicked = decode<UnionKickRequest>(body).roleid;
+                    lock (players)
+                    {
+                        UnionMember m = unionOthers(p.union).Find(x => x.n_roleid == kicked);
+                        if (m != null)
+                        {
+                            unionOthers(p.union).Remove(m);
+                            unions[p.union].count--;
+                            unions[p.union].log.Add(new UnionLog { uid = p.union, role_name = p.roleName, aid = LogKicked, desc = m.role_name, create_time = nowMs() });
+                        }
+                    }
+                    send(session, new UnionKickResponse { roleid = kicked });
+                    break;
+                }
+                case UGHeader.UNION_SHOP_UP:
+                {
+                    // The next shop level's union_shop row: its cost in the union's wealth.
+                    lock (players)
+                    {
+                        UnionInfo u = unions[p.union];
+                        u.wealth -= Row("union_shop", "id", u.slv + 1).Value.Int("cost");
+                        u.slv++;
+                    }
+                    send(session, new UnionShopUpgradeResponse());
+                    break;
+                }
                 case UGHeader.UNION_QUIT:
                     lock (players)
                     {
@@ -322,33 +422,114 @@ namespace GameServer
                 case UGHeader.UNION_DUNGEON_DETAIL_INFO:
                     int chapterId = decode<UnionDungeonDetailRequest>(body).cid;
                     UnionDungeonDetailResponse detail = new UnionDungeonDetailResponse();
-                    foreach (UnionDungeonInfo stage in UnionDungeonStages)
-                        if (stage.dun_id / 100 == chapterId)
-                            detail.dungeon.Add(stage);
+                    lock (players)
+                        foreach (UnionDungeonInfo stage in unionDungeon(p.union))
+                            if (stage.dun_id / 100 == chapterId)
+                                detail.dungeon.Add(stage);
                     send(session, detail);
                     break;
                 case UGHeader.UNION_DUNGEON_INFO:
                     int stageId = decode<UnionDungeonInfoRequest>(body).dun_id;
                     UnionDungeonInfoResponse stageInfo = new UnionDungeonInfoResponse();
-                    foreach (UnionDungeonInfo stage in UnionDungeonStages)
-                        if (stage.dun_id == stageId)
-                        {
-                            stageInfo.pid = (int)stage.pid;
-                            stageInfo.monster.AddRange(stage.monster);
-                        }
+                    lock (players)
+                        foreach (UnionDungeonInfo stage in unionDungeon(p.union))
+                            if (stage.dun_id == stageId)
+                            {
+                                stageInfo.pid = (int)stage.pid;
+                                stageInfo.monster.AddRange(stage.monster);
+                            }
                     send(session, stageInfo);
                     break;
                 case UGHeader.UNION_DAMAGE:
                     UnionDamageListResponse damage = new UnionDamageListResponse();
-                    foreach ((int cid, string who, int lv, int dealt) in UnionDungeonDamage)
-                        if (cid == decode<UnionDamageListRequest>(body).cid)
-                            damage.unit.Add(new UnionDamageListResponse.DamageUnit { role_name = who, lv = lv, damage = dealt, head_pic = MaleLead });
+                    int damageChapter = decode<UnionDamageListRequest>(body).cid;
+                    lock (players)
+                        foreach ((int cid, UnionDamageListResponse.DamageUnit unit) in unionHurt(p.union))
+                            if (cid == damageChapter)
+                                damage.unit.Add(unit);
                     send(session, damage);
                     break;
+                case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+                {
+                    // The round as the client fought it: a win passes the stage; else its party in play and that party's
+                    // monsters' HP as the battle left them. The team's damage goes on the chapter's hurt list.
+                    UnionDungeonFinishRequest finish = decode<UnionDungeonFinishRequest>(body);
+                    BattleData fought = finish.data ?? new BattleData();
+                    lock (players)
+                    {
+                        List<UnionDungeonInfo> stages = unionDungeon(p.union);
+                        UnionDungeonInfo stage = stages.Find(s => s.dun_id == finish.dun_id);
+                        if (stage == null)
+                            stages.Add(stage = new UnionDungeonInfo { dun_id = finish.dun_id });
+                        stage.monster.Clear();
+                        if (fought.win_team == 0)
+                            stage.pass = 1;
+                        else
+                        {
+                            stage.pid = fought.fhid;
+                            if (fought.team1 != null)
+                                foreach (BattleUnit unit in fought.team1.unit)
+                                    stage.monster.Add(new Monster { id = unit.hero.hero_id, hp = unit.hp, mp = unit.mp });
+                        }
+                        int cid = Row("union_dun", "id", finish.dun_id)?.Int("cid") ?? finish.dun_id / 100;
+                        List<(int cid, UnionDamageListResponse.DamageUnit unit)> hurt = unionHurt(p.union);
+                        (int cid, UnionDamageListResponse.DamageUnit unit) mine = hurt.Find(h => h.cid == cid && h.unit.role_name == p.roleName);
+                        if (mine.unit == null)
+                            hurt.Add(mine = (cid, new UnionDamageListResponse.DamageUnit { role_name = p.roleName, lv = p.level, head_pic = p.leader }));
+                        mine.unit.damage += fought.total_damage0;
+                    }
+                    send(session, new UnionDungeonFinishResponse());
+                    break;
+                }
                 default:
                     handled = answeredElsewhere;
                     break;
             }
+        }
+
+        /// <summary>The union's members besides the players: the stand-in roles, as members at first.</summary>
+        List<UnionMember> unionOthers(long union)
+        {
+            List<UnionMember> others;
+            if (!unionMembers.TryGetValue(union, out others))
+            {
+                unionMembers[union] = others = new List<UnionMember>();
+                foreach (PlayerInfo r in standInRoles())
+                    others.Add(new UnionMember { n_roleid = r.playerDetail.roleid, role = UnionPostMember, role_name = r.playerDetail.name,
+                        level = r.playerDetail.lv, combat = r.playerDetail.combat, n_hero_id = r.playerDetail.leader_id });
+            }
+            return others;
+        }
+
+        /// <summary>The union's dungeon stages as fought so far (from the stand-in's start).</summary>
+        List<UnionDungeonInfo> unionDungeon(long union)
+        {
+            List<UnionDungeonInfo> stages;
+            if (!unionStages.TryGetValue(union, out stages))
+            {
+                unionStages[union] = stages = new List<UnionDungeonInfo>();
+                foreach (UnionDungeonInfo s in UnionDungeonStages)
+                {
+                    UnionDungeonInfo copy = new UnionDungeonInfo { dun_id = s.dun_id, pid = s.pid, pass = s.pass };
+                    foreach (Monster m in s.monster)
+                        copy.monster.Add(new Monster { id = m.id, hp = m.hp, mp = m.mp });
+                    stages.Add(copy);
+                }
+            }
+            return stages;
+        }
+
+        /// <summary>The union's hurt list this week, by chapter (from the stand-in's start).</summary>
+        List<(int cid, UnionDamageListResponse.DamageUnit unit)> unionHurt(long union)
+        {
+            List<(int cid, UnionDamageListResponse.DamageUnit unit)> hurt;
+            if (!unionDamage.TryGetValue(union, out hurt))
+            {
+                unionDamage[union] = hurt = new List<(int, UnionDamageListResponse.DamageUnit)>();
+                foreach ((int cid, string who, int lv, int dealt) in UnionDungeonDamage)
+                    hurt.Add((cid, new UnionDamageListResponse.DamageUnit { role_name = who, lv = lv, damage = dealt, head_pic = MaleLead }));
+            }
+            return hurt;
         }
 
         /// <summary>A new role's mailbox: a welcome letter with gold and diamonds (the price of a union's charter), and a notice.</summary>
@@ -497,7 +678,7 @@ namespace GameServer
             send(session, new PlayerChangeNameResponse { role_name = name });
         }
     
-        // A board of the stand-in roles and the player (combat 0 here: the stand-in keeps no team), highest first;
+        // A combat board of the stand-in roles and the player (at his level; combat 0 here), highest first;
         // board 1 (team combat) counts three quarters of a role's combat.
         List<AbsTopVO> ranking(Player p, int board)
         {
@@ -506,7 +687,7 @@ namespace GameServer
                 tops.Add(new AbsTopVO { role_id = r.playerDetail.roleid, role_name = r.playerDetail.name, lv = r.playerDetail.lv,
                     head_pic = r.playerDetail.leader_id, combat = board == 1 ? r.playerDetail.combat * 3 / 4 : r.playerDetail.combat });
             lock (players)
-                tops.Add(new AbsTopVO { role_id = p.roleId, role_name = p.roleName, lv = 1, head_pic = p.leader });
+                tops.Add(new AbsTopVO { role_id = p.roleId, role_name = p.roleName, lv = p.level, head_pic = p.leader });
             tops.Sort((a, b) => b.combat.CompareTo(a.combat));
             for (int i = 0; i < tops.Count; i++)
                 tops[i].rank = i + 1;
