@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using com.tortemex.game.protocol.game;
+using GameServer;
+using UnityEngine;
 using ValvoLix.Roc.Protocol;
 using Xunit;
 
@@ -8,6 +11,37 @@ namespace Tests
 {
     public partial class GameTests
     {
+        // Rank boards of the PVP jobs (14, 37), against the server stand-in: the board opens on the arena's ladder, the
+        // opponents at their ranks and the level-40 player last at the start rank with his level and his lead's fight; the
+        // scarlet arenas' tab ranks the rivals' integrals above the player's none.
+        [Fact]
+        public void RankBoardsShowTheArenaLadderAndTheScarletIntegrals()
+        {
+            LoadShippedConf();
+            Server server = SocialOnline("challenger", 40);
+            MobileRankBoardPanel board = MobileRankBoardPanel.Show();
+            try
+            {
+                Func<UIGrid, string[]> rows = grid => grid.GetChildList().Where(t => t.gameObject.activeSelf).Select(t => t.GetComponent<MobileBattleArenaRankItem>())
+                    .Select(i => i.m_labName.text + " " + i.m_labLv.text + " " + i.m_labFight.text + i.m_labIntegral.text).ToArray();
+                StepUntilAnswered(() => rows(board.m_grid456Above).Length == 4);
+                Assert.Equal(new[] { "Old Warden 60 240", "Cerys of the Vale 30 120", "Brannoc the Bold 20 40", "Aldric 40 80" }, rows(board.m_grid456Above));
+                Assert.Equal("100", board.m_labRankNum.text);
+
+                SocialClick(board.m_btnScarletArenasRank);
+                StepUntilAnswered(() => rows(board.m_grid123).Length == 3);
+                Func<int, string> integral = score => string.Format(I18n.ins._("Integral {0}"), score);
+                Assert.Equal(new[] { "Old Warden 60 " + integral(6000), "Cerys of the Vale 30 " + integral(3000), "Brannoc the Bold 20 " + integral(2000) }, rows(board.m_grid123));
+                Assert.Equal("4", board.m_labRankNum.text);
+            }
+            finally
+            {
+                MobileRankBoardPanel.Hide();
+                EndSession();
+                server.Dispose();
+            }
+        }
+
         // Arena fight (job 14): an opponent's card takes the challenge to the formation screen; the fight's answer
         // starts the cooldown, and a challenge in it gets the code's own refusal and no formation screen.
         [Fact]

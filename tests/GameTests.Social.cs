@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using com.tortemex.game.protocol.game;
+using GameServer;
 using UnityEngine;
 using ValvoLix.Roc.Protocol;
 using Xunit;
@@ -47,6 +48,114 @@ namespace Tests
             target.gameObject.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
             target.gameObject.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
             target.gameObject.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+        }
+
+        // The client online with the server stand-in as a role of its own (at a level): KAMain's own reconnect logs in (its
+        // prompt's OK, as the reconnect test calls it) and the role enters the game, the server's pushes reaching the managers.
+        static Server SocialOnline(string passport, int level)
+        {
+            Server server = new Server(new Settings { tcpPort = 0, httpPort = 0, roles = { new RoleSetting { passport = passport, roleName = "Aldric", level = level } } });
+            server.Start();
+            KAMain main = Util.KAMain;
+            main.hostIP = "127.0.0.1";
+            main.hostPort = (ushort)server.TcpPort;
+            Util.KAPlayer.userPassPort = passport;
+            LoginResponse login = null;
+            MessageMan.MessageCallback onLogin = (id, msg) => { login = login ?? msg as LoginResponse; return true; };
+            Util.MsgListen<LoginResponse>(onLogin);
+            typeof(KAMain).GetMethod("onConfirmNetworkFaultReconnect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, new object[] { null });
+            StepUntilAnswered(() => login != null && main.serverTime > 1000000000000L);
+            Util.MsgIgnore<LoginResponse>(onLogin);
+            // The role as the login screen keeps it from the answer, before it enters the game.
+            Util.KAHero.setHeroNormalInfo(login.role_id, login.leader, login.role_name, login.sex, login.vocation);
+            Util.MsgSend(new EnterGameRequest { role_id = login.role_id });
+            StepUntilAnswered(() => Util.KATokens.values[(int)KATokens.Type.GOLD] > 0);
+            return server;
+        }
+
+        // Job 34 (union, against the server stand-in): the welcome letter's diamonds found a union, whose screen shows it at
+        // level 1; the sign gives union_lv 1's power and the shop is shut below level 2; the gold and the small diamond
+        // donations (union_contribution: 50 and 150) raise it, and the refresh after the new notice shows the notice, the
+        // union at level 2 with their wealth, the sign still drawn; the shop's upgrade then takes union_shop 1's cost.
+        [Fact]
+        public void UnionSignDonationsAndNoticeAreKeptAndANewUnionRises()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            GameObject panels = AccountPanels();
+            Server server = SocialOnline("founder", 1);
+            long[] tokens = Util.KATokens.values;
+            try
+            {
+                MobileMailPanel mailbox = MobileMailPanel.Show();
+                StepUntilAnswered(() => mailbox.uiMailList.GetChildList().Count == 2);
+                SocialClick(mailbox.uiMailList.GetChildList().Select(t => t.GetComponent<MobileMailItem>()).Single(l => l.getChildControl<UILabel>("lab_sender_name").text == "Steward").getBtnSelf);
+                StepUntilAnswered(() => mailbox.m_ContentPanelInstance.btnGetAttach.gameObject.activeInHierarchy);
+                SocialClick(mailbox.m_ContentPanelInstance.btnGetAttach);
+                StepUntilAnswered(() => tokens[(int)KATokens.Type.DIAMOND] == 1100);
+                MobileMailPanel.Hide();
+
+                MobileUnionList list = MobileUnionList.Show();
+                Host.Step(0.01f);
+                SocialClick(list.btnEstablishUnion);
+                MobileUnionEstablish establish = MobileUnionEstablish.INS;
+                establish.inputUnionName.value = "Wolves";
+                SocialClick(establish.btnEstablish);
+                StepUntilAnswered(() => MobileUnion.IsShowing());
+                MobileUnion union = MobileUnion.INS;
+                UnionDetailInfo detail = union.unionDetailInfo;
+                StepUntil(() => union.loadFinish && union.goUnionOps.activeInHierarchy && detail.labUnionName.text == "Wolves", 1000);
+                Assert.Equal(("1", "0/200", 100L), (detail.labUnionLv.text, detail.labUnionExp.text, tokens[(int)KATokens.Type.DIAMOND]));
+
+                long power = tokens[(int)KATokens.Type.POWER];
+                SocialClick(union.btnUnionSign);
+                StepUntilAnswered(() => union.btnUnionSign.labText.text == I18n.ins._("has signed"));
+                Assert.Equal(power + 30, tokens[(int)KATokens.Type.POWER]);
+                SocialClick(union.btnUnionShop);
+                Assert.Equal(string.Format(I18n.ins._("need union Lv {0}"), 2), panels.GetComponentsInChildren<NGUIExtraNoticeBoard>().Last().getText());
+
+                SocialClick(union.btnUnionDonate);
+                StepUntil(() => MobileUnionContribute.IsShowing(), 1000);
+                UnionContributeItem[] donations = MobileUnionContribute.INS.gridUnionContributeList.GetChildList().Select(t => t.GetComponent<UnionContributeItem>()).ToArray();
+                SocialClick(donations[0].btnContribute);
+                StepUntilAnswered(() => Util.KAUnion.unionInfo.wealth == 50);
+                SocialClick(donations[1].btnContribute);
+                StepUntilAnswered(() => Util.KAUnion.unionInfo.wealth == 200);
+                Assert.Equal((5500L, 80L, "200"), (tokens[(int)KATokens.Type.GOLD], tokens[(int)KATokens.Type.DIAMOND], MobileUnionContribute.INS.labContribution.text));
+                SocialClick(MobileUnionContribute.INS.btnClose);
+                StepUntil(() => union.goUnionOps.activeSelf, 1000);
+
+                SocialClick(union.btnUnionManage);
+                StepUntil(() => { System.Threading.Thread.Sleep(2); return MobileUnionMan.IsShowing(); }, 1000);
+                MobileUnionMan management = MobileUnionMan.INS;
+                SocialClick(management.btnChangeAnnouncement);
+                MobileUnionAnnouncementMan notice = MobileUnionAnnouncementMan.INS;
+                notice.inputField.value = "Dungeon at dawn.";
+                SocialClick(notice.btnConfirm);
+                SocialClick(Assert.Single(panels.GetComponentsInChildren<NGUIExtraNoticePrompt>()).btnOk);
+                DropAccountPanels(panels);
+                StepUntilAnswered(() => detail.labUnionLv.text == "2");
+                Assert.Equal(("Dungeon at dawn.", "0/3000", "200"), (detail.labUnionAnnoucement.text, detail.labUnionExp.text, detail.labUnionMoney.text));
+                Assert.Equal(I18n.ins._("has signed"), union.btnUnionSign.labText.text);
+
+                SocialClick(management.btnLvUpOP);
+                SocialClick(Assert.Single(panels.GetComponentsInChildren<NGUIExtraNoticePrompt>()).btnOk);
+                StepUntilAnswered(() => Util.KAUnion.unionInfo.slv == 1);
+                Assert.Equal(string.Format(I18n.ins._("union shop upgrade to Lv {0}"), 1), panels.GetComponentsInChildren<NGUIExtraNoticeBoard>().Last().getText());
+            }
+            finally
+            {
+                MobileUnionAnnouncementMan.Hide();
+                MobileUnionMan.Hide();
+                MobileUnionContribute.Hide();
+                MobileUnionEstablish.Hide();
+                MobileUnionList.Hide();
+                MobileUnion.Hide();
+                MobileMailPanel.Hide();
+                DropAccountPanels(panels);
+                EndSession();
+                server.Dispose();
+            }
         }
 
         // Job 32 (mail): the mailbox asks for the list and shows it unread first; once it has slid in, the first letter
