@@ -37,8 +37,7 @@ namespace Tests
             finally
             {
                 MobileRankBoardPanel.Hide();
-                EndSession();
-                server.Dispose();
+                SocialOffline(server);
             }
         }
 

@@ -73,6 +73,14 @@ namespace Tests
             return server;
         }
 
+        // The session ends, and its achievements with it: KAActivity never leaves SignalSlot (as the login tests leave it).
+        static void SocialOffline(Server server)
+        {
+            Util.KAActivity.achievementId.Clear();
+            EndSession();
+            server.Dispose();
+        }
+
         // Job 34 (union, against the server stand-in): the welcome letter's diamonds found a union, whose screen shows it at
         // level 1; the sign gives union_lv 1's power and the shop is shut below level 2; the gold and the small diamond
         // donations (union_contribution: 50 and 150) raise it, and the refresh after the new notice shows the notice, the
@@ -107,10 +115,10 @@ namespace Tests
                 StepUntil(() => union.loadFinish && union.goUnionOps.activeInHierarchy && detail.labUnionName.text == "Wolves", 1000);
                 Assert.Equal(("1", "0/200", 100L), (detail.labUnionLv.text, detail.labUnionExp.text, tokens[(int)KATokens.Type.DIAMOND]));
 
-                long power = tokens[(int)KATokens.Type.POWER];
+                // A new role's 60 stamina and union_lv 1's 30.
                 SocialClick(union.btnUnionSign);
                 StepUntilAnswered(() => union.btnUnionSign.labText.text == I18n.ins._("has signed"));
-                Assert.Equal(power + 30, tokens[(int)KATokens.Type.POWER]);
+                Assert.Equal(90L, tokens[(int)KATokens.Type.POWER]);
                 SocialClick(union.btnUnionShop);
                 Assert.Equal(string.Format(I18n.ins._("need union Lv {0}"), 2), panels.GetComponentsInChildren<NGUIExtraNoticeBoard>().Last().getText());
 
@@ -153,8 +161,7 @@ namespace Tests
                 MobileUnion.Hide();
                 MobileMailPanel.Hide();
                 DropAccountPanels(panels);
-                EndSession();
-                server.Dispose();
+                SocialOffline(server);
             }
         }
 
@@ -671,6 +678,75 @@ namespace Tests
                 MobileUnionDun.Hide();
                 Answer(man, 0, new PlayerKickUnionNotify());
                 man.OuputMessageDeque.Clear();
+            }
+        }
+
+        // Job 35 (union dungeon, against the server stand-in): a level-40 role joins the Ravens (the stand-in union of level 2)
+        // from the list; from the union screen the dungeon's chapter 9 stands at 79% (its second stage's second party down to
+        // 50 HP); with the campaign's Forest Gate passed the stage is fought through the team screen to its result, and the
+        // dungeon the union screen opens again shows the stage as the battle left it and the hurt list with the player's damage.
+        [Fact]
+        public void UnionDungeonKeepsTheStageAsTheBattleLeftItAndThePlayersDamage()
+        {
+            ClearRoster();
+            LoadShippedConf();
+            CopyShippedModels();
+            Server server = SocialOnline("raider", 40);
+            Util.SetBattleRandom(7);
+            // The campaign's Forest Gate won, as KADungeon keeps it after the win.
+            Util.KADungeon.setDunState(10101, 1);
+            if (Util.KAMain.mobileToken == null)
+                MobileToken.Show();
+            MobileUnionList list = MobileUnionList.Show();
+            try
+            {
+                StepUntilAnswered(() => list.gridUnionList.GetChildList().Count == 2);
+                SocialClick(list.gridUnionList.GetChildList().Select(t => t.GetComponent<UnionListItem>()).Single(r => r.labName.text == "Ravens").btnJoinReq);
+                StepUntilAnswered(() => Util.KAUnion.isInUnion);
+                MobileUnion union = MobileUnion.Show();
+                StepUntil(() => union.loadFinish && union.goUnionOps.activeInHierarchy && Util.KAUnion.unionInfo != null, 1000);
+                SocialClick(union.btnUnionDun);
+                StepUntil(() => { System.Threading.Thread.Sleep(2); return MobileUnionDun.IsShowing() && MobileUnionDun.INS.labCurProgress.text.EndsWith("%"); }, 1000);
+                MobileUnionDun dun = MobileUnionDun.INS;
+                Assert.Equal("79%", dun.labCurProgress.text);
+
+                SocialClick(dun.btnEnter);
+                StepUntilAnswered(() => MobileUnionDunEnter.INS != null && !string.IsNullOrEmpty(MobileUnionDunEnter.INS.labInBattlePlayer.text));
+                MobileUnionDunEnter enter = MobileUnionDunEnter.INS;
+                BattleTap(enter.btnBattle);
+                StepUntil(() => { System.Threading.Thread.Sleep(2); return MobileFormation.Get() != null && MobileFormation.Get().gameObject.activeInHierarchy; }, 1000);
+                BattleTap(MobileFormation.Get().btnBattle);
+                for (int frame = 0; frame < 3000 && !MobileTeamDungeonResultPanel.IsShowing(); frame++)
+                {
+                    Host.Step(0.05f);
+                    System.Threading.Thread.Sleep(2);
+                }
+                MobileTeamDungeonResultPanel result = MobileTeamDungeonResultPanel.Get();
+                StepUntil(() => result.ButtonList[0].activeSelf, 1000);
+                string dealt = result.mDamageUILabel.text.Substring(result.mDamageUILabel.text.LastIndexOf(' ') + 1);
+                // The battle left the stage's last party (9023) down: the stage is won.
+                Assert.Equal((9023L, 0), (Util.KAUnion.curInBattleDunState.pid, Util.KAUnion.curInBattleDunState.monster.Sum(m => m.hp)));
+                BattleTap(result.ButtonList[0].GetComponent<UIButton>());
+                StepUntil(() => Util.BattleScene == null && !MobileTeamDungeonResultPanel.IsShowing(), 1000);
+
+                // Back in the city the union screen opens on its dungeon again: the server kept the stage passed, the chapter
+                // is done, and the hurt list holds the player's damage beside the stand-ins'.
+                StepUntil(() => { System.Threading.Thread.Sleep(2); return MobileUnionDun.IsShowing() && MobileUnionDun.INS.labCurProgress.text == "100%"; }, 1500);
+                dun = MobileUnionDun.INS;
+                Assert.Equal("100%", dun.labCurProgress.text);
+                SocialClick(dun.btnHurtRank);
+                StepUntilAnswered(() => MobileUnionDunHurtList.INS != null && MobileUnionDunHurtList.INS.gridHurterLst.GetChildList().Count == 3);
+                Assert.Equal(Singleton<I18n>.ins._("total hurt : ") + dealt, MobileUnionDunHurtList.INS.gridHurterLst.GetChildList().Select(t => t.GetComponent<NGUIExtraIconButton2>())
+                    .Single(r => r.txtLayers[0].lab.text == "Aldric").txtLayers[2].lab.text);
+            }
+            finally
+            {
+                MobileUnionDunEnter.Hide();
+                MobileUnionDunHurtList.Hide();
+                MobileUnionDun.Hide();
+                MobileUnion.Hide();
+                MobileUnionList.Hide();
+                SocialOffline(server);
             }
         }
 
