@@ -1,7 +1,7 @@
 // The arena, scarlet arenas and mine jobs' answers (area C, PVP): the arena's ladder against a small fixed set of
-// opponents, the scarlet arenas' matches against the same rivals, and the mines' pits (guarded by monsters, or held by
-// those rivals); the arena's and the mines' fights are fought by the server (the client replays the result). All of it
-// kept on the in-memory player.
+// opponents (also the rank board's arena tab), the scarlet arenas' matches against the same rivals and their board of
+// integrals, and the mines' pits (guarded by monsters, or held by those rivals); the arena's and the mines' fights are
+// fought by the server (the client replays the result). All of it kept on the in-memory player.
 using System;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
