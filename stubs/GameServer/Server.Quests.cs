@@ -1,7 +1,10 @@
 // Stand-in for the game server: the quests, rewards, activities and billing answers that the client's
 // flow needs beyond the plain answer (Server.cs), and the pushes that no request answers, sent from the
 // in-memory player when it enters the game.
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json;
 using com.tortemex.game.protocol.game;
 
 namespace GameServer
@@ -23,6 +26,12 @@ namespace GameServer
         public readonly Dictionary<int, long> day7Taken = new Dictionary<int, long>();
         public int signCount, signFlag;
         public long lastSign;
+        // The lead's exp into his level (mob_levelup leaderExp a level); the biography quest held and those finished;
+        // the level-up gifts taken (level_up_activity ids).
+        public long leaderExp;
+        public int heroQuest;
+        public readonly List<int> finishedHeroQuests = new List<int>();
+        public readonly List<int> levelGifts = new List<int>();
         public readonly HashSet<string> redeemedCodes = new HashSet<string>();
         // The limited-time task given (0 none) and when; the next one given is the one after it in LimitTasks.
         public int limitTask, limitTasksGiven;
@@ -46,8 +55,10 @@ namespace GameServer
         const string RedeemReward = "50002_5";
         // The main line, in order: finishing one offers the next.
         static readonly int[] MainLine = { 10001, 10002, 10003, 10004 };
-        // The daily tasks' scores (the dailyquest rows').
-        static readonly Dictionary<int, int> DailyScores = new Dictionary<int, int> { { 31, 30 }, { 32, 40 } };
+        // The player activity push's id for the level-up gifts taken (KAActivity: 102).
+        const int LevelGiftsPid = 102;
+        // The item a daily chest's diamonds come as (the one KAActivity shows for them).
+        const int ChestDiamond = 50001;
         // The limited-time tasks given in turn (limittimequest rows: 1 limit fight, 2 monster hunter, 3 bounty hunter), what
         // the task info answers (the fight's rival, the kills made) and the items each claim gives (the rows' bonus1 at
         // that count, the rival being the weaker).
@@ -67,8 +78,9 @@ namespace GameServer
             { 102, new[] { new[] { "1", "Gold rush pouch", "61004_2" } } }
         };
 
-        // On entering the game: the player's quests (accepted, then offered), achievements, sign-in days, 7-day rewards
-        // taken, login days and salary cards (none), as the client keeps them from these pushes only.
+        // On entering the game: the lead's exp, the biography quests finished and held, the level-up gifts taken, the
+        // player's quests (accepted, then offered), achievements, sign-in days, 7-day rewards taken, login days and salary
+        // cards (none), as the client keeps them from these pushes only.
         partial void enterQuests(Session session)
         {
             Player p = session.player;
@@ -77,6 +89,10 @@ namespace GameServer
             PlayerAchieveNotify achieves = new PlayerAchieveNotify();
             SignNotify sign;
             TaskDay7ProcNotify day7 = new TaskDay7ProcNotify();
+            PlayerHeroExpNotify leader = null;
+            TaskHeroFinishNotify heroQuests = new TaskHeroFinishNotify();
+            TaskHeroNotify heroQuest = null;
+            PlayerActivityNotify gifts = new PlayerActivityNotify();
             lock (players)
             {
                 foreach (KeyValuePair<int, long> d in p.day7Taken)
@@ -87,7 +103,19 @@ namespace GameServer
                 foreach (KeyValuePair<int, long> a in p.achieves)
                     achieves.achieve.Add(new Achieve { id = a.Key, reward = a.Value });
                 sign = new SignNotify { sign_count = p.signCount, last_sign = p.lastSign, flag = p.signFlag, online_time = nowMs() };
+                if (p.leaderExp > 0)
+                    leader = new PlayerHeroExpNotify { hero_id = p.leader, lv = p.level, exp = (int)p.leaderExp };
+                heroQuests.tid.AddRange(p.finishedHeroQuests);
+                if (p.heroQuest != 0)
+                    heroQuest = new TaskHeroNotify { task = new Task { tid = p.heroQuest, status = 2 } };
+                gifts.act.Add(new PlayerActivity { pid = LevelGiftsPid, conf = "", reward = string.Join(",", p.levelGifts) });
             }
+            if (leader != null)
+                send(session, leader);
+            send(session, heroQuests);
+            if (heroQuest != null)
+                send(session, heroQuest);
+            send(session, gifts);
             send(session, accepted);
             send(session, offered);
             send(session, achieves);
@@ -116,11 +144,18 @@ namespace GameServer
                 case UGHeader.TASK_HERO_ACCEPT:
                     // The hero's biography quest, accepted (the client judges itself when it is done).
                     tid = decode<TaskHeroAcceptRequest>(body).tid;
+                    lock (players) p.heroQuest = tid;
                     send(session, new TaskHeroAcceptResponse { task = new Task { tid = tid, status = 2 } });
                     break;
                 case UGHeader.TASK_FINISH:
+                    // The quest_base row's diamonds, gold and exp, for a quest held.
                     tid = decode<TaskFinishRequest>(body).tid;
                     TaskAcceptNotify next = new TaskAcceptNotify();
+                    bool holds;
+                    lock (players) holds = p.quests.ContainsKey(tid);
+                    JsonElement? quest = Row("quest_base", "id", tid);
+                    if (holds && quest != null)
+                        giveRow(session, p, quest.Value, string.Empty);
                     lock (players)
                     {
                         p.quests.Remove(tid);
@@ -136,10 +171,33 @@ namespace GameServer
                     if (next.tid.Count > 0)
                         send(session, next);
                     break;
+                case UGHeader.TASK_HERO_FINISH:
+                    // The hero_biography_quest row's diamonds, gold, exp and bonus, for the quest held.
+                    tid = decode<TaskHeroFinishRequest>(body).tid;
+                    JsonElement? biography = Row("hero_biography_quest", "id", tid);
+                    lock (players)
+                    {
+                        holds = p.heroQuest == tid;
+                        if (holds)
+                        {
+                            p.heroQuest = 0;
+                            p.finishedHeroQuests.Add(tid);
+                        }
+                    }
+                    if (holds && biography != null)
+                        giveRow(session, p, biography.Value, biography.Value.Str("bonus"));
+                    send(session, new TaskHeroFinishResponse { tid = tid });
+                    break;
                 case UGHeader.ACHIEVE_FINISH:
-                    // The achievement push first, so the panel's refresh after the answer shows it taken.
+                    // The game_achievement row's reward, once; the achievement push first, so the panel's refresh after
+                    // the answer shows it taken.
                     int achieve = decode<AchieveFinishRequest>(body).id;
                     PlayerAchieveNotify achieves = new PlayerAchieveNotify();
+                    long takenAt;
+                    lock (players) p.achieves.TryGetValue(achieve, out takenAt);
+                    JsonElement? achieveRow = Row("game_achievement", "id", achieve);
+                    if (takenAt == 0 && achieveRow != null)
+                        give(session, p, Reward(achieveRow.Value.Str("reward")));
                     lock (players)
                     {
                         p.achieves[achieve] = nowMs();
@@ -150,7 +208,13 @@ namespace GameServer
                     send(session, new AchieveFinishResponse { id = achieve });
                     break;
                 case UGHeader.TASK_DRAW_DAY7:
+                    // The game_active_reward row's reward, once.
                     tid = decode<TaskDrawDay7Request>(body).tid;
+                    JsonElement? day7Row = Row("game_active_reward", "id", tid);
+                    bool fresh;
+                    lock (players) fresh = !p.day7Taken.ContainsKey(tid);
+                    if (fresh && day7Row != null)
+                        give(session, p, Reward(day7Row.Value.Str("reward")));
                     lock (players) p.day7Taken[tid] = nowMs();
                     send(session, new TaskDrawDay7Response { tid = tid });
                     break;
@@ -165,44 +229,66 @@ namespace GameServer
                     send(session, open);
                     break;
                 case UGHeader.TASK_DAILY_REWARD:
+                    // A done daily task's dailyquest row, once: its score, bonus and exp.
                     tid = decode<TaskDailyRewardRequest>(body).tid;
                     TaskDailyRewardResponse taken = new TaskDailyRewardResponse { tid = tid };
+                    JsonElement? daily = Row("dailyquest", "id", tid);
+                    fresh = false;
                     lock (players)
                     {
-                        TaskDaily task;
-                        if (p.dailyTasks.TryGetValue(tid, out task) && task.reward == 0)
+                        TaskDaily task = null;
+                        if (daily != null && p.dailyTasks.TryGetValue(tid, out task) && task.reward == 0 && task.proc >= daily.Value.Int("num"))
                         {
                             task.reward = nowMs();
-                            p.dailyScore += DailyScores[tid];
+                            p.dailyScore += daily.Value.Int("score");
+                            fresh = true;
                         }
                         taken.score = p.dailyScore;
                         taken.reward_time = task != null ? task.reward : 0;
                     }
+                    if (fresh)
+                        giveRow(session, p, daily.Value, daily.Value.Str("bonus"));
                     send(session, taken);
                     break;
                 case UGHeader.TASK_DAILY_SCORE:
+                    // A chest of the day's score (dailyquestactive row), once its score is reached: its diamonds, as the
+                    // client shows them (item 50001).
                     int chest = decode<TaskDailyScoreRequest>(body).id;
+                    JsonElement? chestRow = Row("dailyquestactive", "id", chest);
                     int flag;
-                    lock (players) flag = p.dailyFlag |= 1 << chest;
+                    lock (players)
+                    {
+                        fresh = chestRow != null && (p.dailyFlag & 1 << chest) == 0 && p.dailyScore >= chestRow.Value.Int("score");
+                        flag = p.dailyFlag |= fresh ? 1 << chest : 0;
+                    }
+                    if (fresh)
+                        give(session, p, new[] { new KeyValuePair<int, int>(ChestDiamond, chestRow.Value.Int("diamond")) });
                     send(session, new TaskDailyScoreResponse { flag = flag });
                     break;
                 case UGHeader.LOGINOUT_ACTIVE_SIGN:
-                    // Signing in counts one more day; a second claim the same day is the VIP double (flag 1).
+                    signIn(session, p);
+                    break;
+                case UGHeader.AC_LEVEL:
+                    // A level-up gift (level_up_activity row, its id the level) the lead has reached, once.
+                    int level = decode<AcLevelRequest>(body).id;
+                    JsonElement? gift = Row("level_up_activity", "id", level);
                     lock (players)
                     {
-                        bool today = p.signCount > 0 && p.lastSign / 86400000 == nowMs() / 86400000;
-                        if (!today) p.signCount++;
-                        p.lastSign = nowMs();
-                        p.signFlag = today ? 1 : 0;
-                        send(session, new ActiveRewardResponse { count = p.signCount, last_sign = p.lastSign, flag = p.signFlag, reward = new Reward() });
+                        fresh = gift != null && p.level >= level && !p.levelGifts.Contains(level);
+                        if (fresh) p.levelGifts.Add(level);
                     }
+                    if (fresh)
+                        give(session, p, Reward(gift.Value.Str("bonus")));
+                    send(session, new AcLevelResponse { id = level });
                     break;
                 case UGHeader.REDEEM_CODE_USE:
                     string code = decode<RedeemCodeUseRequest>(body).code;
-                    bool fresh;
                     lock (players) fresh = p.redeemedCodes.Add(code);
                     if (fresh)
+                    {
+                        give(session, p, Reward(RedeemReward));
                         send(session, new RedeemCodeUseResponse { reward = RedeemReward });
+                    }
                     else
                         sendError(session, id, ErrorCodeUsed);
                     break;
@@ -324,6 +410,102 @@ namespace GameServer
                     handled = false;
                     break;
             }
+        }
+
+        // A quest row's reward: its diamonds and gold (as their item_base resource items), the bonus items, and its exp
+        // to the lead.
+        void giveRow(Session session, Player p, JsonElement row, string bonus)
+        {
+            List<KeyValuePair<int, int>> given = Reward(bonus);
+            foreach (KeyValuePair<int, string> r in new[] { new KeyValuePair<int, string>(Diamond, "diamond"), new KeyValuePair<int, string>(Gold, "gold") })
+                if (row.Int(r.Value) > 0)
+                    given.Add(new KeyValuePair<int, int>(Rows("item_base").First(i => i.Int("btype") == 5 && i.Int("stype") == r.Key).Int("id"), row.Int(r.Value)));
+            give(session, p, given);
+            giveLeaderExp(session, p, row.Int("exp"));
+        }
+
+        // Exp to the lead: each mob_levelup row's leaderExp takes him a level up; his level and exp go in the exp push.
+        void giveLeaderExp(Session session, Player p, int exp)
+        {
+            if (exp <= 0) return;
+            PlayerHeroExpNotify state = new PlayerHeroExpNotify { hero_id = p.leader };
+            lock (players)
+            {
+                p.leaderExp += exp;
+                JsonElement? up;
+                while ((up = Row("mob_levelup", "id", p.level)) != null && up.Value.Long("leaderExp") > 0 && p.leaderExp >= up.Value.Long("leaderExp"))
+                {
+                    p.leaderExp -= up.Value.Long("leaderExp");
+                    p.level++;
+                }
+                state.lv = p.level;
+                state.exp = (int)p.leaderExp;
+            }
+            send(session, state);
+        }
+
+        // Signing in: the first claim of a day counts one more day and gives that day's game_sign row of the month (the
+        // month before when this one has none); a second claim the same day, on a row with a VIP level, is its double
+        // (flag 1: nothing more today). The day that reaches the month's game_sign_hero row also gives its hero.
+        void signIn(Session session, Player p)
+        {
+            ActiveRewardResponse answer = new ActiveRewardResponse { reward = new Reward() };
+            DateTime now = DateTimeOffset.FromUnixTimeMilliseconds(nowMs()).LocalDateTime;
+            List<JsonElement> month = Rows("game_sign").Where(r => r.Int("year") == now.Year && r.Int("month") == now.Month).ToList();
+            DateTime before = now.AddMonths(-1);
+            if (month.Count == 0)
+                month = Rows("game_sign").Where(r => r.Int("year") == before.Year && r.Int("month") == before.Month).ToList();
+            JsonElement? day = null, hero = null;
+            bool given;
+            lock (players)
+            {
+                bool today = p.signCount > 0 && DateTimeOffset.FromUnixTimeMilliseconds(p.lastSign).LocalDateTime.Date == now.Date;
+                int count = today ? p.signCount : p.signCount + 1;
+                day = month.Cast<JsonElement?>().FirstOrDefault(r => r.Value.Int("day") == count);
+                given = !today || p.signFlag == 0 && day != null && day.Value.Int("vipLv") > 0;
+                if (given)
+                {
+                    if (!today)
+                        hero = Rows("game_sign_hero").Cast<JsonElement?>().FirstOrDefault(r => r.Value.Int("year") == now.Year && r.Value.Int("month") == now.Month && r.Value.Int("day") == count);
+                    p.signFlag = today ? 1 : 0;
+                    p.signCount = count;
+                    p.lastSign = nowMs();
+                }
+                answer.count = p.signCount;
+                answer.last_sign = p.lastSign;
+                answer.flag = p.signFlag;
+            }
+            if (given && day != null)
+            {
+                int item = day.Value.Int("itemId"), count = day.Value.Int("count");
+                give(session, p, new[] { new KeyValuePair<int, int>(item, count) });
+                JsonElement? row = Row("item_base", "id", item);
+                if (row != null && row.Value.Int("btype") == 5)
+                    answer.reward.keyValue.Add(new KeyValue { key = row.Value.Int("stype"), value = count });
+                else
+                    answer.reward.item.Add(new Item { id = item, count = count });
+            }
+            if (hero != null)
+                giveHero(session, p, hero.Value.Int("hero"), hero.Value.Int("star"), answer.reward);
+            send(session, answer);
+        }
+
+        // A hero given (a sign-in's, named by his card: an item_base row of btype 3 holds the hero id in its baseValue):
+        // a new hero at the row's star, in the hero push and the reward; one already held is not given twice.
+        void giveHero(Session session, Player p, int card, int star, Reward reward)
+        {
+            JsonElement? item = Row("item_base", "id", card);
+            int heroId = item != null && item.Value.Int("btype") == 3 ? item.Value.Int("baseValue") : card;
+            Hero hero;
+            lock (players)
+            {
+                if (p.heroes.ContainsKey(heroId)) return;
+                hero = newHero(heroId);
+                hero.star = Math.Max(star, 1);
+                p.heroes[heroId] = hero;
+            }
+            send(session, new HeroGetNotify { hero = { hero } });
+            reward.hero.Add(hero);
         }
 
         // A circus game's gold, as the game counts it on screen: 100 a level for each 10 of the distance and 200 a level
