@@ -988,4 +988,59 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
     }
+
+    // The quest rewards as a player reaches them: the start's scene and data (LoginTests' launch), the server stand-in
+    // over TCP with a level-1 role, logged in through the login screen; taps on the city's panels by path.
+    public class QuestRewardTests : IDisposable
+    {
+        readonly LoginTests launch = new LoginTests();
+
+        public void Dispose()
+        {
+            launch.Dispose();
+        }
+
+        // Job 39: the main line quest "A New Arrival", taken and handed in at the Harbour Master through the quest
+        // tracker, shows the quest_base row's gold on the hand-in panel, and the city's gold rises by it, the lead's exp
+        // by the row's exp.
+        [Fact]
+        public void HandedInQuestRaisesTheCitysGoldByItsReward()
+        {
+            LoginTests.StepUntil(() => LoginTests.Tappable("panel_login/_rootPanel/startPanel/btn_loginpage"));
+            LoginTests.Type("panel_login/_rootPanel/startPanel/txt_username", "tester");
+            LoginTests.Tap("panel_login/_rootPanel/startPanel/btn_loginpage");
+            LoginTests.StepUntil(() => LoginTests.Find("panel_main/panel_token/labHeroName") != null && LoginTests.Find("panel_loading/compLoading") == null);
+            LoginTests.Tap("panel_main/panel_function/menu/btn_map");
+            LoginTests.StepUntil(() => LoginTests.Find("panel_map/gridScrollView/plateGrid/plate_0/city_0/btnItem") != null);
+            LoginTests.Tap("panel_map/gridScrollView/plateGrid/plate_0/city_0/btnItem");
+            LoginTests.StepUntil(() => LoginTests.Find("panel_loading/compLoading") != null);
+            LoginTests.StepUntil(() => LoginTests.Find("panel_loading/compLoading") == null);
+            long gold = Util.KATokens.values[(int)KATokens.Type.GOLD];
+            // The Harbour Master offers the branch quest first, then the main line's; each is read, then taken.
+            foreach (string quest in new[] { "Branch Line Quest:Potions for the Road", "Main Line Quest:A New Arrival" })
+            {
+                TalkToTheQuestsNpc();
+                Assert.Equal(quest, LoginTests.Label("panel_npc_quest1/transNpcTalk/labNpcQuestName"));
+                LoginTests.Tap("panel_npc_quest1/btnQuestOperation");
+                LoginTests.Tap("panel_npc_quest1/btnQuestOperation");
+                LoginTests.StepUntil(() => LoginTests.Find("panel_npc_quest1") == null);
+            }
+            TalkToTheQuestsNpc();
+            LoginTests.Tap("panel_npc_quest1/btnQuestOperation");
+            Assert.Equal("Submit Quest", LoginTests.Label("panel_npc_quest1/btnQuestOperation/labText"));
+            Assert.Equal(("100", "20"), (LoginTests.Label("panel_npc_quest1/panQuestDetail/transReward/gridRes/2"), LoginTests.Label("panel_npc_quest1/panQuestDetail/transReward/gridRes/3")));
+            LoginTests.Tap("panel_npc_quest1/btnQuestOperation");
+            LoginTests.StepUntil(() => LoginTests.Find("panel_npc_quest1") == null);
+
+            Assert.Equal((gold + 100).ToString(), LoginTests.Label("panel_token/labGold"));
+            Assert.Equal(20, Util.KAHero.selfHero.exp);
+        }
+
+        // The quest tracker's main line button takes the hero to the quest's NPC, whose panel opens.
+        static void TalkToTheQuestsNpc()
+        {
+            LoginTests.Tap("panel_main/panel_questtracking/panel_right/btnMainLineQuest");
+            LoginTests.StepUntil(() => LoginTests.Find("panel_npc_quest1/btnQuestOperation") != null);
+        }
+    }
 }

@@ -158,7 +158,7 @@ namespace Tests
         }
 
         // Frames in real time, for the answers that come over loopback HTTP and TCP.
-        static void StepUntil(Func<bool> done)
+        internal static void StepUntil(Func<bool> done)
         {
             Stopwatch clock = Stopwatch.StartNew();
             while (!done() && clock.Elapsed < TimeSpan.FromSeconds(60))
@@ -170,25 +170,25 @@ namespace Tests
         }
 
         // The active object at a path under the UI root, as the start's commands name it.
-        static GameObject Find(string path)
+        internal static GameObject Find(string path)
         {
             Transform at = GameObject.Find("UI Root (2D)").transform.Find(path);
             return at != null && at.gameObject.activeInHierarchy ? at.gameObject : null;
         }
 
-        static bool Tappable(string path)
+        internal static bool Tappable(string path)
         {
             GameObject go = Find(path);
             return go != null && go.GetComponent<NGUIExtraControl>().Enable;
         }
 
-        static string Label(string path)
+        internal static string Label(string path)
         {
             return Find(path).GetComponent<UILabel>().text;
         }
 
         // What UICamera sends on a tap of the object (the start's click command), then a frame.
-        static void Tap(string path)
+        internal static void Tap(string path)
         {
             GameObject go = Find(path);
             go.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
@@ -197,7 +197,7 @@ namespace Tests
             Host.Step(0.05f);
         }
 
-        static void Type(string path, string text)
+        internal static void Type(string path, string text)
         {
             Find(path).GetComponent<UIInput>().value = text;
         }
