@@ -1036,6 +1036,27 @@ namespace Tests
             Assert.Equal(20, Util.KAHero.selfHero.exp);
         }
 
+        // Job 43: the quest panel's achievements tab offers "First Hero" (the lead alone reaches it); its claim raises the
+        // city's diamonds by its game_achievement reward (3 Diamonds).
+        [Fact]
+        public void ClaimedAchievementRaisesTheCitysDiamondsByItsReward()
+        {
+            LoginTests.StepUntil(() => LoginTests.Tappable("panel_login/_rootPanel/startPanel/btn_loginpage"));
+            LoginTests.Type("panel_login/_rootPanel/startPanel/txt_username", "tester");
+            LoginTests.Tap("panel_login/_rootPanel/startPanel/btn_loginpage");
+            LoginTests.StepUntil(() => LoginTests.Find("panel_main/panel_token/labHeroName") != null && LoginTests.Find("panel_loading/compLoading") == null);
+            long diamonds = Util.KATokens.getToken((int)KATokens.Type.DIAMOND);
+            LoginTests.Tap("panel_main/panel_function/menu/btn_quest");
+            LoginTests.StepUntil(() => LoginTests.Find("panel_quest/btnAchievement") != null);
+            LoginTests.Tap("panel_quest/btnAchievement");
+            LoginTests.StepUntil(() => LoginTests.Find("panel_achievement/achieveGrid/0/btn_Get") != null);
+            Assert.Equal("First Hero", LoginTests.Label("panel_achievement/achieveGrid/0/lab_name"));
+            LoginTests.Tap("panel_achievement/achieveGrid/0/btn_Get");
+            LoginTests.StepUntil(() => LoginTests.Label("panel_token/labDiamond") != diamonds.ToString());
+
+            Assert.Equal((diamonds + 3).ToString(), LoginTests.Label("panel_token/labDiamond"));
+        }
+
         // The quest tracker's main line button takes the hero to the quest's NPC, whose panel opens.
         static void TalkToTheQuestsNpc()
         {
