@@ -26,9 +26,7 @@ namespace GameServer
         public readonly Dictionary<int, long> day7Taken = new Dictionary<int, long>();
         public int signCount, signFlag;
         public long lastSign;
-        // The lead's exp into his level (mob_levelup leaderExp a level); the biography quest held and those finished;
-        // the level-up gifts taken (level_up_activity ids).
-        public long leaderExp;
+        // The biography quest held and those finished; the level-up gifts taken (level_up_activity ids).
         public int heroQuest;
         public readonly List<int> finishedHeroQuests = new List<int>();
         public readonly List<int> levelGifts = new List<int>();
@@ -89,7 +87,6 @@ namespace GameServer
             PlayerAchieveNotify achieves = new PlayerAchieveNotify();
             SignNotify sign;
             TaskDay7ProcNotify day7 = new TaskDay7ProcNotify();
-            PlayerHeroExpNotify leader = null;
             TaskHeroFinishNotify heroQuests = new TaskHeroFinishNotify();
             TaskHeroNotify heroQuest = null;
             PlayerActivityNotify gifts = new PlayerActivityNotify();
@@ -103,15 +100,11 @@ namespace GameServer
                 foreach (KeyValuePair<int, long> a in p.achieves)
                     achieves.achieve.Add(new Achieve { id = a.Key, reward = a.Value });
                 sign = new SignNotify { sign_count = p.signCount, last_sign = p.lastSign, flag = p.signFlag, online_time = nowMs() };
-                if (p.leaderExp > 0)
-                    leader = new PlayerHeroExpNotify { hero_id = p.leader, lv = p.level, exp = (int)p.leaderExp };
                 heroQuests.tid.AddRange(p.finishedHeroQuests);
                 if (p.heroQuest != 0)
                     heroQuest = new TaskHeroNotify { task = new Task { tid = p.heroQuest, status = 2 } };
                 gifts.act.Add(new PlayerActivity { pid = LevelGiftsPid, conf = "", reward = string.Join(",", p.levelGifts) });
             }
-            if (leader != null)
-                send(session, leader);
             send(session, heroQuests);
             if (heroQuest != null)
                 send(session, heroQuest);
@@ -421,27 +414,7 @@ namespace GameServer
                 if (row.Int(r.Value) > 0)
                     given.Add(new KeyValuePair<int, int>(Rows("item_base").First(i => i.Int("btype") == 5 && i.Int("stype") == r.Key).Int("id"), row.Int(r.Value)));
             give(session, p, given);
-            giveLeaderExp(session, p, row.Int("exp"));
-        }
-
-        // Exp to the lead: each mob_levelup row's leaderExp takes him a level up; his level and exp go in the exp push.
-        void giveLeaderExp(Session session, Player p, int exp)
-        {
-            if (exp <= 0) return;
-            PlayerHeroExpNotify state = new PlayerHeroExpNotify { hero_id = p.leader };
-            lock (players)
-            {
-                p.leaderExp += exp;
-                JsonElement? up;
-                while ((up = Row("mob_levelup", "id", p.level)) != null && up.Value.Long("leaderExp") > 0 && p.leaderExp >= up.Value.Long("leaderExp"))
-                {
-                    p.leaderExp -= up.Value.Long("leaderExp");
-                    p.level++;
-                }
-                state.lv = p.level;
-                state.exp = (int)p.leaderExp;
-            }
-            send(session, state);
+            giveLeadExp(session, p, row.Int("exp"));
         }
 
         // Signing in: the first claim of a day counts one more day and gives that day's game_sign row of the month (the
