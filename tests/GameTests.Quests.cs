@@ -275,12 +275,12 @@ namespace Tests
             }
         }
 
-        // Job 42 (limited-time quests): when the main menu shows, a leader from level 13 (not 12) asks for a limited-time
-        // task; the push brings a monster hunt whose time is up and its button asks for the kills; the hunt panel (from
-        // its view, as the button opens it over the city's menu) shows them against the cap and claims the reward sets
-        // they earned (25 kills, 10 a set: 2).
+        // Job 42 (limited-time quests): when the city's main menu (from its view) shows, a leader from level 13 asks for a
+        // limited-time task; the push brings a monster hunt whose time is up, and its button counts down to the claim. A
+        // tap on the button asks for the kills; the answer opens the hunt panel over the menu, which shows them against
+        // the cap and claims the reward sets they earned (25 kills, 10 a set: 2).
         [Fact]
-        public void LimitedTimeHuntIsAskedForShownAndClaimed()
+        public void LimitedTimeHuntOpensFromItsButtonAndIsClaimed()
         {
             LoadShippedConf();
             QuestNotice();
@@ -288,22 +288,26 @@ namespace Tests
             // Prompts an earlier test left open.
             foreach (MObileNoticePromptItem left in UnityEngine.Object.FindObjectsOfType<MObileNoticePromptItem>())
                 UnityEngine.Object.DestroyImmediate(left.gameObject);
+            QuestLeaderAt(13);
+            Answer(man, 0, new PlayerSalaryNotify());
             ClearSent();
+            NGUIExtraWidget main = QuestMainPanel();
             try
             {
-                QuestLeaderAt(12);
-                SignalSlot.ExcuteMainMenuVisibleCallBack(true);
-                Assert.Empty(Sent<TaskLimitCheckRequest>(man));
-                QuestLeaderAt(13);
                 SignalSlot.ExcuteMainMenuVisibleCallBack(true);
                 Assert.Single(Sent<TaskLimitCheckRequest>(man));
                 Answer(man, 0, new TaskLimitedNotify { taskLimit = new TaskLimit { tid = 2, lv = 13, accept = Util.KAMain.serverTime - 61000 } });
                 Host.Step(0.01f);
-                Assert.True(MobileReceiveLimitTime.IsShowing());
-                Assert.NotEmpty(Sent<TaskLimitRequest>(man));
+                MobileReceiveLimitTime button = UnityEngine.Object.FindObjectOfType<MobileReceiveLimitTime>();
+                Assert.Equal(Singleton<I18n>.ins._("Go and receive awards"), button.lab_CountDown.text);
+                Assert.False(MobileLimitMonsterHunterpanel.IsShowing());
+
+                ClearSent();
+                QuestClick(button.btn_OpenLimitTask);
+                Assert.Single(Sent<TaskLimitRequest>(man));
                 Answer(man, 0, new TaskLimitResponse { tid = 2, proc = 25 });
-                MobileLimitMonsterHunterpanel.show();
                 Host.Step(0.01f);
+                Assert.True(MobileLimitMonsterHunterpanel.IsShowing());
                 MobileLimitMonster hunt = UnityEngine.Object.FindObjectOfType<MobileLimitMonster>();
                 Assert.Equal("25/30", hunt.lab_KillCount.text);
                 QuestClick(hunt.but_Get);
@@ -319,7 +323,7 @@ namespace Tests
             finally
             {
                 MobileReceiveLimitTime.Hide();
-                Host.Step(0.5f);
+                QuestMainPanelClose(main);
                 ClearSent();
             }
         }

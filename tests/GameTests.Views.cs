@@ -1,8 +1,93 @@
+using com.tortemex.game.protocol.game;
+using UnityEngine;
+using ValvoLix.Roc.Protocol;
 using Xunit;
 
 namespace Tests
 {
     public partial class GameTests
     {
+        // Jobs 39 and 41 (quest tracker): the city's tracker (panel_main's view) names the offered main-line quest on its
+        // button (written only where the button has its frame), and its daily button opens the activity panel on the
+        // daily tab with that tab's page loaded and shown (the tab toggles' change hook).
+        [Fact]
+        public void QuestTrackerNamesTheQuestAndOpensTheDailyTabsPage()
+        {
+            LoadShippedConf();
+            QuestNotice();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            QuestLeaderAt(10);
+            Answer(man, 0, new PlayerSalaryNotify());
+            Answer(man, 0, new TaskAcceptNotify { tid = { 10001 } });
+            NGUIExtraWidget main = QuestMainPanel();
+            ClearSent();
+            try
+            {
+                MobileQuestTrackingPanel tracker = main.GetComponentInChildren<MobileQuestTrackingPanel>();
+                Assert.Equal("A New Arrival", tracker.btnMainLineQuest.labText.text);
+
+                QuestClick(tracker.btnDailyQuest);
+                Host.Step(0.01f);
+                Assert.True(MobileActivityMainPanel.mInstance.tabBtns[(int)ActivityType.DAILY_VITALITY].isSelect);
+                Assert.NotNull(MobileActivityMainPanel.mInstance.GetComponentInChildren<MobileActivityTaskDairyPanel>());
+            }
+            finally
+            {
+                MobileActivityMainPanel.Hide();
+                Host.Step(0.5f);
+                QuestMainPanelClose(main);
+                ClearSent();
+            }
+        }
+
+        // Job 37 (rank boards): an arena board with no roles on it shows the board's no-data line, with its text.
+        [Fact]
+        public void RankBoardWithNoRolesShowsItsNoDataLine()
+        {
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            QuestLeaderAt(12);
+            MobileRankBoardPanel board = MobileRankBoardPanel.Show();
+            try
+            {
+                Host.Step(0.01f);
+                Answer(man, 0, new JJCRealTopResponse());
+                Host.Step(0.01f);
+                Assert.False(board.m_grid123.gameObject.activeSelf);
+                Assert.True(board.labNoRankData.enabled);
+                // The panel's own localization of its labels (the key as its own text where the catalogue has none).
+                Assert.Contains("no rank data", board.labNoRankData.text);
+            }
+            finally
+            {
+                MobileRankBoardPanel.Hide();
+                Host.Step(0.5f);
+                ClearSent();
+            }
+        }
+
+        // Job 3 (create role): the screen opens with the warrior's toggle on; a tap on the mage's turns the warrior's off,
+        // and a tap back on the warrior's the mage's (one group).
+        [Fact]
+        public void CreateRoleTogglesHoldOneChoice()
+        {
+            LoadShippedConf();
+            MobileCreatePlayerPanel panel = MobileCreatePlayerPanel.Show();
+            try
+            {
+                Host.Step(0.01f);
+                UIToggle warrior = panel.btnMaleWarrior.GetComponent<UIToggle>(), mage = panel.btnFemaleMage.GetComponent<UIToggle>();
+                Assert.Equal((true, false), (warrior.value, mage.value));
+                QuestClick(mage);
+                Assert.Equal((false, true), (warrior.value, mage.value));
+                QuestClick(warrior);
+                Assert.Equal((true, false), (warrior.value, mage.value));
+            }
+            finally
+            {
+                MobileCreatePlayerPanel.Hide();
+                Host.Step(0.5f);
+            }
+        }
     }
 }

@@ -125,7 +125,7 @@ public class UILabel : UIWidget
 	public enum Effect { None }
 	public enum Overflow { ShrinkContent, ResizeHeight, ResizeFreely }
 
-	string mText = "";
+	[SerializeField] string mText = "";
 	int mFontSize = 16;
 	UIFont mFont;
 	Effect mEffectStyle = Effect.None;
