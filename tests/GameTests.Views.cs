@@ -89,5 +89,35 @@ namespace Tests
                 Host.Step(0.5f);
             }
         }
+
+        // Job 24 (lead model): in the city, the model change's answer remakes the player's hero as the recruited hero's
+        // model, which carries the pathfinding Seeker the city hero sets its path modifiers on.
+        [Fact]
+        public void ModelChangeRemakesTheCityHeroWithItsSeeker()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            if (Util.KAMain.uiEnvInfo == null)
+                Util.KAMain.uiEnvInfo = GameObject.Find("/UI Root (2D)").AddComponent<KAEnvInfo>();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            Answer(man, 0, new PlayerSalaryNotify());
+            Util.SceneMan.changeTo(SceneMan.SceneType.GaoKaCounty);
+            KAMob model = null;
+            System.Func<int, bool> heroIn = id =>
+            {
+                System.Threading.Thread.Sleep(2);
+                return (model = System.Array.Find(UnityEngine.Object.FindObjectsOfType<KAMob>(), m => m.name.StartsWith("hero_" + id))) != null;
+            };
+            StepUntil(() => heroIn(40901), 3000);
+            foreach (int hero in new[] { 10101, 10102 })
+            {
+                Answer(man, 0, new HeroShowResponse { hero_id = hero });
+                StepUntil(() => heroIn(hero), 3000);
+                Assert.NotNull(model.seeker);
+                Assert.NotNull(model.GetComponent<Pathfinding.FunnelModifier>());
+            }
+            man.OuputMessageDeque.Clear();
+        }
     }
 }
