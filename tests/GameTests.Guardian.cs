@@ -148,6 +148,7 @@ namespace Tests
             {
                 MobileActivityMainPanel.Show();
                 StepUntil(() => Ui("panel_activity/btnGrid/btn_rune_box") != null, 100);
+                Host.Step(0.01f);   // the panel's first frame (its first tab chosen) before a tap
                 Click("panel_activity/btnGrid/btn_rune_box");
                 const string box = "panel_activity/transSubParent/panel_activity_rune_box/";
                 StepUntil(() => Ui(box + "btnModels0") != null, 100);
