@@ -44,9 +44,9 @@ namespace Start
             }
 
             // The game writes to persistentDataPath (PlayerPrefs, versioner): it lives in the run folder,
-            // which gets the shipped files that are not there yet.
+            // which gets the shipped files that are not there yet or have changed since (a newer placeholder).
             string persistent = Path.Combine(runDir, "persistent");
-            CopyMissing(Path.Combine(dataDir, "persistent"), persistent);
+            CopyShipped(Path.Combine(dataDir, "persistent"), persistent);
             Application.SetPaths(persistent, Path.Combine(dataDir, "StreamingAssets"), dataDir, Path.Combine(runDir, "cache"));
             Resources.root = Path.Combine(dataDir, "Resources");
 
@@ -361,7 +361,7 @@ namespace Start
             return AssetBundle.CreateFromMemoryImmediate(Encoding.UTF8.GetBytes(text)).mainAsset as TextAsset;
         }
 
-        static void CopyMissing(string from, string to)
+        static void CopyShipped(string from, string to)
         {
             Directory.CreateDirectory(to);
             if (!Directory.Exists(from))
@@ -370,8 +370,8 @@ namespace Start
             {
                 string target = Path.Combine(to, Path.GetRelativePath(from, file));
                 Directory.CreateDirectory(Path.GetDirectoryName(target));
-                if (!File.Exists(target))
-                    File.Copy(file, target);
+                if (!File.Exists(target) || File.GetLastWriteTimeUtc(file) > File.GetLastWriteTimeUtc(target))
+                    File.Copy(file, target, true);
             }
         }
     }
