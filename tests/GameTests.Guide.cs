@@ -14,71 +14,10 @@ namespace Tests
 {
     // Jobs 9 and 10 (tutorial guide, story scenario) as a new role meets them: the launch scene as the start builds it,
     // a new passport creates its role on the create-player screen and enters the city, with the server stand-in over TCP.
-    public class GuideTests : IDisposable
+    public class GuideTests : ClientLaunch
     {
-        readonly string root = Path.Combine(Path.GetTempPath(), "guide-test-" + Guid.NewGuid().ToString("N"));
-        readonly Server server = new Server(new Settings { tcpPort = 0, httpPort = 0 });
-        readonly GameObject[] scene;
-
-        public GuideTests()
+        public GuideTests() : base(new Settings { tcpPort = 0, httpPort = 0 })
         {
-            server.Start();
-            LaunchScene.ForgetCachedPaths();
-            UIButton.current = null;
-            ConfMan.Release();
-            string data = DataDir();
-            CopyFolder(Path.Combine(data, "persistent"), Path.Combine(root, "persistent"));
-            CopyFolder(Path.Combine(data, "StreamingAssets"), Path.Combine(root, "StreamingAssets"));
-            CopyFolder(Path.Combine(AppContext.BaseDirectory, "Configure"), Path.Combine(root, "StreamingAssets", "KAPackaged_A", "Configure"));
-            Application.SetPaths(Path.Combine(root, "persistent"), Path.Combine(root, "StreamingAssets"), data, Path.Combine(root, "cache"));
-            Resources.root = Path.Combine(AppContext.BaseDirectory, "Resources");
-
-            GameObject mainCamera = new GameObject("Main Camera", typeof(Camera), typeof(KACoreObject));
-            mainCamera.tag = "MainCamera";
-            GameObject uiRoot = new GameObject("UI Root (2D)", typeof(UIRoot), typeof(KACoreObject));
-            GameObject uiCamera = new GameObject("Camera", typeof(Camera), typeof(UICamera));
-            uiCamera.transform.parent = uiRoot.transform;
-            GameObject systems = new GameObject("Systems");
-            systems.SetActive(false);
-            TcpMessageDispatcher dispatcher = systems.AddComponent<TcpMessageDispatcher>();
-            dispatcher.errorReceiver = systems;
-            systems.AddComponent<ResourceMan>();
-            KAPlatformPlugin platform = systems.AddComponent<KAPlatformPlugin>();
-            platform.useResConf = true;
-            platform.gamePlatformConfigs = SceneText("gamePlatformConfigs.json");
-            systems.AddComponent<KAPlayer>().userPassPort = string.Empty;
-            KAURLMgr urls = systems.AddComponent<KAURLMgr>();
-            urls.IpConfigs = SceneText("IpConfigs.json");
-            urls.localServer = true;
-            KAMain main = systems.AddComponent<KAMain>();
-            main.gameMsgDispatcher = dispatcher;
-            main.uiRoot = uiRoot.GetComponent<UIRoot>();
-            main.uiCamera = uiCamera.GetComponent<UICamera>();
-            main.mainCamera = mainCamera.camera;
-            main.loadLocalConf = true;
-            systems.AddComponent<KAAtlasPreLoaded>().atlas = new UIAtlas[0];
-            KALimitCamera limits = systems.AddComponent<KALimitCamera>();
-            limits.CityCameraLimits = new[] { new KALimitCamera.LimitCamera(), new KALimitCamera.LimitCamera(), new KALimitCamera.LimitCamera() };
-            limits.lookPtOffset = new[] { new Vector3(8, 6, 2), new Vector3(8, 6, 2), new Vector3(8, 6, 2) };
-            systems.SetActive(true);
-            scene = new[] { systems, uiRoot, mainCamera };
-        }
-
-        public void Dispose()
-        {
-            Util.KAActivity.achievementId.Clear();
-            Util.NGUIExtraMan.clearVisibleWidgets();
-            while (Application.isLoadingLevel)
-                Host.Step(0.05f);
-            Util.KAMain.gameMsgDispatcher.stop();
-            MessageMan.messageDesKey = null;
-            MessageMan.sendMsgIds.Clear();
-            foreach (GameObject go in scene)
-                UnityEngine.Object.DestroyImmediate(go);
-            ConfMan.Release();
-            LaunchScene.ForgetCachedPaths();
-            server.Dispose();
-            Directory.Delete(root, true);
         }
 
         // Job 9: a new role has finished no guide (the entry's finished list is empty), so the city's first showing opens
@@ -153,69 +92,6 @@ namespace Tests
         int[] Kept(string passport)
         {
             return Player(passport, p => p.guides == null ? new int[0] : new SortedSet<int>(p.guides).ToArray());
-        }
-
-        static void StepUntil(Func<bool> done)
-        {
-            Stopwatch clock = Stopwatch.StartNew();
-            while (!done() && clock.Elapsed < TimeSpan.FromSeconds(60))
-            {
-                Host.Step(0.05f);
-                Thread.Sleep(2);
-            }
-            Assert.True(done());
-        }
-
-        static GameObject Find(string path)
-        {
-            Transform at = GameObject.Find("UI Root (2D)").transform.Find(path);
-            return at != null && at.gameObject.activeInHierarchy ? at.gameObject : null;
-        }
-
-        static bool Tappable(string path)
-        {
-            GameObject go = Find(path);
-            return go != null && go.GetComponent<NGUIExtraControl>().Enable;
-        }
-
-        static string Label(string path)
-        {
-            return Find(path).GetComponent<UILabel>().text;
-        }
-
-        static void Tap(string path)
-        {
-            GameObject go = Find(path);
-            go.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
-            go.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
-            go.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
-            Host.Step(0.05f);
-        }
-
-        static void Type(string path, string text)
-        {
-            Find(path).GetComponent<UIInput>().value = text;
-        }
-
-        TextAsset SceneText(string file)
-        {
-            string text = File.ReadAllText(Path.Combine(DataDir(), "Scene", file)).Replace("http://127.0.0.1:7001", "http://127.0.0.1:" + server.HttpPort);
-            return AssetBundle.CreateFromMemoryImmediate(System.Text.Encoding.UTF8.GetBytes(text)).mainAsset as TextAsset;
-        }
-
-        static void CopyFolder(string from, string to)
-        {
-            foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
-            {
-                string target = Path.Combine(to, Path.GetRelativePath(from, file));
-                Directory.CreateDirectory(Path.GetDirectoryName(target));
-                File.Copy(file, target, true);
-            }
-        }
-
-        static string DataDir([System.Runtime.CompilerServices.CallerFilePath] string thisFile = "")
-        {
-            return Path.Combine(Path.GetDirectoryName(thisFile), "..", "start", "Data");
         }
     }
 }

@@ -17,11 +17,11 @@ namespace Tests
 
     // The operations jobs as a player meets them: the launch scene as the start builds it (again when logout loads the
     // login level), a role logged in through the login screen, and the server stand-in's pushes over TCP from its settings.
-    public class OperationsTests : IDisposable
+    public class OperationsTests : ClientLaunch
     {
         const string Broadcast = "The harbour fair opens at noon.";
-        readonly string root = Path.Combine(Path.GetTempPath(), "ops-test-" + Guid.NewGuid().ToString("N"));
-        readonly Server server = new Server(new Settings
+
+        public OperationsTests() : base(new Settings
         {
             tcpPort = 0, httpPort = 0, broadcast = Broadcast,
             roles = { new RoleSetting { passport = "tester", roleName = "Aldric", level = 40 } },
@@ -32,80 +32,8 @@ namespace Tests
                 new ActivitySetting { pid = 4603, atype = 1003, days = 7, conf = "1#61003_1@2#61004_1" },
                 new ActivitySetting { pid = 4604, atype = 1004, days = 7, conf = "40#20" },
             }
-        });
-        GameObject[] scene;
-
-        public OperationsTests()
+        })
         {
-            server.Start();
-            CopyFolder(Path.Combine(DataDir(), "persistent"), Path.Combine(root, "persistent"));
-            CopyFolder(Path.Combine(DataDir(), "StreamingAssets"), Path.Combine(root, "StreamingAssets"));
-            CopyFolder(Path.Combine(AppContext.BaseDirectory, "Configure"), Path.Combine(root, "StreamingAssets", "KAPackaged_A", "Configure"));
-            // Logout loads the level the launch started in (none here): the launch scene again, as the start builds it.
-            Host.SceneLoader = name => { if (name == "") BuildScene(); };
-            BuildScene();
-        }
-
-        void BuildScene()
-        {
-            // the scene before a logout keeps its entry's achievements on the static hero-count callback
-            if (Util.KAActivity != null)
-                Util.KAActivity.achievementId.Clear();
-            LaunchScene.ForgetCachedPaths();
-            UIButton.current = null;
-            ConfMan.Release();
-            Application.SetPaths(Path.Combine(root, "persistent"), Path.Combine(root, "StreamingAssets"), DataDir(), Path.Combine(root, "cache"));
-            Resources.root = Path.Combine(AppContext.BaseDirectory, "Resources");
-            GameObject mainCamera = new GameObject("Main Camera", typeof(Camera), typeof(KACoreObject));
-            mainCamera.tag = "MainCamera";
-            GameObject uiRoot = new GameObject("UI Root (2D)", typeof(UIRoot), typeof(KACoreObject));
-            GameObject uiCamera = new GameObject("Camera", typeof(Camera), typeof(UICamera));
-            uiCamera.transform.parent = uiRoot.transform;
-            GameObject systems = new GameObject("Systems");
-            systems.SetActive(false);
-            TcpMessageDispatcher dispatcher = systems.AddComponent<TcpMessageDispatcher>();
-            dispatcher.errorReceiver = systems;
-            systems.AddComponent<ResourceMan>();
-            KAPlatformPlugin platform = systems.AddComponent<KAPlatformPlugin>();
-            platform.useResConf = true;
-            platform.gamePlatformConfigs = SceneText("gamePlatformConfigs.json");
-            systems.AddComponent<KAPlayer>().userPassPort = string.Empty;
-            KAURLMgr urls = systems.AddComponent<KAURLMgr>();
-            urls.IpConfigs = SceneText("IpConfigs.json");
-            urls.localServer = true;
-            KAMain main = systems.AddComponent<KAMain>();
-            main.gameMsgDispatcher = dispatcher;
-            main.uiRoot = uiRoot.GetComponent<UIRoot>();
-            main.uiCamera = uiCamera.GetComponent<UICamera>();
-            main.mainCamera = mainCamera.camera;
-            main.loadLocalConf = true;
-            systems.AddComponent<KAAtlasPreLoaded>().atlas = new UIAtlas[0];
-            KALimitCamera limits = systems.AddComponent<KALimitCamera>();
-            limits.CityCameraLimits = new[] { new KALimitCamera.LimitCamera(), new KALimitCamera.LimitCamera(), new KALimitCamera.LimitCamera() };
-            limits.lookPtOffset = new[] { new Vector3(8, 6, 2), new Vector3(8, 6, 2), new Vector3(8, 6, 2) };
-            // A manager's serialized list as the scene fills it (the start's SceneDefaults).
-            systems.AddComponent<KAActivity>().diaRedoubleCountList = new System.Collections.Generic.List<int>();
-            systems.SetActive(true);
-            scene = new[] { systems, uiRoot, mainCamera };
-        }
-
-        public void Dispose()
-        {
-            Host.SceneLoader = null;
-            Util.KAActivity.achievementId.Clear();
-            Util.NGUIExtraMan.clearVisibleWidgets();
-            while (Application.isLoadingLevel)
-                Host.Step(0.05f);
-            Util.KAMain.gameMsgDispatcher.stop();
-            MessageMan.messageDesKey = null;
-            MessageMan.sendMsgIds.Clear();
-            foreach (GameObject go in scene)
-                if (go != null)
-                    UnityEngine.Object.DestroyImmediate(go);
-            ConfMan.Release();
-            LaunchScene.ForgetCachedPaths();
-            server.Dispose();
-            Directory.Delete(root, true);
         }
 
         // The role logs in from the login screen and its city finishes loading.
@@ -218,71 +146,6 @@ namespace Tests
         {
             GameObject at = Find(grid);
             return at == null ? null : Enumerable.Range(0, at.transform.childCount).Select(at.transform.GetChild).FirstOrDefault(c => c.gameObject.activeSelf);
-        }
-
-        static void StepUntil(Func<bool> done)
-        {
-            Stopwatch clock = Stopwatch.StartNew();
-            while (!done() && clock.Elapsed < TimeSpan.FromSeconds(90))
-            {
-                Host.Step(0.05f);
-                Thread.Sleep(2);
-            }
-            Assert.True(done());
-        }
-
-        static GameObject Find(string path)
-        {
-            GameObject ui = GameObject.Find("UI Root (2D)");
-            Transform at = ui == null ? null : ui.transform.Find(path);
-            return at != null && at.gameObject.activeInHierarchy ? at.gameObject : null;
-        }
-
-        static bool Tappable(string path)
-        {
-            GameObject go = Find(path);
-            return go != null && go.GetComponent<NGUIExtraControl>().Enable;
-        }
-
-        static string Label(string path)
-        {
-            GameObject go = Find(path);
-            return go == null ? null : go.GetComponent<UILabel>().text;
-        }
-
-        static void Tap(string path)
-        {
-            Tap(Find(path));
-        }
-
-        // What UICamera sends on a tap of the object, then a frame.
-        static void Tap(GameObject go)
-        {
-            go.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
-            go.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
-            go.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
-            Host.Step(0.05f);
-        }
-
-        TextAsset SceneText(string file)
-        {
-            string text = File.ReadAllText(Path.Combine(DataDir(), "Scene", file)).Replace("http://127.0.0.1:7001", "http://127.0.0.1:" + server.HttpPort);
-            return AssetBundle.CreateFromMemoryImmediate(System.Text.Encoding.UTF8.GetBytes(text)).mainAsset as TextAsset;
-        }
-
-        static void CopyFolder(string from, string to)
-        {
-            foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
-            {
-                string target = Path.Combine(to, Path.GetRelativePath(from, file));
-                Directory.CreateDirectory(Path.GetDirectoryName(target));
-                File.Copy(file, target, true);
-            }
-        }
-
-        static string DataDir([System.Runtime.CompilerServices.CallerFilePath] string thisFile = "")
-        {
-            return Path.Combine(Path.GetDirectoryName(thisFile), "..", "start", "Data");
         }
     }
 }

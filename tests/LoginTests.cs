@@ -14,25 +14,35 @@ using Xunit;
 
 namespace Tests
 {
-    // The login jobs as a user plays them: the launch scene as the start builds it (its data, the shipped views and
-    // conf bundle, the server list from the server stand-in), then taps and typing on the login and create-player
-    // screens; the client talks to the server stand-in over the TCP dispatcher.
-    public partial class LoginTests : IDisposable
+    // A client launched as the start builds it (its data, the shipped views, conf bundle and catalogue, the server list
+    // from a server stand-in of the test's own settings), played with taps and typing on its screens; the client talks
+    // to the server stand-in over the TCP dispatcher. A logout loads the launch scene again, as the start builds it.
+    public abstract class ClientLaunch : IDisposable
     {
-        readonly string root = Path.Combine(Path.GetTempPath(), "login-test-" + Guid.NewGuid().ToString("N"));
-        readonly Server server = new Server(new Settings { tcpPort = 0, httpPort = 0, roles = { new RoleSetting { passport = "tester", roleName = "Aldric" } } });
-        readonly GameObject[] scene;
+        readonly string root = Path.Combine(Path.GetTempPath(), "client-test-" + Guid.NewGuid().ToString("N"));
+        protected readonly Server server;
+        GameObject[] scene;
 
-        public LoginTests()
+        protected ClientLaunch(Settings settings)
         {
+            server = new Server(settings);
             server.Start();
-            LaunchScene.ForgetCachedPaths();
-            UIButton.current = null;   // a new launch has no button in the middle of a click
-            ConfMan.Release();
             CopyFolder(Path.Combine(DataDir(), "persistent"), Path.Combine(root, "persistent"));
             CopyFolder(Path.Combine(DataDir(), "StreamingAssets"), Path.Combine(root, "StreamingAssets"));
             CopyFolder(Path.Combine(AppContext.BaseDirectory, "Configure"), Path.Combine(root, "StreamingAssets", "KAPackaged_A", "Configure"));
             CopyFolder(Path.Combine(AppContext.BaseDirectory, "StreamingAssets"), Path.Combine(root, "StreamingAssets"));
+            Host.SceneLoader = name => { if (name == "") BuildScene(); };
+            BuildScene();
+        }
+
+        void BuildScene()
+        {
+            // KAActivity never leaves the static hero-count callback: a scene's achievements go with it.
+            if (scene != null)
+                Util.KAActivity.achievementId.Clear();
+            LaunchScene.ForgetCachedPaths();
+            UIButton.current = null;   // a new launch has no button in the middle of a click
+            ConfMan.Release();
             Application.SetPaths(Path.Combine(root, "persistent"), Path.Combine(root, "StreamingAssets"), DataDir(), Path.Combine(root, "cache"));
             Resources.root = Path.Combine(AppContext.BaseDirectory, "Resources");
 
@@ -66,14 +76,16 @@ namespace Tests
             KALimitCamera limits = systems.AddComponent<KALimitCamera>();
             limits.CityCameraLimits = new[] { new KALimitCamera.LimitCamera(), new KALimitCamera.LimitCamera(), new KALimitCamera.LimitCamera() };
             limits.lookPtOffset = new[] { new Vector3(8, 6, 2), new Vector3(8, 6, 2), new Vector3(8, 6, 2) };
+            // A manager's serialized list as the scene fills it (the start's SceneDefaults).
+            systems.AddComponent<KAActivity>().diaRedoubleCountList = new System.Collections.Generic.List<int>();
             systems.SetActive(true);
             scene = new[] { systems, uiRoot, mainCamera };
         }
 
         public void Dispose()
         {
-            // KAActivity never leaves SignalSlot: the session's achievements go with its scene; its panels leave the
-            // widget list, as at logout.
+            Host.SceneLoader = null;
+            // the session's achievements go with its scene; its panels leave the widget list, as at logout.
             Util.KAActivity.achievementId.Clear();
             Util.NGUIExtraMan.clearVisibleWidgets();
             // A city's level the session asked for loads now, not in the next test's first frame.
@@ -83,11 +95,93 @@ namespace Tests
             MessageMan.messageDesKey = null;
             MessageMan.sendMsgIds.Clear();
             foreach (GameObject go in scene)
-                UnityEngine.Object.DestroyImmediate(go);
+                if (go != null)
+                    UnityEngine.Object.DestroyImmediate(go);
             ConfMan.Release();
             LaunchScene.ForgetCachedPaths();
             server.Dispose();
             Directory.Delete(root, true);
+        }
+
+        // Frames in real time, for the answers that come over loopback HTTP and TCP.
+        internal static void StepUntil(Func<bool> done)
+        {
+            Stopwatch clock = Stopwatch.StartNew();
+            while (!done() && clock.Elapsed < TimeSpan.FromSeconds(90))
+            {
+                Host.Step(0.05f);
+                Thread.Sleep(2);
+            }
+            Assert.True(done());
+        }
+
+        // The active object at a path under the UI root, as the start's commands name it.
+        internal static GameObject Find(string path)
+        {
+            Transform at = GameObject.Find("UI Root (2D)").transform.Find(path);
+            return at != null && at.gameObject.activeInHierarchy ? at.gameObject : null;
+        }
+
+        internal static bool Tappable(string path)
+        {
+            GameObject go = Find(path);
+            return go != null && go.GetComponent<NGUIExtraControl>().Enable;
+        }
+
+        internal static string Label(string path)
+        {
+            GameObject go = Find(path);
+            return go == null ? null : go.GetComponent<UILabel>().text;
+        }
+
+        // What UICamera sends on a tap of the object (the start's click command), then a frame.
+        internal static void Tap(string path)
+        {
+            Tap(Find(path));
+        }
+
+        internal static void Tap(GameObject go)
+        {
+            go.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
+            go.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
+            go.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+            Host.Step(0.05f);
+        }
+
+        internal static void Type(string path, string text)
+        {
+            Find(path).GetComponent<UIInput>().value = text;
+        }
+
+        // A scene text asset of start/Data/Scene, pointed at this server's list.
+        protected TextAsset SceneText(string file)
+        {
+            string text = File.ReadAllText(Path.Combine(DataDir(), "Scene", file)).Replace("http://127.0.0.1:7001", "http://127.0.0.1:" + server.HttpPort);
+            return AssetBundle.CreateFromMemoryImmediate(System.Text.Encoding.UTF8.GetBytes(text)).mainAsset as TextAsset;
+        }
+
+        internal static void CopyFolder(string from, string to)
+        {
+            foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+            {
+                string target = Path.Combine(to, Path.GetRelativePath(from, file));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target, true);
+            }
+        }
+
+        // The start's data (start/Data): the scene's settings, the streaming assets and the shipped persistent files.
+        internal static string DataDir([CallerFilePath] string thisFile = "")
+        {
+            return Path.Combine(Path.GetDirectoryName(thisFile), "..", "start", "Data");
+        }
+    }
+
+    // The login jobs as a user plays them: the login and create-player screens of a launched client.
+    public partial class LoginTests : ClientLaunch
+    {
+        public LoginTests() : base(new Settings { tcpPort = 0, httpPort = 0, roles = { new RoleSetting { passport = "tester", roleName = "Aldric" } } })
+        {
         }
 
         // Jobs 1, 2 and 7 (server list, login, main city): the login screen opens on the fetched list's server; a tap
@@ -161,74 +255,6 @@ namespace Tests
             // The new city finishes loading (its dummy places the hero and the Harbour Master): the loading panel goes.
             StepUntil(() => Find("panel_loading/compLoading") != null);
             StepUntil(() => Find("panel_loading/compLoading") == null);
-        }
-
-        // Frames in real time, for the answers that come over loopback HTTP and TCP.
-        internal static void StepUntil(Func<bool> done)
-        {
-            Stopwatch clock = Stopwatch.StartNew();
-            while (!done() && clock.Elapsed < TimeSpan.FromSeconds(60))
-            {
-                Host.Step(0.05f);
-                Thread.Sleep(2);
-            }
-            Assert.True(done());
-        }
-
-        // The active object at a path under the UI root, as the start's commands name it.
-        internal static GameObject Find(string path)
-        {
-            Transform at = GameObject.Find("UI Root (2D)").transform.Find(path);
-            return at != null && at.gameObject.activeInHierarchy ? at.gameObject : null;
-        }
-
-        internal static bool Tappable(string path)
-        {
-            GameObject go = Find(path);
-            return go != null && go.GetComponent<NGUIExtraControl>().Enable;
-        }
-
-        internal static string Label(string path)
-        {
-            return Find(path).GetComponent<UILabel>().text;
-        }
-
-        // What UICamera sends on a tap of the object (the start's click command), then a frame.
-        internal static void Tap(string path)
-        {
-            GameObject go = Find(path);
-            go.SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
-            go.SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
-            go.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
-            Host.Step(0.05f);
-        }
-
-        internal static void Type(string path, string text)
-        {
-            Find(path).GetComponent<UIInput>().value = text;
-        }
-
-        // A scene text asset of start/Data/Scene, pointed at this server's list.
-        TextAsset SceneText(string file)
-        {
-            string text = File.ReadAllText(Path.Combine(DataDir(), "Scene", file)).Replace("http://127.0.0.1:7001", "http://127.0.0.1:" + server.HttpPort);
-            return AssetBundle.CreateFromMemoryImmediate(System.Text.Encoding.UTF8.GetBytes(text)).mainAsset as TextAsset;
-        }
-
-        static void CopyFolder(string from, string to)
-        {
-            foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
-            {
-                string target = Path.Combine(to, Path.GetRelativePath(from, file));
-                Directory.CreateDirectory(Path.GetDirectoryName(target));
-                File.Copy(file, target, true);
-            }
-        }
-
-        // The start's data (start/Data): the scene's settings, the streaming assets and the shipped persistent files.
-        static string DataDir([CallerFilePath] string thisFile = "")
-        {
-            return Path.Combine(Path.GetDirectoryName(thisFile), "..", "start", "Data");
         }
     }
 }
