@@ -195,6 +195,7 @@ namespace Tests
                 man.OuputMessageDeque.Clear();
             }
         }
+
         // The campaign battle with the lead as the server stand-in pushes him (his strike and his active skill): the
         // battle gives him and Old Bridge's troll their active skills (the lead's was "null", the monsters had none),
         // and the troll, his MP full after his first blow, fights his.
