@@ -136,7 +136,7 @@ namespace Start
             return root == null ? null : root.transform;
         }
 
-        // Every active object under the UI root with a widget or a control, in tree order.
+        // Every active object under the UI root with a control or a widget switched on (one off is not drawn), in tree order.
         static void ShowScreen()
         {
             Transform root = UIRootTransform();
@@ -171,9 +171,9 @@ namespace Start
                 Console.WriteLine(">   " + path + "  " + (toggle.value ? "[x]" : "[ ]"));
             else if (at.GetComponent<UIButton>() != null || at.GetComponent<UIEventTrigger>() != null || at.GetComponent<NGUIExtraControl>() != null)
                 Console.WriteLine(">   " + path + "  [button]" + (label != null ? " " + Quote(label.text) : ""));
-            else if (label != null)
+            else if (label != null && label.enabled)
                 Console.WriteLine(">   " + path + "  " + Quote(label.text));
-            else if (at.GetComponent<UIWidget>() != null)
+            else if (label == null && at.GetComponent<UIWidget>() != null && at.GetComponent<UIWidget>().enabled)
                 Console.WriteLine(">   " + path);
             ShowChildren(at, path + "/");
         }
