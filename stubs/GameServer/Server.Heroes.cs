@@ -1,5 +1,4 @@
 // The heroes-and-items jobs' answers (area D): what the client's own flow waits for beyond the plain answer.
-// Prices and gains mirror the shipped config rows (006_unity3d/Configure: gold_buy, power_buy, skill_point_buy).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -30,39 +29,15 @@ namespace GameServer
 
     public sealed partial class Server
     {
-        // gold_buy amounts (diamonds) by purchase; power_buy and skill_point_buy: diamonds and the amount bought.
-        static readonly int[] GoldBuyCost = { 10, 20, 30 };
-        static readonly int[] PowerBuyCost = { 50, 100 };
-        const int PowerBuyValue = 60, SkillPointBuyCost = 20, SkillPointBuyValue = 10;
         const int PowerPeriodMin = 6, SkillPointPeriodMin = 5;   // KATokens' refill periods
         const int ErrorNotEnoughDiamond = 1448;
-        // shop_goods rows: id -> item, count of it, price resource and price; refresh_shop: diamonds by refresh.
+        // shop_goods rows: id -> item, count of it, price resource and price; the goods of a shop without a drop.
         static readonly Dictionary<int, int[]> Goods = Rows("shop_goods").ToDictionary(g => g.Int("id"), g => new[] { g.Int("itemId"), g.Int("itemVal"), g.Int("type"), g.Int("count") });
-        static readonly int[] StartGoods = { 1, 2, 3 }, RefreshCost = { 10, 20 };
-        // item_base rows: sale prices (basePrice), and what a used item gives (stype 6: stamina, stype 5: its value in gold).
-        static readonly Dictionary<int, int> ItemPrice = new Dictionary<int, int> { { 61001, 10 }, { 61002, 50 }, { 61003, 20 }, { 61004, 100 }, { 61005, 500 }, { 61008, 200 },
-            { 62101, 100 }, { 62102, 100 }, { 64101, 100 }, { 64102, 300 }, { 66001, 100 }, { 66002, 100 }, { 66003, 100 }, { 66004, 100 }, { 66005, 100 }, { 66006, 100 }, { 66007, 100 } };
-        // Exp potions' exp (item_base baseValue); a level takes its mob_levelup exp, up to the lead's level.
-        static readonly Dictionary<int, int> PotionExp = new Dictionary<int, int> { { 61001, 20 }, { 61002, 50 }, { 61008, 1000 } };
-        // Hero cards and their soul stones (mob_hero spid); a card of an owned hero comes as soul stones (hero_card_to_debris).
-        static readonly Dictionary<int, int> HeroCards = new Dictionary<int, int> { { 10101, 62101 }, { 10102, 62102 } };
-        const int CardStones = 10;
-        // mob_hero star2..star5: the stones a star-up takes from star 1, 2, 3 and 4.
-        static readonly int[] StarStones = { 20, 40, 80, 0 };
-        // The soul pocket (soul_pocket row 1, its price hero_recruit 1003's cost10): its featured hero's card, then
-        // its hots in turn.
-        static readonly int[][] PocketItems = { new[] { 10102, 1 }, new[] { 61002, 2 }, new[] { 62102, 5 } };
-        const int PocketCost = 40;
-        // The runes every player starts with (rune_base items); a rune's exp as fodder (rune_base exp) and the exp of its
-        // levels (rune_lv_up: 100 x level x quality).
-        static readonly int[][] StartRunes = { new[] { 65001, 2 }, new[] { 65002, 2 }, new[] { 65003, 1 }, new[] { 65003, 1 } };
-        const int RuneFodderExp = 150;
-        // mob_hero conditionSkillId1: the skill a hero's quality 2 (green) opens; a skill's position among the hero's
-        // skills (normal 1, active 2, first condition skill 3), whose level-up costs 1000 gold x level x position
-        // (hero_skill_lv_up) and a skill point.
-        static readonly Dictionary<int, int> GreenSkill = new Dictionary<int, int> { { 10101, 10111 }, { 10102, 10121 } };
-        static readonly Dictionary<int, int> SkillPosition = new Dictionary<int, int> { { 1, 1 }, { 40911, 2 }, { 40912, 2 }, { 10111, 3 }, { 10121, 3 } };
-        static readonly Dictionary<int, int[]> ItemGives = new Dictionary<int, int[]> { { 61003, new[] { Power, 30 } }, { 61004, new[] { Gold, 5000 } } };
+        static readonly int[] StartGoods = { 1, 2, 3 };
+        // mob_hero conditionSkillId1: the skill a hero's quality 2 (green) opens.
+        static readonly Dictionary<int, int> GreenSkill = Rows("mob_hero").Where(h => h.Int("conditionSkillId1") != 0).ToDictionary(h => h.Int("id"), h => h.Int("conditionSkillId1"));
+        // The runes every player starts with (rune_base items).
+        static readonly int[] StartRunes = { 65001, 65002, 65003, 65003 };
 
         partial void handleHeroes(Session session, UGHeader id, byte[] body, ref bool handled)
         {
@@ -96,7 +71,7 @@ namespace GameServer
                     handled = true;
                     break;
                 case UGHeader.LOTTERY_TREASURE_CHEST:
-                    onSoulPocket(session, p);
+                    onSoulPocket(session, p, decode<TreasureChestRequest>(body).tid);
                     handled = true;
                     break;
                 case UGHeader.SHOP_DETAIL:
@@ -143,14 +118,17 @@ namespace GameServer
         }
 
         // Buying gold (the amount grows 4% a purchase from 20000 + 100 a leader level: GameShopConf.getBuyGoldValue),
-        // stamina or skill points for diamonds; the day's count goes out in the action push, the amounts in the resource push.
+        // stamina or skill points for diamonds, by the purchase's gold_buy, power_buy or skill_point_buy row (its amount the
+        // price, its value the stamina or points; past the last row, the last); the day's count goes out in the action
+        // push, the amounts in the resource push.
         void onResourceBuy(Session session, Player p, ResourceBuyRequest req)
         {
             int aid = req.type == Gold ? 4 : req.type == Power ? 7 : 9;
             int times;
             lock (players) p.actions.TryGetValue(aid, out times);
-            int cost = aid == 4 ? GoldBuyCost[Math.Min(times, GoldBuyCost.Length - 1)]
-                : aid == 7 ? PowerBuyCost[Math.Min(times, PowerBuyCost.Length - 1)] : SkillPointBuyCost;
+            string entry = aid == 4 ? "gold_buy" : aid == 7 ? "power_buy" : "skill_point_buy";
+            JsonElement buy = Row(entry, "id", Math.Min(times + 1, Rows(entry).Count)).Value;
+            int cost = buy.Int("amount");
             long amount;
             long now = nowMs();
             PlayerResourceNotify resources = new PlayerResourceNotify();
@@ -172,15 +150,15 @@ namespace GameServer
                 }
                 else if (aid == 7)
                 {
-                    amount = PowerBuyValue;
-                    p.power += PowerBuyValue;
+                    amount = buy.Int("value");
+                    p.power += buy.Int("value");
                     resources.kv.Add(new KeyValue { key = Power, value = now - p.power * PowerPeriodMin * 60000L });
                     resources.kv.Add(new KeyValue { key = Power + 1, value = now });
                 }
                 else
                 {
-                    amount = SkillPointBuyValue;
-                    p.skillPoints += SkillPointBuyValue;
+                    amount = buy.Int("value");
+                    p.skillPoints += buy.Int("value");
                     resources.kv.Add(new KeyValue { key = SkillPoint, value = now - p.skillPoints * SkillPointPeriodMin * 60000L });
                     resources.kv.Add(new KeyValue { key = SkillPoint + 1, value = now });
                 }
@@ -242,7 +220,8 @@ namespace GameServer
             send(session, new ShopBuyResponse { shopId = req.shopId, id = req.id });
         }
 
-        // A refresh for diamonds: the list turns by one and nothing is sold out.
+        // A refresh for diamonds, the refVal of the shop's refresh_shop row for this refresh (past the last row, the last):
+        // the list turns by one and nothing is sold out.
         void onShopRefresh(Session session, Player p, int shopId)
         {
             ShopRefreshResponse refreshed = new ShopRefreshResponse();
@@ -252,8 +231,7 @@ namespace GameServer
                 List<int> goods = shopGoods(p, shopId);
                 int refreshes;
                 p.shopRefreshes.TryGetValue(shopId, out refreshes);
-                int cost = RefreshCost[Math.Min(refreshes, RefreshCost.Length - 1)];
-                p.resources[Diamond] -= cost;
+                p.resources[Diamond] -= Rows("refresh_shop").Where(r => r.Int("shopId") == shopId && r.Int("number") <= refreshes + 1).OrderBy(r => r.Int("number")).Last().Int("refVal");
                 p.shopRefreshes[shopId] = refreshes + 1;
                 resources.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
                 int first = goods[0];
@@ -267,7 +245,7 @@ namespace GameServer
             send(session, refreshed);
         }
     
-        // Selling: the items go, their price in gold comes.
+        // Selling: the items go, their price in gold (item_base basePrice) comes.
         void onItemSell(Session session, Player p, ItemSellRequest req)
         {
             PlayerItemNotify items = new PlayerItemNotify();
@@ -281,9 +259,7 @@ namespace GameServer
                     p.items.TryGetValue(sold.id, out count);
                     p.items[sold.id] = count - sold.count;
                     items.items.Add(new Item { id = sold.id, count = count - sold.count });
-                    int price;
-                    ItemPrice.TryGetValue(sold.id, out price); // the rows without a price (basePrice 0) sell for nothing
-                    amount += (long)price * sold.count;
+                    amount += (long)(Row("item_base", "id", sold.id)?.Int("basePrice") ?? 0) * sold.count;
                 }
                 p.resources[Gold] += amount;
                 resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
@@ -293,7 +269,7 @@ namespace GameServer
             send(session, new ItemSellResponse { amount = amount });
         }
 
-        // Using an item: one goes, and what it gives comes in the resource push.
+        // Using an item: one goes, and what it gives (item_base baseValue; stype 6 stamina, else gold) comes in the resource push.
         void onItemUse(Session session, Player p, int itemId)
         {
             PlayerItemNotify items = new PlayerItemNotify();
@@ -304,7 +280,8 @@ namespace GameServer
                 p.items.TryGetValue(itemId, out count);
                 p.items[itemId] = count - 1;
                 items.items.Add(new Item { id = itemId, count = count - 1 });
-                int[] gives = ItemGives[itemId];
+                JsonElement item = Row("item_base", "id", itemId).Value;
+                int[] gives = { item.Int("stype") == 6 ? Power : Gold, item.Int("baseValue") };
                 if (gives[0] == Power)
                 {
                     long now = nowMs();
@@ -323,8 +300,9 @@ namespace GameServer
             send(session, new ItemUseResponse());
         }
     
-        // A level-up with exp potions (the client has counted them on already): the potions go, the response closes the
-        // client's count, and the hero's new level and exp come in the exp push.
+        // A level-up with exp potions (the client has counted them on already): the potions go with their exp (item_base
+        // baseValue), a level takes its mob_levelup exp up to the lead's level, the response closes the client's count,
+        // and the hero's new level and exp come in the exp push.
         void onUpLevel(Session session, Player p, UpLevelRequest req)
         {
             PlayerItemNotify items = new PlayerItemNotify();
@@ -336,7 +314,7 @@ namespace GameServer
                 p.items[req.item.id] = count - req.item.count;
                 items.items.Add(new Item { id = req.item.id, count = count - req.item.count });
                 Hero hero = p.heroes[req.hero_id];
-                hero.exp += PotionExp[req.item.id] * req.item.count;
+                hero.exp += Row("item_base", "id", req.item.id).Value.Int("baseValue") * req.item.count;
                 Func<int, int> levelExp = lv => Row("mob_levelup", "id", lv).Value.Int("exp");
                 while (hero.exp >= levelExp(hero.lv) && hero.lv < p.level)
                     hero.exp -= levelExp(hero.lv++);
@@ -412,32 +390,36 @@ namespace GameServer
             }
         }
     
-        // A soul pocket draw: its price in diamonds (short diamonds are refused), then the pocket's next item in turn:
-        // the featured hero's card comes as the hero if not yet owned (else as his stones), anything else as items.
-        void onSoulPocket(Session session, Player p)
+        // A soul pocket draw: its price in diamonds (hero_recruit 1003's cost10; short diamonds are refused), then one of
+        // the pocket's next item in turn (its soul_pocket row's featured heroId, then its hots): a hero card comes as the
+        // hero if not yet owned (else as his stones, as a recruit's), anything else as the item.
+        void onSoulPocket(Session session, Player p, int pocketId)
         {
             PlayerResourceNotify resources = new PlayerResourceNotify();
             HeroGetNotify heroes = new HeroGetNotify();
             PlayerItemNotify items = new PlayerItemNotify();
-            int[] got;
+            JsonElement pocket = Row("soul_pocket", "id", pocketId).Value;
+            int[] loot = (pocket.Int("heroId") + "," + pocket.Str("hots")).Split(',', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
+            int cost = Row("hero_recruit", "id", 1003).Value.Int("cost10"), got;
             lock (players)
             {
-                if (p.resources[Diamond] < PocketCost)
+                if (p.resources[Diamond] < cost)
                 {
                     sendError(session, UGHeader.LOTTERY_TREASURE_CHEST, ErrorNotEnoughDiamond);
                     return;
                 }
-                p.resources[Diamond] -= PocketCost;
+                p.resources[Diamond] -= cost;
                 resources.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
-                got = PocketItems[p.pocketDraws++ % PocketItems.Length];
-                if (HeroCards.ContainsKey(got[0]) && !p.heroes.ContainsKey(got[0]))
-                    heroes.hero.Add(p.heroes[got[0]] = newHero(got[0]));
+                got = loot[p.pocketDraws++ % loot.Length];
+                JsonElement? hero = Row("item_base", "id", got)?.Int("btype") == 4 ? Row("mob_hero", "id", got) : null;
+                if (hero != null && !p.heroes.ContainsKey(got))
+                    heroes.hero.Add(p.heroes[got] = newHero(got));
                 else
                 {
-                    int item = HeroCards.ContainsKey(got[0]) ? HeroCards[got[0]] : got[0];
+                    int item = hero != null ? hero.Value.Int("spid") : got;
                     int count;
                     p.items.TryGetValue(item, out count);
-                    p.items[item] = count + (item == got[0] ? got[1] : CardStones);
+                    p.items[item] = count + (hero != null ? Rows("hero_card_to_debris")[0].Int("star" + hero.Value.Int("star")) : 1);
                     items.items.Add(new Item { id = item, count = p.items[item] });
                 }
             }
@@ -447,8 +429,8 @@ namespace GameServer
             if (items.items.Count > 0)
                 send(session, items);
             TreasureChestResponse answer = new TreasureChestResponse();
-            answer.item_id.Add(got[0]);
-            answer.count.Add(got[1]);
+            answer.item_id.Add(got);
+            answer.count.Add(1);
             send(session, answer);
         }
 
@@ -488,17 +470,18 @@ namespace GameServer
             send(session, equipped);
         }
 
-        // A hero from his soul stones (mob_hero star1, the stones of his first star): the stones go and he comes.
+        // A hero from his soul stones (mob_hero spid, and star1, the stones of his first star): the stones go and he comes.
         void onCreateHero(Session session, Player p, int heroId)
         {
             PlayerItemNotify items = new PlayerItemNotify();
             HeroGetNotify heroes = new HeroGetNotify();
             lock (players)
             {
-                int stones = HeroCards[heroId], count;
+                JsonElement mob = Row("mob_hero", "id", heroId).Value;
+                int stones = mob.Int("spid"), count;
                 p.items.TryGetValue(stones, out count);
-                p.items[stones] = count - CardStones;
-                items.items.Add(new Item { id = stones, count = count - CardStones });
+                p.items[stones] = count - mob.Int("star1");
+                items.items.Add(new Item { id = stones, count = p.items[stones] });
                 heroes.hero.Add(p.heroes[heroId] = newHero(heroId));
             }
             send(session, items);
@@ -506,7 +489,7 @@ namespace GameServer
             send(session, new CreateHeroResponse { hero_id = heroId });
         }
     
-        // A star-up: the hero's stones for the next star and its gold (20000 up to star 2, then 10000 x 2^star, as the
+        // A star-up: the hero's stones for the next star (mob_hero spid, star2..star5) and its gold (20000 up to star 2, then 10000 x 2^star, as the
         // army panel prices it) go, and the star rises (the client counts it up on the response).
         void onUpStar(Session session, Player p, int heroId)
         {
@@ -515,9 +498,10 @@ namespace GameServer
             lock (players)
             {
                 Hero hero = p.heroes[heroId];
-                int stones = HeroCards[heroId], count;
+                JsonElement mob = Row("mob_hero", "id", heroId).Value;
+                int stones = mob.Int("spid"), count;
                 p.items.TryGetValue(stones, out count);
-                p.items[stones] = count - StarStones[hero.star - 1];
+                p.items[stones] = count - mob.Int("star" + (hero.star + 1));
                 items.items.Add(new Item { id = stones, count = p.items[stones] });
                 p.resources[Gold] -= hero.star + 1 <= 2 ? 20000L : (long)(10000 * Math.Pow(2, hero.star + 1));
                 resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
@@ -547,8 +531,9 @@ namespace GameServer
             send(session, answer);
         }
 
-        // A skill's level-up: its gold and a skill point go (the client has checked both), and the skill rises a level
-        // (the client counts it up on the response).
+        // A skill's level-up: its gold (the hero_skill_lv_up cost of its level and its 1-based position among the hero's
+        // mob_hero skills) and a skill point go (the client has checked both), and the skill rises a level (the client
+        // counts it up on the response).
         void onUpSkill(Session session, Player p, UpSkillRequest req)
         {
             PlayerResourceNotify resources = new PlayerResourceNotify();
@@ -565,7 +550,9 @@ namespace GameServer
                         lv = 1;
                     p.leadSkills[req.skill_id] = lv + 1;
                 }
-                p.resources[Gold] -= 1000L * lv * SkillPosition[req.skill_id];
+                JsonElement mob = Row("mob_hero", "id", req.hero_id).Value;
+                int position = Array.IndexOf(new[] { "normalSkillId", "activeSkillId", "conditionSkillId1", "conditionSkillId2", "conditionSkillId3" }.Select(f => mob.Int(f)).ToArray(), req.skill_id) + 1;
+                p.resources[Gold] -= Rows("hero_skill_lv_up").First(r => r.Int("lv") == lv && r.Int("idx") == position).Int("cost");
                 resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
                 long now = nowMs();
                 p.skillPoints--;
@@ -660,7 +647,7 @@ namespace GameServer
                 {
                     p.runes = new Dictionary<long, Rune>();
                     for (int i = 0; i < StartRunes.Length; i++)
-                        p.runes[7001 + i] = new Rune { id = 7001 + i, item_id = StartRunes[i][0], lv = 1 };
+                        p.runes[7001 + i] = new Rune { id = 7001 + i, item_id = StartRunes[i], lv = 1 };
                 }
                 runes.rune.AddRange(p.runes.Values);
             }
@@ -668,8 +655,8 @@ namespace GameServer
             enterGuardian(session);
         }
 
-        // A rune's level-up: the fodder runes go, their exp (their own and that of their levels) goes into the rune,
-        // and its levels roll up.
+        // A rune's level-up: the fodder runes go, their exp (their own, rune_base exp, and that of their levels by its
+        // qualityId) goes into the rune, and its levels roll up while a rune_lv_up row (by its item_base quality) holds.
         void onUpRune(Session session, Player p, UpRuneRequest req)
         {
             Rune rune;
@@ -677,18 +664,24 @@ namespace GameServer
             {
                 rune = p.runes[req.rid];
                 rune.hero_id = req.hero_id;
+                Func<int, int, JsonElement?> lvUp = (lv, quality) => Rows("rune_lv_up").Where(r => r.Int("lv") == lv && r.Int("quality") == quality).Cast<JsonElement?>().FirstOrDefault();
                 foreach (long id in req.crid)
                 {
                     Rune fodder = p.runes[id];
-                    int exp = RuneFodderExp + fodder.exp;
+                    JsonElement runeBase = Row("rune_base", "id", fodder.item_id).Value;
+                    int exp = runeBase.Int("exp") + fodder.exp;
                     for (int lv = 1; lv < fodder.lv; lv++)
-                        exp += 100 * lv * StartRunes.First(r => r[0] == fodder.item_id)[1];
+                        exp += lvUp(lv, runeBase.Int("qualityId")).Value.Int("exp");
                     rune.exp += exp;
                     p.runes.Remove(id);
                 }
-                int quality = StartRunes.First(r => r[0] == rune.item_id)[1];
-                while (rune.lv < 5 && rune.exp >= 100 * rune.lv * quality)
-                    rune.exp -= 100 * rune.lv++ * quality;
+                int runeQuality = Row("item_base", "id", rune.item_id).Value.Int("quality");
+                JsonElement? next;
+                while ((next = lvUp(rune.lv, runeQuality)) != null && rune.exp >= next.Value.Int("exp"))
+                {
+                    rune.exp -= next.Value.Int("exp");
+                    rune.lv++;
+                }
             }
             send(session, new UpRuneResponse { hero_id = req.hero_id, rune = rune });
         }

@@ -1,6 +1,6 @@
 // The items jobs' answers (job 29): synthesis and the guild shop's material exchange, beyond the plain answer.
-// Recipes and exchanges mirror the shipped config rows (006_unity3d/Configure: item_synthesis, item_synthesis_common).
 using System.Collections.Generic;
+using System.Text.Json;
 using com.tortemex.game.protocol.game;
 
 namespace GameServer
@@ -13,17 +13,6 @@ namespace GameServer
 
     public sealed partial class Server
     {
-        // item_synthesis rows: recipe id -> the materials it takes (id, count, ...).
-        static readonly Dictionary<int, int[]> Recipes = new Dictionary<int, int[]>
-        {
-            { 1, new[] { 67001, 1 } }, { 2, new[] { 67002, 1 } },
-        };
-        // item_synthesis_common rows: the item got -> the common material it takes and its count.
-        static readonly Dictionary<int, int[]> MaterialExchanges = new Dictionary<int, int[]>
-        {
-            { 67001, new[] { 67101, 2 } }, { 67002, new[] { 67101, 2 } },
-        };
-
         partial void handleItems(Session session, UGHeader id, byte[] body, ref bool handled)
         {
             Player p = session.player;
@@ -49,7 +38,8 @@ namespace GameServer
             }
         }
 
-        // Synthesis: each recipe in turn takes its materials and gives one of its item; the answer names the last.
+        // Synthesis: each recipe in turn (item_synthesis row) takes its materials (costId1..5, costNum1..5) and gives one of
+        // its item; the answer names the last.
         void onCompound(Session session, Player p, ItemCompoundRequest req)
         {
             PlayerItemNotify items = new PlayerItemNotify();
@@ -57,9 +47,10 @@ namespace GameServer
             {
                 for (int i = 0; i < req.comId.Count; i++)
                 {
-                    int[] costs = Recipes[req.comId[i]];
-                    for (int c = 0; c < costs.Length; c += 2)
-                        take(p, costs[c], costs[c + 1], items);
+                    JsonElement recipe = Row("item_synthesis", "id", req.comId[i]).Value;
+                    for (int c = 1; c <= 5; c++)
+                        if (recipe.Int("costNum" + c) != 0)
+                            take(p, recipe.Int("costId" + c), recipe.Int("costNum" + c), items);
                     take(p, req.newId[i], -1, items); // one more of the item
                 }
             }
@@ -67,14 +58,15 @@ namespace GameServer
             send(session, new ItemCompoundResponse { newId = req.newId[req.newId.Count - 1] });
         }
 
-        // A material exchange: the common material goes, one of the material comes, and the exchange's time is kept.
+        // A material exchange: the common material goes (its item_synthesis_common row's commonId and count), one of the
+        // material comes, and the exchange's time is kept.
         void onMaterialExchange(Session session, Player p, int itemId)
         {
             PlayerItemNotify items = new PlayerItemNotify();
             lock (players)
             {
-                int[] cost = MaterialExchanges[itemId];
-                take(p, cost[0], cost[1], items);
+                JsonElement cost = Row("item_synthesis_common", "id", itemId).Value;
+                take(p, cost.Int("commonId"), cost.Int("count"), items);
                 take(p, itemId, -1, items); // one more of the material
                 p.exchanges[itemId] = nowMs();
             }
