@@ -1,6 +1,6 @@
 // The guardian-force jobs' answers (area D): what the client's own flow waits for beyond the plain answer.
-// Costs and gains mirror the shipped config rows (006_unity3d/Configure: guardian_force_base, guardian_force_level_up,
-// guardian_force_stage, guardian_force_stage_up_cost).
+// Costs and gains come from the rows the client reads (guardian_force_base, guardian_force_level_up,
+// guardian_force_stage, guardian_force_stage_up_cost, rune_box, hero_recruit_item).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,30 +19,6 @@ namespace GameServer
 
     public sealed partial class Server
     {
-        // guardian_force_base rows: summon id -> its soul stone (spid) and the stones of each star (star1..star5).
-        static readonly Dictionary<int, int[]> SummonStones = new Dictionary<int, int[]>
-        {
-            { 80001, new[] { 63001, 10, 10, 20, 30, 40 } }, { 80002, new[] { 63002, 10, 10, 20, 30, 40 } },
-        };
-        // guardian_force_base rows: the skills a guardian force comes with (normal, active, three conditions; both rows alike).
-        static readonly int[] SummonSkills = { 80101, 80102, 0, 0, 0 };
-        // guardian_force_level_up rows: exp a level, exp an enhance, gold a level (times the level) and the item it takes.
-        const int SummonLevelExp = 100, SummonEnhanceExp = 100, SummonEnhanceGold = 100, SummonEnhanceItem = 61001;
-        // guardian_force_stage rows: the level cap of each stage (ipv + 1).
-        static readonly int[] SummonStageLevel = { 3, 6, 11 };
-        // guardian_force_stage_up_cost rows: (summon id, ipv) -> item, count, gold.
-        static readonly Dictionary<int, int[]> SummonStageUpCost = new Dictionary<int, int[]>
-        {
-            { 80001 * 10 + 1, new[] { 61002, 1, 500 } }, { 80001 * 10 + 2, new[] { 61002, 2, 1000 } }, { 80002 * 10 + 1, new[] { 61005, 5, 500 } },
-        };
-        // rune_box rows: box id -> its key item, the resource paid without a key and the price of one opening.
-        static readonly Dictionary<int, int[]> RuneBoxes = new Dictionary<int, int[]>
-        {
-            { 1, new[] { 64001, Gold, 5000 } }, { 2, new[] { 64002, Diamond, 50 } }, { 3, new[] { 64003, Diamond, 200 } },
-        };
-        // hero_recruit_item rows of the rune box's loot (id -> rune item).
-        static readonly int[][] RuneBoxLoot = { new[] { 4, 65001 }, new[] { 5, 65002 } };
-
         partial void handleGuardian(Session session, UGHeader id, byte[] body, ref bool handled)
         {
             Player p = session.player;
@@ -97,11 +73,11 @@ namespace GameServer
             PlayerItemNotify items = new PlayerItemNotify();
             lock (players)
             {
-                int[] stones = SummonStones[summonId];
-                take(p, stones[0], stones[1], items);
+                JsonElement gf = Row("guardian_force_base", "id", summonId).Value;
+                take(p, gf.Int("spid"), gf.Int("star1"), items);
                 p.summons[summonId] = new Summon { summon_id = summonId, level = 1, star = 1 };
-                foreach (int sid in SummonSkills)
-                    p.summons[summonId].skills.Add(new Skill { sid = sid, lv = 1 });
+                foreach (string skill in new[] { "normalSkillId", "activeSkillId", "conditionSkillId1", "conditionSkillId2", "conditionSkillId3" })
+                    p.summons[summonId].skills.Add(new Skill { sid = gf.Int(skill), lv = 1 });
             }
             send(session, items);
             send(session, new CreateSummonResponse { summon_id = summonId });
@@ -128,16 +104,15 @@ namespace GameServer
             lock (players)
             {
                 s = p.summons[summonId];
-                takeGold(p, SummonEnhanceGold * s.level, resources);
-                take(p, SummonEnhanceItem, 1, items);
-                int top = SummonStageLevel[s.ipv] - 1;
-                s.exp += SummonEnhanceExp;
-                while (s.exp >= SummonLevelExp && s.level < top)
-                {
-                    s.exp -= SummonLevelExp;
-                    s.level++;
-                }
-                s.exp = Math.Min(s.exp, SummonLevelExp);
+                JsonElement lv = Row("guardian_force_level_up", "id", s.level).Value;
+                takeGold(p, lv.Int("gold"), resources);
+                foreach (KeyValuePair<int, int> item in Reward(lv.Str("item")))
+                    take(p, item.Key, item.Value, items);
+                int top = Row("guardian_force_stage", "id", s.ipv + 1).Value.Int("level") - 1;
+                s.exp += lv.Int("onceExp");
+                while (s.exp >= Row("guardian_force_level_up", "id", s.level).Value.Int("totalExp") && s.level < top)
+                    s.exp -= Row("guardian_force_level_up", "id", s.level++).Value.Int("totalExp");
+                s.exp = Math.Min(s.exp, Row("guardian_force_level_up", "id", s.level).Value.Int("totalExp"));
             }
             send(session, resources);
             send(session, items);
@@ -152,9 +127,10 @@ namespace GameServer
             lock (players)
             {
                 Summon s = p.summons[summonId];
-                int[] cost = SummonStageUpCost[summonId * 10 + s.ipv + 1];
-                takeGold(p, cost[2], resources);
-                take(p, cost[0], cost[1], items);
+                JsonElement cost = Rows("guardian_force_stage_up_cost").First(r => r.Int("summonId") == summonId && r.Int("ipv") == s.ipv + 1);
+                takeGold(p, cost.Int("gold"), resources);
+                foreach (KeyValuePair<int, int> item in Reward(cost.Str("item")))
+                    take(p, item.Key, item.Value, items);
                 s.ipv++;
                 s.level++;
                 s.exp = 0;
@@ -191,8 +167,8 @@ namespace GameServer
             lock (players)
             {
                 s = p.summons[summonId];
-                int[] stones = SummonStones[summonId];
-                take(p, stones[0], stones[s.star + 1], items);
+                JsonElement gf = Row("guardian_force_base", "id", summonId).Value;
+                take(p, gf.Int("spid"), gf.Int("star" + (s.star + 1)), items);
                 s.star++;
             }
             send(session, items);
@@ -209,23 +185,24 @@ namespace GameServer
             TreasureRuneResponse answer = new TreasureRuneResponse();
             lock (players)
             {
-                int[] box = RuneBoxes[req.tid];
+                JsonElement box = Row("rune_box", "id", req.tid).Value;
                 int keys;
-                p.items.TryGetValue(box[0], out keys);
+                p.items.TryGetValue(box.Int("key"), out keys);
                 if (keys >= req.count)
-                    take(p, box[0], req.count, items);
+                    take(p, box.Int("key"), req.count, items);
                 else
                 {
-                    p.resources[box[1]] -= (long)box[2] * req.count;
-                    resources.kv.Add(new KeyValue { key = box[1], value = p.resources[box[1]] });
+                    p.resources[box.Int("type")] -= box.Long("cost") * req.count;
+                    resources.kv.Add(new KeyValue { key = box.Int("type"), value = p.resources[box.Int("type")] });
                 }
+                List<JsonElement> loots = Rows("hero_recruit_item").Where(r => Row("rune_base", "id", r.Int("itemId")) != null).ToList();
                 for (int i = 0; i < req.count; i++)
                 {
-                    int[] loot = RuneBoxLoot[p.runeDraws++ % RuneBoxLoot.Length];
-                    Rune rune = new Rune { id = p.runes.Keys.DefaultIfEmpty(0).Max() + 1, lv = 1, item_id = loot[1] };
+                    JsonElement loot = loots[p.runeDraws++ % loots.Count];
+                    Rune rune = new Rune { id = p.runes.Keys.DefaultIfEmpty(0).Max() + 1, lv = 1, item_id = loot.Int("itemId") };
                     p.runes[rune.id] = rune;
                     got.rune.Add(rune);
-                    answer.card.Add(new Card { lid = loot[0] });
+                    answer.card.Add(new Card { lid = loot.Int("id") });
                 }
             }
             if (items.items.Count > 0)
