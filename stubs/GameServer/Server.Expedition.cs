@@ -5,6 +5,8 @@
 // client. All kept on the in-memory player.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json;
 using com.tortemex.game.protocol.game;
 
 namespace GameServer
@@ -25,12 +27,12 @@ namespace GameServer
 
     public sealed partial class Server
     {
-        // The stages of a round (expedition_detail rows), the expedition coin (KATokens.Type.YZ_GOLD).
-        const int YZStages = 15, YZGold = 5;
-        // The rune bosses (mob_party id, HP as mob_monster's hp reads), the item a kill pays (item_base), the
-        // diamonds a ticket and a cooldown's clearing cost (les_formidables rows, the client's prompt).
-        static readonly int[][] RuneBosses = { new[] { 24002, 1500 }, new[] { 24001, 5000 } };
-        const int RuneBossRewardItem = 61001, RuneTicketDiamonds = 10, RuneClearCdDiamonds = 10;
+        // The expedition coin (KATokens.Type.YZ_GOLD).
+        const int YZGold = 5;
+        // The rune bosses (mob_party id), the item a kill pays (item_base), the diamonds a cooldown's clearing costs
+        // (the client's prompt).
+        static readonly int[] RuneBosses = { 24002, 24001 };
+        const int RuneBossRewardItem = 61001, RuneClearCdDiamonds = 10;
         const long HourMs = 3600000L;
 
         partial void handleExpedition(Session session, UGHeader id, byte[] body, ref bool handled)
@@ -130,8 +132,8 @@ namespace GameServer
                         {
                             // Found on the first look: the role's own bosses, and the one kill ticket an hour has given.
                             p.runeBosses = new List<RuneBossInfo>();
-                            foreach (int[] b in RuneBosses)
-                                p.runeBosses.Add(new RuneBossInfo { uid = p.runeBosses.Count + 1, rbid = b[0], hp = b[1], cname = p.roleName, ctime = nowMs() });
+                            foreach (int b in RuneBosses)
+                                p.runeBosses.Add(new RuneBossInfo { uid = p.runeBosses.Count + 1, rbid = b, hp = runeBossHp(b), cname = p.roleName, ctime = nowMs() });
                             p.rbTokenTime = nowMs() - HourMs;
                         }
                         rsp.boss.AddRange(p.runeBosses);
@@ -235,7 +237,7 @@ namespace GameServer
                     {
                         p.rbBought++;
                         p.rbTokenTime -= HourMs;
-                        p.resources[Diamond] -= RuneTicketDiamonds * p.rbBought;
+                        p.resources[Diamond] -= Row("les_formidables", "number", Math.Min(p.rbBought, Rows("les_formidables").Max(r => r.Int("number")))).Value.Int("diamonds");
                         rsp.token_time = p.rbTokenTime;
                     }
                     sendDiamonds(session, p);
@@ -273,11 +275,10 @@ namespace GameServer
                     sendError(session, UGHeader.RUNE_BOSS_BATTLE, 1);
                     return;
                 }
-                int[] kind = Array.Find(RuneBosses, b => b[0] == boss.rbid);
                 start = new BattleStartNotify { battle_id = p.rbBattleId++, self_team = 0 };
                 foreach (BattleUnit u in req.team.unit)
                     start.red.Add(runeBossBattler(0, u.slot, u.hero.hero_id, u.hero.lv, 100 * u.hero.lv, 100 * u.hero.lv));
-                start.blue.Add(runeBossBattler(1, 0, kind[0] * 10 + 1, p.level, (int)boss.hp, kind[1]));
+                start.blue.Add(runeBossBattler(1, 0, boss.rbid * 10 + 1, p.level, (int)boss.hp, runeBossHp(boss.rbid)));
                 int dealt = 0;
                 foreach (BattlerAppearance by in start.red)
                 {
@@ -310,29 +311,37 @@ namespace GameServer
             send(session, new RuneBossBattleResponse { lastAttack = win ? 1 : 0 });
         }
 
+        // A rune boss's HP as its panel reads it: its mob_party's first monster's hp at the HP rate (0.0001).
+        static int runeBossHp(int rbid)
+        {
+            return Row("mob_monster", "id", Row("mob_party", "id", rbid).Value.Int("step1HeroCode1")).Value.Int("hp") / 10000;
+        }
+
         static BattlerAppearance runeBossBattler(int team, int slot, int id, int lv, int hp, int maxHp)
         {
             return new BattlerAppearance { team = team, slot = slot, id = id, maxHp = maxHp, hp = hp, maxMp = 100, lv = lv, star = 1, qua = 1 };
         }
 
         // A round's stages: the server's roles in turn, each the lead hero at a level rising from 20 below the
-        // player's to his own, paying gold and expedition coin by the stage (expedition_reward's rows).
+        // player's to his own, one a row of expedition_detail, paying the gold and coin of the step's expedition_reward row.
         YZUnit15 yzStages(Player p)
         {
             List<Player> roles = new List<Player>(players.Values);
             roles.Sort((a, b) => a.roleId.CompareTo(b.roleId));
             YZUnit15 stages = new YZUnit15();
-            for (int step = 1; step <= YZStages; step++)
+            int count = Rows("expedition_detail").Count;
+            for (int step = 1; step <= count; step++)
             {
                 Player r = roles[step % roles.Count];
-                int lv = Math.Max(1, p.level - 20 + step * 20 / YZStages);
+                int lv = Math.Max(1, p.level - 20 + step * 20 / count);
                 YZTeam team = new YZTeam { role_id = r.roleId, role_name = r.roleName, lv = lv, team = new BattleTeam() };
                 Hero lead = new Hero { hero_id = r.leader, lv = lv, qua = 1, star = 1 };
                 lead.skills.Add(new Skill { sid = 1, lv = 1 });
                 team.team.unit.Add(new BattleUnit { slot = 1, hero = lead, hp = -1, mp = -1 });
                 Reward reward = new Reward();
-                reward.keyValue.Add(new KeyValue { key = Gold, value = 1000 * step });
-                reward.keyValue.Add(new KeyValue { key = YZGold, value = 10 * step });
+                JsonElement row = Row("expedition_reward", "step", step).Value;
+                reward.keyValue.Add(new KeyValue { key = Gold, value = row.Int("gold") });
+                reward.keyValue.Add(new KeyValue { key = YZGold, value = row.Int("coin") });
                 stages.unit.Add(new YZUnit { yz_team = team, reward = reward });
             }
             return stages;
