@@ -4,6 +4,7 @@
 // fought by the server (the client replays the result). All of it kept on the in-memory player.
 using System;
 using System.Collections.Generic;
+using System.Text.Json;
 using com.tortemex.game.protocol.game;
 
 namespace GameServer
@@ -47,17 +48,6 @@ namespace GameServer
         };
         static readonly int[] JJCBotRanks = { 98, 95, 90 };
 
-        // The mine pits (mine_pit_conf): their group, their level, and by level the monster guard and his level
-        // (mine_monster_conf -> mob_party -> mob_monster 7001 level 1, 7002 level 2).
-        static readonly Dictionary<int, int> PitGroups = new Dictionary<int, int>
-        {
-            { 101, 1 }, { 102, 1 }, { 103, 1 }, { 201, 2 }, { 202, 2 }, { 203, 2 }, { 1101, 11 }, { 1102, 11 }, { 1103, 11 }, { 1201, 12 }, { 1202, 12 }, { 1203, 12 },
-        };
-        static readonly Dictionary<int, int> PitLevels = new Dictionary<int, int>
-        {
-            { 101, 1 }, { 102, 2 }, { 103, 3 }, { 201, 1 }, { 202, 2 }, { 203, 3 }, { 1101, 1 }, { 1102, 2 }, { 1103, 3 }, { 1201, 1 }, { 1202, 2 }, { 1203, 3 },
-        };
-        static readonly Dictionary<int, int[]> PitGuards = new Dictionary<int, int[]> { { 1, new[] { 7001, 1 } }, { 2, new[] { 7002, 2 } }, { 3, new[] { 7002, 2 } } };
         // Pits held by the arena's rivals (JJCBots): pit, rival, and how long ago (minutes) he took it (an hour keeps it safe).
         static readonly int[][] RivalPits = { new[] { 102, 2, 120 }, new[] { 202, 1, 0 } };
 
@@ -236,9 +226,9 @@ namespace GameServer
                     int gid = decode<GetMineInfoRequest>(body).gid;
                     GetMineInfoResponse res = new GetMineInfoResponse();
                     lock (players)
-                        foreach (KeyValuePair<int, int> pit in PitGroups)
-                            if (pit.Value == gid && heldMine(p, pit.Key) != null)
-                                res.mine.Add(heldMine(p, pit.Key));
+                        foreach (JsonElement pit in Rows("mine_pit_conf"))
+                            if (pit.Int("gid") == gid && heldMine(p, pit.Int("id")) != null)
+                                res.mine.Add(heldMine(p, pit.Int("id")));
                     send(session, res);
                     handled = true;
                     break;
@@ -381,11 +371,11 @@ namespace GameServer
                 BattleTeam enemy = held != null ? held.defend : new BattleTeam();
                 if (held == null)
                 {
-                    // The pit's monster guard, in the slot the client puts him (the party's first).
-                    int lv;
-                    PitLevels.TryGetValue(req.mid, out lv);
-                    int[] guard = PitGuards[lv];
-                    enemy.unit.Add(new BattleUnit { slot = 0, hero = new Hero { hero_id = guard[0], lv = guard[1], qua = 1, star = 1 } });
+                    // The pit's monster guard, in the slot the client puts him (the first of the mob_party of the pit's
+                    // level's mine_monster_conf row), at his mob_monster level.
+                    int lv = Row("mine_pit_conf", "id", req.mid).Value.Int("lv");
+                    int guard = Row("mob_party", "id", Row("mine_monster_conf", "id", lv).Value.Int("partId")).Value.Int("step1HeroCode1");
+                    enemy.unit.Add(new BattleUnit { slot = 0, hero = new Hero { hero_id = guard, lv = Row("mob_monster", "id", guard).Value.Int("level"), qua = 1, star = 1 } });
                 }
                 int mine = 0, theirs = 0;
                 foreach (BattleUnit u in req.team.unit) mine += teamPower(u.hero);
