@@ -31,8 +31,9 @@ namespace GameServer
         public readonly List<int> finishedHeroQuests = new List<int>();
         public readonly List<int> levelGifts = new List<int>();
         public readonly HashSet<string> redeemedCodes = new HashSet<string>();
-        // The limited-time task given (0 none) and when; the next one given is the one after it in LimitTasks.
-        public int limitTask, limitTasksGiven;
+        // The limited-time task given (0 none), when, and the monsters of the campaign battles won since; the next one
+        // given is the limittimequest row after it.
+        public int limitTask, limitTasksGiven, limitKills;
         public long limitAccepted;
         // A campaign battle fought since the last check (a task is offered on coming back from one).
         public bool limitFought;
@@ -57,15 +58,6 @@ namespace GameServer
         const int LevelGiftsPid = 102;
         // The item a daily chest's diamonds come as (the one KAActivity shows for them).
         const int ChestDiamond = 50001;
-        // The limited-time tasks given in turn (limittimequest rows: 1 limit fight, 2 monster hunter, 3 bounty hunter), what
-        // the task info answers (the fight's rival, the kills made) and the items each claim gives (the rows' bonus1 at
-        // that count, the rival being the weaker).
-        static readonly int[] LimitTasks = { 1, 2, 3 };
-        static readonly Dictionary<int, int> LimitKills = new Dictionary<int, int> { { 1, 0 }, { 2, 25 }, { 3, 3 } };
-        static readonly Dictionary<int, KeyValuePair<int, int>> LimitRewards = new Dictionary<int, KeyValuePair<int, int>>
-        {
-            { 1, new KeyValuePair<int, int>(61001, 5) }, { 2, new KeyValuePair<int, int>(61003, 2) }, { 3, new KeyValuePair<int, int>(61004, 3) }
-        };
 
         // The operation activities (pid above 100: the welfare panel's dynamic tabs): a week around now, each with its
         // rewards (rid, text, "itemId_count"), given once each on asking.
@@ -122,7 +114,7 @@ namespace GameServer
         {
             Player p = session.player;
             if (p != null && id == UGHeader.DUNGEON_BATTLEFINISH)
-                lock (players) p.limitFought = true;
+                limitFought(p, decode<DungeonBattleFinishRequest>(body));
             if (p != null && (id == UGHeader.LOTTERY_GOLD_FREE || id == UGHeader.LOTTERY_GOLD || id == UGHeader.LOTTERY_DIAMOND_FREE || id == UGHeader.LOTTERY_DIAMOND))
                 broadcastRecruits(session, p);
             if (p == null || handled) return;
@@ -293,8 +285,9 @@ namespace GameServer
                     {
                         if (p.limitTask == 0 && p.limitFought)
                         {
-                            p.limitTask = LimitTasks[p.limitTasksGiven++ % LimitTasks.Length];
+                            p.limitTask = Rows("limittimequest")[p.limitTasksGiven++ % Rows("limittimequest").Count].Int("id");
                             p.limitAccepted = nowMs();
+                            p.limitKills = 0;
                         }
                         p.limitFought = false;
                         limited = new TaskLimitedNotify { taskLimit = new TaskLimit { tid = p.limitTask, accept = p.limitAccepted, lv = p.level } };
@@ -307,7 +300,7 @@ namespace GameServer
                     lock (players)
                     {
                         info.tid = p.limitTask;
-                        info.proc = p.limitTask == 0 ? 0 : LimitKills[p.limitTask];
+                        info.proc = p.limitKills;
                         if (p.limitTask == 1)
                         {
                             info.name = "Rowan";
@@ -318,21 +311,23 @@ namespace GameServer
                     send(session, info);
                     break;
                 case UGHeader.TASK_LIMIT_REWARD:
-                    PlayerItemNotify got = new PlayerItemNotify();
+                    // The row's bonus1 (the fight's rival being the weaker) for the sets earned as the reward panels
+                    // count them: one for the fight, else the kills (up to maxMultiple, 0 none) by multiple.
+                    List<KeyValuePair<int, int>> got = new List<KeyValuePair<int, int>>();
                     lock (players)
                     {
-                        KeyValuePair<int, int> reward;
-                        if (LimitRewards.TryGetValue(p.limitTask, out reward))
+                        JsonElement? task = Row("limittimequest", "id", p.limitTask);
+                        JsonElement active = Rows("limittimequestactive").LastOrDefault(r => r.Int("taskid") == p.limitTask && r.Int("min") <= p.level && r.Int("max") >= p.level);
+                        if (task != null && active.ValueKind == JsonValueKind.Object)
                         {
-                            int held;
-                            p.items.TryGetValue(reward.Key, out held);
-                            p.items[reward.Key] = held + reward.Value;
-                            got.items.Add(new Item { id = reward.Key, count = held + reward.Value });
+                            int max = active.Int("maxMultiple"), sets = task.Value.Int("type") == 1 ? 1 : (max != 0 ? Math.Min(p.limitKills, max) : p.limitKills) / active.Int("multiple");
+                            foreach (KeyValuePair<int, int> r in Reward(active.Str("bonus1")))
+                                got.Add(new KeyValuePair<int, int>(r.Key, r.Value * sets));
                         }
                         p.limitTask = 0;
                     }
-                    if (got.items.Count > 0)
-                        send(session, got);
+                    if (got.Count > 0)
+                        give(session, p, got);
                     send(session, new TaskLimitRewardResponse());
                     break;
                 case UGHeader.OPACT_OPEN:
@@ -500,6 +495,24 @@ namespace GameServer
             Reward reward = new Reward();
             reward.keyValue.Add(new KeyValue { key = Gold, value = gold });
             return reward;
+        }
+
+        // A campaign battle fought: a task is offered on coming back; a win adds its dungeon_info row's monsters (the
+        // heroes of its mob_party rows) to the held task's kills.
+        void limitFought(Player p, DungeonBattleFinishRequest finish)
+        {
+            JsonElement? dungeon = Row("dungeon_info", "id", finish.dunId);
+            lock (players)
+            {
+                p.limitFought = true;
+                if (p.limitTask != 0 && finish.star > 0 && dungeon != null)
+                    foreach (string code in new[] { "partyCode1", "partyCode2", "partyCode3" })
+                    {
+                        JsonElement? party = Row("mob_party", "id", dungeon.Value.Int(code));
+                        if (party != null)
+                            p.limitKills += party.Value.EnumerateObject().Count(f => f.Name.Contains("HeroCode") && party.Value.Int(f.Name) != 0);
+                    }
+            }
         }
 
         // After a recruit draw, the game's broadcast (type 1: the player's name and the hero's id) of each hero newly
