@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using com.tortemex.game.protocol.game;
+using GameServer;
 using UnityEngine;
 using ValvoLix.Roc.Protocol;
 using Xunit;
@@ -350,6 +351,68 @@ namespace Tests
             finally
             {
                 QuestMainPanelClose(main);
+            }
+        }
+
+        // Job 42 against the server stand-in: a hunt reports the monsters of the campaign battles won since it was given
+        // (Forest Gate: mob_party 501, one wolf). Back from a win, the menu's check gives the first task, the fight, whose
+        // panel pops and is claimed once its time is up; the next win gives the hunt, and after one more win the hunt's
+        // button opens its panel with one kill of the cap.
+        [Fact]
+        public void LimitedTimeHuntCountsTheCampaignMonstersWonSinceItWasGiven()
+        {
+            using BattleClockKept clock = BattleScreens(40);
+            CopyShippedModels();
+            QuestNotice();
+            Server server = StandInSession(new RoleSetting { passport = "veteran", roleName = "Aldric", level = 40 });
+            NGUIExtraWidget main = null;
+            void WinAndCheck(int tid)
+            {
+                if (main != null) QuestMainPanelClose(main);
+                MobileDunEnter enter = MobileDunEnter.Show();
+                enter.setup(10101);
+                BattleWait(0.1f);
+                BattleTap(enter.btnBattle);
+                BattleTap(MobileFormation.Get().btnBattle);
+                StepServed(() => DungeonResultPanel.IsShowing() && DungeonResultPanel.Get().ButtonList[0].activeSelf, 60);
+                BattleTap(DungeonResultPanel.Get().ButtonList[0].GetComponent<UIButton>());
+                StepServed(() => Util.BattleScene == null && !DungeonResultPanel.IsShowing() && MobileDunChapter.IsShowing(), 5);
+                BattleTap(MobileDunChapter.Get().btnClose);
+                StepServed(() => !MobileDunChapter.IsShowing() && MobileMap.IsShowing(), 5);
+                QuestClick(MobileMap.Get().goBtnClose.transform);
+                StepServed(() => !MobileMap.IsShowing(), 5);
+                main = QuestMainPanel();
+                SignalSlot.ExcuteMainMenuVisibleCallBack(true);
+                StepServed(() => Util.KAActivity.m_tlMessage != null && Util.KAActivity.m_tlMessage.tid == tid, 5);
+            }
+            try
+            {
+                Util.SetBattleRandom(7);
+                WinAndCheck(1);
+                StepServed(() => MobileLimitFightPanel.IsShowing(), 5);
+                QuestClick(MobileLimitFightPanel.Get().btn_close);
+                StepServed(() => !MobileLimitFightPanel.IsShowing() && Util.KAMain.mobileMainPanel.visible, 5);
+                Util.KAMain.serverTime += 2 * 3600000L;
+                StepServed(() => MobileLimitFightPanel.IsShowing(), 5);
+                QuestClick(UnityEngine.Object.FindObjectOfType<MobileLimitFight>().btn_Get);
+                StepServed(() => Util.KAActivity.m_tlMessage.tid == 0, 5);
+                WinAndCheck(2);
+                StepServed(() => MobileLimitMonsterHunterpanel.IsShowing(), 5);
+                QuestClick(MobileLimitMonsterHunterpanel.Get().btn_close);
+                StepServed(() => !MobileLimitMonsterHunterpanel.IsShowing(), 5);
+                WinAndCheck(2);
+                QuestClick(MobileReceiveLimitTime.instance.btn_OpenLimitTask);
+                StepServed(() => MobileLimitMonsterHunterpanel.IsShowing(), 5);
+                Assert.Equal("1/30", UnityEngine.Object.FindObjectOfType<MobileLimitMonster>().lab_KillCount.text);
+            }
+            finally
+            {
+                MobileLimitMonsterHunterpanel.Hide();
+                MobileReceiveLimitTime.Hide();
+                if (main != null) QuestMainPanelClose(main);
+                Answer(Util.KAMain.GameMessageMan, 0, new TaskLimitedNotify { taskLimit = new TaskLimit() });
+                EndSession();
+                server.Dispose();
             }
         }
 
