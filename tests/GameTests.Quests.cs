@@ -365,6 +365,8 @@ namespace Tests
             CopyShippedModels();
             QuestNotice();
             Server server = StandInSession(new RoleSetting { passport = "veteran", roleName = "Aldric", level = 40 });
+            // the entry's card salary, which a reconnect doesn't bring: the main panel's badges read it before 7:00
+            Util.KAPlayer.salaryInfo = new PlayerSalaryNotify();
             NGUIExtraWidget main = null;
             void WinAndCheck(int tid)
             {
