@@ -93,6 +93,7 @@ public class SharePanel : NGUIExtraPanel<SharePanel>
 	
 	public void ShowSharePlaceInfo(int sharecode)
 	{		
+		string name;
 		shareCode   = sharecode; 
 		shareInfo = ConfMan.ins.ShareConfig.getShareInfo(shareCode); 
 		
