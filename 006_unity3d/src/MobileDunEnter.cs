@@ -468,6 +468,7 @@ public class MobileDunEnter : NGUIExtraPanel<MobileDunEnter>
 			return;
 		}
 		
+		Util.KAGuide.completeGuide(KAGuide.CompletionType.UI_CLICK, "click", NGUITools.GetGameObjectPath(btnBattle.gameObject));
 		// The activity id doubles as the FormationType, so each event keeps its own saved team.
 		var tmfPanel = MobileFormation.Show();
 		if (duninfo.dungeonInfo.type==(int)DungeonType.ACTIVITY)
