@@ -70,6 +70,78 @@ namespace Tests
             Assert.Null(UnityEngine.Object.FindObjectOfType<ScenarioSequencer>());
         }
 
+        // Job 52 (share): in Southperry a new role takes the Harbour Master's quests from the tracker and hands in the main
+        // line up to the one whose row asks to share (10002); the share card opens under its own name, its share button
+        // answers (the card stays), its continue closes it, and the quest flow goes on to the next main-line quest.
+        [Fact]
+        public void HandedInQuestShowsItsShareCardAndContinueGoesOn()
+        {
+            EnterAsNewRole("sharer");
+            StepUntil(() => Find("panel_guide/btnContinue") != null);
+            for (int i = 0; i < 3; i++)
+                Tap("panel_guide/btnContinue");
+            StepUntil(() => Find("panel_guide") == null);
+            Tap("panel_main/panel_function/menu/btn_map");
+            StepUntil(() => Find("panel_map/gridScrollView/plateGrid/plate_0/city_0/btnItem") != null);
+            Tap("panel_map/gridScrollView/plateGrid/plate_0/city_0/btnItem");
+            // Southperry loaded and its cutscene over: the main panel is back
+            StepUntil(() => Util.SceneMan.CurrentSceneType == SceneMan.SceneType.Southperry && Find("panel_loading/compLoading") == null);
+            StepUntil(() => UnityEngine.Object.FindObjectOfType<USSequencer>() == null && Util.KAMain.mobileMainPanel.visible);
+
+            const string tracker = "panel_main/panel_questtracking/panel_right/";
+            NpcQuest(tracker + "btnTraceBranchQuest");   // the potions, taken first: the Harbour Master offers them over the main line
+            foreach (string quest in new[] { "A New Arrival", "A New Arrival", "Know the Town", "Know the Town" })
+            {
+                StepUntil(() => Label(tracker + "btnMainLineQuest/labText") == quest);
+                NpcQuest(tracker + "btnMainLineQuest");   // taken, then handed in
+            }
+            StepUntil(() => Find("panel_share/btnShare") != null);
+            Assert.Equal(("Brienne", "Southperry knows my name now."), (Label("panel_share/lab_heroName"), Label("panel_share/lab_heroText")));
+            Tap("panel_share/btnShare");
+            Assert.True(SharePanel.IsShowing());
+            Tap("panel_share/btnContinue");
+            StepUntil(() => !SharePanel.IsShowing() && Find("panel_share") == null);
+            Assert.Equal("Daily Business", Label(tracker + "btnMainLineQuest/labText"));
+            Assert.True(Player("sharer", p => p.finishedQuests.Contains(10002) && p.quests.ContainsKey(10003)));
+        }
+
+        // Job 11 with guide 108: the dungeon entry's first showing opens the guide's lines; a tap on Battle while they show
+        // completes the guide (the server keeps it), and the battle, no longer held by a guide, is fought to its result.
+        [Fact]
+        public void FirstBattleTappedUnderGuide108IsFoughtToItsResult()
+        {
+            EnterAsNewRole("fighter");
+            StepUntil(() => Find("panel_guide/btnContinue") != null);
+            for (int i = 0; i < 3; i++)
+                Tap("panel_guide/btnContinue");
+            StepUntil(() => Find("panel_guide") == null);
+            Tap("panel_main/panel_function/menu/btn_map");
+            StepUntil(() => Find("panel_map/gridScrollView/plateGrid/plate_0/dun_0/btnItem") != null);
+            Tap("panel_map/gridScrollView/plateGrid/plate_0/dun_0/btnItem");
+            StepUntil(() => Find("panel_dun_chapter/dunchapter_mode/panel_normal/panel_dun/item_0/btn_dungeon_item") != null);
+            Tap("panel_dun_chapter/dunchapter_mode/panel_normal/panel_dun/item_0/btn_dungeon_item");
+            StepUntil(() => Find("panel_dun_enter/btn_battle") != null && Find("panel_guide/guideSubLeft/labText") != null);
+            Assert.Equal("Your first battle! Tap Battle, set your team and watch it fight.", Label("panel_guide/guideSubLeft/labText"));
+
+            Tap("panel_dun_enter/btn_battle");
+            StepUntil(() => Find("panel_army_formation/btnBattle") != null && Kept("fighter").Contains(108));
+            Assert.False(Util.KAGuide.IsShow);
+            Assert.Equal(new[] { 1, 108 }, Kept("fighter"));
+            Tap("panel_army_formation/btnBattle");
+            StepUntil(() => Find("panel_battleresult_dungeon/ShakePanel/BtnBattleContinue") != null || Find("panel_battleresult_lose/ShakePanel/BtnBattleContinue") != null);
+        }
+
+        // The Harbour Master's panel, opened from a tracker's button: its first tap shows the quest, the second takes or
+        // hands it in, and the answer closes the panel.
+        void NpcQuest(string trackerButton)
+        {
+            Tap(trackerButton);
+            StepUntil(() => Find("panel_npc_quest1/btnQuestOperation") != null);
+            Tap("panel_npc_quest1/btnQuestOperation");
+            Tap("panel_npc_quest1/btnQuestOperation");
+            StepUntil(() => Find("panel_npc_quest1") == null);
+        }
+
         void EnterAsNewRole(string passport)
         {
             StepUntil(() => Tappable("panel_login/_rootPanel/startPanel/btn_loginpage"));
