@@ -230,6 +230,44 @@ namespace Tests
             }
         }
 
+        // A new role's first campaign battle (job 11) against the server stand-in: the level-1 lead with his first recruit
+        // (the tavern's free draw: Brannoc) fights Forest Gate on the client: mob_hero's base values, read at the code's scale (x 0.0001), outmatch
+        // the Forest Wolf, and Brannoc loads (his head and pursuit pictures) and strikes (his normal skill, which the
+        // stand-in gives a new hero); the win panel shows the row's "+300" and three stars.
+        [Fact]
+        public void LevelOneLeadWithBrannocWinsForestGate()
+        {
+            using BattleClockKept clock = BattleScreens(1);
+            CopyShippedModels();
+            Server server = StandInSession(new RoleSetting { passport = "recruiter", roleName = "Aldric" });
+            try
+            {
+                // the tavern's free gold draw, whose first recruit is Brannoc
+                Util.MsgSend(new GoldFreeLotteryRequest());
+                StepServed(() => Util.KAStorage.getArmyList().Count == 2, 5);
+                Util.SetBattleRandom(7);
+                Util.KAStorage.setHeroFormation(FormationType.DUN_BATTLE, new Dictionary<int, ClientHero>());
+                MobileDunEnter enter = MobileDunEnter.Show();
+                enter.setup(10101);
+                BattleWait(0.1f);
+                BattleTap(enter.btnBattle);
+                MobileFormation team = MobileFormation.Get();
+                StepServed(() => team.transform.Find("gridHeroList/hero_10101") != null, 5);
+                BattleTap(team.transform.Find("gridHeroList/hero_10101"));
+                BattleTap(team.btnBattle);
+                StepServed(() => DungeonResultPanel.IsShowing() && DungeonResultPanel.Get().ButtonList[0].activeSelf, 60);
+                DungeonResultPanel won = DungeonResultPanel.Get();
+                Assert.Equal(("+300", true), (won.GoldValue.text, won.starList.All(star => star.enabled)));
+                BattleTap(won.ButtonList[0].GetComponent<UIButton>());
+                StepServed(() => Util.BattleScene == null && !DungeonResultPanel.IsShowing(), 5);
+            }
+            finally
+            {
+                EndSession();
+                server.Dispose();
+            }
+        }
+
         // A campaign boss's entry (job 11): chapter 1's Old Bridge troll (a boss type with entry 2, boss_dialog_info row 2)
         // stops the battle's start for the boss screen with its name and words; the battle then goes on to its finish.
         [Fact]

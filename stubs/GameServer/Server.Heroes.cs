@@ -434,10 +434,11 @@ namespace GameServer
             send(session, answer);
         }
 
-        // A new hero: level 1, one star, six empty equip slots and three talent slots.
+        // A new hero: level 1, one star, his normal skill (mob_hero normalSkillId), six empty equip slots and three talent slots.
         static Hero newHero(int heroId)
         {
             Hero hero = new Hero { hero_id = heroId, lv = 1, qua = 1, star = 1 };
+            hero.skills.Add(new Skill { sid = Row("mob_hero", "id", heroId).Value.Int("normalSkillId"), lv = 1 });
             for (int i = 0; i < 6; i++)
                 hero.equips.Add(new Hero.Equip());
             for (int i = 0; i < 3; i++)
