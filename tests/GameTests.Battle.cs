@@ -237,6 +237,7 @@ namespace Tests
         [Fact]
         public void LevelOneLeadWithBrannocWinsForestGate()
         {
+            ClearRoster();
             using BattleClockKept clock = BattleScreens(1);
             CopyShippedModels();
             Server server = StandInSession(new RoleSetting { passport = "recruiter", roleName = "Aldric" });
@@ -244,7 +245,7 @@ namespace Tests
             {
                 // the tavern's free gold draw, whose first recruit is Brannoc
                 Util.MsgSend(new GoldFreeLotteryRequest());
-                StepServed(() => Util.KAStorage.getArmyList().Count == 2, 5);
+                StepServed(() => Util.KAStorage.getArmyList().Any(h => h.hero_id == 10101), 5);
                 Util.SetBattleRandom(7);
                 Util.KAStorage.setHeroFormation(FormationType.DUN_BATTLE, new Dictionary<int, ClientHero>());
                 MobileDunEnter enter = MobileDunEnter.Show();
@@ -265,6 +266,33 @@ namespace Tests
             {
                 EndSession();
                 server.Dispose();
+            }
+        }
+
+        // The recruits' city models (job 24): a hero whose model is a recruit's (after a model change: Brannoc, Cerys) loads
+        // the shipped placeholder in the city, where the model's name point (mingZi) carries his name board.
+        [Fact]
+        public void RecruitsCityModelCarriesTheNameBoard()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            foreach (int body in new[] { 10101, 10102 })
+            {
+                UnityEngine.GameObject go = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(UnityEngine.Resources.Load("Scenes/Main/npc", typeof(UnityEngine.GameObject)));
+                go.name = "Other_" + body;
+                CityHero hero = go.AddComponent<CityHero>();
+                MobConf.MobHeroInfo mob = ConfMan.ins.MobConf.getMobHeroInfo(body);
+                hero.setup(new MobAppearance { name = "Maren", body_heroId = body }, mob, ConfMan.ins.MobConf.getMobResourceInfo(mob.mobHeroInfo.resourceId), new[] { go.transform, go.transform, go.transform, go.transform });
+                try
+                {
+                    StepUntil(() => hero.IsLoadingEnd, 200);
+                    Assert.True(hero.NameBoardHas());
+                }
+                finally
+                {
+                    hero.destroy();
+                    UnityEngine.Object.Destroy(go);
+                }
             }
         }
 

@@ -34,7 +34,7 @@ namespace Tests
             try
             {
                 OpenArmy("hero_1");
-                Assert.StartsWith("[663300]HP 640[-]", Text("panel_army/armyDetailPanel/labAtt0")); // 28 a level, and two stages' items
+                Assert.StartsWith("[663300]HP 2140[-]", Text("panel_army/armyDetailPanel/labAtt0")); // his row's 1500, 28 a level, and two stages' items
                 Click("panel_army/btnLvUp");
                 Click("panel_hero_exp_up/gridExpItem/item_0");
                 for (int i = 0; i < 100; i++)
