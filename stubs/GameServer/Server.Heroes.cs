@@ -19,12 +19,12 @@ namespace GameServer
         /// <summary>The heroes won besides the lead, and the recruit draws so far (they take the recruit items in turn).</summary>
         public readonly Dictionary<int, Hero> heroes = new Dictionary<int, Hero>();
         public int draws, pocketDraws;
-        /// <summary>The heroes' talents by hero and (1-based) slot: level and exp.</summary>
-        public readonly Dictionary<(int, int), int[]> talents = new Dictionary<(int, int), int[]>();
         /// <summary>The runes the player holds by id (worn or in the bag).</summary>
         public Dictionary<long, Rune> runes;
-        /// <summary>The lead's skill levels raised this session (the login makes the lead anew, his skills at level 1).</summary>
-        public readonly Dictionary<int, int> leadSkills = new Dictionary<int, int>();
+        /// <summary>The lead hero (his quality, worn items, skills and talents; his level and exp are the role's), and the
+        /// hero whose model the player shows (0: the lead's own).</summary>
+        public Hero lead;
+        public int show;
     }
 
     public sealed partial class Server
@@ -114,10 +114,16 @@ namespace GameServer
                     onCreateHero(session, p, decode<CreateHeroRequest>(body).hero_id);
                     handled = true;
                     break;
+                case UGHeader.HERO_CHANGE_SHOW:
+                    lock (players) p.show = decode<HeroShowRequest>(body).hero_id;
+                    send(session, new HeroShowResponse { hero_id = p.show });
+                    handled = true;
+                    break;
             }
         }
 
-        // Buying gold (the amount grows 4% a purchase from 20000 + 100 a leader level: GameShopConf.getBuyGoldValue),
+        // Buying gold (the amount the buy-gold panel shows: GameShopConf.getBuyGoldValue less one, 4% more a purchase from
+        // 20000 + 100 a leader level, up to the last gold_buy row),
         // stamina or skill points for diamonds, by the purchase's gold_buy, power_buy or skill_point_buy row (its amount the
         // price, its value the stamina or points; past the last row, the last); the day's count goes out in the action
         // push, the amounts in the resource push.
@@ -144,7 +150,7 @@ namespace GameServer
                 resources.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
                 if (aid == 4)
                 {
-                    amount = (long)Math.Ceiling((20000 + 100) * Math.Pow(1.04, times - 1));
+                    amount = (long)Math.Ceiling((20000 + 100 * p.level) * (float)Math.Pow(1.04f, Math.Min(times, Rows(entry).Count) - 1)) - 1;
                     p.resources[Gold] += amount;
                     resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
                 }
@@ -445,14 +451,27 @@ namespace GameServer
             return hero;
         }
 
+        // A hero of the player's: the lead (his level and exp the role's) or one he has won.
+        static Hero heroOf(Player p, int heroId)
+        {
+            Hero hero;
+            if (heroId == p.leader)
+            {
+                p.lead.lv = p.level;
+                p.lead.exp = p.leadExp;
+                return p.lead;
+            }
+            p.heroes.TryGetValue(heroId, out hero);
+            return hero;
+        }
+
         // Equipping: the items go from the bag onto the hero's (1-based) slots.
         void onSetEquip(Session session, Player p, SetEquipRequest req)
         {
             PlayerItemNotify items = new PlayerItemNotify();
             lock (players)
             {
-                Hero hero;
-                p.heroes.TryGetValue(req.hero_id, out hero);
+                Hero hero = heroOf(p, req.hero_id);
                 for (int i = 0; i < req.eq_id.Count; i++)
                 {
                     int count;
@@ -519,7 +538,7 @@ namespace GameServer
             UpQualityResponse answer = new UpQualityResponse { hero_id = heroId };
             lock (players)
             {
-                Hero hero = p.heroes[heroId];
+                Hero hero = heroOf(p, heroId);
                 foreach (Hero.Equip equip in hero.equips)
                     equip.eid = 0;
                 if (++hero.qua == 2 && GreenSkill.ContainsKey(heroId))
@@ -539,17 +558,11 @@ namespace GameServer
             PlayerResourceNotify resources = new PlayerResourceNotify();
             lock (players)
             {
-                Hero hero;
-                Skill skill = p.heroes.TryGetValue(req.hero_id, out hero) ? hero.skills.FirstOrDefault(s => s.sid == req.skill_id) : null;
-                int lv;
-                if (skill != null)
-                    lv = skill.lv++;
-                else
-                {
-                    if (!p.leadSkills.TryGetValue(req.skill_id, out lv))
-                        lv = 1;
-                    p.leadSkills[req.skill_id] = lv + 1;
-                }
+                Hero hero = heroOf(p, req.hero_id);
+                Skill skill = hero.skills.FirstOrDefault(s => s.sid == req.skill_id);
+                if (skill == null)
+                    hero.skills.Add(skill = new Skill { sid = req.skill_id, lv = 1 });
+                int lv = skill.lv++;
                 JsonElement mob = Row("mob_hero", "id", req.hero_id).Value;
                 int position = Array.IndexOf(new[] { "normalSkillId", "activeSkillId", "conditionSkillId1", "conditionSkillId2", "conditionSkillId3" }.Select(f => mob.Int(f)).ToArray(), req.skill_id) + 1;
                 p.resources[Gold] -= Rows("hero_skill_lv_up").First(r => r.Int("lv") == lv && r.Int("idx") == position).Int("cost");
@@ -574,40 +587,40 @@ namespace GameServer
             UpTalentResponse answer = new UpTalentResponse { hero_id = req.hero_id, tal_id = req.tal_id, tal_idx = req.tal_idx };
             lock (players)
             {
-                Hero hero;
-                int heroLv = p.heroes.TryGetValue(req.hero_id, out hero) ? hero.lv : p.level;
-                int[] talent;
-                if (!p.talents.TryGetValue((req.hero_id, req.tal_idx), out talent))
-                    p.talents[(req.hero_id, req.tal_idx)] = talent = new int[2];
-                int fromLv = talent[0], fromExp = talent[1];
+                Hero hero = heroOf(p, req.hero_id);
+                while (hero.talents.Count < req.tal_idx)
+                    hero.talents.Add(new Hero.Talent());
+                Hero.Talent talent = hero.talents[req.tal_idx - 1];
+                talent.eid = req.tal_id;
+                int fromLv = talent.lv, fromExp = talent.exp;
                 foreach (Item used in req.items)
                 {
                     int count;
                     p.items.TryGetValue(used.id, out count);
                     p.items[used.id] = count - used.count;
                     items.items.Add(new Item { id = used.id, count = count - used.count });
-                    talent[1] += Row("item_base", "id", used.id).Value.Int("magic") * used.count;
+                    talent.exp += Row("item_base", "id", used.id).Value.Int("magic") * used.count;
                 }
                 JsonElement? cost;
-                while ((cost = Row("talent_lv_up_cost", "id", talent[0])) != null && cost.Value.Int("heroLv") <= heroLv && (req.type == 1 || talent[1] >= cost.Value.Int("exp")))
+                while ((cost = Row("talent_lv_up_cost", "id", talent.lv)) != null && cost.Value.Int("heroLv") <= hero.lv && (req.type == 1 || talent.exp >= cost.Value.Int("exp")))
                 {
                     if (req.type == 1)
                     {
                         p.resources[Diamond] -= cost.Value.Int("diamond");
-                        talent[1] = cost.Value.Int("exp");
+                        talent.exp = cost.Value.Int("exp");
                     }
-                    talent[1] -= cost.Value.Int("exp");
-                    talent[0]++;
+                    talent.exp -= cost.Value.Int("exp");
+                    talent.lv++;
                 }
-                if ((cost = Row("talent_lv_up_cost", "id", talent[0])) != null)
-                    talent[1] = Math.Min(talent[1], cost.Value.Int("exp"));
-                answer.lv = talent[0];
-                answer.exp = talent[1];
+                if ((cost = Row("talent_lv_up_cost", "id", talent.lv)) != null)
+                    talent.exp = Math.Min(talent.exp, cost.Value.Int("exp"));
+                answer.lv = talent.lv;
+                answer.exp = talent.exp;
                 if (req.type == 1)
                     resources.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
                 else
                 {
-                    p.resources[Gold] -= talentGold(fromLv, fromExp, talent[0], talent[1]);
+                    p.resources[Gold] -= talentGold(fromLv, fromExp, talent.lv, talent.exp);
                     resources.kv.Add(new KeyValue { key = Gold, value = p.resources[Gold] });
                 }
             }

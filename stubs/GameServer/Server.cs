@@ -383,6 +383,10 @@ namespace GameServer
                     roleId = nextRoleId++, passport = passport, roleName = roleName, vocation = vocation, sex = sex,
                     leader = vocation == 1 ? FemaleLead : MaleLead, firstLogin = nowMs()
                 };
+                p.lead = newHero(p.leader);
+                JsonElement mob = Row("mob_hero", "id", p.leader).Value;
+                p.lead.skills.Add(new Skill { sid = mob.Int("normalSkillId"), lv = 1 }); // the strike
+                p.lead.skills.Add(new Skill { sid = mob.Int("activeSkillId"), lv = 1 });
                 p.resources[Diamond] = 100;
                 p.resources[Gold] = 10000;
                 p.power = 60;
@@ -398,12 +402,12 @@ namespace GameServer
         {
             Player p = session.player;
             if (p == null) return;
-            Hero lead = new Hero { hero_id = p.leader, lv = p.level, exp = p.leadExp, qua = 1, star = 1 };
-            lead.skills.Add(new Skill { sid = 1, lv = 1 }); // the strike, the lead's normal skill (mob_hero normalSkillId)
-            lead.skills.Add(new Skill { sid = Row("mob_hero", "id", p.leader).Value.Int("activeSkillId"), lv = 1 }); // his active skill
             PlayerHeroNotify heroes = new PlayerHeroNotify();
-            heroes.hero.Add(lead);
-            lock (players) heroes.hero.AddRange(p.heroes.Values);
+            lock (players)
+            {
+                heroes.hero.Add(heroOf(p, p.leader));
+                heroes.hero.AddRange(p.heroes.Values);
+            }
             send(session, heroes);
 
             long now = nowMs();
@@ -434,7 +438,7 @@ namespace GameServer
             enterOperations(session);
             enterCity(session);
 
-            send(session, new EnterGameResponse { role_id = p.roleId, hero_id = p.leader });
+            send(session, new EnterGameResponse { role_id = p.roleId, hero_id = p.show != 0 ? p.show : p.leader });
         }
 
         // ---- packets ----
