@@ -413,6 +413,184 @@ namespace Tests
             }
         }
 
+        // The role online with the server stand-in, which holds it (with the items given): KAMain's own reconnect logs in
+        // and the role enters the game, his heroes, items and resources coming in the server's pushes.
+        static Server LeadOnline(RoleSetting role, params ItemSetting[] items)
+        {
+            Server server = new Server(new Settings { tcpPort = 0, httpPort = 0, roles = { role }, startItems = items.ToList() });
+            server.Start();
+            AccountPanels();
+            Util.KAMain.hostIP = "127.0.0.1";
+            Util.KAMain.hostPort = (ushort)server.TcpPort;
+            LeadLogin(role.passport);
+            return server;
+        }
+
+        // A new login (the session before ended): the roster, items and shown model as the entry gives them (its item push
+        // follows the heroes' and the resources'; KAPlayer's own entry answer stops on the launch scene's platform plugin,
+        // after it has set the shown model).
+        static void LeadLogin(string passport)
+        {
+            EndSession();
+            ClearRoster();
+            Util.KAPlayer.userPassPort = passport;
+            LoginResponse login = null;
+            bool items = false;
+            MessageMan.MessageCallback onLogin = (id, msg) => { login = login ?? msg as LoginResponse; return true; };
+            MessageMan.MessageCallback onItems = (id, msg) => items = true;
+            Util.MsgListen<LoginResponse>(onLogin);
+            Util.MsgListen<PlayerItemNotify>(onItems);
+            typeof(KAMain).GetMethod("onConfirmNetworkFaultReconnect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Util.KAMain, new object[] { null });
+            StepUntilAnswered(() => login != null);
+            Util.KAHero.setHeroNormalInfo(login.role_id, login.leader, login.role_name, login.sex, login.vocation);
+            Util.MsgSend(new EnterGameRequest { role_id = login.role_id });
+            StepUntilAnswered(() => items);
+            StepServed(() => false, 0.2f);
+            Util.MsgIgnore<LoginResponse>(onLogin);
+            Util.MsgIgnore<PlayerItemNotify>(onItems);
+        }
+
+        // Jobs 20 and 21 for the lead (against the server stand-in): his equip tab has the six slots of his stage row, one-key
+        // equip puts the stage items on him, and the stage-up raises his quality, which the next login keeps.
+        [Fact]
+        public void LeadStageUpIsServedAndKeptOverANewLogin()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Server server = LeadOnline(new RoleSetting { passport = "staged", roleName = "Aldric", level = 40 },
+                Enumerable.Range(66001, 6).Select(id => new ItemSetting { id = id, count = 1 }).ToArray());
+            try
+            {
+                OpenArmy("hero_0");
+                Click("panel_army/armyEquipPanel/btnEquipOneKey");
+                StepServed(() => Ui("panel_army/armyEquipPanel/btnStageUp") != null, 5);
+                Click("panel_army/armyEquipPanel/btnStageUp");
+                StepServed(() => Util.KAStorage.getArmyInfoByID(40901).qua == 2, 5);
+                MobileHeroQualityUp.Hide();
+                CloseArmy(man);
+
+                LeadLogin("staged");
+                OpenArmy("hero_0");
+                Assert.Equal("[CCFF66]Aldric[-]", Text("panel_army/labName"));
+                Assert.All(Util.KAStorage.getArmyInfoByID(40901).equips, e => Assert.Equal(0, e.eid));
+                Assert.Equal(0, Util.KAStorage.getItemCntByCode(66006));
+            }
+            finally
+            {
+                MobileHeroQualityUp.Hide();
+                CloseArmy(man);
+                EndSession();
+                server.Dispose();
+            }
+        }
+
+        // Job 20 (skills, against the server stand-in): the strike's level-up takes its gold, and the next login shows the
+        // level reached and the next level's gold.
+        [Fact]
+        public void LeadSkillLevelIsKeptOverANewLogin()
+        {
+            LoadShippedConf();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Server server = LeadOnline(new RoleSetting { passport = "skilled", roleName = "Aldric", level = 40 });
+            long[] tokens = Util.KATokens.values;
+            try
+            {
+                OpenArmy("hero_0");
+                Click("panel_army/btnArmySkill");
+                Click("panel_army/armySkillPanel/skillItems0/btnSkillLvUp");
+                StepServed(() => tokens[(int)KATokens.Type.GOLD] == 9000, 5);
+                CloseArmy(man);
+
+                LeadLogin("skilled");
+                OpenArmy("hero_0");
+                Click("panel_army/btnArmySkill");
+                Assert.Equal(("2", "[ffffff]2000"), (Text("panel_army/armySkillPanel/skillItems0/labSkillLv"), Text("panel_army/armySkillPanel/skillItems0/labSkillLvUpCost")));
+                Assert.Equal(9000, tokens[(int)KATokens.Type.GOLD]);
+            }
+            finally
+            {
+                CloseArmy(man);
+                EndSession();
+                server.Dispose();
+            }
+        }
+
+        // Job 23 (talents, against the server stand-in): two scrolls raise the lead's first talent, and the next login
+        // shows its level and exp.
+        [Fact]
+        public void TalentLevelIsKeptOverANewLogin()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Server server = LeadOnline(new RoleSetting { passport = "talented", roleName = "Aldric", level = 40 }, new ItemSetting { id = 64101, count = 5 });
+            long[] tokens = Util.KATokens.values;
+            System.Action openTalents = () =>
+            {
+                OpenArmy("hero_0");
+                Click("panel_army/btnTalent");
+                StepUntil(() => Ui("panel_hero_talent/gridInvs").GetComponent<UIGrid>().GetChildList().Any(t => t.GetComponent<NGUIExtraIconButton2>().UserData != null));
+            };
+            try
+            {
+                openTalents();
+                GameObject scroll = Ui("panel_hero_talent/gridInvs").GetComponent<UIGrid>().GetChildList().Single().gameObject;
+                Tap(scroll);
+                Tap(scroll);
+                Click("panel_hero_talent/btnStrength");
+                StepServed(() => tokens[(int)KATokens.Type.GOLD] == 8800, 5);
+                MobileHeroTalent.Hide();
+                StepUntil(() => Ui("panel_hero_talent") == null, 100);
+                CloseArmy(man);
+
+                LeadLogin("talented");
+                openTalents();
+                Assert.Equal(("Toughness LV.1", "20/200"), (Text("panel_hero_talent/labCurTalentNameLv"), Text("panel_hero_talent/labCurTalentExp")));
+            }
+            finally
+            {
+                MobileHeroTalent.Hide();
+                StepUntil(() => Ui("panel_hero_talent") == null, 100);
+                CloseArmy(man);
+                EndSession();
+                server.Dispose();
+            }
+        }
+
+        // Job 24 (the lead's model, against the server stand-in): the player card's model change to Brannoc is answered, and
+        // the next login shows Brannoc's model.
+        [Fact]
+        public void ShownModelIsKeptOverANewLogin()
+        {
+            LoadShippedConf();
+            Server server = LeadOnline(new RoleSetting { passport = "shown", roleName = "Aldric", level = 40, heroes = { { 10101, 1 } } });
+            try
+            {
+                MobilePlayerDetail.Show();
+                Host.Step(0.01f);
+                Click("panel_player_detail/btnChangeModel");
+                StepUntil(() => Ui("panel_reset_lead_actor_model/gridHeros") != null, 100);
+                Tap(Ui("panel_reset_lead_actor_model/gridHeros").GetComponent<UIGrid>().GetChildList().Single(t => (int)t.GetComponent<NGUIExtraIconButton2>().UserData == 10101).gameObject);
+                Click("panel_reset_lead_actor_model/btnConfirm");
+                StepServed(() => Util.KAHero.modeHeroId == 10101, 5);
+                MobileResetLeadActorModel.Hide();
+                MobilePlayerDetail.Hide();
+
+                LeadLogin("shown");
+                StepServed(() => Util.KAHero.modeHeroId != 40901, 5);
+                Assert.Equal((40901, 10101), (Util.KAHero.heroId, Util.KAHero.modeHeroId));
+            }
+            finally
+            {
+                MobileResetLeadActorModel.Hide();
+                MobilePlayerDetail.Hide();
+                StepUntil(() => Ui("panel_reset_lead_actor_model") == null && Ui("panel_player_detail") == null, 100);
+                EndSession();
+                server.Dispose();
+            }
+        }
+
         // Job 24 (hero from soul stones): the pack's soul page lists the stones of heroes not yet owned; with enough of
         // them the tap sends the hero's creation, and the new hero walks out in the recruit model scene. (The lead-actor
         // model's answer refreshes the city's own hero, a MainScene the tests don't load: its walk shows it.)
@@ -507,7 +685,8 @@ namespace Tests
 
         // Jobs 23 and 25 against the server stand-in, for the level-40 lead with 10000 gold and five talent scrolls: two
         // scrolls bring Toughness to level 1 with 20 exp, for the 1200 gold the panel counts (talent_lv_up_cost: all of
-        // level 0's 1000, a tenth of level 1's 2000), and the answer takes them. Two gold purchases later (20100, 20904),
+        // level 0's 1000, a tenth of level 1's 2000), and the answer takes them. Two gold purchases later (each the
+        // gold that the buy-gold panel shows, for the lead's level: 23999, 24959),
         // the tavern's ten gold draws take hero_recruit 1001's cost10 (18000) and bring the ten cards of its recruit items
         // in turn (Brannoc four times, Cerys three, two small exp potions three times): the new heroes, the soul stones
         // of the cards of heroes held (ten a card) and the potions; the result walks a drawn hero out.
@@ -544,10 +723,12 @@ namespace Tests
 
                 BuyGoldPanel.Show();
                 Host.Step(0.01f);
+                Assert.Equal("23999", Text("panel_buy_gold/labBaseGainGold"));
                 Click("panel_buy_gold/btnOk");
-                StepServed(() => tokens[(int)KATokens.Type.GOLD] == 28900, 5);
+                StepServed(() => tokens[(int)KATokens.Type.GOLD] != 8800, 5);
+                Assert.Equal((32799L, "[f7fbbe]23999"), (tokens[(int)KATokens.Type.GOLD], RowTexts("panel_buy_gold/gridBuyHis", "labGain").Single()));
                 Click("panel_buy_gold/btnOk");
-                StepServed(() => tokens[(int)KATokens.Type.GOLD] == 49804, 5);
+                StepServed(() => tokens[(int)KATokens.Type.GOLD] == 57758, 5);
                 BuyGoldPanel.Hide();
                 MobileHeroRecruit.Show();
                 // the day's soul pocket board comes first for a lead of level 5 or more; its close goes back to the tavern
@@ -557,7 +738,7 @@ namespace Tests
                 Click("panel_hero_recruit/goldRecruitSub/btnBuyTens");
                 StepServed(() => MobileHeroRecruitModel.Get() != null && MobileHeroRecruitModel.Get().labHeroName.text != "", 10);
                 Assert.Contains(MobileHeroRecruitModel.Get().labHeroName.text, new[] { "Brannoc", "Cerys" });
-                Assert.Equal(31804, tokens[(int)KATokens.Type.GOLD]);
+                Assert.Equal(39758, tokens[(int)KATokens.Type.GOLD]);
                 Assert.True(Util.KAStorage.getArmyInfoByID(10101) != null && Util.KAStorage.getArmyInfoByID(10102) != null);
                 Assert.Equal((30, 20, 6), (Util.KAStorage.getItemCntByCode(62101), Util.KAStorage.getItemCntByCode(62102), Util.KAStorage.getItemCntByCode(61001)));
             }
