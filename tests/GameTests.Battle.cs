@@ -103,7 +103,7 @@ namespace Tests
             Answer(man, 0, new GetServerTimeResponse { time = BattleMillis(BattleNow) });
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
             PlayerHeroNotify heroes = new PlayerHeroNotify();
-            heroes.hero.Add(new Hero { hero_id = 40901, lv = level, qua = 2, star = 1, skills = { new Skill { sid = 1, lv = 1 } } });
+            heroes.hero.Add(RosterHero(40901, level, 2, 1, 0, (1, 1)));
             Answer(man, 0, heroes);
             PlayerResourceNotify power = new PlayerResourceNotify();
             foreach (KATokens.Type started in new[] { KATokens.Type.POWER, KATokens.Type.SKILL_POINT })

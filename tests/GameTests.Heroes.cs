@@ -656,7 +656,7 @@ namespace Tests
             CopyShippedModels();
             MessageMan man = Util.KAMain.GameMessageMan;
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 1, 2);
-            PushHeroes(new Hero { hero_id = 40901, lv = 1 });
+            PushHeroes(RosterHero(40901, 1, 0, 0, 0));
             try
             {
                 MobileHeroRecruit.Show();
@@ -780,7 +780,7 @@ namespace Tests
             CopyShippedModels();
             MessageMan man = Util.KAMain.GameMessageMan;
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 1, 2);
-            PushHeroes(new Hero { hero_id = 40901, lv = 40 });
+            PushHeroes(RosterHero(40901, 40, 0, 0, 0));
             Answer(man, 0, new PlayerResourceNotify { kv = { new KeyValue { key = (int)KATokens.Type.DIAMOND, value = 100 } } });
             try
             {

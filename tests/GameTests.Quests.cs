@@ -118,7 +118,7 @@ namespace Tests
             QuestNotice();
             MessageMan man = Util.KAMain.GameMessageMan;
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
-            Answer(man, 0, new PlayerHeroNotify { hero = { new Hero { hero_id = 40901, lv = 1, qua = 2, star = 1 } } });
+            Answer(man, 0, new PlayerHeroNotify { hero = { RosterHero(40901, 1, 2, 1, 0) } });
             Answer(man, 0, new TaskAcceptResponse { task = new Task { tid = 10002, status = (int)KAQuest.Status.ACCEPTED } });
             Answer(man, 0, new TaskFinishResponse { tid = 10002 });
             StepUntil(() => SharePanel.IsShowing());

@@ -83,7 +83,7 @@ namespace Tests
             LoadShippedConf();
             MessageMan man = Util.KAMain.GameMessageMan;
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 40, 2);
-            PushHeroes(new Hero { hero_id = 40901, lv = 40 });
+            PushHeroes(RosterHero(40901, 40, 0, 0, 0));
             Answer(man, 0, new PlayerResourceNotify { kv = { new KeyValue { key = (int)KATokens.Type.DIAMOND, value = 100 } } });
             Answer(man, 0, new PlayerImprestNotify { lv = 0 });
             Util.KAUnion.unionInfo = Util.KAUnion.unionInfo ?? new UnionInfo();
@@ -171,7 +171,7 @@ namespace Tests
             CopyShippedModels();
             MessageMan man = Util.KAMain.GameMessageMan;
             Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 1, 2);
-            PushHeroes(new Hero { hero_id = 40901, lv = 1 });
+            PushHeroes(RosterHero(40901, 1, 0, 0, 0));
             try
             {
                 MobileHeroRecruit.Show();
@@ -205,7 +205,7 @@ namespace Tests
             using BattleClockKept clock = BattleScreens(40);
             CopyShippedModels();
             MessageMan man = Util.KAMain.GameMessageMan;
-            PushHeroes(new Hero { hero_id = 40901, lv = 40, qua = 1, star = 1, skills = { new Skill { sid = 1, lv = 1 }, new Skill { sid = 40911, lv = 1 } } });
+            PushHeroes(RosterHero(40901, 40, 1, 1, 0, (1, 1), (40911, 1)));
             BattlePassPush((10101, 3, 1, 0));
             Util.SetBattleRandom(7);
             MobileDunEnter enter = MobileDunEnter.Show();
