@@ -8,6 +8,7 @@ using System.Text;
 using System.Threading;
 using cn.platform.unity3d;
 using com.tortemex.game.protocol.game;
+using GameServer;
 using UnityEngine;
 using ValvoLix.Roc.Protocol;
 using Xunit;
@@ -442,6 +443,55 @@ namespace Tests
                 StepUntil(() => Ui("panel_shop_main") == null && Ui("panel_notice_prompt_item") == null, 100);
                 Util.KAUnion.unionInfo = null;
                 man.OuputMessageDeque.Clear();
+            }
+        }
+
+        // Job 20 (quality past 3), against the server stand-in: Brannoc at quality 3 holds his stage's five items but no
+        // second Short sword; the mystery trader's goods (shop_goods of shop 2053's drop) sell it and his quality-4 stage's
+        // items, and with it bought the one-key equip fills his six slots and the stage-up raises him to quality 4 (blue).
+        [Fact]
+        public void TradersShortSwordTakesAHeroFromQualityThreeToFour()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            ClearRoster();
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            PushHeroes(RosterHero(40901, 40, 1, 1, 0), RosterHero(10101, 10, 3, 1, 0));
+            PushItems((66001, 1), (66002, 1), (66003, 1), (66004, 1), (66005, 1), (66006, 0));
+            Answer(man, 0, new PlayerResourceNotify { kv = { new KeyValue { key = (int)KATokens.Type.GOLD, value = 10000 } } });
+            Server server = StandInSession(new RoleSetting { passport = "biographer", roleName = "Aldric", level = 40, heroes = { { 10101, 3 } } },
+                Enumerable.Range(66001, 5).Select(id => new ItemSetting { id = id, count = 1 }).ToArray());
+            try
+            {
+                Util.KAUnion.unionInfo = new UnionInfo(); // in no union: the shop's guild tab stays hidden
+                Answer(man, 0, new ShopShowingNotify { id = (int)KAShop.SHopType.MYSTERY_SHOP }); // as a won battle brings him
+                MobileShopMain.Show(KAShop.SHopType.MYSTERY_SHOP);
+                StepServed(() => Ui("panel_shop_main/shop/m_gridParent") != null && RowTexts("panel_shop_main/shop/m_gridParent", "m_labName")[0] != "", 5);
+                string[] goods = RowTexts("panel_shop_main/shop/m_gridParent", "m_labName");
+                Assert.Subset(new HashSet<string>(goods), new HashSet<string> { "Short sword", "Steel helm", "Chain shirt", "Leather boots", "Silver ring", "Tower shield", "Longsword" });
+                Click("panel_shop_main/shop/m_gridParent/" + Array.IndexOf(goods, "Short sword"));
+                Click("panel_item_info_buy/btnBuy");
+                StepServed(() => Util.KAStorage.getItemCntByCode(66006) == 1, 5);
+                Assert.Equal(1, Util.KAStorage.getItemCntByCode(66006));
+                MobileShopMain.Hide();
+
+                OpenArmy("hero_1");
+                Click("panel_army/armyEquipPanel/btnEquipOneKey");
+                StepServed(() => Util.KAStorage.getArmyInfoByID(10101).equips.All(e => e.eid != 0), 5);
+                Click("panel_army/armyEquipPanel/btnStageUp");
+                StepServed(() => Util.KAStorage.getArmyInfoByID(10101).qua == 4, 5);
+                Assert.Equal("[87EFFF]Brannoc[-]", Text("panel_army/labName"));
+            }
+            finally
+            {
+                MobileHeroQualityUp.Hide();
+                MobileItemInfo.Hide();
+                MobileShopMain.Hide();
+                CloseArmy(man);
+                Util.KAUnion.unionInfo = null;
+                EndSession();
+                server.Dispose();
             }
         }
 
