@@ -485,6 +485,43 @@ namespace Tests
             }
         }
 
+        // Job 20 (quality-up, against the server stand-in): the lead's stage-ups open a skill as each tier is reached:
+        // quality 2 (green) his first condition skill, quality 3 none, quality 4 (blue) his second, which the quality-up
+        // screen names and the stand-in's answer gives him.
+        [Fact]
+        public void LeadStageUpsOpenEachTiersSkill()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Server server = LeadOnline(new RoleSetting { passport = "tiered", roleName = "Aldric", level = 40 },
+                Enumerable.Range(66001, 6).Select(id => new ItemSetting { id = id, count = 3 }).ToArray());
+            try
+            {
+                OpenArmy("hero_0");
+                foreach (string opened in new[] { "Cleave", null, "Sweeping Blow" })
+                {
+                    Click("panel_army/armyEquipPanel/btnEquipOneKey");
+                    StepServed(() => Ui("panel_army/armyEquipPanel/btnStageUp") != null, 5);
+                    Click("panel_army/armyEquipPanel/btnStageUp");
+                    StepServed(() => Ui("panel_hero_quality_up") != null, 5);
+                    Assert.Equal(opened != null, Ui("panel_hero_quality_up/newSkillObj") != null);
+                    if (opened != null)
+                        Assert.Equal(opened, Text("panel_hero_quality_up/labNewSkillName"));
+                    MobileHeroQualityUp.Hide();
+                    StepUntil(() => Ui("panel_hero_quality_up") == null, 100);
+                }
+                Assert.Equal(new[] { 40921, 40931 }, Util.KAStorage.getArmyInfoByID(40901).skills.Select(s => s.sid).Where(sid => sid > 40911));
+            }
+            finally
+            {
+                MobileHeroQualityUp.Hide();
+                CloseArmy(man);
+                EndSession();
+                server.Dispose();
+            }
+        }
+
         // Job 20 (skills, against the server stand-in): the strike's level-up takes its gold, and the next login shows the
         // level reached and the next level's gold.
         [Fact]

@@ -532,20 +532,25 @@ namespace GameServer
             send(session, new UpStarResponse { hero_id = heroId, star = p.heroes[heroId].star });
         }
 
-        // A quality-up: the six worn items go into it, the quality rises, and reaching quality 2 opens the hero's green
-        // skill at level 1 (the client counts all this on from the response).
+        // A quality-up: the six worn items go into it, the quality rises, and a quality that reaches a new tier opens that
+        // tier's skill at level 1: the tiers as MobConf.getMobHeroQuality counts them (green 2-3, blue 4-6, purple 7-10), tier
+        // t the hero's mob_hero conditionSkillId(t-1), as the quality-up screen shows it (the client counts all this on from
+        // the response).
         void onUpQuality(Session session, Player p, int heroId)
         {
             UpQualityResponse answer = new UpQualityResponse { hero_id = heroId };
+            Func<int, int> tier = q => q <= 1 ? 1 : q <= 3 ? 2 : q <= 6 ? 3 : q <= 10 ? 4 : 5;
             lock (players)
             {
                 Hero hero = heroOf(p, heroId);
                 foreach (Hero.Equip equip in hero.equips)
                     equip.eid = 0;
-                if (++hero.qua == 2 && GreenSkill.ContainsKey(heroId))
+                int reached = tier(++hero.qua);
+                if (reached != tier(hero.qua - 1) && reached >= 2 && reached <= 4)
                 {
-                    answer.skill_id = GreenSkill[heroId];
-                    hero.skills.Add(new Skill { sid = answer.skill_id, lv = 1 });
+                    answer.skill_id = Row("mob_hero", "id", heroId).Value.Int("conditionSkillId" + (reached - 1));
+                    if (answer.skill_id != 0)
+                        hero.skills.Add(new Skill { sid = answer.skill_id, lv = 1 });
                 }
             }
             send(session, answer);
