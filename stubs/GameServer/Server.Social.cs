@@ -44,7 +44,7 @@ namespace GameServer
         const int DiamondItem = 90001, GoldItem = 90004;
         // Union posts (the client's UnionPost): 0 president, 3 member; the price of a new union (KAUnion.establishUnionNeeedDiamond).
         const int UnionPostLeader = 0, UnionPostMember = 3, EstablishUnionDiamonds = 1000;
-        const int ErrorNoUnion = 2517;
+        const int ErrorNoUnion = 2517, ErrorNotEnoughGold = 2512;
         // The union log's actions (the client's ActionType): a member joined, quit, was kicked, changed post.
         const int LogJoined = 2557, LogQuit = 2554, LogKicked = 2555, LogPost = 2556;
         // The contribution a donation gives its donor (KATokens.Type.GUILD_GOLD).
@@ -53,8 +53,8 @@ namespace GameServer
         // Unions by id: two stand-ins from the start, then the ones players found.
         readonly Dictionary<long, UnionInfo> unions = new Dictionary<long, UnionInfo>
         {
-            { 501, new UnionInfo { uid = 501, name = "Lions", lv = 1, count = 12, energy = 340, leader_name = "Cora", hero_id = MaleLead, summary = "Pride of the south.", notice = "Donate daily.", limit_lv = 1 } },
-            { 502, new UnionInfo { uid = 502, name = "Ravens", lv = 2, count = 20, energy = 560, leader_name = "Bram", hero_id = MaleLead, summary = "We watch.", notice = "Dungeon at dusk.", limit_lv = 1 } },
+            { 501, new UnionInfo { uid = 501, name = "Lions", lv = 1, energy = 340, leader_name = "Cora", hero_id = MaleLead, summary = "Pride of the south.", notice = "Donate daily.", limit_lv = 1 } },
+            { 502, new UnionInfo { uid = 502, name = "Ravens", lv = 2, energy = 560, leader_name = "Bram", hero_id = MaleLead, summary = "We watch.", notice = "Dungeon at dusk.", limit_lv = 1 } },
         };
         long nextUnion = 601;
         // Each union's members other than the players (the stand-in roles, their posts as appointed), its dungeon stages as
@@ -173,7 +173,9 @@ namespace GameServer
                     UnionTopRankInfoResponse unionBoard = new UnionTopRankInfoResponse();
                     lock (players)
                     {
-                        List<UnionInfo> byLevel = new List<UnionInfo>(unions.Values);
+                        List<UnionInfo> byLevel = new List<UnionInfo>();
+                        foreach (long uid in unions.Keys)
+                            byLevel.Add(counted(uid));
                         byLevel.Sort((a, b) => a.lv != b.lv ? b.lv.CompareTo(a.lv) : b.count.CompareTo(a.count));
                         foreach (UnionInfo u in byLevel)
                         {
@@ -187,14 +189,16 @@ namespace GameServer
                 case UGHeader.UNION_LIST:
                     UnionListResponse unionList = new UnionListResponse();
                     lock (players)
-                        unionList.unionInfo.AddRange(unions.Values);
+                        foreach (long uid in unions.Keys)
+                            unionList.unionInfo.Add(counted(uid));
                     unionList.total = unionList.unionInfo.Count;
                     send(session, unionList);
                     break;
                 case UGHeader.UNION_SEARCH:
                     UnionInfo searched;
                     lock (players)
-                        unions.TryGetValue(decode<UnionSearchRequest>(body).uid, out searched);
+                        if (unions.TryGetValue(decode<UnionSearchRequest>(body).uid, out searched))
+                            counted(searched.uid);
                     if (searched == null)
                         sendError(session, id, ErrorNoUnion);
                     else
@@ -208,7 +212,6 @@ namespace GameServer
                     {
                         p.union = applied;
                         p.unionPost = UnionPostMember;
-                        unions[applied].count++;
                         unions[applied].log.Add(new UnionLog { uid = applied, role_name = p.roleName, aid = LogJoined, desc = "", create_time = nowMs() });
                     }
                     send(session, new PlayerEnterUnionNotify { uid = applied });
@@ -219,7 +222,7 @@ namespace GameServer
                     lock (players)
                     {
                         created.uid = nextUnion++;
-                        unions[created.uid] = new UnionInfo { uid = created.uid, name = decode<UnionCreateRequest>(body).name, lv = 1, count = 1,
+                        unions[created.uid] = new UnionInfo { uid = created.uid, name = decode<UnionCreateRequest>(body).name, lv = 1,
                             leader_name = p.roleName, hero_id = p.leader, create = nowMs(), summary = "", notice = "" };
                         p.union = created.uid;
                         p.unionPost = UnionPostLeader;
@@ -234,7 +237,7 @@ namespace GameServer
                     lock (players)
                     {
                         if (p.union != 0)
-                            info.unionInfo = unions[p.union];
+                            info.unionInfo = counted(p.union);
                         info.member = new UnionMember { n_roleid = p.roleId, role = p.unionPost, role_name = p.roleName, level = p.level, n_hero_id = p.leader,
                             d_last_gold = p.donated.GetValueOrDefault(1), d_last_dia = p.donated.GetValueOrDefault(2), d_last_dia10 = p.donated.GetValueOrDefault(3), d_last_draw = p.unionDrawn };
                     }
@@ -249,7 +252,12 @@ namespace GameServer
                     {
                         members.member.Add(new UnionMember { n_roleid = p.roleId, role = p.unionPost, role_name = p.roleName, level = p.level, n_hero_id = p.leader });
                         if (p.union != 0)
+                        {
+                            foreach (Player r in players.Values)
+                                if (r != p && r.union == p.union)
+                                    members.member.Add(new UnionMember { n_roleid = r.roleId, role = r.unionPost, role_name = r.roleName, level = r.level, n_hero_id = r.leader });
                             members.member.AddRange(unionOthers(p.union));
+                        }
                     }
                     send(session, members);
                     break;
@@ -257,12 +265,18 @@ namespace GameServer
                 {
                     // The union_contribution row: its cost (count of resource type), and its num, given as the donor's
                     // contribution and as the union's wealth and exp; the exp raises the union's level by the union_lv rows.
+                    // A donation short of its cost is refused: diamonds with the client's 1448 (its recharge prompt), gold with 2512.
                     int donation = decode<UnionDonateRequest>(body).id;
                     JsonElement row = Row("union_contribution", "id", donation).Value;
                     PlayerResourceNotify spent = new PlayerResourceNotify();
                     lock (players)
                     {
                         int key = row.Int("type"), num = row.Int("num");
+                        if (p.resources.GetValueOrDefault(key) < row.Int("count"))
+                        {
+                            sendError(session, id, key == Diamond ? ErrorNotEnoughDiamond : ErrorNotEnoughGold);
+                            break;
+                        }
                         p.resources[key] = p.resources.GetValueOrDefault(key) - row.Int("count");
                         p.resources[UnionGold] = p.resources.GetValueOrDefault(UnionGold) + num;
                         spent.kv.Add(new KeyValue { key = key, value = p.resources[key] });
@@ -342,7 +356,6 @@ namespace GameServer
                         if (m != null)
                         {
                             unionOthers(p.union).Remove(m);
-                            unions[p.union].count--;
                             unions[p.union].log.Add(new UnionLog { uid = p.union, role_name = p.roleName, aid = LogKicked, desc = m.role_name, create_time = nowMs() });
                         }
                     }
@@ -365,10 +378,7 @@ namespace GameServer
                     lock (players)
                     {
                         if (p.union != 0)
-                        {
-                            unions[p.union].count--;
                             unions[p.union].log.Add(new UnionLog { uid = p.union, role_name = p.roleName, aid = LogQuit, desc = "", create_time = nowMs() });
-                        }
                         p.union = 0;
                     }
                     send(session, new UnionQuitResponse());
@@ -487,6 +497,17 @@ namespace GameServer
                     handled = answeredElsewhere;
                     break;
             }
+        }
+
+        /// <summary>The union with its count of members as its member list gives them: the players in it and the stand-in roles.</summary>
+        UnionInfo counted(long union)
+        {
+            UnionInfo u = unions[union];
+            u.count = unionOthers(union).Count;
+            foreach (Player r in players.Values)
+                if (r.union == union)
+                    u.count++;
+            return u;
         }
 
         /// <summary>The union's members besides the players: the stand-in roles, as members at first.</summary>
