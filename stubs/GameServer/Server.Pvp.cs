@@ -36,7 +36,8 @@ namespace GameServer
 
     public sealed partial class Server
     {
-        internal const int JJCStartRank = 100;
+        // The ladder from rank 1: the opponents at its top, a new player below them.
+        internal const int JJCStartRank = 4;
         const int JJCCooldownMin = 10;
         // The arena's opponents: role id, name, level and their defend team's heroes (mob_hero ids) at that level
         // (the hero whose model ships: start/Data/persistent/KAPackaged_A/prefab/character).
@@ -46,7 +47,7 @@ namespace GameServer
             new object[] { 90002L, "Cerys of the Vale", 30, new[] { 40901, 40901 } },
             new object[] { 90003L, "Old Warden", 60, new[] { 40901, 40901 } },
         };
-        static readonly int[] JJCBotRanks = { 98, 95, 90 };
+        static readonly int[] JJCBotRanks = { 3, 2, 1 };
 
         // Pits held by the arena's rivals (JJCBots): pit, rival, and how long ago (minutes) he took it (an hour keeps it safe).
         static readonly int[][] RivalPits = { new[] { 102, 2, 120 }, new[] { 202, 1, 0 } };
@@ -405,7 +406,7 @@ namespace GameServer
             return 100 * (int)JJCBots[bot][2];
         }
 
-        /// <summary>The arena's ladder: the opponents and the player at their ranks (best first), each with his defend team
+        /// <summary>The arena's ladder from its top: the opponents and the player at their ranks (best first), each with his defend team
         /// and its weight as his fight; the player's team is his defend team (his lead until he sets one).</summary>
         List<JJCTopVO> jjcLadder(Player p)
         {
