@@ -1316,7 +1316,8 @@ public sealed class KAStorage : MonoBehaviour
     {
         int combat = 0;
         Dictionary<AttributeType, float> attribute = getArmyAttributes(armyInfo);
-        combat = Mathf.CeilToInt(attribute[AttributeType.CS]);
+        // Kept on the hero as getMaxCsHeros keeps it, so the teams sent carry each hero's combat.
+        combat = armyInfo.combat = Mathf.CeilToInt(attribute[AttributeType.CS]);
         return combat;
     }
 

@@ -56,7 +56,7 @@ namespace GameServer
             lock (players)
                 foreach (Player r in players.Values)
                     if (r.roleId == roleId)
-                        return new PlayerDetail { roleid = r.roleId, name = r.roleName, lv = r.level, leader_id = r.leader,
+                        return new PlayerDetail { roleid = r.roleId, name = r.roleName, lv = r.level, leader_id = r.leader, combat = roleCombat(r),
                             union_name = r.union != 0 ? unions[r.union].name : "", last_login = nowMs() };
             PlayerInfo social = standInRoles().Find(r => r.playerDetail.roleid == roleId);
             return social == null ? null : social.playerDetail;

@@ -18,6 +18,8 @@ namespace GameServer
         public readonly Dictionary<long, int> jjcRanks = new Dictionary<long, int>();
         public readonly List<int> jjcDefend = new List<int>();
         public readonly List<JJCBattleLog> jjcLog = new List<JJCBattleLog>();
+        /// <summary>Each hero's combat as the client last sent it in a team (Hero.combat), by hero id.</summary>
+        public readonly Dictionary<int, int> heroCombat = new Dictionary<int, int>();
         public long nextBattleId = 1;
         // The mines: the pits held by the player (by pit id), the occupations today, the pits he took (no longer the
         // rivals') and the log of his mine fights.
@@ -257,6 +259,7 @@ namespace GameServer
                             held.defend = new BattleTeam();
                             for (int i = 0; i < req.hero_code.Count && i < req.hero_idx.Count; i++)
                                 held.defend.unit.Add(new BattleUnit { slot = req.hero_idx[i], hero = new Hero { hero_id = req.hero_code[i], lv = p.level, qua = 1, star = 1 } });
+                            held.combat = teamCombat(p, held.defend);
                         }
                     }
                     send(session, new MineSetDefendResponse());
@@ -322,6 +325,7 @@ namespace GameServer
                     return;
                 }
                 rival = jjcBotTeam(p.saRival);
+                keepCombat(p, req.unit);
                 if (++p.saSetTeams >= SAPlayerTurns)
                 {
                     int mine = 0, theirs = 0;
@@ -382,6 +386,7 @@ namespace GameServer
                 foreach (BattleUnit u in req.team.unit) mine += teamPower(u.hero);
                 foreach (BattleUnit u in enemy.unit) theirs += teamPower(u.hero);
                 win = mine >= theirs;
+                keepCombat(p, req.team.unit);
                 p.mineOccupations++;
                 start = new BattleStartNotify { battle_id = p.nextBattleId++, self_team = 0 };
                 foreach (BattleUnit u in req.team.unit) start.red.Add(appearance(0, u.slot, u.hero));
@@ -390,7 +395,7 @@ namespace GameServer
                 {
                     // The pit is the player's from now, defended by the team that took it.
                     p.minesTaken.Add(req.mid);
-                    p.mines[req.mid] = new Mine { mid = req.mid, roleid = p.roleId, name = p.roleName, lv = p.level, head_pic = p.leader, start = nowMs(), defend = req.team, combat = mine };
+                    p.mines[req.mid] = new Mine { mid = req.mid, roleid = p.roleId, name = p.roleName, lv = p.level, head_pic = p.leader, start = nowMs(), defend = req.team, combat = teamCombat(p, req.team) };
                 }
                 p.mineLog.Insert(0, new MineBattleLog { mid = req.mid, atker_name = held != null ? held.name : "mine guardian", win = win ? 1 : 0, battle_time = nowMs(), got = string.Empty, item = string.Empty });
             }
@@ -406,8 +411,9 @@ namespace GameServer
             return 100 * (int)JJCBots[bot][2];
         }
 
-        /// <summary>The arena's ladder from its top: the opponents and the player at their ranks (best first), each with his defend team
-        /// and its weight as his fight; the player's team is his defend team (his lead until he sets one).</summary>
+        /// <summary>The arena's ladder from its top: the opponents and the player at their ranks (best first), each with his
+        /// defend team; an opponent's fight is his team's weight, the player's his combat; the player's team is his defend
+        /// team (his lead until he sets one).</summary>
         List<JJCTopVO> jjcLadder(Player p)
         {
             List<JJCTopVO> ladder = new List<JJCTopVO>();
@@ -424,9 +430,7 @@ namespace GameServer
             }
             if (mine.unit.Count == 0)
                 mine.unit.Add(new BattleUnit { slot = 1, hero = new Hero { hero_id = p.leader, lv = p.level, qua = 1, star = 1 } });
-            AbsTopVO self = new AbsTopVO { role_id = p.roleId, role_name = p.roleName, lv = p.level, head_pic = p.leader, rank = p.jjcRank };
-            foreach (BattleUnit u in mine.unit)
-                self.combat += teamPower(u.hero);
+            AbsTopVO self = new AbsTopVO { role_id = p.roleId, role_name = p.roleName, lv = p.level, head_pic = p.leader, rank = p.jjcRank, combat = roleCombat(p) };
             ladder.Add(new JJCTopVO { abs_top = self, defend = mine });
             ladder.Sort((a, b) => a.abs_top.rank.CompareTo(b.abs_top.rank));
             return ladder;
@@ -466,6 +470,31 @@ namespace GameServer
             return h.lv * (h.qua + h.star);
         }
 
+        /// <summary>The team's heroes' combat as the client sent it, kept for the role's combat.</summary>
+        static void keepCombat(Player p, List<BattleUnit> team)
+        {
+            foreach (BattleUnit u in team)
+                p.heroCombat[u.hero.hero_id] = u.hero.combat;
+        }
+
+        /// <summary>A role's combat: the sum of his heroes' combat, as his teams brought it.</summary>
+        internal static int roleCombat(Player p)
+        {
+            int combat = 0;
+            foreach (int c in p.heroCombat.Values)
+                combat += c;
+            return combat;
+        }
+
+        /// <summary>A team's combat: its heroes' combat, as the player's teams brought it.</summary>
+        static int teamCombat(Player p, BattleTeam team)
+        {
+            int combat = 0;
+            foreach (BattleUnit u in team.unit)
+                combat += p.heroCombat.GetValueOrDefault(u.hero.hero_id);
+            return combat;
+        }
+
         void onJJCBattle(Session session, Player p, JJCBattleRequest req)
         {
             int bot = Array.FindIndex(JJCBots, b => (long)b[0] == req.roleid);
@@ -484,6 +513,7 @@ namespace GameServer
                 foreach (BattleUnit u in req.team.unit) mine += teamPower(u.hero);
                 foreach (BattleUnit u in enemy.unit) theirs += teamPower(u.hero);
                 win = mine >= theirs;
+                keepCombat(p, req.team.unit);
                 int oldRank = p.jjcRank, botRank = p.jjcRanks[req.roleid];
                 // A win over an opponent ranked above takes his place; he takes the player's.
                 if (win && botRank < oldRank)

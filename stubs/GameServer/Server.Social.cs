@@ -250,12 +250,12 @@ namespace GameServer
                     UnionMemberListResponse members = new UnionMemberListResponse();
                     lock (players)
                     {
-                        members.member.Add(new UnionMember { n_roleid = p.roleId, role = p.unionPost, role_name = p.roleName, level = p.level, n_hero_id = p.leader });
+                        members.member.Add(new UnionMember { n_roleid = p.roleId, role = p.unionPost, role_name = p.roleName, level = p.level, n_hero_id = p.leader, combat = roleCombat(p) });
                         if (p.union != 0)
                         {
                             foreach (Player r in players.Values)
                                 if (r != p && r.union == p.union)
-                                    members.member.Add(new UnionMember { n_roleid = r.roleId, role = r.unionPost, role_name = r.roleName, level = r.level, n_hero_id = r.leader });
+                                    members.member.Add(new UnionMember { n_roleid = r.roleId, role = r.unionPost, role_name = r.roleName, level = r.level, n_hero_id = r.leader, combat = roleCombat(r) });
                             members.member.AddRange(unionOthers(p.union));
                         }
                     }
@@ -701,7 +701,7 @@ namespace GameServer
             send(session, new PlayerChangeNameResponse { role_name = name });
         }
     
-        // A combat board of the stand-in roles and the player (at his level; combat 0 here), highest first;
+        // A combat board of the stand-in roles and the player (at his level and his combat), highest first;
         // board 1 (team combat) counts three quarters of a role's combat.
         List<AbsTopVO> ranking(Player p, int board)
         {
@@ -710,7 +710,8 @@ namespace GameServer
                 tops.Add(new AbsTopVO { role_id = r.playerDetail.roleid, role_name = r.playerDetail.name, lv = r.playerDetail.lv,
                     head_pic = r.playerDetail.leader_id, combat = board == 1 ? r.playerDetail.combat * 3 / 4 : r.playerDetail.combat });
             lock (players)
-                tops.Add(new AbsTopVO { role_id = p.roleId, role_name = p.roleName, lv = p.level, head_pic = p.leader });
+                tops.Add(new AbsTopVO { role_id = p.roleId, role_name = p.roleName, lv = p.level, head_pic = p.leader,
+                    combat = board == 1 ? roleCombat(p) * 3 / 4 : roleCombat(p) });
             tops.Sort((a, b) => b.combat.CompareTo(a.combat));
             for (int i = 0; i < tops.Count; i++)
                 tops[i].rank = i + 1;
