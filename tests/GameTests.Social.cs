@@ -165,6 +165,69 @@ namespace Tests
             }
         }
 
+        // Job 34 (union, against the server stand-in): the list shows each union's count as its members are listed (the
+        // stand-in roles Bram, Cora and Dov), and the union the player joins counts him too.
+        [Fact]
+        public void UnionCountFollowsItsMembers()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            Server server = SocialOnline("joiner", 1);
+            try
+            {
+                MobileUnionList list = MobileUnionList.Show();
+                Func<UnionListItem[]> rows = () => list.gridUnionList.GetChildList().Select(t => t.GetComponent<UnionListItem>()).ToArray();
+                StepUntilAnswered(() => rows().Length == 2);
+                Assert.Equal(new[] { "Lions 3/20", "Ravens 3/25" }, rows().Select(r => r.labName.text + " " + r.labNumber.text));
+                SocialClick(rows()[0].btnJoinReq);
+                StepUntilAnswered(() => Util.KAUnion.isInUnion);
+                MobileUnion union = MobileUnion.Show();
+                StepUntil(() => union.unionDetailInfo.labUnionName.text == "Lions", 1000);
+                Assert.Equal("4/20", union.unionDetailInfo.labUnionNumber.text);
+            }
+            finally
+            {
+                MobileUnionList.Hide();
+                MobileUnion.Hide();
+                SocialOffline(server);
+            }
+        }
+
+        // Job 34 (union donation, against the server stand-in): a member with 100 diamonds gives the large donation (100),
+        // and the small one (20) is then refused with the code's own prompt, the diamonds kept at 0.
+        [Fact]
+        public void UnionDonationShortOfDiamondsIsRefused()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            GameObject panels = AccountPanels();
+            Server server = SocialOnline("donor", 1);
+            long[] tokens = Util.KATokens.values;
+            try
+            {
+                Util.MsgSend(new UnionApplyRequest { uid = 501 });
+                StepUntilAnswered(() => Util.KAUnion.isInUnion);
+                MobileUnion union = MobileUnion.Show();
+                StepUntil(() => union.loadFinish && union.goUnionOps.activeInHierarchy, 1000);
+                SocialClick(union.btnUnionDonate);
+                StepUntil(() => MobileUnionContribute.IsShowing(), 1000);
+                UnionContributeItem[] donations = MobileUnionContribute.INS.gridUnionContributeList.GetChildList().Select(t => t.GetComponent<UnionContributeItem>()).ToArray();
+                SocialClick(donations[2].btnContribute);
+                StepUntilAnswered(() => tokens[(int)KATokens.Type.DIAMOND] == 0);
+                SocialClick(donations[1].btnContribute);
+                StepUntilAnswered(() => panels.GetComponentsInChildren<NGUIExtraNoticePrompt>().Length > 0);
+                Assert.Equal("Not enough diamonds. Recharge now?", Assert.Single(panels.GetComponentsInChildren<NGUIExtraNoticePrompt>()).labText.text);
+                Assert.Equal(0L, tokens[(int)KATokens.Type.DIAMOND]);
+            }
+            finally
+            {
+                MobileUnionContribute.Hide();
+                MobileUnion.Hide();
+                DropAccountPanels(panels);
+                SocialOffline(server);
+            }
+        }
+
         // Job 32 (mail): the mailbox asks for the list and shows it unread first; once it has slid in, the first letter
         // opens (its read request answered with the text and a gold attachment); tapping another letter reads that one.
         [Fact]
