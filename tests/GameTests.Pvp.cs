@@ -11,9 +11,9 @@ namespace Tests
 {
     public partial class GameTests
     {
-        // Rank boards of the PVP jobs (14, 37), against the server stand-in: the board opens on the arena's ladder, the
-        // opponents at their ranks and the level-40 player last at the start rank with his level and his lead's fight; the
-        // scarlet arenas' tab ranks the rivals' integrals above the player's none.
+        // Rank boards of the PVP jobs (14, 37), against the server stand-in: the board opens on the arena's ladder from
+        // rank 1, the opponents in its top three and the level-40 player below them at his rank with his level and his
+        // combat (none before his teams bring it); the scarlet arenas' tab ranks the rivals' integrals above the player's none.
         [Fact]
         public void RankBoardsShowTheArenaLadderAndTheScarletIntegrals()
         {
@@ -23,16 +23,43 @@ namespace Tests
             try
             {
                 Func<UIGrid, string[]> rows = grid => grid.GetChildList().Where(t => t.gameObject.activeSelf).Select(t => t.GetComponent<MobileBattleArenaRankItem>())
-                    .Select(i => i.m_labName.text + " " + i.m_labLv.text + " " + i.m_labFight.text + i.m_labIntegral.text).ToArray();
-                StepUntilAnswered(() => rows(board.m_grid456Above).Length == 4);
-                Assert.Equal(new[] { "Old Warden 60 240", "Cerys of the Vale 30 120", "Brannoc the Bold 20 40", "Aldric 40 80" }, rows(board.m_grid456Above));
-                Assert.Equal("100", board.m_labRankNum.text);
+                    .Select(i => i.m_labName.text + " " + i.m_labLv.text + " " + (i.m_labFight.alpha > 0 ? i.m_labFight.text : "") + (i.m_labIntegral.alpha > 0 ? i.m_labIntegral.text : "")).ToArray();
+                StepUntilAnswered(() => rows(board.m_grid123).Length == 3 && rows(board.m_grid456Above).Length == 1);
+                Assert.Equal(new[] { "Old Warden 60 240", "Cerys of the Vale 30 120", "Brannoc the Bold 20 40" }, rows(board.m_grid123));
+                Assert.Equal(new[] { "Aldric 40 0" }, rows(board.m_grid456Above));
+                Assert.Equal("4", board.m_labRankNum.text);
 
                 SocialClick(board.m_btnScarletArenasRank);
-                StepUntilAnswered(() => rows(board.m_grid123).Length == 3);
                 Func<int, string> integral = score => string.Format(I18n.ins._("Integral {0}"), score);
-                Assert.Equal(new[] { "Old Warden 60 " + integral(6000), "Cerys of the Vale 30 " + integral(3000), "Brannoc the Bold 20 " + integral(2000) }, rows(board.m_grid123));
+                string[] integrals = { "Old Warden 60 " + integral(6000), "Cerys of the Vale 30 " + integral(3000), "Brannoc the Bold 20 " + integral(2000) };
+                StepUntilAnswered(() => rows(board.m_grid123).SequenceEqual(integrals));
+                Assert.Equal(integrals, rows(board.m_grid123));
                 Assert.Equal("4", board.m_labRankNum.text);
+            }
+            finally
+            {
+                MobileRankBoardPanel.Hide();
+                SocialOffline(server);
+            }
+        }
+
+        // A role's combat (jobs 14, 37, against the server stand-in): the arena team the client sends carries its heroes'
+        // combat, and the ladder's row of the player then shows his combat as his main panel counts it.
+        [Fact]
+        public void ArenaTeamBringsTheRolesCombatToTheLadder()
+        {
+            LoadShippedConf();
+            Server server = SocialOnline("contender", 40);
+            MobileRankBoardPanel board = null;
+            try
+            {
+                Util.KAPVP.requestJJCBattleStart(3, 90001, new Dictionary<int, ClientHero> { { 0, new ClientHero(Util.KAHero.selfHero) } }, new Dictionary<int, ClientHero>());
+                StepUntilAnswered(() => Util.KAPVP.BestJJCRank == 3);
+                board = MobileRankBoardPanel.Show();
+                Func<MobileBattleArenaRankItem> own = () => board.m_grid123.GetChildList().Select(t => t.GetComponent<MobileBattleArenaRankItem>()).FirstOrDefault(i => i.m_labName.text == "Aldric");
+                StepUntilAnswered(() => own() != null);
+                Assert.Equal(Util.KAStorage.GetPlayerMaxCombat().ToString(), own().m_labFight.text);
+                Assert.NotEqual("0", own().m_labFight.text);
             }
             finally
             {
