@@ -276,11 +276,12 @@ namespace Start
             Console.WriteLine("> error: no active object " + rest);
         }
 
-        // The launch scene: the main camera, the NGUI root with its camera, and "Systems". The cameras and the
-        // UI root outlive level loads (KACoreObject), as KAMain.mainCamera and the panels under the root do.
+        // The launch scene: the main camera (its UICamera takes the world's taps), the NGUI root with its camera, and
+        // "Systems". The cameras and the UI root outlive level loads (KACoreObject), as KAMain.mainCamera and the panels
+        // under the root do.
         static void BuildLaunchScene()
         {
-            GameObject mainCameraObject = new GameObject("Main Camera", typeof(Camera), typeof(KACoreObject));
+            GameObject mainCameraObject = new GameObject("Main Camera", typeof(Camera), typeof(UICamera), typeof(KACoreObject));
             mainCameraObject.tag = "MainCamera";
 
             GameObject uiRootObject = new GameObject("UI Root (2D)", typeof(UIRoot), typeof(KACoreObject));

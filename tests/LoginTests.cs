@@ -47,7 +47,7 @@ namespace Tests
             Resources.root = Path.Combine(AppContext.BaseDirectory, "Resources");
 
             // The cameras and the UI root outlive level loads (KACoreObject), as in the start.
-            GameObject mainCamera = new GameObject("Main Camera", typeof(Camera), typeof(KACoreObject));
+            GameObject mainCamera = new GameObject("Main Camera", typeof(Camera), typeof(UICamera), typeof(KACoreObject));
             mainCamera.tag = "MainCamera";
             GameObject uiRoot = new GameObject("UI Root (2D)", typeof(UIRoot), typeof(KACoreObject));
             GameObject uiCamera = new GameObject("Camera", typeof(Camera), typeof(UICamera));

@@ -283,8 +283,19 @@ public class UICamera : MonoBehaviour
 	public static int currentTouchID = -1;
 	public static MouseOrTouch currentTouch = new MouseOrTouch();
 	public static GameObject hoveredObject;
+	public int eventReceiverMask = -1;
 
 	public Camera cachedCamera { get { return GetComponent<Camera>(); } }
+
+	// A touch's press: the collider that this camera's ray hits there (its culling and event layers) is the last hit,
+	// which the touched object's handlers read (a 3D object's under the main camera's UICamera).
+	void Update()
+	{
+		RaycastHit hit;
+		Camera cam = cachedCamera;
+		if (Input.GetMouseButtonDown(0) && cam != null && Physics.Raycast(cam.ScreenPointToRay(Input.mousePosition), out hit, float.PositiveInfinity, cam.cullingMask & eventReceiverMask))
+			lastHit = hit;
+	}
 }
 
 public class UIPlaySound : MonoBehaviour { }
