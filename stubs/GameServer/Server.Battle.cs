@@ -1,7 +1,8 @@
 // The battle jobs' answers (area C): the campaign's progress that the client reads from the pass push
-// (stars, passes and resets today by dungeon) and the chapter rewards taken, kept on the in-memory player; a dungeon's
-// stamina, drops and exp from its dungeon_info row (drops: item_Fix_loot rows of its fixId, item_loot rows of its id by
-// chance); a friend's defence and the friend battle, fought here and replayed by the client.
+// (stars, passes and resets today by dungeon) and the chapter rewards taken, kept on the in-memory player and pushed at
+// entry; a dungeon's stamina, drops and exp from its dungeon_info row (drops: item_Fix_loot rows of its fixId, item_loot
+// rows of its id by chance); a reset's diamonds (reset_dun_times), a chapter box's items (dungeon_chapter_reward); a
+// friend's defence and the friend battle, fought here and replayed by the client.
 using System;
 using System.Collections.Generic;
 using System.Text.Json;
@@ -134,13 +135,25 @@ namespace GameServer
                 }
                 case UGHeader.DUNGEON_RESET:
                 {
+                    // A reset takes the diamonds of the reset_dun_times row of its count today (past the last row, the
+                    // last), as the prompt asks; short of them it is refused.
                     DungeonResetRequest req = decode<DungeonResetRequest>(body);
                     DungeonPassNotify.Rate rate = dungeonRate(p, req.dungeon_code);
+                    PlayerResourceNotify diamonds = new PlayerResourceNotify();
                     lock (players)
                     {
+                        int cost = Row("reset_dun_times", "id", Math.Min(rate.reset + 1, Rows("reset_dun_times").Count)).Value.Int("amount");
+                        if (p.resources[Diamond] < cost)
+                        {
+                            sendError(session, id, ErrorNotEnoughDiamond);
+                            return;
+                        }
+                        p.resources[Diamond] -= cost;
+                        diamonds.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
                         rate.pass = 0;
                         rate.reset++;
                     }
+                    send(session, diamonds);
                     sendPass(session, rate);
                     send(session, new DungeonResetResponse());
                     handled = true;
@@ -148,14 +161,18 @@ namespace GameServer
                 }
                 case UGHeader.DUNGEON_REWARD:
                 {
+                    // The box's tier is taken once: it gives its dungeon_chapter_reward row's items ("itemId_count").
                     DungeonRewardRequest req = decode<DungeonRewardRequest>(body);
-                    int flag;
+                    int flag, taken;
                     lock (players)
                     {
-                        p.chapterRewards.TryGetValue(req.code, out flag);
-                        flag |= 1 << req.order;
+                        p.chapterRewards.TryGetValue(req.code, out taken);
+                        flag = taken | 1 << req.order;
                         p.chapterRewards[req.code] = flag;
                     }
+                    foreach (JsonElement box in Rows("dungeon_chapter_reward"))
+                        if (flag != taken && box.Int("code") == req.code && box.Int("order") == req.order)
+                            give(session, p, Reward(box.Str("fixId")));
                     send(session, new DungeonRewardResponse { code = req.code, flag = flag });
                     handled = true;
                     break;
@@ -331,6 +348,23 @@ namespace GameServer
                 state.exp = hero.exp;
             }
             send(session, state);
+        }
+
+        // At entry: the campaign's progress (stars, passes and resets by dungeon) and the chapter boxes taken.
+        partial void enterBattle(Session session)
+        {
+            Player p = session.player;
+            DungeonPassNotify pass = new DungeonPassNotify();
+            DungeonRewardNotify boxes = new DungeonRewardNotify();
+            lock (players)
+            {
+                foreach (DungeonPassNotify.Rate rate in p.dungeons.Values)
+                    pass.rates.Add(new DungeonPassNotify.Rate { dungeon_code = rate.dungeon_code, level = rate.level, pass = rate.pass, reset = rate.reset });
+                foreach (KeyValuePair<int, int> box in p.chapterRewards)
+                    boxes.part.Add(new DungeonRewardNotify.Part { code = box.Key, flag = box.Value });
+            }
+            send(session, pass);
+            send(session, boxes);
         }
 
         DungeonPassNotify.Rate dungeonRate(Player p, int code)

@@ -1,7 +1,8 @@
 // Stand-in for the game server: the operations area. The server's stop told to the players in the game (the HTTP
 // address /stop?seconds=N), the system broadcast of the settings at entry, the mystery merchant after a won campaign
-// battle, and the operation activities of the settings (total recharge 1001, total consume 1002, landing 1003, the
-// diamond slot machine 1004) with the player's progress in them and their claims.
+// battle (kept for his hour over a login), the stamina meal, and the operation activities of the settings (total
+// recharge 1001, total consume 1002, landing 1003, the diamond slot machine 1004) with the player's progress in them
+// and their claims.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -39,8 +40,8 @@ namespace GameServer
         // The tiers taken by activity (goals), the slot machine's spins and what they won.
         public readonly Dictionary<long, List<int>> activityTaken = new Dictionary<long, List<int>>();
         public readonly List<int> spinsWon = new List<int>();
-        // When the mystery merchant last came (0 never).
-        public long merchantShown;
+        // When the mystery merchant last came (0 never); when the stamina meal was last eaten (0 never).
+        public long merchantShown, mealEaten;
     }
 
     public sealed partial class Server
@@ -49,6 +50,10 @@ namespace GameServer
         const int DiamondGift = 2;
         // The merchant stays an hour (KAShop: its window is 60 minutes from the showing).
         const long MerchantStayMs = 3600000L;
+        // The stamina meal: the stamina that its tab tells (MobileActChickenPanel.setPowerTxt), one in each of the
+        // windows' hours that KAActivity counts (from 7:00 to 24:00 by the server clock).
+        const int MealPower = 60;
+        static readonly int[] MealHours = { 7, 12, 18, 21, 24 };
         readonly long startedDay = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() / 86400000L;
         readonly HashSet<Session> inGame = new HashSet<Session>();
         readonly Random spins = new Random();
@@ -66,6 +71,9 @@ namespace GameServer
                 if (p.diamondsSeen < 0)
                     p.diamondsSeen = diamonds(p);
             }
+            // The merchant who came within the hour stands there again (the shop's time is when he came).
+            if (p.merchantShown != 0 && now - p.merchantShown < MerchantStayMs)
+                send(session, new PlayerShopConfigNotify { sc = { new ShopConfig { shopId = MysteryShop, last_time = p.merchantShown } } });
             if (!string.IsNullOrEmpty(settings.broadcast))
                 send(session, new SystemBroadcastNotify { content = { settings.broadcast }, start = { today * 86400000L }, end = { (today + 1) * 86400000L }, interval = { 0 } });
             if (settings.activities.Count == 0)
@@ -116,6 +124,9 @@ namespace GameServer
                     break;
                 case UGHeader.OPACT_SLOT_MACHINE:
                     spin(session, p, decode<SlotMachineRequest>(body).pid);
+                    break;
+                case UGHeader.POWER_ADD:
+                    eatMeal(session, p);
                     break;
                 default:
                     handled = false;
@@ -171,6 +182,36 @@ namespace GameServer
                 p.merchantShown = now;
             }
             send(session, new ShopShowingNotify { id = MysteryShop });
+        }
+
+        // ---- the stamina meal ----
+
+        // The meal window of a moment by the server clock (its start hour), or -1 before the first.
+        static int mealWindow(long ms)
+        {
+            DateTime at = DateTimeOffset.FromUnixTimeMilliseconds(ms).LocalDateTime;
+            for (int i = 0; i < MealHours.Length - 1; i++)
+                if (at.Hour >= MealHours[i] && at.Hour < MealHours[i + 1])
+                    return at.DayOfYear * 100 + MealHours[i];
+            return -1;
+        }
+
+        // The meal of the window now gives its stamina once; out of the windows, or eaten in this one, it gets no answer.
+        void eatMeal(Session session, Player p)
+        {
+            long now = nowMs();
+            PlayerResourceNotify power = new PlayerResourceNotify();
+            lock (players)
+            {
+                if (mealWindow(now) < 0 || p.mealEaten != 0 && mealWindow(p.mealEaten) == mealWindow(now) && now - p.mealEaten < 86400000L)
+                    return;
+                p.mealEaten = now;
+                p.power += MealPower;
+                power.kv.Add(new KeyValue { key = Power, value = now - p.power * PowerPeriodMin * 60000L });
+                power.kv.Add(new KeyValue { key = Power + 1, value = now });
+            }
+            send(session, power);
+            send(session, new PowerAddResponse());
         }
 
         // ---- the operation activities ----

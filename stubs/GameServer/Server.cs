@@ -286,6 +286,8 @@ namespace GameServer
         partial void enterQuests(Session session);
         // The pushes of the heroes area that the player gets on entering the game (Server.Heroes.cs).
         partial void enterHeroes(Session session);
+        // The campaign's progress at entry (Server.Battle.cs).
+        partial void enterBattle(Session session);
         // The pushes of the guide and scenario (Server.Guide.cs), the operations (Server.Operations.cs) and the city's
         // other players (Server.City.cs) at entry.
         partial void enterGuide(Session session);
@@ -430,11 +432,12 @@ namespace GameServer
                 send(session, new PlayerHonorNotify { honor_id = p.honor });
             enterQuests(session);
             enterHeroes(session);
+            enterBattle(session);
             enterGuide(session);
             enterOperations(session);
             enterCity(session);
 
-            send(session, new EnterGameResponse { role_id = p.roleId, hero_id = p.leader });
+            send(session, new EnterGameResponse { role_id = p.roleId, hero_id = p.leader, eat_time = p.mealEaten });
         }
 
         // ---- packets ----
