@@ -48,6 +48,31 @@ namespace Tests
             Assert.Equal(("Aldric", "1"), (Label("panel_player_info/labName"), Label("panel_player_info/labLV")));
         }
 
+        // Job 7 (the city's NPCs): in Southperry the Harbour Master stands at his point in the camera's view; a finger's
+        // tap where the camera sees him (the ray by the pickable layer) opens his quest panel.
+        [Fact]
+        public void TappingTheHarbourMasterOpensHisQuest()
+        {
+            EnterCityAsNewRole();
+            Tap("panel_main/panel_function/menu/btn_map");
+            StepUntil(() => Find("panel_map/gridScrollView/plateGrid/plate_0/city_0/btnItem") != null);
+            Tap("panel_map/gridScrollView/plateGrid/plate_0/city_0/btnItem");
+            // (the NPC, not the dummy's point of his name)
+            CityMonster master = null;
+            StepUntil(() => (master = System.Array.Find(Object.FindObjectsOfType<CityMonster>(), m => m.name == "npc_1")) != null && master.IsLoadingEnd &&
+                Find("panel_loading/compLoading") == null && Object.FindObjectOfType<USSequencer>() == null);
+            for (int i = 0; i < 10 && Find("panel_guide") != null; i++)
+            {
+                Tap("panel_guide/btnContinue");
+                Host.Step(0.1f);
+            }
+            Vector3 seen = Vector3.zero;
+            StepUntil(() => seen == (seen = Camera.main.WorldToScreenPoint(master.transform.TransformPoint(master.GetComponent<BoxCollider>().center))));
+            Host.Tap(seen);
+            StepUntil(() => Find("panel_npc_quest1/labNpcName") != null);
+            Assert.Equal("Harbour Master", Label("panel_npc_quest1/labNpcName"));
+        }
+
         // Job 36 (another's chat line): a line said on the world channel is answered by the role standing in the city
         // (a scene phrase of the pet phrase rows); a tap on his line asks for his card (2205), which opens.
         [Fact]

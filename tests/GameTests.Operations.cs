@@ -76,18 +76,7 @@ namespace Tests
         public void MysteryTabOpensAfterAWonBattle()
         {
             Enter();
-            Tap("panel_main/panel_function/menu/btn_map");
-            StepUntil(() => Find("panel_map/gridScrollView/plateGrid/plate_0/dun_0/btnItem") != null);
-            Tap("panel_map/gridScrollView/plateGrid/plate_0/dun_0/btnItem");
-            StepUntil(() => Find("panel_dun_chapter/dunchapter_mode/panel_normal/panel_dun/item_0/btn_dungeon_item") != null);
-            Tap("panel_dun_chapter/dunchapter_mode/panel_normal/panel_dun/item_0/btn_dungeon_item");
-            StepUntil(() => Find("panel_dun_enter/btn_battle") != null);
-            Tap("panel_dun_enter/btn_battle");
-            StepUntil(() => Find("panel_army_formation/btnBattle") != null);
-            Tap("panel_army_formation/btnBattle");
-            StepUntil(() => Find("panel_battleresult_dungeon/ShakePanel/BtnBattleContinue") != null);
-            Tap("panel_battleresult_dungeon/ShakePanel/BtnBattleContinue");
-            StepUntil(() => Find("panel_dun_chapter/btn_close") != null && Find("panel_loading/compLoading") == null);
+            WinForestGate();
             Tap("panel_dun_chapter/btn_close");
 
             Tap("panel_main/panel_function/menu/btn_shop");
@@ -97,6 +86,138 @@ namespace Tests
             Assert.Equal("Mystery trader", Label("panel_shop_main/shop/m_labType"));
             Assert.Equal(new[] { "Hero's tome", "Ember Drake's soul stone x5", "Talent scroll x2" },
                 Enumerable.Range(0, 3).Select(i => Label("panel_shop_main/shop/m_gridParent/" + i + "/m_labName")));
+        }
+
+        // Forest Gate won from the map's first chapter; back on the chapter's panel.
+        void WinForestGate()
+        {
+            Tap("panel_main/panel_function/menu/btn_map");
+            StepUntil(() => Find("panel_map/gridScrollView/plateGrid/plate_0/dun_0/btnItem") != null);
+            Tap("panel_map/gridScrollView/plateGrid/plate_0/dun_0/btnItem");
+            FightFrom("panel_dun_chapter/dunchapter_mode/panel_normal/panel_dun/item_0/btn_dungeon_item");
+        }
+
+        // A dungeon of the chapter's panel fought and won from its entry panel; back on the chapter's panel.
+        static void FightFrom(string dungeon)
+        {
+            StepUntil(() => Find(dungeon) != null);
+            Tap(dungeon);
+            StepUntil(() => Find("panel_dun_enter/btn_battle") != null);
+            Tap("panel_dun_enter/btn_battle");
+            StepUntil(() => Find("panel_army_formation/btnBattle") != null);
+            Tap("panel_army_formation/btnBattle");
+            StepUntil(() => Find("panel_battleresult_dungeon/ShakePanel/BtnBattleContinue") != null);
+            Tap("panel_battleresult_dungeon/ShakePanel/BtnBattleContinue");
+            StepUntil(() => Find("panel_dun_chapter/btn_close") != null && Find("panel_loading/compLoading") == null);
+        }
+
+        // The chapter's hero dungeons turned to the front.
+        static void HeroDungeons()
+        {
+            StepUntil(() => Find("panel_dun_chapter/dunchapter_mode/panel_hero/btn_ins") != null);
+            Tap("panel_dun_chapter/dunchapter_mode/panel_hero/btn_ins");
+            StepUntil(() => Find("panel_dun_chapter/dunchapter_mode/panel_hero/btn_ins/go_btn_d") != null);
+        }
+
+        // Logout from the player's panel and the same account's login again.
+        void LoginAgain()
+        {
+            Tap("panel_main/panel_token/btnPlayerDetail");
+            StepUntil(() => Find("panel_player_detail/btnLoginOut") != null);
+            Tap("panel_player_detail/btnLoginOut");
+            StepUntil(() => GameObject.Find("UI Root (2D)")?.transform.Find("panel_login") != null);
+            Enter();
+        }
+
+        // Job 12 (dungeon reset): the hero dungeon's three entries used (a win and two sweeps, a diamond each without
+        // tickets), the sweep asks for the reset at the reset_dun_times row's 20 diamonds, which the stand-in takes; the
+        // entries and the diamonds stay so over a new login.
+        [Fact]
+        public void DungeonResetTakesItsRowsDiamondsKeptOverALogin()
+        {
+            Enter();
+            WinForestGate();
+            HeroDungeons();
+            FightFrom("panel_dun_chapter/dunchapter_mode/panel_hero/panel_dun/item_0/btn_dungeon_item");
+            HeroDungeons();
+            Tap("panel_dun_chapter/dunchapter_mode/panel_hero/panel_dun/item_0/btn_dungeon_item");
+            StepUntil(() => Label("panel_dun_enter/btn_raid_tens/lab_raid_times") == "Sweeps left: 2");
+            Tap("panel_dun_enter/btn_raid_tens");
+            StepUntil(() => Find("panel_notice/anchor_center/panel_notice_prompt/btn_ok") != null);
+            Tap("panel_notice/anchor_center/panel_notice_prompt/btn_ok");   // no tickets: a diamond a sweep
+            StepUntil(() => Label("panel_dun_enter/remain_times/lab_remain_times") == "[ff0000]0[ffffff]/3");
+            int diamonds = int.Parse(Label("panel_token/labDiamond"));
+            Tap("panel_dun_enter/btn_raid_tens");
+            StepUntil(() => Label("panel_notice/anchor_center/panel_notice_prompt/lab_text")?.StartsWith("No attempts left. Use 20 diamonds") == true);
+            Tap("panel_notice/anchor_center/panel_notice_prompt/btn_ok");
+            StepUntil(() => Label("panel_dun_enter/remain_times/lab_remain_times") == "3[ffffff]/3");
+            Assert.Equal((diamonds - 20).ToString(), Label("panel_token/labDiamond"));
+
+            LoginAgain();
+            Assert.Equal((diamonds - 20).ToString(), Label("panel_token/labDiamond"));
+            Assert.Equal((0, 1), (Util.KADungeon.getPassedTimesToday(11101), Util.KADungeon.GetResetTimes(11101)));
+        }
+
+        // Job 12 (chapter box): Forest Gate's three stars open the chapter's first box, whose dungeon_chapter_reward row
+        // (61001_1) the stand-in gives; the box stays taken over a new login.
+        [Fact]
+        public void ChapterBoxGivesItsRowsItems()
+        {
+            Enter();
+            WinForestGate();
+            int won = Util.KAStorage.getItemCntByCode(61001);
+            Tap("panel_dun_chapter/dun_chap_reward_panel/reward_list/reward_0");
+            StepUntil(() => Util.KAStorage.getItemCntByCode(61001) == won + 1);
+
+            Tap("panel_dun_chapter/btn_close");
+            LoginAgain();
+            Assert.Equal(won + 1, Util.KAStorage.getItemCntByCode(61001));
+            Assert.True(Util.KADungeon.isChapterRewarded(1, 1));
+        }
+
+        // Job 47 (stamina meal): in a meal window by the server clock the meal tab's tap gives the stamina it tells (60),
+        // and the tab shows it taken after a new login; before 7:00 the tab tells the meal's time.
+        [Fact]
+        public void StaminaMealGivesItsStaminaOnceAWindow()
+        {
+            Enter();
+            long power = Util.KATokens.values[(int)KATokens.Type.POWER];
+            Tap("panel_main/panel_function/menu/btn_activity");
+            const string meal = "panel_activity/transSubParent/panel_activity_chicken/";
+            StepUntil(() => Find(meal + "m_labPower") != null);
+            if (!Util.KAActivity.InEatLegTime())
+            {
+                Assert.Equal("MealTimeNotAlready", Label(meal + "m_labPower"));
+                return;
+            }
+            Tap(meal + "m_btnGet");
+            StepUntil(() => Util.KATokens.values[(int)KATokens.Type.POWER] == power + 60);
+
+            Tap("panel_activity/m_btnClose");
+            LoginAgain();
+            Assert.False(Util.KAActivity.CanEatLeg());
+            Assert.Equal(power + 60, Util.KATokens.values[(int)KATokens.Type.POWER]);
+        }
+
+        // Job 30 (the mystery merchant in the city): after a won battle he stands at his point, and a tap where the camera
+        // sees him walks the hero there and opens his function, the shop panel (MobileShopMain.Show of the mystery shop).
+        [Fact]
+        public void MysteryMerchantStandsInTheCityAndOpensHisShop()
+        {
+            Enter();
+            WinForestGate();
+            Tap("panel_dun_chapter/btn_close");
+            StepUntil(() => Find("panel_map/goBtnClose") != null);
+            Tap("panel_map/goBtnClose");
+            if (Find("panel_limited_fight/btn_close") != null)
+                Tap("panel_limited_fight/btn_close");
+            CityMonster merchant = null;
+            StepUntil(() => (merchant = Array.Find(UnityEngine.Object.FindObjectsOfType<CityMonster>(), m => m.name == "npc_2")) != null && merchant.IsLoadingEnd &&
+                Find("panel_loading/compLoading") == null);
+            Vector3 seen = Vector3.zero;
+            StepUntil(() => seen == (seen = Camera.main.WorldToScreenPoint(merchant.transform.TransformPoint(merchant.GetComponent<BoxCollider>().center))));
+            Host.Tap(seen);
+            StepUntil(() => Find("panel_shop_main/shop") != null);
         }
 
         // Job 46 (operation activities): the welfare screen shows the pushed activities' tabs; the total recharge (a tier
