@@ -279,7 +279,7 @@ namespace Tests
         // Job 42 (limited-time quests): when the city's main menu (from its view) shows, a leader from level 13 asks for a
         // limited-time task; the push brings a monster hunt whose time is up, and its button counts down to the claim. A
         // tap on the button asks for the kills; the answer opens the hunt panel over the menu, which shows them against
-        // the cap and claims the reward sets they earned (25 kills, 10 a set: 2).
+        // the cap and claims the reward sets they earned (2 kills, 1 a set: 2).
         [Fact]
         public void LimitedTimeHuntOpensFromItsButtonAndIsClaimed()
         {
@@ -306,11 +306,11 @@ namespace Tests
                 ClearSent();
                 QuestClick(button.btn_OpenLimitTask);
                 Assert.Single(Sent<TaskLimitRequest>(man));
-                Answer(man, 0, new TaskLimitResponse { tid = 2, proc = 25 });
+                Answer(man, 0, new TaskLimitResponse { tid = 2, proc = 2 });
                 Host.Step(0.01f);
                 Assert.True(MobileLimitMonsterHunterpanel.IsShowing());
                 MobileLimitMonster hunt = UnityEngine.Object.FindObjectOfType<MobileLimitMonster>();
-                Assert.Equal("25/30", hunt.lab_KillCount.text);
+                Assert.Equal("2/3", hunt.lab_KillCount.text);
                 QuestClick(hunt.but_Get);
                 Assert.Single(Sent<TaskLimitRewardRequest>(man));
                 Answer(man, 0, new TaskLimitRewardResponse());
@@ -357,7 +357,7 @@ namespace Tests
         // Job 42 against the server stand-in: a hunt reports the monsters of the campaign battles won since it was given
         // (Forest Gate: mob_party 501, one wolf). Back from a win, the menu's check gives the first task, the fight, whose
         // panel pops and is claimed once its time is up; the next win gives the hunt, and after one more win the hunt's
-        // button opens its panel with one kill of the cap.
+        // button opens its panel with one kill of the cap (limittimequestactive row 2: a set a kill, within its 60 s).
         [Fact]
         public void LimitedTimeHuntCountsTheCampaignMonstersWonSinceItWasGiven()
         {
@@ -405,7 +405,7 @@ namespace Tests
                 WinAndCheck(2);
                 QuestClick(MobileReceiveLimitTime.instance.btn_OpenLimitTask);
                 StepServed(() => MobileLimitMonsterHunterpanel.IsShowing(), 5);
-                Assert.Equal("1/30", UnityEngine.Object.FindObjectOfType<MobileLimitMonster>().lab_KillCount.text);
+                Assert.Equal("1/3", UnityEngine.Object.FindObjectOfType<MobileLimitMonster>().lab_KillCount.text);
             }
             finally
             {
@@ -1131,6 +1131,90 @@ namespace Tests
         {
             LoginTests.Tap("panel_main/panel_questtracking/panel_right/btnMainLineQuest");
             LoginTests.StepUntil(() => LoginTests.Find("panel_npc_quest1/btnQuestOperation") != null);
+        }
+    }
+
+    // The stand-in's claims, codes and limited-time tasks as a player meets them: a launched client logged in through the
+    // login screen to a level-40 role of the test's settings (a redeem code of them), taps on the city's panels by path.
+    public class StandInClaimTests : ClientLaunch
+    {
+        public StandInClaimTests() : base(new Settings { tcpPort = 0, httpPort = 0, roles = { new RoleSetting { passport = "tester", roleName = "Aldric", level = 40 } },
+            redeemCodes = { { "SPRING", "61004_2" } } })
+        {
+            LoginTests.StepUntil(() => LoginTests.Tappable("panel_login/_rootPanel/startPanel/btn_loginpage"));
+            LoginTests.Type("panel_login/_rootPanel/startPanel/txt_username", "tester");
+            LoginTests.Tap("panel_login/_rootPanel/startPanel/btn_loginpage");
+            LoginTests.StepUntil(() => LoginTests.Find("panel_main/panel_token/labHeroName") != null && LoginTests.Find("panel_loading/compLoading") == null);
+        }
+
+        static string Notice()
+        {
+            return LoginTests.Label("panel_notice/anchor_center/panel_notice_board/panel/lab_text");
+        }
+
+        // The count of the reward popup's first item (its grid's prototype is the first child, kept inactive).
+        static string PromptCount()
+        {
+            MObileNoticePromptItem prompt = UnityEngine.Object.FindObjectOfType<MObileNoticePromptItem>();
+            List<Transform> items = prompt == null ? new List<Transform>() : prompt.gridItem.GetChildList();
+            return items.Count == 0 ? null : items[0].GetComponent<NGUIExtraIconButton2>().txtLayers[0].lab.text;
+        }
+
+        // Job 48: a code the settings don't hold gets the error that network_error names; a code of theirs gives its
+        // reward (two gold pouches).
+        [Fact]
+        public void RedeemCodeGivesItsSettingsRewardAndAnUnknownOneIsRefused()
+        {
+            LoginTests.Tap("panel_main/panel_token/btnPlayerDetail");
+            LoginTests.Tap("panel_player_detail/btnExchange");
+            LoginTests.Type("panel_activation_code/input", "NOPE");
+            LoginTests.Tap("panel_activation_code/btn_ok");
+            LoginTests.StepUntil(() => Notice() != null);
+            Assert.Equal("This code does not exist.", Notice());
+            LoginTests.Type("panel_activation_code/input", "SPRING");
+            LoginTests.Tap("panel_activation_code/btn_ok");
+            LoginTests.StepUntil(() => PromptCount() != null);
+            Assert.Equal("2", PromptCount());
+        }
+
+        // Job 41: the daily tab's first chest, tapped twice before the first answer: the first claim's popup shows the
+        // chest's 10 diamonds, the second claim gets the error of a reward taken.
+        [Fact]
+        public void DailyChestTappedTwiceIsGivenOnceAndTheSecondClaimRefused()
+        {
+            string chest = "panel_activity/transSubParent/panel_activity_daily/m_gridActive/chest1/m_btn";
+            LoginTests.Tap("panel_main/panel_function/menu/btn_activity");
+            LoginTests.StepUntil(() => LoginTests.Find("panel_activity/btnGrid/btn_daily_vitality") != null);
+            LoginTests.Tap("panel_activity/btnGrid/btn_daily_vitality");
+            MobileActivityTaskDairyPanel page = null;
+            LoginTests.StepUntil(() => (page = UnityEngine.Object.FindObjectOfType<MobileActivityTaskDairyPanel>()) != null && page.m_gridTaskDaily.GetChildList().Count > 0);
+            LoginTests.Tap(page.m_gridTaskDaily.GetChildList()[0].GetComponent<MobileActivityTaskDailyItem>().m_btn.gameObject);
+            LoginTests.StepUntil(() => LoginTests.Tappable(chest));
+            for (int tap = 0; tap < 2; tap++)
+            {
+                LoginTests.Find(chest).SendMessage("OnPress", true, SendMessageOptions.DontRequireReceiver);
+                LoginTests.Find(chest).SendMessage("OnPress", false, SendMessageOptions.DontRequireReceiver);
+                LoginTests.Find(chest).SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+            }
+            LoginTests.StepUntil(() => Notice() != null && PromptCount() != null);
+            Assert.Equal("This reward has already been claimed.", Notice());
+            Assert.Equal("10", PromptCount());
+        }
+
+        // Job 42: a monster hunt whose time is up with no set done (which the client never claims) ends at the server,
+        // and the menu's next check, after a campaign battle, brings the next task in turn (the bounty hunter).
+        [Fact]
+        public void LimitedTaskWhoseTimeIsUpHandsOnTheNext()
+        {
+            Player p = ((Dictionary<string, Player>)typeof(Server).GetField("players", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(server))["tester"];
+            // The hunt, given 61 s ago, with no kill since, and a campaign battle fought after its time.
+            p.limitTask = 2;
+            p.limitTasksGiven = 2;
+            p.limitAccepted = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() - 61000;
+            p.limitFought = true;
+            SignalSlot.ExcuteMainMenuVisibleCallBack(true);
+            LoginTests.StepUntil(() => Util.KAActivity.m_tlMessage != null && Util.KAActivity.m_tlMessage.tid != 0);
+            Assert.Equal(3, Util.KAActivity.m_tlMessage.tid);
         }
     }
 }

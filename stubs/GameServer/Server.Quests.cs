@@ -9,6 +9,12 @@ using com.tortemex.game.protocol.game;
 
 namespace GameServer
 {
+    public sealed partial class Settings
+    {
+        /// <summary>The redeem codes and what each gives ("itemId_count" pairs joined by ','), once to each role.</summary>
+        public Dictionary<string, string> redeemCodes { get; set; } = new Dictionary<string, string>();
+    }
+
     public sealed partial class Player
     {
         // Quests by id: 1 offered, 2 accepted (the client judges itself when one is done); finished ones leave.
@@ -48,10 +54,9 @@ namespace GameServer
 
     public sealed partial class Server
     {
-        // A redeem code this player already used (its network_error row tells the player).
-        const int ErrorCodeUsed = 2351;
-        // What every fresh redeem code gives ("itemId_count" pairs).
-        const string RedeemReward = "50002_5";
+        // A redeem code this player already used, a code the settings don't hold, a reward already taken (their
+        // network_error rows tell the player).
+        const int ErrorCodeUsed = 2351, ErrorCodeUnknown = 2352, ErrorRewardTaken = 1606;
         // The main line, in order: finishing one offers the next.
         static readonly int[] MainLine = { 10001, 10002, 10003, 10004 };
         // The player activity push's id for the level-up gifts taken (KAActivity: 102).
@@ -241,14 +246,21 @@ namespace GameServer
                     int chest = decode<TaskDailyScoreRequest>(body).id;
                     JsonElement? chestRow = Row("dailyquestactive", "id", chest);
                     int flag;
+                    bool chestTaken;
                     lock (players)
                     {
-                        fresh = chestRow != null && (p.dailyFlag & 1 << chest) == 0 && p.dailyScore >= chestRow.Value.Int("score");
+                        chestTaken = (p.dailyFlag & 1 << chest) != 0;
+                        fresh = chestRow != null && !chestTaken && p.dailyScore >= chestRow.Value.Int("score");
                         flag = p.dailyFlag |= fresh ? 1 << chest : 0;
                     }
                     if (fresh)
                         give(session, p, new[] { new KeyValuePair<int, int>(ChestDiamond, chestRow.Value.Int("diamond")) });
-                    send(session, new TaskDailyScoreResponse { flag = flag });
+                    // A chest taken already (a second tap sent before the first answer) is refused: the same flag
+                    // would tell the client of no chest.
+                    if (chestTaken)
+                        sendError(session, id, ErrorRewardTaken);
+                    else
+                        send(session, new TaskDailyScoreResponse { flag = flag });
                     break;
                 case UGHeader.LOGINOUT_ACTIVE_SIGN:
                     signIn(session, p);
@@ -267,22 +279,32 @@ namespace GameServer
                     send(session, new AcLevelResponse { id = level });
                     break;
                 case UGHeader.REDEEM_CODE_USE:
-                    string code = decode<RedeemCodeUseRequest>(body).code;
+                    // A code of the settings gives its reward once to each role.
+                    string code = decode<RedeemCodeUseRequest>(body).code, redeemed;
+                    if (!settings.redeemCodes.TryGetValue(code, out redeemed))
+                    {
+                        sendError(session, id, ErrorCodeUnknown);
+                        break;
+                    }
                     lock (players) fresh = p.redeemedCodes.Add(code);
                     if (fresh)
                     {
-                        give(session, p, Reward(RedeemReward));
-                        send(session, new RedeemCodeUseResponse { reward = RedeemReward });
+                        give(session, p, Reward(redeemed));
+                        send(session, new RedeemCodeUseResponse { reward = redeemed });
                     }
                     else
                         sendError(session, id, ErrorCodeUsed);
                     break;
                 case UGHeader.TASK_LIMIT_CHECK:
                     // A role from level 13 asks whenever the city's main menu shows: the task it holds, else, on coming
-                    // back from a campaign battle, the next one, accepted now.
+                    // back from a campaign battle, the next one, accepted now. A task whose time is up with nothing
+                    // earned (a hunt with no set done, which the client never claims) ends, and the next comes in turn.
                     TaskLimitedNotify limited;
                     lock (players)
                     {
+                        string bonus;
+                        if (p.limitTask != 0 && limitOver(p) && limitSets(p, out bonus) == 0)
+                            p.limitTask = 0;
                         if (p.limitTask == 0 && p.limitFought)
                         {
                             p.limitTask = Rows("limittimequest")[p.limitTasksGiven++ % Rows("limittimequest").Count].Int("id");
@@ -311,19 +333,14 @@ namespace GameServer
                     send(session, info);
                     break;
                 case UGHeader.TASK_LIMIT_REWARD:
-                    // The row's bonus1 (the fight's rival being the weaker) for the sets earned as the reward panels
-                    // count them: one for the fight, else the kills (up to maxMultiple, 0 none) by multiple.
+                    // The row's bonus for each set the task earned.
                     List<KeyValuePair<int, int>> got = new List<KeyValuePair<int, int>>();
                     lock (players)
                     {
-                        JsonElement? task = Row("limittimequest", "id", p.limitTask);
-                        JsonElement active = Rows("limittimequestactive").LastOrDefault(r => r.Int("taskid") == p.limitTask && r.Int("min") <= p.level && r.Int("max") >= p.level);
-                        if (task != null && active.ValueKind == JsonValueKind.Object)
-                        {
-                            int max = active.Int("maxMultiple"), sets = task.Value.Int("type") == 1 ? 1 : (max != 0 ? Math.Min(p.limitKills, max) : p.limitKills) / active.Int("multiple");
-                            foreach (KeyValuePair<int, int> r in Reward(active.Str("bonus1")))
-                                got.Add(new KeyValuePair<int, int>(r.Key, r.Value * sets));
-                        }
+                        string bonus;
+                        int sets = limitSets(p, out bonus);
+                        foreach (KeyValuePair<int, int> r in Reward(bonus))
+                            got.Add(new KeyValuePair<int, int>(r.Key, r.Value * sets));
                         p.limitTask = 0;
                     }
                     if (got.Count > 0)
@@ -505,7 +522,7 @@ namespace GameServer
             lock (players)
             {
                 p.limitFought = true;
-                if (p.limitTask != 0 && finish.star > 0 && dungeon != null)
+                if (p.limitTask != 0 && !limitOver(p) && finish.star > 0 && dungeon != null)
                     foreach (string code in new[] { "partyCode1", "partyCode2", "partyCode3" })
                     {
                         JsonElement? party = Row("mob_party", "id", dungeon.Value.Int(code));
@@ -513,6 +530,28 @@ namespace GameServer
                             p.limitKills += party.Value.EnumerateObject().Count(f => f.Name.Contains("HeroCode") && party.Value.Int(f.Name) != 0);
                     }
             }
+        }
+
+        // Whether the held limited-time task's time (its limittimequest row's seconds from its accepting) is up.
+        bool limitOver(Player p)
+        {
+            JsonElement? task = Row("limittimequest", "id", p.limitTask);
+            return task == null || nowMs() >= p.limitAccepted + task.Value.Int("time") * 1000L;
+        }
+
+        // The reward sets the held limited-time task earned, as the reward panels count them (one for the fight, else the
+        // kills, up to maxMultiple (0 none), by multiple), and its limittimequestactive row's bonus1 (the fight's rival
+        // being the weaker) that each set gives.
+        int limitSets(Player p, out string bonus)
+        {
+            JsonElement? task = Row("limittimequest", "id", p.limitTask);
+            JsonElement active = Rows("limittimequestactive").LastOrDefault(r => r.Int("taskid") == p.limitTask && r.Int("min") <= p.level && r.Int("max") >= p.level);
+            bonus = string.Empty;
+            if (task == null || active.ValueKind != JsonValueKind.Object)
+                return 0;
+            bonus = active.Str("bonus1");
+            int max = active.Int("maxMultiple");
+            return task.Value.Int("type") == 1 ? 1 : (max != 0 ? Math.Min(p.limitKills, max) : p.limitKills) / active.Int("multiple");
         }
 
         // After a recruit draw, the game's broadcast (type 1: the player's name and the hero's id) of each hero newly
