@@ -628,6 +628,42 @@ namespace Tests
             }
         }
 
+        // Job 31 (buying gold, against the server stand-in): the day's purchases are kept over a new login, so the panel
+        // then shows the second purchase's price and gold, and the second purchase gives that gold.
+        [Fact]
+        public void GoldPurchasesAreKeptOverANewLogin()
+        {
+            LoadShippedConf();
+            Server server = LeadOnline(new RoleSetting { passport = "buyer", roleName = "Aldric", level = 40 });
+            long[] tokens = Util.KATokens.values;
+            try
+            {
+                BuyGoldPanel.Show();
+                Host.Step(0.01f);
+                Click("panel_buy_gold/btnOk");
+                StepServed(() => tokens[(int)KATokens.Type.GOLD] == 33999, 5);
+                BuyGoldPanel.Hide();
+                StepUntil(() => Ui("panel_buy_gold") == null, 100);
+
+                // the logout's new KAPlayer holds no actions of the session before
+                ((System.Collections.IDictionary)typeof(KAPlayer).GetField("playerActions", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Util.KAPlayer)).Clear();
+                LeadLogin("buyer");
+                BuyGoldPanel.Show();
+                Host.Step(0.01f);
+                Assert.Equal(("today buy gold times 1/2", "20", "24959"), (Text("panel_buy_gold/labBuyTimesInfo"), Text("panel_buy_gold/labUsedDia"), Text("panel_buy_gold/labBaseGainGold")));
+                Click("panel_buy_gold/btnOk");
+                StepServed(() => tokens[(int)KATokens.Type.GOLD] != 33999, 5);
+                Assert.Equal(58958, tokens[(int)KATokens.Type.GOLD]);
+            }
+            finally
+            {
+                BuyGoldPanel.Hide();
+                StepUntil(() => Ui("panel_buy_gold") == null, 100);
+                EndSession();
+                server.Dispose();
+            }
+        }
+
         // Job 24 (hero from soul stones): the pack's soul page lists the stones of heroes not yet owned; with enough of
         // them the tap sends the hero's creation, and the new hero walks out in the recruit model scene. (The lead-actor
         // model's answer refreshes the city's own hero, a MainScene the tests don't load: its walk shows it.)

@@ -43,6 +43,35 @@ namespace Tests
             }
         }
 
+        // A role's combat (jobs 14, 37, against the server stand-in): the arena team the client sends carries its heroes'
+        // combat, and the ladder's row of the player then shows his combat as his main panel counts it.
+        [Fact]
+        public void ArenaTeamBringsTheRolesCombatToTheLadder()
+        {
+            LoadShippedConf();
+            Server server = SocialOnline("contender", 40);
+            JJCBattleResponse fought = null;
+            MessageMan.MessageCallback onFight = (id, msg) => { fought = msg as JJCBattleResponse; return true; };
+            Util.MsgListen<JJCBattleResponse>(onFight);
+            try
+            {
+                int combat = Util.KAStorage.GetPlayerMaxCombat();
+                Util.KAPVP.requestJJCBattleStart(3, 90001, new Dictionary<int, ClientHero> { { 0, new ClientHero(Util.KAHero.selfHero) } }, new Dictionary<int, ClientHero>());
+                StepUntilAnswered(() => fought != null);
+                MobileRankBoardPanel board = MobileRankBoardPanel.Show();
+                Func<MobileBattleArenaRankItem> own = () => board.m_grid123.GetChildList().Select(t => t.GetComponent<MobileBattleArenaRankItem>()).FirstOrDefault(i => i.m_labName.text == "Aldric");
+                StepUntilAnswered(() => own() != null);
+                Assert.Equal(combat.ToString(), own().m_labFight.text);
+                Assert.NotEqual(0, combat);
+            }
+            finally
+            {
+                Util.MsgIgnore<JJCBattleResponse>(onFight);
+                MobileRankBoardPanel.Hide();
+                SocialOffline(server);
+            }
+        }
+
         // Arena fight (job 14): an opponent's card takes the challenge to the formation screen; the fight's answer
         // starts the cooldown, and a challenge in it gets the code's own refusal and no formation screen.
         [Fact]

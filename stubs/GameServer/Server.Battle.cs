@@ -201,7 +201,11 @@ namespace GameServer
                     FriendBattleRequest req = decode<FriendBattleRequest>(body);
                     PlayerInfo friend;
                     lock (players)
+                    {
                         p.friends.TryGetValue(req.roleid, out friend);
+                        if (friend != null)
+                            keepCombat(p, req.team.unit);
+                    }
                     if (friend == null)
                         return;
                     List<Hero>[] teams = { new List<Hero>(), new List<Hero> { new Hero { hero_id = friend.playerDetail.leader_id, lv = friend.playerDetail.lv } } };

@@ -9,8 +9,9 @@ namespace GameServer
 {
     public sealed partial class Player
     {
-        /// <summary>Today's counts of the daily actions (PlayerAction aid: 4 gold bought, 7 stamina bought, 9 skill points bought).</summary>
-        public readonly Dictionary<int, int> actions = new Dictionary<int, int>();
+        /// <summary>Today's counts of the daily actions (PlayerAction aid: 4 gold bought, 7 stamina bought, 9 skill points bought),
+        /// each with its last time, pushed again at entry.</summary>
+        public readonly Dictionary<int, PlayerAction> actions = new Dictionary<int, PlayerAction>();
         public int power, skillPoints;
         /// <summary>The goods (shop_goods ids) on sale in each shop, index by index, with the indexes bought; refreshes so far.</summary>
         public readonly Dictionary<int, List<int>> shopGoods = new Dictionary<int, List<int>>();
@@ -130,8 +131,9 @@ namespace GameServer
         void onResourceBuy(Session session, Player p, ResourceBuyRequest req)
         {
             int aid = req.type == Gold ? 4 : req.type == Power ? 7 : 9;
+            PlayerAction action;
             int times;
-            lock (players) p.actions.TryGetValue(aid, out times);
+            lock (players) times = p.actions.TryGetValue(aid, out action) ? action.count : 0;
             string entry = aid == 4 ? "gold_buy" : aid == 7 ? "power_buy" : "skill_point_buy";
             JsonElement buy = Row(entry, "id", Math.Min(times + 1, Rows(entry).Count)).Value;
             int cost = buy.Int("amount");
@@ -146,7 +148,7 @@ namespace GameServer
                     return;
                 }
                 p.resources[Diamond] -= cost;
-                p.actions[aid] = ++times;
+                p.actions[aid] = new PlayerAction { aid = aid, count = ++times, modify = now };
                 resources.kv.Add(new KeyValue { key = Diamond, value = p.resources[Diamond] });
                 if (aid == 4)
                 {
@@ -170,7 +172,7 @@ namespace GameServer
                 }
             }
             PlayerActionNotify actions = new PlayerActionNotify();
-            actions.action.Add(new PlayerAction { aid = aid, count = times, modify = now });
+            lock (players) actions.action.Add(p.actions[aid]);
             send(session, actions);
             send(session, resources);
             send(session, new ResourceBuyResponse { type = req.type, amount = amount });
@@ -671,6 +673,9 @@ namespace GameServer
                 runes.rune.AddRange(p.runes.Values);
             }
             send(session, runes);
+            PlayerActionNotify actions = new PlayerActionNotify();
+            lock (players) actions.action.AddRange(p.actions.Values);
+            send(session, actions);
             enterGuardian(session);
         }
 
