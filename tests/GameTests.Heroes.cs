@@ -798,7 +798,8 @@ namespace Tests
                 Host.Step(0.01f);
                 Assert.Equal("23999", Text("panel_buy_gold/labBaseGainGold"));
                 Click("panel_buy_gold/btnOk");
-                StepServed(() => tokens[(int)KATokens.Type.GOLD] != 8800, 5);
+                // the gold comes with the resource push, the history row with the answer after it
+                StepServed(() => tokens[(int)KATokens.Type.GOLD] != 8800 && RowTexts("panel_buy_gold/gridBuyHis", "labGain").Any(t => t != ""), 5);
                 Assert.Equal((32799L, "[f7fbbe]23999"), (tokens[(int)KATokens.Type.GOLD], RowTexts("panel_buy_gold/gridBuyHis", "labGain").Single()));
                 Click("panel_buy_gold/btnOk");
                 StepServed(() => tokens[(int)KATokens.Type.GOLD] == 57758, 5);

@@ -675,7 +675,8 @@ namespace GameServer
             send(session, runes);
             PlayerActionNotify actions = new PlayerActionNotify();
             lock (players) actions.action.AddRange(p.actions.Values);
-            send(session, actions);
+            if (actions.action.Count > 0)
+                send(session, actions);
             enterGuardian(session);
         }
 
