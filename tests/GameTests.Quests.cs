@@ -398,6 +398,12 @@ namespace Tests
                 StepServed(() => MobileLimitFightPanel.IsShowing(), 5);
                 QuestClick(UnityEngine.Object.FindObjectOfType<MobileLimitFight>().btn_Get);
                 StepServed(() => Util.KAActivity.m_tlMessage.tid == 0, 5);
+                // the clock back on the stand-in's by the client's own time request (sent each minute), so the hunt it gives
+                // runs on the client too: 2 h ahead, it is up at once, its button asks for the kills by itself, and that
+                // answer (none yet) can open the panel after the next win, which then ends the hunt on the client
+                long ahead = Util.KAMain.serverTime;
+                typeof(KAMain).GetMethod("sendGetServerTimeRequest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Util.KAMain, null);
+                StepServed(() => Util.KAMain.serverTime < ahead - 3600000L, 5);
                 WinAndCheck(2);
                 StepServed(() => MobileLimitMonsterHunterpanel.IsShowing(), 5);
                 QuestClick(MobileLimitMonsterHunterpanel.Get().btn_close);
@@ -405,7 +411,7 @@ namespace Tests
                 WinAndCheck(2);
                 QuestClick(MobileReceiveLimitTime.instance.btn_OpenLimitTask);
                 StepServed(() => MobileLimitMonsterHunterpanel.IsShowing(), 5);
-                Assert.Equal("1/3", UnityEngine.Object.FindObjectOfType<MobileLimitMonster>().lab_KillCount.text);
+                Assert.Equal("1/3", UnityEngine.Object.FindObjectOfType<MobileLimitMonster>().lab_NowKillCount.text);
             }
             finally
             {
