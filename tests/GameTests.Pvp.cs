@@ -43,6 +43,52 @@ namespace Tests
             }
         }
 
+        // The union board (jobs 34, 37, against the server stand-in): each union's combat is its members' sum (the stand-in
+        // roles' at first, level deciding a tie), and the union the player joins from the board's own row counts his combat
+        // and rises above the other, his place with it.
+        [Fact]
+        public void UnionBoardRanksTheUnionsByTheirMembersCombat()
+        {
+            LoadShippedConf();
+            Server server = SocialOnline("unionist", 40);
+            JJCBattleResponse fought = null;
+            MessageMan.MessageCallback onFight = (id, msg) => { fought = msg as JJCBattleResponse; return true; };
+            Util.MsgListen<JJCBattleResponse>(onFight);
+            try
+            {
+                int combat = Util.KAStorage.GetPlayerMaxCombat();
+                // The arena opened first, as the player opens it, so the stand-in has ranked the rivals.
+                Util.KAPVP.reqJJCOpenRequest();
+                Util.KAPVP.requestJJCBattleStart(3, 90001, new Dictionary<int, ClientHero> { { 0, new ClientHero(Util.KAHero.selfHero) } }, new Dictionary<int, ClientHero>());
+                StepUntilAnswered(() => fought != null);
+                MobileRankBoardPanel board = MobileRankBoardPanel.Show();
+                Func<MobileBattleArenaRankItem[]> rows = () => board.m_grid123.GetChildList().Where(t => t.gameObject.activeSelf).Select(t => t.GetComponent<MobileBattleArenaRankItem>()).ToArray();
+                StepUntilAnswered(() => rows().Length == 3);
+                SocialClick(board.m_btnUnionCombatRank);
+                StepUntilAnswered(() => rows().Length == 2 && rows()[0].m_labName.text == "Ravens");
+                Assert.Equal(new[] { "Ravens 5300", "Lions 5300" }, rows().Select(i => i.m_labName.text + " " + i.m_labFight.text));
+
+                SocialClick(rows()[1].m_btnClick);
+                MobileUnionDetail detail = null;
+                StepUntilAnswered(() => (detail = MobileUnionDetail.INS) != null);
+                SocialClick(detail.btnJoin);
+                StepUntilAnswered(() => Util.KAUnion.isInUnion);
+                SocialClick(board.m_btnBattleArenaRank);
+                StepUntilAnswered(() => rows().Length == 3);
+                SocialClick(board.m_btnUnionCombatRank);
+                StepUntilAnswered(() => rows()[0].m_labName.text == "Lions");
+                Assert.Equal(new[] { "Lions " + (5300 + combat), "Ravens 5300" }, rows().Select(i => i.m_labName.text + " " + i.m_labFight.text));
+                Assert.Equal("1", board.m_labRankNum.text);
+            }
+            finally
+            {
+                Util.MsgIgnore<JJCBattleResponse>(onFight);
+                MobileUnionDetail.Hide();
+                MobileRankBoardPanel.Hide();
+                SocialOffline(server);
+            }
+        }
+
         // A role's combat (jobs 14, 37, against the server stand-in): the arena team the client sends carries its heroes'
         // combat, and the ladder's row of the player then shows his combat as his main panel counts it.
         [Fact]
@@ -56,6 +102,8 @@ namespace Tests
             try
             {
                 int combat = Util.KAStorage.GetPlayerMaxCombat();
+                // The arena opened first, as the player opens it, so the stand-in has ranked the rivals.
+                Util.KAPVP.reqJJCOpenRequest();
                 Util.KAPVP.requestJJCBattleStart(3, 90001, new Dictionary<int, ClientHero> { { 0, new ClientHero(Util.KAHero.selfHero) } }, new Dictionary<int, ClientHero>());
                 StepUntilAnswered(() => fought != null);
                 MobileRankBoardPanel board = MobileRankBoardPanel.Show();

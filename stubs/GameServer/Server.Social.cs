@@ -1,6 +1,6 @@
 // Social jobs of the stand-in: mail (the player's letters, read and claimed); friends (a few stand-in roles to find,
 // who take a friend request at once); player info (rename, the first one free, then 100 diamonds; pet phrases); rank boards
-// (the stand-in roles and the player; the arena's ladder of Server.Pvp.cs); unions (two stand-in unions that take an
+// (the stand-in roles and the player; the arena's ladder of Server.Pvp.cs; the unions by their members' combat); unions (two stand-in unions that take an
 // applicant at once, and the ones players found; their notice, summary and entry limits as set, the members' posts as
 // appointed and kicks, donations and the daily sign by the union_contribution and union_lv rows, the level that the
 // donations' exp raises, the shop's level by union_shop; their log of members joining, quitting, kicked and appointed) and
@@ -169,19 +169,23 @@ namespace GameServer
                     send(session, combat);
                     break;
                 case UGHeader.UNION_COMBAT_RANK_INFO:
-                    // The union board: the unions by level, then by members; the player's union's place (0 outside one).
+                    // The union board: the unions by combat (their members' sum), then by level; the player's union's place (0 outside one).
                     UnionTopRankInfoResponse unionBoard = new UnionTopRankInfoResponse();
                     lock (players)
                     {
-                        List<UnionInfo> byLevel = new List<UnionInfo>();
+                        List<UnionTopVO> byCombat = new List<UnionTopVO>();
                         foreach (long uid in unions.Keys)
-                            byLevel.Add(counted(uid));
-                        byLevel.Sort((a, b) => a.lv != b.lv ? b.lv.CompareTo(a.lv) : b.count.CompareTo(a.count));
-                        foreach (UnionInfo u in byLevel)
                         {
-                            unionBoard.top_unit.Add(new UnionTopVO { rank = unionBoard.top_unit.Count + 1, uid = u.uid, union_name = u.name, lv = u.lv, head_pic = u.hero_id });
+                            UnionInfo u = counted(uid);
+                            byCombat.Add(new UnionTopVO { uid = u.uid, union_name = u.name, lv = u.lv, head_pic = u.hero_id, combat = u.total_combat });
+                        }
+                        byCombat.Sort((a, b) => a.combat != b.combat ? b.combat.CompareTo(a.combat) : b.lv.CompareTo(a.lv));
+                        foreach (UnionTopVO u in byCombat)
+                        {
+                            u.rank = unionBoard.top_unit.Count + 1;
+                            unionBoard.top_unit.Add(u);
                             if (u.uid == p.union)
-                                unionBoard.rank = unionBoard.top_unit.Count;
+                                unionBoard.rank = u.rank;
                         }
                     }
                     send(session, unionBoard);
@@ -499,7 +503,7 @@ namespace GameServer
             }
         }
 
-        /// <summary>The union with its count of members as its member list gives them: the players in it and the stand-in roles.</summary>
+        /// <summary>The union with its count of members as its member list gives them (the players in it and the stand-in roles) and their combat.</summary>
         UnionInfo counted(long union)
         {
             UnionInfo u = unions[union];
@@ -507,7 +511,20 @@ namespace GameServer
             foreach (Player r in players.Values)
                 if (r.union == union)
                     u.count++;
+            u.total_combat = unionCombat(union);
             return u;
+        }
+
+        /// <summary>A union's combat: its members' combat, the players' and the stand-in roles'.</summary>
+        int unionCombat(long union)
+        {
+            int combat = 0;
+            foreach (UnionMember m in unionOthers(union))
+                combat += m.combat;
+            foreach (Player r in players.Values)
+                if (r.union == union)
+                    combat += roleCombat(r);
+            return combat;
         }
 
         /// <summary>The union's members besides the players: the stand-in roles, as members at first.</summary>
