@@ -27,10 +27,10 @@ public sealed partial class GameSerializer : TypeModel
 		// Casting to the enum never validates the number. Any integer gets through this line, and
 		// a value with no named member falls to the final else branch and throws.
 		UGHeader UGHeader = (UGHeader)Dia10LotteryRequest.header;
-		// CMD_TEST_SHOW_MEMORY is treated as the default and omitted entirely, following the
+		// LOTTERY_DIAMOND10 is treated as the default and omitted entirely, following the
 		// protobuf rule that default values are not sent. A reader must treat an absent field 1 as
-		// CMD_TEST_SHOW_MEMORY for the value to round-trip. Changing which member is skipped here
-		// changes the bytes of every message that carries it.
+		// LOTTERY_DIAMOND10 for the value to round-trip, as the class's own default does. Changing
+		// which member is skipped here changes the bytes of every message that carries it.
 		if (UGHeader != UGHeader.LOTTERY_DIAMOND10)
 		{
 			// The key for field 1 with varint wire type is (1 << 3) | 0, which is the single byte
