@@ -334,9 +334,14 @@ namespace com.tortemex.game.protocol.game
 
         public UGHeader GetHeader() { return UGHeader.UG_SIGN_NOTIFY; }
 
+        private UGHeader _header = UGHeader.UG_SIGN_NOTIFY;
         [global::System.ComponentModel.DefaultValueAttribute(UGHeader.UG_SIGN_NOTIFY)]
         [ProtoMember(1, IsRequired = true, Name="header", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-        public UGHeader header { get; set; }
+        public UGHeader header
+            {
+                get { return _header; }
+                set { _header = value; }
+            }
 
     }
 
