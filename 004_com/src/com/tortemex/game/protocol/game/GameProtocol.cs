@@ -318,7 +318,7 @@ namespace com.tortemex.game.protocol.game {
 	  /// </summary>
 	  [ProtoMember(1, DataFormat = DataFormat.TwosComplement)]
 	  [DefaultValue(UGHeader.AccountLoginResponse)]
-	  public UGHeader header { get; set; }
+	  public UGHeader header { get; set; } = UGHeader.AccountLoginResponse;
 	  
 	  /// <summary>
 	  /// ZigZag must match the peer's declared encoding for field 2, because a reader expecting a
