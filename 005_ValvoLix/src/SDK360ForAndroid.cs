@@ -59,7 +59,7 @@ public class SDK360ForAndroid
 	
 	public void updatePlayerLv(int lv)
 	{
-		sdk360.Call("updatePlayerLv");
+		sdk360.Call("updatePlayerLv", lv);
 	}
     
     public void pay(string orderId, string productId, string goodsName, string goodsDesc, int goodsPrice,
