@@ -434,7 +434,7 @@ public class ArmySkillItem : MonoBehaviour
             return false;
 
         // Only the item whose owner and skill id match the response plays the animation.
-        if (armySkill != null && rsp.hero_id == ((Hero)skillOwner).hero_id &&
+        if (armySkill != null && skillOwner is Hero && rsp.hero_id == ((Hero)skillOwner).hero_id &&
             rsp.skill_id == armySkill.sid)
         {
             StartCoroutine(PlayLvUpAnim());
@@ -450,7 +450,7 @@ public class ArmySkillItem : MonoBehaviour
         if (rsp == null)
             return false;
 
-        if (armySkill != null && rsp.summon_id == ((Summon)skillOwner).summon_id &&
+        if (armySkill != null && skillOwner is Summon && rsp.summon_id == ((Summon)skillOwner).summon_id &&
             rsp.skill_id == armySkill.sid)
         {
             StartCoroutine(PlayLvUpAnim());
