@@ -22,6 +22,7 @@ public class AvatarLogic : MonoBehaviour {
 
 		mAvatarAnimation.CrossFade(mAnimationEventMessage.animationName, 0.1f);
 		mAvatarAnimation.wrapMode = mAnimationEventMessage.mWrapMode;
+		animationName = mAnimationEventMessage.animationName;
 
 		// CrossFade has already been called, so a clip missing from the component only skips
 		// setting the speed.
@@ -40,7 +41,7 @@ public class AvatarLogic : MonoBehaviour {
 		if (mAnimationEventMessage == null || mAvatarAnimation == null)
 			return;
 
-		// Looks up animationName, which nothing here ever assigns.
+		// Looks up animationName, which PlayAnimation assigns from the stored message.
 		AnimationState state = animation[animationName];
 		if (!animation.IsPlaying(animationName))
 		{
