@@ -697,7 +697,7 @@ public class BattleActionLogic
 
                 if (sourceUnit.Attributes.SuckBlood > 0)
                 {//吸血
-                    float _suckBlood = hp * sourceUnit.Attributes.SuckBlood;
+                    float _suckBlood = -hp * sourceUnit.Attributes.SuckBlood;
                     if (_suckBlood > 1)
                     {
                         sourceUnit.Attributes.HP += System.Math.Abs(_suckBlood);
@@ -740,10 +740,11 @@ public class BattleActionLogic
                 }
 
                 action.Param2 += (int)(hp * Util.BattleValueBase);
+                sourceUnit.Attributes.SetAttributeValue((AttributeType)action.Param1, System.Math.Abs(hp));
 
                 for (int n = 0; n < battleAction.targetAction.Count; n++)
                 {
-                    if (battleAction.targetAction[n].ActionType != BattleAction.Action.ACTIONTYPE.ACTION_SUCK_ATTRIBUTE || battleAction.targetAction[n].TeamSlot != sourceUnit.TeamSlot)
+                    if (battleAction.targetAction[n].ActionType != BattleAction.Action.ACTIONTYPE.ACTION_SUCK_ATTRIBUTE || battleAction.targetAction[n].TeamSlot != sourceUnit.TeamSlot || battleAction.targetAction[n].Param1 != action.Param1)
                     {
                         continue;
                     }
@@ -1019,7 +1020,7 @@ public class BattleActionLogic
                             spurtAction.Add(immuneAction);
                             continue;
                         }
-                        if (IsDodgeDamage(sourceStruct, targetStruct))
+                        if (IsDodgeDamage(sourceStruct, spurtingStruct[n]))
                         {
                             int targetHp = (int)spurtingStruct[n].Attributes.HP;
                             BattleAction.Action dodgeAction = new BattleAction.Action(spurtingStruct[n].Team, spurtingStruct[n].Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_CHANGE_HP, 0, 1,
