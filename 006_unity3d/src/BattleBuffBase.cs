@@ -30,8 +30,7 @@ public class BattleBuffBase : BuffBase
     //重置剩余回合，回合起效时间不变
     public void ResetTurnNum(int newTurn)
     {
-        mTurnNum = newTurn;
-        ExcuteTrunNum = 0;
+        mTurnNum = newTurn + ExcuteTrunNum;
     }
 
     //在原剩余回合上增加回合，回合起效时间不变
