@@ -58,9 +58,9 @@ public class BattleBuffHPLogic : BattleBuffBase
             ToolFunc.ValueAmendToFloat(ref damageHP);
         }
 
-        // The health write and action use the truncated value plus one, so a blocked tick still
-        // writes 1; the records below use damageHP.
-        int damageValue = (int)damageHP + 1;
+        // The health write and action use the truncated value, so a blocked tick
+        // writes 0; the records below use damageHP.
+        int damageValue = (int)damageHP;
 
         mAppearStruct.Attributes.SetAttributeValue(AttributeType.HP, damageValue);
 
