@@ -66,7 +66,7 @@ public class BattleDropManager : Singleton<BattleDropManager>
         for(int i = 0; i < dropBoxList.Count; i ++)
         {
             if (dropBoxList[i] != null)
-                GameObject.DestroyImmediate(dropBoxList[i]);
+                GameObject.DestroyImmediate(dropBoxList[i].gameObject);
         }
         dropBoxList.Clear();
 
@@ -174,7 +174,10 @@ public class BattleDropManager : Singleton<BattleDropManager>
                 bossDropNum += normalDropNum;
 
                 for (int i = 0; i < offsetHPFrameNum; i++)
-                    SpecialDungeonDropList.Add(bossDropNum);
+                {
+                    int perFrame = bossDropNum / offsetHPFrameNum;
+                    SpecialDungeonDropList.Add(i == offsetHPFrameNum - 1 ? bossDropNum - perFrame * (offsetHPFrameNum - 1) : perFrame);
+                }
             }
             else
             {
@@ -363,9 +366,7 @@ public class BattleDropManager : Singleton<BattleDropManager>
 
                 dropBoxList.Add(logic);
 
-                // This indexes dropBoxList[i] right after Add. That only selects the new box while
-                // Count was equal to i before the Add.
-                StartCoroutine(PlayBoxDrop(target, dropBoxList[i], timeLead, distanceOffset));
+                StartCoroutine(PlayBoxDrop(target, logic, timeLead, distanceOffset));
 
                 if (!changeEnable)
                     timeLead += 0.1f;
@@ -440,7 +441,7 @@ public class BattleDropManager : Singleton<BattleDropManager>
         for (int i = 0; i < dropBoxList.Count; i++)
         {
             if (dropBoxList[i] != null)
-                GameObject.DestroyImmediate(dropBoxList[i]);
+                GameObject.DestroyImmediate(dropBoxList[i].gameObject);
  
         }
 
