@@ -333,8 +333,9 @@ public class BattleIconManager : Singleton<BattleIconManager>
 	}//End IEnumerator
 
 	/// <summary>
-	/// Only a finished, non-null load counts. A failed asset never increments LoadTextureNum, so
-	/// the atlas is never built and the finish signal is never sent.
+	/// Only a finished, non-null load adds a texture. A finished load with no asset, or a failed
+	/// download, still counts toward LoadTextureNum, so the atlas is built from the textures that
+	/// did load.
 	/// </summary>
 	void LoadFinishHeadPic(LoadingCallBackArg lcba)
 	{
@@ -349,10 +350,15 @@ public class BattleIconManager : Singleton<BattleIconManager>
 			
 			LoadingFinish();
 		}
+		else if(lcba.progress >= 1 || lcba.error != null)
+		{
+			++LoadTextureNum;
+			LoadingFinish();
+		}
 	}
 
 	/// <summary>
-	/// Builds the atlas only when every distinct name has produced a texture, then clears the list
+	/// Builds the atlas only when every distinct name has finished loading, then clears the list
 	/// so references are not held twice.
 	/// </summary>
 	void LoadingFinish()
