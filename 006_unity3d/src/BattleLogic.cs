@@ -603,9 +603,8 @@ public class BattleLogic
     /// <param name="teamSlot"></param>
     private void ForbidActiveSkill(int teamSlot) {
         for (int i = 0; i < SpecialFireSequence.Count; i++) {
-            // SkillInfo is dereferenced without a check, so a queued buff-refresh entry, which
-            // carries a null skill, from the silenced unit would throw here.
-            if (SpecialFireSequence[i] != null && SpecialFireSequence[i].TeamSlot == teamSlot && SpecialFireSequence[i].SkillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL) {
+            // A queued buff-refresh entry carries a null skill and is kept as it is.
+            if (SpecialFireSequence[i] != null && SpecialFireSequence[i].TeamSlot == teamSlot && SpecialFireSequence[i].SkillInfo != null && SpecialFireSequence[i].SkillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL) {
                 SpecialFireSequence.RemoveAt(i);
                 i--;
             }
@@ -1846,8 +1845,7 @@ public class BattleLogic
             Action instContent = () =>
             {
                 // Benched units get their saved normal turn back from the backup list. When the
-                // backup list is empty, the queued entry is built from the summon instead of the
-                // benched unit.
+                // backup list is empty, a new entry is built for the benched unit.
                 for (int i = 0; i < tempStructTeam.Length - 1; i++)
                 {
                     if (tempStructTeam[i] != null && tempStructTeam[i].isAlive() && tempStructTeam[i].IsTemplateExitBattle())
@@ -1860,7 +1858,7 @@ public class BattleLogic
                                 NormalFireSequence.Add(tempNormalSequenceData);
                             }
                         } else {
-                            FireSequenceData tempData = new FireSequenceData(summonStruct);
+                            FireSequenceData tempData = new FireSequenceData(tempStructTeam[i]);
                             NormalFireSequence.Add(tempData);
                         }
                     }
