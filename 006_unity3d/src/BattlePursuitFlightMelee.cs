@@ -12,8 +12,8 @@ using ProtoBuf;
 public class BattlePursuitFlightMelee : BattlePursuitEffectBase
 {
     /// <summary>
-    /// Holds the foe picked in Excute. onAnimationAttackEvent moves toward its origin, so a pick
-    /// must exist by then.
+    /// Holds the foe picked in Excute. onAnimationAttackEvent moves toward its origin when a pick
+    /// exists.
     /// </summary>
     private BattleUnit targetUnit;
 
@@ -92,7 +92,10 @@ public class BattlePursuitFlightMelee : BattlePursuitEffectBase
         attackTarget();
         // The hit freezes the animation while the unit glides to the target's origin over 0.8s.
         mSourceUnit.mob.onAnimationSpeed(0);
-        iTween.MoveTo(mSourceUnit.gameObject, iTween.Hash("position", targetUnit.OrigPosition, "time", 0.8f, "easetype", iTween.EaseType.easeOutExpo));
+        if (targetUnit != null)
+        {
+            iTween.MoveTo(mSourceUnit.gameObject, iTween.Hash("position", targetUnit.OrigPosition, "time", 0.8f, "easetype", iTween.EaseType.easeOutExpo));
+        }
         StartCoroutine(waitAttakEnd(0.5f));
     }
 
