@@ -175,7 +175,7 @@ public class BattleReplayLogic
                 // straight away below.
                 if (action.BattleActionType == ReplayBattleAction.ActionType.RefreshBuffAction)
                 {
-                    delegateRefreshClientBuff(sourceUnit.TeamSlot, action.battleAction.buffAction);
+                    delegateRefreshClientBuff(action.battleAction.SourceTeamSlot, action.battleAction.buffAction);
                     mainAttackIsPursuit = true;
                 }
                 else if (action.BattleActionType == ReplayBattleAction.ActionType.PursuitAction)
