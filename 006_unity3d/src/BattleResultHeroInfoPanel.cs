@@ -264,7 +264,7 @@ public class BattleResultHeroInfoPanel : MonoBehaviour
 				while(true)
 				{
 					// Stops at the player's level; the leftover bar is then empty.
-					if(armyInfoLevel + LoopNum > myLevel)
+					if(armyInfoLevel + LoopNum >= myLevel)
 					{
 						EndOffset = 0;
 						break;
