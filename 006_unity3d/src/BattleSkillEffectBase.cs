@@ -1734,7 +1734,7 @@ public class BattleSkillEffectBase : MonoBehaviour
                     }
 
                     //屏蔽UI显示
-                    cameras[i].cullingMask ^= Util.LAYER_NGUI_MASK;
+                    cameras[i].cullingMask &= ~Util.LAYER_NGUI_MASK;
                 }
             }
 
