@@ -95,7 +95,10 @@ public class BattleSkillMeleeConnectLink : BattleSkillMelee
                 return;
             }
             // The flight starts from the last hit unit's hit point, not from the caster.
-            startPos = battleLastUnit.mob.shouJiTran.position;
+            Transform start = battleLastUnit.mob.shouJiTran;
+            if (start == null)
+                start = battleLastUnit.mob.transform;
+            startPos = start.position;
             throwObj = Instantiate(ConnectLinkFx_pfb, startPos, rote) as GameObject;
             throwObjFSM = throwObj.GetComponent<ConnectLinkFXFSM>();
             // The skill's throw effect is spawned from the "fight_fx" pool and parented under the
@@ -185,6 +188,8 @@ public class BattleSkillMeleeConnectLink : BattleSkillMelee
             return;
         }
         Transform target = battleUnit.mob.shouJiTran;
+        if (target == null)
+            target = battleUnit.mob.transform;
         throwObj.transform.LookAt(battleUnit.mob.tr);
         throwObjFSM.FlyTime = 0.1f;
         throwObjFSM.sourceTarget = mSourceUnit.gameObject;
