@@ -132,10 +132,19 @@ public class BattleSkillThrowBowAndSplash : BattleSkillThrowBase
 			}
 			else
 			{
-				// This reads the primary target's hit bone directly, so splash arrows need that
-				// bone to exist.
-				createPosition = targetUnit.mob.shouJiTran.position;
-				createRotation = targetUnit.mob.shouJiTran.rotation;
+				// This reads the primary target's hit bone, falling back to its model root when
+				// the bone is missing.
+				Transform targetShouJi = targetUnit.mob.shouJiTran;
+				if (targetShouJi != null)
+				{
+					createPosition = targetShouJi.position;
+					createRotation = targetShouJi.rotation;
+				}
+				else
+				{
+					Debug.LogError(string.Format("Can't find \"shouJi\" bone in the \"{0}\".", targetUnit.mob.gameObject.name));
+					createPosition = targetUnit.mob.tr.position;
+				}
 			}
 
 			BattleUnit target = Util.BattleScene.GetBattleUnit(teamSlot);
