@@ -36,8 +36,9 @@ public class BattleSkillThrowShuttleBackAndForth : BattleSkillEffectBase
             if (unit == null)
             {
                 Debug.LogError("Cant find battleUnit " + pair.Key);
-                // Unlike the other throw skills this returns without raising the client effect
-                // exception.
+                // As in the other throw skills, the client effect exception is raised before
+                // returning.
+                ThrowExceptionForClientEffect();
                 return;
             }
             if (unit.CurrentBattleState == BattleUnitAppearStruct.BattleState.TemplateExitBattle)
