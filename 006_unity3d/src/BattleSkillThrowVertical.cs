@@ -182,6 +182,7 @@ public class BattleSkillThrowVertical : BattleSkillThrowBase
         else
         {
             Debug.LogError(string.Format("can't load Scenes/Fight/throwFX  or  throwFX " + this.resource.skillResource.throwFx + " is null"));
+            ThrowExceptionForClientEffect();
         }
     }
 
