@@ -17,9 +17,9 @@ public class BattleSkill_HouWang : BattleSkillEffectBase
 
         foreach (KeyValuePair<int, List<BattleAction.Action>> e in targetActions)
         {
-            // This compares the key with Team, not with TeamSlot as the other skills do, so which
-            // entries get skipped follows that comparison.
-            if (e.Key == _SourceUnit.Team)
+            // This compares the key with TeamSlot, as the other skills do, so the attacker's own
+            // entry is skipped.
+            if (e.Key == _SourceUnit.TeamSlot)
             {
                 continue;
             }
