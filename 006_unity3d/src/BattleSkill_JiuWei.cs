@@ -49,8 +49,8 @@ public class BattleSkill_JiuWei : BattleSkillEffectBase
         bool has = false;
         foreach (KeyValuePair<int, List<BattleAction.Action>> objPair in targetActions)
         {
-            // Keys here are compared with Team, while the other skills compare them with TeamSlot.
-            if (objPair.Key == _SourceUnit.Team)
+            // Keys here are compared with TeamSlot, as in the other skills.
+            if (objPair.Key == _SourceUnit.TeamSlot)
             {
                 continue;
             }
@@ -234,7 +234,7 @@ public class BattleSkill_JiuWei : BattleSkillEffectBase
             }
             else
             {
-                Vector3 currtargetPos = targetUnitList[0].mob.shouJiTran.position;
+                Vector3 currtargetPos = targetUnitList.Count > 0 ? targetUnitList[0].mob.shouJiTran.position : throwObj.transform.position;
                 // Team 0 faces the opposite way along frontNormalized, so the sign of the offset
                 // flips.
                 if (mSourceUnit.Team == 0)
