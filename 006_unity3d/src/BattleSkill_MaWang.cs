@@ -40,7 +40,7 @@ public class BattleSkill_MaWang : BattleSkillThrowBase
                 continue;
             }
             // The last non-leaving target found is kept. If every key is the caster or a leaving
-            // unit, target stays null and the busy check below fails.
+            // unit, target stays null and the busy check below is skipped.
             target = bu;
 
 
@@ -73,7 +73,7 @@ public class BattleSkill_MaWang : BattleSkillThrowBase
             };
             onReadyAttackEvent(action);
         };
-        if (!target.IsStateIdle() && !skill.IsPursuitSkill)
+        if (target != null && !target.IsStateIdle() && !skill.IsPursuitSkill)
         {
             delayAction delayCastSkill = new delayAction(target, delegateAction);
             Util.BattleScene.delayActionList.Add(delayCastSkill);
