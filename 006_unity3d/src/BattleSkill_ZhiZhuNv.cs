@@ -129,6 +129,7 @@ public class BattleSkill_ZhiZhuNv : BattleSkillEffectBase
 	                }
 	            }
             }
+            return;
         }
         else{
             attackTarget(-1);
