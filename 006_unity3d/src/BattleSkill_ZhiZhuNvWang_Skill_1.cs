@@ -52,9 +52,8 @@ public class BattleSkill_ZhiZhuNvWang_Skill_1 : BattleSkillEffectBase
             {
                 continue;
             }
-            // Only the last valid target decides whether the attack waits; earlier busy targets
-            // are overwritten.
-            IsTargetPursuitState = !_targetUnit.IsStateIdle();
+            // Any valid target that is not idle makes the attack wait.
+            IsTargetPursuitState |= !_targetUnit.IsStateIdle();
             unitList.Add(_targetUnit);
         }
         System.Action action = ()=>{
