@@ -16,6 +16,7 @@ public class BattleSkill_ZhiZhuNvWang_Skill_2 : BattleSkillEffectBase
 	public override void Excute (SkillConf.SkillInfo skill, SkillResource resource, BattleUnit _SourceUnit, Dictionary<int, List<BattleAction.Action>> targetActions)
     {
 		base.Excute (skill, resource, _SourceUnit, targetActions);
+        targetHPEvent.Clear();
         bool IsTargetPursuitState = false;
         List<BattleUnit> unitList = new List<BattleUnit>();
         foreach (KeyValuePair<int, List<BattleAction.Action>> item in targetActions)
@@ -33,13 +34,12 @@ public class BattleSkill_ZhiZhuNvWang_Skill_2 : BattleSkillEffectBase
             {
                 continue;
             }
-            IsTargetPursuitState = !_targetUnit.IsStateIdle();
+            IsTargetPursuitState = IsTargetPursuitState || !_targetUnit.IsStateIdle();
             unitList.Add(_targetUnit);
         }
         foreach (KeyValuePair<int, List<BattleAction.Action>> item in changeHPActionList)
         {
-            // Entries already present are skipped, so counts from an earlier cast on this
-            // component are kept as they were.
+            // Entries already present are skipped; counts are rebuilt for each cast.
             if(item.Key ==_SourceUnit.TeamSlot ||targetHPEvent.ContainsKey(item.Key)){
                 continue;
             }
