@@ -118,9 +118,8 @@ public class BattleSkill_ZhuMei : BattleSkillEffectBase
                 return;
             }
 
-            // Overwritten on every pass, so the last enemy visited decides whether the attack
-            // starts now or is deferred.
-            IsStandBy = tempBattleUnit.IsStateIdle() ? 0 : 1;
+            // Any enemy that is not idle defers the attack.
+            IsStandBy |= tempBattleUnit.IsStateIdle() ? 0 : 1;
 			targetUnitList.Add(tempBattleUnit);
         }
         if (targetUnitList.Count == 0)
