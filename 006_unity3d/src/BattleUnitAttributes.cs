@@ -730,7 +730,7 @@ public class BattleUnitAttributes
         // 100 with MaxHP 500, speed 0, other terms 0 give 200 * 1 = 200.
         float fightTemp1 = mPhyAttack + mMagicAttack + mPhyDefence + mMagicDefence + 0.2f * (mMaxHP + mSpeed);
         float fightTemp2 = 1 + (mDodge + mCrit + mCritDamage + mThorns + mSuckBlood) * 0.00625f;
-        float fightTemp3 = mReplyHPPer + (mReplyMPPer * 1000) + ((mPhyDamageReduce + mPhyDamageIncrease + mPhyDamageReduce + mMagicDamageIncrease) * 2) + mCureIncrease * 0.5f;
+        float fightTemp3 = mReplyHPPer + (mReplyMPPer * 1000) + ((mPhyDamageReduce + mPhyDamageIncrease + mMagicDamageReduce + mMagicDamageIncrease) * 2) + mCureIncrease * 0.5f;
         float Result = fightTemp1 * (fightTemp2 + fightTemp3);
         return Result;
     }
