@@ -30,6 +30,8 @@ public class ChatInput : MonoBehaviour
 			// symbol codes is left in place.
 			if (!string.IsNullOrEmpty(text))
 			{
+				textList.Add(text);
+
 				// Clear the old text
 				mInput.value = "";
 			}

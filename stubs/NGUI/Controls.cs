@@ -300,6 +300,11 @@ public class UICamera : MonoBehaviour
 
 public class UIPlaySound : MonoBehaviour { }
 
-public class UITextList : MonoBehaviour { }
+public class UITextList : MonoBehaviour
+{
+	public readonly System.Collections.Generic.List<string> lines = new System.Collections.Generic.List<string>();
+
+	public void Add(string text) { lines.Add(text); }
+}
 
 public class UISpriteAnimation : MonoBehaviour { }
