@@ -32,13 +32,14 @@ public class CitySelfHero : DungeonSelfHero
         curAct = act;
 
         // A target within 0.6 units fires the action at once instead of pathfinding. In that case
-        // the onMoveE hook added above stays attached.
+        // the onMoveE hook added above is removed again.
         if (ToolFunc.Distance(targetPos, transform.position) > 0.6f)
         {
             base.beginPathFinding(targetPos);
         }
         else
         {
+            mob.onMoveE -= onStartMoving;
             onFinishPathFinding();
         }
     }
