@@ -241,8 +241,9 @@ public class ClientEnumCollectionOp
                 return 0.0001f;
             case AttributeType.CURE_INCREASE:
                 return 0.0001f;
-			// The ENHANCE_RATE codes and most ENHANCE_BASE codes use the 0.0001 scale, but
-			// HP_ENHANCE_BASE has no case and so keeps a scale of 1.
+			// The ENHANCE_RATE and ENHANCE_BASE codes use the 0.0001 scale.
+			case AttributeType.HP_ENHANCE_BASE:
+				 return 0.0001f;
 			case AttributeType.HP_ENHANCE_RATE:
 				 return 0.0001f;
 			case AttributeType.PHY_ATTACK_ENHANCE_BASE:
