@@ -547,6 +547,7 @@ public sealed class ConfMan
 			}
 			
 			string confPath = string.Empty;
+			string remoteVerToSave = string.Empty;
 			// Remote comparison runs only when a KAMain object exists and LoadLocalConf is false;
 			// if KAMain is null, the local branch below is taken.
 			if (Util.KAMain != null && !Util.KAMain.LoadLocalConf)
@@ -581,7 +582,7 @@ public sealed class ConfMan
 					
 					//Save remote ver
 					if (!Directory.Exists(ResourceMan.SavedDataPath + "/Configure")) Directory.CreateDirectory(ResourceMan.SavedDataPath + "/Configure");
-					File.WriteAllText(ResourceMan.SavedDataPath + "/Configure/conf_ver.txt" , remote_ver);
+					remoteVerToSave = remote_ver;
 				}
 			}
 			else
@@ -628,6 +629,10 @@ public sealed class ConfMan
 			// The downloaded or read bundle is cached under SavedDataPath so that a later launch
 			// with an equal stamp can load it locally.
 			File.WriteAllBytes(ResourceMan.SavedDataPath + "/Configure/conf" , confWWW.bytes);
+			if (!string.IsNullOrEmpty(remoteVerToSave))
+			{
+				File.WriteAllText(ResourceMan.SavedDataPath + "/Configure/conf_ver.txt" , remoteVerToSave);
+			}
 			
 			
 			//初始化怪物配置文件
