@@ -133,6 +133,8 @@ public class DunChapterRewardPanel : MonoBehaviour
         }
         else
         {
+            rewardBtn.sprQualify.color = Color.white;
+            rewardBtn.texContent.color = Color.white;
             if (fxRewards.Count > index)
             {
                 if (fxRewards[index] != null)
