@@ -135,9 +135,9 @@ public class DungeonSelfHero : DungeonHero
 		if (IsLockCamera && camTr != null && fsmEnable)
 		{
 			tr.hasChanged = false;
-			Vector3 cameraPos = new Vector3();
+			Vector3 cameraPos = camTr.position;
 			// The camera target is only worked out in the main castle; anywhere else cameraPos
-			// stays at the origin.
+			// stays at the camera's current position.
 			if(Util.SceneMan.IsInMainCastle)
 			{
                 if(Util.SceneMan._citySelfHero == null)
