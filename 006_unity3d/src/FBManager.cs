@@ -45,6 +45,7 @@ public class FBManager : Singleton<FBManager>
         yield return www;
         if (www.error != null)
         {
+            this.platLoginPanel.showLogin();
             yield break;
         }
         this.handleCheckResult(www.text);
@@ -95,6 +96,7 @@ public class FBManager : Singleton<FBManager>
         yield return www;
         if (www.error != null)
         {
+            this.platLoginPanel.loginFailCallBack();
             yield break;
         }
         this.handleGetPassportResult(www.text);
@@ -145,6 +147,7 @@ public class FBManager : Singleton<FBManager>
         yield return www;
         if (www.error != null)
         {
+            this.platLoginPanel.loginFailCallBack();
             yield break;
         }
         this.handleSignResult(www.text);
@@ -171,6 +174,7 @@ public class FBManager : Singleton<FBManager>
         else
         {
             Debug.LogError("creat error");
+            this.platLoginPanel.loginFailCallBack();
         }
     }
 
