@@ -100,7 +100,7 @@ public class Fx : MonoBehaviour
 
     public static void DestroyFx(GameObject fx)
     {
-        Fx tempFx = fx.AddComponent<Fx>();
+        Fx tempFx = fx.GetComponent<Fx>();
         if (tempFx != null)
         {
             tempFx.DestroyThis();
