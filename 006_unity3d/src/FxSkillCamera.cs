@@ -75,7 +75,7 @@ public class FxSkillCamera : MonoBehaviour
 
 	void onSKillCamAction()
 	{
-		if (!isAction)
+		if (!isAction || controlCamera == null)
 			return;
 		Transform camTrans = controlCamera.transform;
 		// A camera that already has a parent is taken to be in use, so the cutscene is skipped.
