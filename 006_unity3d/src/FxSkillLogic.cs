@@ -43,7 +43,7 @@ public class FxSkillLogic : MonoBehaviour {
 			controlLight.animation.Play ("lightFadeIn");
 		}
 		
-		StartCoroutine (ShowMainCamera (animation.clip.length));
+		StartCoroutine (ShowMainCamera (mAnimation != null && mAnimation.clip != null ? mAnimation.clip.length : 0f));
 	}
 	
 	IEnumerator ShowMainCamera(float time)
