@@ -118,6 +118,10 @@ public class GFRecruitPanel : GFBasePanel
     private void onBtnGetSoulGemOnClick(NGUIExtraControl sender)
     {
         GuardianForceConf.GFBaseInfo gfBaseInfo = ConfMan.ins.GuardianForceConf.getGFBaseInfo(summon.summon_id);
+        if (gfBaseInfo == null)
+        {
+            return;
+        }
 
         ItemConf.ItemBaseInfo itemInfo = ConfMan.ins.ItemConf.getItemBaseInfo(gfBaseInfo.guardianForceInfo.spid);
         ItemConf.GainType gainType = (ItemConf.GainType)itemInfo.itemBaseInfo.wayOfGain;
