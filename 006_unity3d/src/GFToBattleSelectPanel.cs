@@ -81,6 +81,10 @@ public class GFToBattleSelectPanel : NGUIExtraPanel<GFToBattleSelectPanel> {
             selectSummonId = 0;
             button.showFrame(false);
         } else {
+            foreach(Transform child in gridHeros.transform) {
+                NGUIExtraIconButton2 other = child.GetComponent<NGUIExtraIconButton2>();
+                if(other != null && other.UserData is int && (int)other.UserData == selectSummonId) other.showFrame(false);
+            }
             button.showFrame(true);
             selectSummonId = (int)sender.UserData;
         }
