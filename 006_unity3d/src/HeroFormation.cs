@@ -60,10 +60,11 @@ public class ClientHero
 		heroType = ClientHeroType.Hero;
 
 		MobConf.MobHeroInfo info = ConfMan.ins.MobConf.getMobHeroInfo (hero.hero_id);
-		// A missing config entry only logs a warning; the next line then dereferences info and
-		// throws NullReferenceException.
+		// A missing config entry logs a warning and leaves the config-based fields at their
+		// defaults.
 		if (info == null) {
 			Debug.LogWarning ("cant find the heroInfo "+hero.hero_id);
+			return;
 		}
 		occupation = (HeroOccupation)info.mobHeroInfo.type;
 		// For the leader hero, the player's role name replaces the configured name.
