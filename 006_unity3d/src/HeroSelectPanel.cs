@@ -218,10 +218,11 @@ public class HeroSelectPanel:MonoBehaviour{
   }
 
   public void heroCancelSelect(int heroId){
-    // Id 0 and heroes not in the current grid are ignored.
-    if (!this.heroItems.ContainsKey (heroId)||heroId==0)
+    // Id 0 is ignored. Heroes not in the current grid only lose their recorded selection.
+    if (heroId==0)
       return;
-    this.heroItems[heroId].selectSprEnable = false;
+    if (this.heroItems.ContainsKey (heroId))
+      this.heroItems[heroId].selectSprEnable = false;
     this.selectHeroIds.Remove (heroId);
   }
 
