@@ -529,7 +529,7 @@ public class KAActivity : MonoBehaviour {
 		if(res != null){
 			for(int i=0;i<res.act.Count;i++){
 				// Activities are keyed by pid; a later notify with the same pid overwrites the
-				// entry, but the tier lists below are appended to, not cleared.
+				// entry, and the tier lists below are rebuilt.
 				m_Activity[res.act[i].pid] = res.act[i];
 				switch(res.act[i].atype){
 				case 1001: //TotalRecharge
@@ -540,6 +540,8 @@ public class KAActivity : MonoBehaviour {
 					// thresholds 100, 500 with rewards a, b. A tier without '#' makes temp5[1]
 					// throw.
 					string[] temp4 = res.act[i].conf.Split('@');
+					TTrechargeDiaRank.Clear();
+					TTrechargeBonueList.Clear();
 					for(int k = 0 ; k < temp4.Length ; k++){
 						string[] temp5 = temp4[k].Split('#');
 						TTrechargeDiaRank.Add(ToolFunc.StringToInt(temp5[0]));
@@ -551,6 +553,8 @@ public class KAActivity : MonoBehaviour {
 					StartTotalConsumeTime = res.act[i].start;
 					EndTotalConsumeTime =  res.act[i].end;
 					string[] temp6 = res.act[i].conf.Split('@');
+					TTconsumeDiaRank.Clear();
+					TTconsumeBonueList.Clear();
 					for(int k = 0 ; k < temp6.Length ; k++){
 						string[] temp7 = temp6[k].Split('#');
 						TTconsumeDiaRank.Add(ToolFunc.StringToInt(temp7[0]));
@@ -562,6 +566,8 @@ public class KAActivity : MonoBehaviour {
 					StartContinuousTime = res.act[i].start;
 					EndContinuousTime = res.act[i].end;
 					string[] temp8 = res.act[i].conf.Split('@');
+					ContinuousDayRank.Clear();
+					ContinuousBonueList.Clear();
 					for(int k = 0 ; k < temp8.Length ; k++){
 						string[] temp9 = temp8[k].Split('#');
 						ContinuousDayRank.Add(ToolFunc.StringToInt(temp9[0]));
@@ -573,6 +579,8 @@ public class KAActivity : MonoBehaviour {
 					StartdiaRedoubleTime = res.act[i].start;
 					EnddiaRedoubleTime = res.act[i].end;
 					string[] temp10 = res.act[i].conf.Split('@');
+					diaRedoubleCountList.Clear();
+					diaRedoubleDiaCoune.Clear();
 					for(int k = 0 ; k < temp10.Length ; k++){
 						string[] temp11 = temp10[k].Split('#');
 						// diaRedoubleCountList is never initialised in this class, so this Add
