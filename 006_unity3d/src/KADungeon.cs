@@ -1044,8 +1044,11 @@ public class KADungeon : MonoBehaviour {
                         }
                     }
 
-                    // If the map panel was already showing, map stays null and this call throws.
-                    map.WantEnterDun(chapterIndex);
+                    // If the map panel was already showing, map stays null and the call is skipped.
+                    if (map != null)
+                    {
+                        map.WantEnterDun(chapterIndex);
+                    }
                 }
             }
         }
