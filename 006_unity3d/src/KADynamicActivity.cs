@@ -21,11 +21,12 @@ public class KADynamicActivity : MonoBehaviour
     private List<OpactFuncType> OpactFuncTypeList = new List<OpactFuncType>();
 
     /// <summary>
-    /// These are static, so every instance shares them and they outlive this component. Every
-    /// hang_time and login condition in every activity also shares one refreshTime and one
-    /// nextLoginTime.
+    /// These are static, so every instance shares them and they outlive this component. Each
+    /// hang_time condition keeps its own baseline in hangRefreshTimes, loaded into refreshTime while
+    /// it is refreshed. Every login condition in every activity shares one nextLoginTime.
     /// </summary>
     static DateTime refreshTime = new DateTime(0);
+    static Dictionary<int, DateTime> hangRefreshTimes = new Dictionary<int, DateTime>();
     static DateTime nextLoginTime = new DateTime(0);
     /// <summary>
     /// Set from the version field of the last OpactInfoNotify. It stays 0 until the first notify
@@ -219,6 +220,7 @@ public class KADynamicActivity : MonoBehaviour
         {
             case OpactFuncType.OP_ACCU_ONLINE:
                 int deltmsec = 0;
+                hangRefreshTimes.TryGetValue(funcInfo.id, out refreshTime);
                 // On the first refresh after entering the game, time is counted from the entry
                 // time. For example, entering at 10:00 and refreshing at 10:25 adds 25; a refresh
                 // at 10:40 then adds 15 more.
@@ -235,7 +237,7 @@ public class KADynamicActivity : MonoBehaviour
                     }
                     else
                     {
-                        refreshTime = serverTime;
+                        refreshTime = Util.KAPlayer.EnterGameTime.AddMinutes(deltmsec);
                     }
                 }
                 else
@@ -244,11 +246,13 @@ public class KADynamicActivity : MonoBehaviour
                     if (deltmsec < 0)
                     {
                         deltmsec = 0;
+                        refreshTime = serverTime;
                     }
-                    refreshTime = serverTime;
+                    refreshTime = refreshTime.AddMinutes(deltmsec);
                 }
 
                 proc.proc += deltmsec;
+                hangRefreshTimes[funcInfo.id] = refreshTime;
                 break;
             case OpactFuncType.OP_ACCU_LOGIN:
                 int deltmday = 0;
@@ -272,6 +276,7 @@ public class KADynamicActivity : MonoBehaviour
                     if (deltmday > 0)
                     {
                         nextLoginTime = serverTime.AddDays(1);
+                        nextLoginTime = new DateTime(nextLoginTime.Year, nextLoginTime.Month, nextLoginTime.Day, 0, 0, 0);
                     }
                     else
                     {
