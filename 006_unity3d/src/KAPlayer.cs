@@ -200,7 +200,7 @@ public class KAPlayer : MonoBehaviour
         // When the stored online time falls outside the current daily period, online reward
         // progress is reset on the client (reward id 0, timer restarting from now) and the online
         // reward tip is shown.
-        if (!Util.KAMain.InCorrectTime(onlineUpdateTime))
+        if (m_actNotify != null && !Util.KAMain.InCorrectTime(onlineUpdateTime))
         {
             m_actNotify.online_rid = 0;
             m_actNotify.online_time = Util.dateTimeToUnixTimeInMillis(Util.KAMain.ServerTime);
@@ -257,7 +257,7 @@ public class KAPlayer : MonoBehaviour
         // Moves the newcomer login day forward by the whole days since the last daily refresh it
         // saw, then sets the marker to the start of the current period so the same days are not
         // added again.
-        if (!Util.KAMain.InCorrectTime(lasNewComerLoginNotifyTime))
+        if (m_objNewComerRecord != null && !Util.KAMain.InCorrectTime(lasNewComerLoginNotifyTime))
         {
             TimeSpan ts = Util.KAMain.ServerTime - lasNewComerLoginNotifyTime;
             m_objNewComerRecord.day += ts.Days;
@@ -283,6 +283,10 @@ public class KAPlayer : MonoBehaviour
 
     public bool IsNewComerRewardToGet()
     {
+        if (m_objNewComerRecord == null)
+        {
+            return false;
+        }
         updateNewComerDay();
 
         IDictionary<int, GameSignConf.LoginRewardInfo> arrLoginRewards = ConfMan.ins.GameSignConf.getLoginRewardTable();
