@@ -460,14 +460,14 @@ public class KAQuest : MonoBehaviour {
             if(questInfo == null)
                 continue;
 
-            CityConf.CityCastleNPCInfo cityInfo = ConfMan.ins.CityConf.getCityCastleNPCInfo(questInfo.questBaseInfo.publishNPC);
+            CityConf.CityCastleNPCInfo cityInfo = ConfMan.ins.CityConf.getCityCastleNPCInfo(questInfo.questBaseInfo.finishNPC);
             int targetCity = 0;
             // A universal NPC counts as being in whichever castle the hero is currently in, not in
             // a fixed city.
             if(cityInfo.cityCastleNPCInfo.universalNPC == 1)
                 targetCity = (int)Util.KAHero.HeroInCastleID;
             else
-                targetCity = ConfMan.ins.CityConf.GetCityIDFromNPCID(questInfo.questBaseInfo.publishNPC);
+                targetCity = ConfMan.ins.CityConf.GetCityIDFromNPCID(questInfo.questBaseInfo.finishNPC);
             if(targetCity == cityCode) {
                 isFound = true;
                 break;
@@ -913,7 +913,8 @@ public class KAQuest : MonoBehaviour {
                 if(questInfo.questBaseInfo.param == "0") {
                     quest.proc = Util.KAHero.level;
                 } else {
-                    quest.proc = Util.KAStorage.getArmyInfoByID(questInfo.questBaseInfo.param.StringToInt()).lv;
+                    protocol.game.Hero levelHero = Util.KAStorage.getArmyInfoByID(questInfo.questBaseInfo.param.StringToInt());
+                    quest.proc = levelHero != null ? levelHero.lv : 0;
                 }
                 if(quest.proc >= questInfo.questBaseInfo.count) {
                     compleInfo[cout] = true;
