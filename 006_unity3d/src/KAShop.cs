@@ -254,6 +254,9 @@ public class KAShop : MonoBehaviour {
         // Cancels every pending Invoke, both the merchant leave timer and the refresh timers, so
         // nothing fires after logout.
         CancelInvoke();
+        shopDic.Clear();
+        shopLastRefreshTime.Clear();
+        hasCreatMysterShop = false;
     }
 
     void FixedUpdate() {
@@ -263,7 +266,7 @@ public class KAShop : MonoBehaviour {
 	    }
 	    // Retries spawning the merchant when an earlier attempt found no main scene or found NPC 2
 	    // already present.
-	    if (hasCreatMysterShop && Util.SceneMan != null) {
+	    if (hasCreatMysterShop && Util.SceneMan != null && Util.SceneMan.CurrentScene != null) {
 	        MainScene ms = Util.SceneMan.CurrentScene.scene as MainScene;
 	        if (ms != null && ms.findNPCByIndex(2) == null) {
 	            ms.CreatMysteryShopper();
@@ -494,7 +497,7 @@ public class KAShop : MonoBehaviour {
                 // that time is kept because the ContainsKey check then skips overwriting.
                 shopLastRefreshTime[SHopType.MYSTERY_SHOP] = Util.KAMain.ServerTime.AddSeconds(1);
                 SignalSlot.ExcuteShowTispChangeCallBack(ShowTipsType.MYSTERY_SHOP, true);
-                MainScene ms = Util.SceneMan.CurrentScene.scene as MainScene;
+                MainScene ms = (Util.SceneMan != null && Util.SceneMan.CurrentScene != null) ? Util.SceneMan.CurrentScene.scene as MainScene : null;
                 if (ms != null && ms.findNPCByIndex(2) == null) {
                     ms.CreatMysteryShopper();
                     hasCreatMysterShop = false;
