@@ -882,8 +882,11 @@ public sealed class KAStorage : MonoBehaviour
             if (battleTeam.summon != null)
             {
                 var clientSummon = getOnBattleSummonClient(battleTeam.summon.summon_id, formationType);
-                clientSummon.slot = Util.BattleSummonBeastSlot;
-                clients[Util.BattleSummonBeastSlot] = clientSummon;
+                if (clientSummon != null)
+                {
+                    clientSummon.slot = Util.BattleSummonBeastSlot;
+                    clients[Util.BattleSummonBeastSlot] = clientSummon;
+                }
             }
         }
         HeroFormation formationContainer = new HeroFormation();
@@ -1189,7 +1192,7 @@ public sealed class KAStorage : MonoBehaviour
         List<int> list = new List<int>();
         for (int i = 0; i < hero.skills.Count; i++)
         {
-            if (hero.skills[i].lv == hero.lv)
+            if (hero.skills[i].lv < hero.lv)
                 list.Add(hero.skills[i].sid);
         }
         return list;
