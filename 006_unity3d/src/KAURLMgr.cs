@@ -174,11 +174,13 @@ public class KAURLMgr : MonoBehaviour
             {
                 char[] splitChar = new char[] { '<', '>' };
                 // Takes the text between the first tag close and the next tag open, for example
-                // "<a>7</a>" gives "7"; other shapes throw or mis-parse.
-                versionStr = www.text.Split(splitChar)[2];
-                serverListVersion = int.Parse(versionStr);
+                // "<a>7</a>" gives "7"; other shapes fall back to the local version or mis-parse.
+                string[] parts = www.text.Split(splitChar);
+                if (parts.Length > 2) versionStr = parts[2];
             }
         }
+
+        if (!int.TryParse(versionStr, out serverListVersion)) serverListVersion = localServerListVersion;
 
         // Runs whether or not the version fetch worked; on failure the local version number stays
         // in use.
