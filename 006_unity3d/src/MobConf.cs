@@ -137,10 +137,10 @@ public class MobConf
     public void getMaxGrowthAtt(ref Dictionary<AttributeType, float> attribute, HeroAttMaxGrowthInfo maxGrowthinfo)
     {
         attribute[AttributeType.HP] = maxGrowthinfo.maxHpGrowth * 0.0001f;
-        attribute[AttributeType.PHY_ATTACK] = maxGrowthinfo.maxMagAttGrowth * 0.0001f;
-        attribute[AttributeType.PHY_DEFENCE] = maxGrowthinfo.maxMagDefGrowth * 0.0001f;
-        attribute[AttributeType.MAG_ATTACK] = maxGrowthinfo.maxPhyAttGrowth * 0.0001f;
-        attribute[AttributeType.MAG_DEFENCE] = maxGrowthinfo.maxPhyDefGrowth * 0.0001f;
+        attribute[AttributeType.PHY_ATTACK] = maxGrowthinfo.maxPhyAttGrowth * 0.0001f;
+        attribute[AttributeType.PHY_DEFENCE] = maxGrowthinfo.maxPhyDefGrowth * 0.0001f;
+        attribute[AttributeType.MAG_ATTACK] = maxGrowthinfo.maxMagAttGrowth * 0.0001f;
+        attribute[AttributeType.MAG_DEFENCE] = maxGrowthinfo.maxMagDefGrowth * 0.0001f;
         attribute[AttributeType.SPEED] = maxGrowthinfo.maxSpeedGrowth * 0.0001f;        
     }
 
