@@ -124,15 +124,15 @@ public class MobileActDynamicRewList : MonoBehaviour
                 }
 
                 
-                // The pool grows only when index i passes its size. Slots are indexed by the
-                // entry's position, not by how many were shown.
-                if (i >= rewardItems.Count)
+                // The pool grows only when showNum passes its size. Slots are indexed by how
+                // many were shown, not by the entry's position.
+                if (showNum >= rewardItems.Count)
                 {
                     MobileActRewardItem ma = m_GridLevelUpRewardItem.Add().GetComponent<MobileActRewardItem>();
                     rewardItems.Add(ma);
                 }
-                rewardItems[i].gameObject.SetActive(true);
-                MobileActRewardItem mar = rewardItems[i];
+                rewardItems[showNum].gameObject.SetActive(true);
+                MobileActRewardItem mar = rewardItems[showNum];
                 mar.SetItemID(temp[0].StringToInt());
                 mar.SetItemCnt(temp[1].StringToInt());
                 mar.LoadRewardUI();
