@@ -104,16 +104,15 @@ public class MobileActOpenServiceRewList : MonoBehaviour
                 if (temp.Length != 2)
                     continue;
 
-                // Items are placed by index in the source array, so a skipped entry leaves a gap.
-                // The trailing hide loop counts only the valid entries, which can hide items that
-                // are in use.
-                if (i >= rewardItems.Count)
+                // Items are placed by the count of valid entries, so a skipped entry leaves no gap.
+                // The trailing hide loop hides the items past the valid entries.
+                if (count >= rewardItems.Count)
                 {
                     MobileActRewardItem go = m_GridLevelUpRewardItem.Add().GetComponent<MobileActRewardItem>();
                     rewardItems.Add(go);
                 }
-                rewardItems[i].gameObject.SetActive(true);
-                MobileActRewardItem target = rewardItems[i];
+                rewardItems[count].gameObject.SetActive(true);
+                MobileActRewardItem target = rewardItems[count];
                 target.SetItemID(ToolFunc.StringToInt(temp[0]));
                 target.SetItemCnt(ToolFunc.StringToInt(temp[1]));
                 target.LoadRewardUI();
