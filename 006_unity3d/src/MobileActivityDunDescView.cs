@@ -146,14 +146,14 @@ public class MobileActivityDunDescView : MobileActivityDunBase
 			int dayNum = Mathf.FloorToInt((float)dis.TotalDays % totalDays);
 
 			// The slot has already passed this cycle: wait for the rest of the cycle plus index
-			// days. Example: index 1, dayNum 5, 7 days gives 3 days from today's 05:00.
+			// days. Example: index 1, dayNum 5, 7 days gives 3 days from the current rotation day's 05:00.
 			if(index < dayNum)		//下轮
 			{
-				nextTime = new DateTime(Util.KAMain.ServerTime.Year,Util.KAMain.ServerTime.Month,Util.KAMain.ServerTime.Day,5,0,0).AddDays(totalDays - dayNum + index);
+				nextTime = Util.KAMain.ServerTime.AddHours(-5).Date.AddHours(5).AddDays(totalDays - dayNum + index);
 			}
 			else if(index > dayNum)	//当轮
 			{
-				nextTime = new DateTime(Util.KAMain.ServerTime.Year,Util.KAMain.ServerTime.Month,Util.KAMain.ServerTime.Day,5,0,0).AddDays(index - dayNum);
+				nextTime = Util.KAMain.ServerTime.AddHours(-5).Date.AddHours(5).AddDays(index - dayNum);
 			}
 
 			labOpenTime.text = string.Format(Singleton<I18n>.ins._("open time "),nextTime.ToString("MM月dd日HH点"));
