@@ -37,8 +37,8 @@ public class MobileActivityMesDispatcher : MonoBehaviour
         {
             loadSubPanel(d.BtnUserDataAccess);
         }
-        // A panel that failed to load is never added to the dictionary, so this lookup throws.
-        if (!dicEntityPanel[d.BtnUserDataAccess].CanEnableSelf())
+        // A panel that failed to load is never added to the dictionary, so it is treated as refused.
+        if (!dicEntityPanel.ContainsKey(d.BtnUserDataAccess) || !dicEntityPanel[d.BtnUserDataAccess].CanEnableSelf())
         {
             if (m_preToggle != null)
             {
