@@ -63,7 +63,7 @@ public class MobileActivityTaskDairyPanel : MobileActivityBasePanel
 		{
 			// The string is split on ',' by getRewardLst, so the experience entry and the bonus
 			// list share one comma-separated format.
-			string strData = "10001" + m_info.exp + "," + m_info.bonus;
+			string strData = "10001_" + m_info.exp + "," + m_info.bonus;
 
 			List<int> cntLst;
 			List<ItemConf.ItemBaseInfo> lstItem = getRewardLst(strData, out cntLst);
