@@ -62,12 +62,11 @@ public class MobileArmyDetail : MonoBehaviour
 			transDesc.gameObject.SetActive(true);
 		}
 		
-		// Splits on the backslash and 'n' characters one by one, not on the escape sequence, so
-		// any literal 'n' in the text also splits it.
-		char[] LINE_SPLIT_ARRAY = new char[] { '\\', 'n' };
+		// Splits on the two-character escape sequence backslash followed by 'n'.
+		string[] LINE_SPLIT_ARRAY = new string[] { "\\n" };
 		
-		string[] descTemp = heroInfo.mobHeroInfo.descInfo.Split(LINE_SPLIT_ARRAY);
-		// Only the piece after the last backslash or 'n' is shown; text with neither is shown
+		string[] descTemp = heroInfo.mobHeroInfo.descInfo.Split(LINE_SPLIT_ARRAY, System.StringSplitOptions.None);
+		// Only the piece after the last escape sequence is shown; text without one is shown
 		// whole.
 		labDesc.text = "[663300]" + descTemp[descTemp.Length - 1];
 		// The background is the label's laid-out height plus 60, so it grows with the description.
@@ -132,7 +131,7 @@ public class MobileArmyDetail : MonoBehaviour
 				Util.loadHeroHeadPic(picInfo, item.texContent);
 				item.showQuality(true);
 				
-				string[] compDescTemp = compositionDesc[i].Split(LINE_SPLIT_ARRAY);
+				string[] compDescTemp = compositionDesc[i].Split(LINE_SPLIT_ARRAY, System.StringSplitOptions.None);
 				string descStr = compositionIndex[i] == 0 ? Util.KAHero.roleName : compositionHeroInfo.mobHeroInfo.name;
 				descStr += "\n";
 				for (int j = 0, jCount = compDescTemp.Length; j < jCount; j++)
