@@ -66,6 +66,8 @@ public class MobileArmySkill : MonoBehaviour {
             var settingConf = ConfMan.ins.GameSystemConf.getNewFunctionInfo(20);
             labSkillPointFull.text = string.Format(Singleton<I18n>.ins._("skill will open leader actor {0} lv"), settingConf.newFunctionInfo.openLv); 
             labSkillPointFull.transform.localPosition = labSkillPoint.transform.localPosition;
+        } else if (!labSkillPoint.gameObject.activeSelf) {
+            labSkillPoint.gameObject.SetActive(true);
         }
     }
 
