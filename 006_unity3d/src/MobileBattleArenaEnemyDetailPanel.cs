@@ -114,6 +114,7 @@ public class MobileBattleArenaEnemyDetailPanel : NGUIExtraPanel<MobileBattleAren
         // for another unit keeps whatever updateDefendGuardianForce last drew.
         if (unitData.defend.summon != null )
         {
+            curDefendGF.gameObject.SetActive(true);
             updateDefendGuardianForce(unitData.defend.summon);
         }
         else
@@ -256,6 +257,7 @@ public class MobileBattleArenaEnemyDetailPanel : NGUIExtraPanel<MobileBattleAren
                 summon.star = battlerApp.star;
                 summon.level = battlerApp.lv;
                 summon.ipv = battlerApp.qua;
+                curDefendGF.gameObject.SetActive(true);
                 updateDefendGuardianForce(summon);
                 hasGf = true;
             }
