@@ -70,14 +70,17 @@ public class MobileBossInfoPanel : NGUIExtraPanel<MobileBossInfoPanel> {
 	private void MusicOnDownloaded(LoadingCallBackArg lcba)
     {		
         // The loader reports progress repeatedly; only the final call with progress 1 is acted on.
-        if (lcba.progress < 1.0f)
+        // A failed download comes with its error and progress 0, and goes on to finish the panel.
+        if (lcba.progress < 1.0f && lcba.error == null)
         {
             return;
         }
-		// With no asset the method returns without starting waitFinish, so the finish callback
-		// never fires.
-		if (lcba.asset == null)
+		// With no asset the method returns after starting waitFinish, so the finish callback
+		// still fires, after 2 seconds.
+		if (lcba.asset == null) {
+			StartCoroutine(waitFinish(2f));
 			return;
+		}
 		if(lcba.error == null){
 			AudioClip ac = lcba.asset as AudioClip;
 			float waitTime = ac.length;
