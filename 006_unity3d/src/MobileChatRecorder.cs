@@ -34,10 +34,9 @@ public class MobileChatRecorder : MonoBehaviour {
 		while(it.MoveNext())
 		{
 			List<ChatInfo> lstChatInfos = it.Current.Value;
-			// The outer key is the roleid of the last message in the list, not the dictionary key;
-			// an empty list gives an empty-string key, and a second list ending with the same
-			// roleid makes Add throw.
-			string strIndex = string.Empty;
+			// The outer key is the dictionary key of the conversation, so each list keeps its own
+			// entry.
+			string strIndex = it.Current.Key.ToString();
 			for(int i = 0; i < lstChatInfos.Count; ++i)
 			{
 				// recorderframe is reused and cleared after each message; Add throws if Clear is
@@ -50,7 +49,6 @@ public class MobileChatRecorder : MonoBehaviour {
 				recorderframe.Add("roleid",lstChatInfos[i].roleid);
 				recorderframe2.Add(i.ToString(),Json.Serialize(recorderframe));
 				recorderframe.Clear();
-				strIndex = lstChatInfos[i].roleid.ToString();
 			}
 			recorderframe3.Add(strIndex,Json.Serialize(recorderframe2));
 			recorderframe2.Clear();
