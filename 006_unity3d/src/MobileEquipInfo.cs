@@ -127,6 +127,10 @@ public class MobileEquipInfo : NGUIExtraPanel<MobileEquipInfo>
 			{
 				labEquipAtt[index].text = equipAttributes[index];
 			}
+			for (int index = equipAttributes.Count; index < labEquipAtt.Length; ++index)
+			{
+				labEquipAtt[index].text = string.Empty;
+			}
 		}
 
 		if (labEquipDesc != null)
