@@ -80,7 +80,7 @@ public class MobileFormationRelation : NGUIExtraPanel<MobileFormationRelation> {
 			if(pirsuitDic[fhp.heroId].pusuitCanEffect[j].effectType == FormationHeroPursuitType.none)
 				continue;
 
-			int l=0;
+			int l=numLine;
 			bool Haspsue = false;
 
 			if(reachHero.Contains(pirsuitDic[fhp.heroId].pusuitCanEffect[j].effectType)){
