@@ -161,7 +161,8 @@ public class MobileFriendRecommondPanel : MobileBasePanel
         {
             if (m_itemsReco[i].getInfo().playerDetail.roleid == roleID)
             {
-                GameObject.DestroyImmediate(m_itemsReco[i]);
+                GameObject.DestroyImmediate(m_itemsReco[i].gameObject);
+                m_itemsReco.RemoveAt(i);
                 return;
             }
         }
