@@ -352,9 +352,13 @@ public class MobileGuardianForce : NGUIExtraPanel<MobileGuardianForce> {
     }
 
     private void iniCurSummonInfo(bool isrecruit = false) {
-        // Stopping every coroutine also stops any effect that is still running. This can leave
-        // isPlayEffect true until the next Enhance update clears it.
+        // Stopping every coroutine also stops any effect that is still running, so isPlayEffect is
+        // cleared here and the delayed effect loading is started again if it had not finished.
         StopAllCoroutines();
+        isPlayEffect = false;
+        if (!isInit && fxImprove == null) {
+            StartCoroutine(yieldToInit());
+        }
 
         curSummonId = summonList[curSummonIndex].summon_id;
 
