@@ -35,9 +35,8 @@ public sealed class MobileGuidePanel : NGUIExtraPanel<MobileGuidePanel> {
         setCurTalk();
     }
     void setCurTalk() {
-        // Only one empty entry is skipped. An empty last entry moves the index past the end of the
-        // array.
-        if (string.IsNullOrEmpty(talkContent[curTalkIndex])) {
+        // Only one empty entry is skipped. An empty last entry is shown as it is.
+        if (curTalkIndex < totalTalk - 1 && string.IsNullOrEmpty(talkContent[curTalkIndex])) {
             curTalkIndex++;
         }
         // The side comes from the index after any skip, so skipping an entry also flips the
