@@ -159,11 +159,16 @@ public class MobileHeroModelCtr : MonoBehaviour
 		}
 
 		// Makes the 3D model draw in front of the NGUI widget avatarUse.
-		RenderQueueModifier rqm = mob.transform.gameObject.AddComponent<RenderQueueModifier>();
+		RenderQueueModifier rqm = mob.transform.gameObject.GetComponent<RenderQueueModifier>();
+		if(rqm == null)
+		{
+			rqm = mob.transform.gameObject.AddComponent<RenderQueueModifier>();
+		}
 		rqm.m_target = avatarUse;
 		rqm.m_type = RenderQueueModifier.RenderType.FRONT;
 		
 		// Plays the alternate idle after 5 seconds, then every 10 seconds.
+		CancelInvoke("playSpecialAnim");
 		InvokeRepeating("playSpecialAnim", 5f, 10f);
 		
 		isLoading = false;
@@ -366,7 +371,11 @@ public class MobileHeroModelCtr : MonoBehaviour
 			index = Random.Range(0, str.Length);
 		}
 		
-		// With random false, index must be less than the number of names, or this throws.
+		// With random false, an index past the last name falls back to the last name.
+		if(index >= str.Length)
+		{
+			index = str.Length - 1;
+		}
 		Util.HeroSoundEffectPlay(str[index]);
 	}
 	
