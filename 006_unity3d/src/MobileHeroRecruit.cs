@@ -223,6 +223,15 @@ public class MobileHeroRecruit : NGUIExtraPanel<MobileHeroRecruit>
     {
         this.hasRecruit = false;
     }
+    private void guardedSend(System.Action send)
+    {
+        if (hasRecruit)
+        {
+            return;
+        }
+        hasRecruit = true;
+        send();
+    }
     /// <summary>
     /// Only one lottery request may be in flight. Every response handler clears the flag, and so
     /// does every failed cost check. resetHasRecruit clears it on reconnect, in case a response was
@@ -530,7 +539,7 @@ public class MobileHeroRecruit : NGUIExtraPanel<MobileHeroRecruit>
                         KATokens.getResSpriteNameL(recruitInfo.heroRecruitInfoInfo.type),
                         recruitInfo.heroRecruitInfoInfo.cost.ToString(),
                         recruitInfo.heroRecruitInfoInfo.cost10.ToString(),
-                        sendGoldLotteryRequest, sendGold10LotteryRequest, true, true);
+                        () => guardedSend(sendGoldLotteryRequest), () => guardedSend(sendGold10LotteryRequest), true, true);
         }
         else
         {
@@ -542,7 +551,7 @@ public class MobileHeroRecruit : NGUIExtraPanel<MobileHeroRecruit>
                             KATokens.getResSpriteNameL(recruitInfo.heroRecruitInfoInfo.type),
                             recruitInfo.heroRecruitInfoInfo.cost.ToString(),
                             recruitInfo.heroRecruitInfoInfo.cost10.ToString(),
-                            sendDiaLotteryRequest, sendDia10LotteryRequest, true, true);
+                            () => guardedSend(sendDiaLotteryRequest), () => guardedSend(sendDia10LotteryRequest), true, true);
             }
         }
 
