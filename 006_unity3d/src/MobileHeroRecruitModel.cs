@@ -237,11 +237,22 @@ public class MobileHeroRecruitModel : NGUIExtraPanel<MobileHeroRecruitModel> {
 		if (this == null)
 			return;
 		
+		if (lcba.progress < 1)
+			return;
+		
+		if (lcba.asset == null) {
+			return;
+		}
+		
 		// userData is the LoadModelArg passed to loadResource, which carries the anchor and id for
 		// this NPC.
 		Util.LoadModelArg lma=(Util.LoadModelArg)lcba.userData;
 		
 		KAMob kamob=Instantiate(lcba.asset) as KAMob;
+		if (kamob == null) {
+			Debug.LogWarning(string.Format("Instantiate object \"{0}\" failed.", lcba.objectName));
+			return;
+		}
 		kamob.sendMessageObj = gameObject;
 		Util.setLayer(kamob.transform, Util.LAYER_JIUGUAN);
 		// Placed as a sibling of its anchor with the anchor's pose, not as a child of it.
@@ -374,9 +385,8 @@ public class MobileHeroRecruitModel : NGUIExtraPanel<MobileHeroRecruitModel> {
 		
 		}
 		if (labHeroDesc != null) {
-			// Split breaks on either a backslash or an 'n' character, not on the two-character
-			// escape. Only the first piece is shown.
-			string[] splitDescs = curHeroConfInfo.mobHeroInfo.descInfo.Split ("\\n".ToCharArray ());
+			// Split breaks on the two-character line-break escape. Only the first piece is shown.
+			string[] splitDescs = curHeroConfInfo.mobHeroInfo.descInfo.Split (new string[]{"\\n"}, System.StringSplitOptions.None);
 			labHeroDesc.text = splitDescs [0];
 		}
 		if (sprHeroClass != null) {
