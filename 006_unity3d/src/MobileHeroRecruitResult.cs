@@ -356,16 +356,10 @@ public class MobileHeroRecruitResult :  NGUIExtraPanel<MobileHeroRecruitResult>
 		btnRight.sprFrame.spriteName = sprRightExName;
 		btnLeft.txtLayers[0].lab.text = labLeftEx;
 		btnRight.txtLayers[0].lab.text = labRightEx;
-		// Buttons are only hidden here, never shown again, so a panel that is reused keeps a
-		// hidden button hidden.
-		if(!isLeftShow)
-		{
-			btnLeft.Visible = false;
-		}
-		if(!isRightShow)
-		{
-			btnRight.Visible = false;
-		}
+		// Each button's visibility follows its flag on every call, so a reused panel shows
+		// a button again when asked.
+		btnLeft.Visible = isLeftShow;
+		btnRight.Visible = isRightShow;
 		// A lone visible button is moved to x = 0 so it sits centred.
 		if(isLeftShow && !isRightShow)
 		{
