@@ -99,11 +99,10 @@ public class MobileHeroSoulPocket : NGUIExtraPanel<MobileHeroSoulPocket>
     void initLeadingHero()
     {
         MobConf.MobHeroInfo mobHeroInfo = ConfMan.ins.MobConf.getMobHeroInfo(soulPocketInfo.soulPocketInfo.heroId);
-        // Split takes each char as its own separator, so this breaks on every backslash and every
-        // letter 'n', not on the two-char sequence; only the text before the first of these
-        // reaches the label.
-        char[] charSeparator = new char[] { '\\' , 'n' };
-        string[] result = mobHeroInfo.mobHeroInfo.descInfo.Split(charSeparator);
+        // Split breaks on the two-char sequence backslash-n; only the text before the first of
+        // these reaches the label.
+        string[] charSeparator = new string[] { "\\n" };
+        string[] result = mobHeroInfo.mobHeroInfo.descInfo.Split(charSeparator, StringSplitOptions.None);
         labHeroInfo.text = result[0];
         int[] skillIds = new int[] { 
             mobHeroInfo.mobHeroInfo.normalSkillId, 
