@@ -102,6 +102,7 @@ public class MobileHeroTalent : NGUIExtraPanel<MobileHeroTalent>
 	private int usedGold;
 	private bool isPressEquip;
 	private bool isDrag;
+	private IEnumerator usedEquipRoutine;
 	private MobilePageAnimCtr mpageAnim;
 	#endregion
 	#region
@@ -824,7 +825,12 @@ public class MobileHeroTalent : NGUIExtraPanel<MobileHeroTalent>
 		if (isDown)
 		{
 			isPressEquip = true;
-			StartCoroutine(yieldToUsedEquip(sender));
+			if (usedEquipRoutine != null)
+			{
+				StopCoroutine(usedEquipRoutine);
+			}
+			usedEquipRoutine = yieldToUsedEquip(sender);
+			StartCoroutine(usedEquipRoutine);
 		}
 		else
 		{
