@@ -1,9 +1,11 @@
 using UnityEngine;
 using System.Collections;
+using System.Collections.Generic;
 
 public class MobileHeroToggle : NGUIExtraPanel<MobileHeroToggle> {
     public NGUIExtraIconButton2 invBtnLeft;
     public NGUIExtraIconButton2 invBtnRight;
+    private Dictionary<NGUIExtraIconButton2, float> frameBaseX = new Dictionary<NGUIExtraIconButton2, float>();
 
     /// <summary>
     /// A single cached instance is kept. OnDestroy clears it so that the next Show makes a new
@@ -42,6 +44,7 @@ public class MobileHeroToggle : NGUIExtraPanel<MobileHeroToggle> {
         this.gameObject.transform.position = vecPos;
         if (vecPos.x > 0) {
             invBtnRight.Visible = false;
+            invBtnLeft.Visible = true;
             // Both hero branches are empty, so nothing is filled for a hero.
             if (isHero) {
                
@@ -50,6 +53,7 @@ public class MobileHeroToggle : NGUIExtraPanel<MobileHeroToggle> {
             }
         } else {
             invBtnLeft.Visible = false;
+            invBtnRight.Visible = true;
             if (isHero) {
                
             } else {
@@ -85,15 +89,21 @@ public class MobileHeroToggle : NGUIExtraPanel<MobileHeroToggle> {
         invBtn.overLayers[5].spr.spriteName = KAStorage.getLvQualitySpriteName((KAStorage.Quality)star);
         Util.loadHeroHeadPic(headPicInfo, invBtn.texContent);
 
-        // Star overlays start at index 0 and are shown one per star. They are never hidden again,
-        // so a reused button keeps extra stars.
-        for (int i = 0; i < mobMonsterInfo.mobMonsterInfo.star; i++)
+        // Star overlays start at index 0 and are shown one per star. The rest of the five are
+        // hidden, so a reused button shows the right count.
+        for (int i = 0; i < 5; i++)
         {
-            invBtn.showOverlayer(i, true);
+            invBtn.showOverlayer(i, i < mobMonsterInfo.mobMonsterInfo.star);
         }
         // The frame moves right by half an overlay width for each missing star out of five.
-        // Example: 3 stars with a 20-wide overlay shift it by 20. The shift adds up on each call.
-        invBtn.sprFrame.transform.localPosition = new Vector3(invBtn.sprFrame.transform.localPosition.x + (5 - mobMonsterInfo.mobMonsterInfo.star) * invBtn.overLayers[0].spr.width / 2, invBtn.sprFrame.transform.localPosition.y, invBtn.sprFrame.transform.localPosition.z);
+        // Example: 3 stars with a 20-wide overlay shift it by 20. The shift is taken from the frame's first position.
+        float baseX;
+        if (!frameBaseX.TryGetValue(invBtn, out baseX))
+        {
+            baseX = invBtn.sprFrame.transform.localPosition.x;
+            frameBaseX[invBtn] = baseX;
+        }
+        invBtn.sprFrame.transform.localPosition = new Vector3(baseX + (5 - mobMonsterInfo.mobMonsterInfo.star) * invBtn.overLayers[0].spr.width / 2, invBtn.sprFrame.transform.localPosition.y, invBtn.sprFrame.transform.localPosition.z);
     }
 
     private void showHeroInfo(int heroId, ref NGUIExtraIconButton2 invBtn)
