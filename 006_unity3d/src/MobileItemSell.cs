@@ -84,6 +84,7 @@ public class MobileItemSell : NGUIExtraPanel<MobileItemSell>
 	public void setup(com.tortemex.game.protocol.game.Item item, BtnClick sellClickCall = null)
 	{
 		curItem = item;
+		selectCnt = 1;
 		sellBtnClick = sellClickCall;
 		curItemConf = ConfMan.ins.ItemConf.getItemBaseInfo(item.id);
 
