@@ -97,6 +97,9 @@ public class MobileLesFormidablesCom : NGUIExtraPanel<MobileLesFormidablesCom>
 	private void initLseAvatar()
 	{
 		this.hasInitLesAvatar = true;
+		// Held open until every model has been requested, so cached models cannot start the
+		// entrance early.
+		this.needLoadAvatarCnt++;
 		MobConf.MobPartyInfo mobPartyInfo = ConfMan.ins.MobConf.getMobPartyInfo(this.triggerLesId);
 		// An unknown party id closes the panel before any model is loaded, so the entrance
 		// animation never starts.
@@ -170,6 +173,8 @@ public class MobileLesFormidablesCom : NGUIExtraPanel<MobileLesFormidablesCom>
 			
 			this.loadAvatar(heroResInfo,this.lesHeroParent,mobHeroInfo.mobHeroInfo.id,false,false);
 		}
+		this.loadedAvatarCnt++;
+		this.tryPlayAnim();
 		
 
 
@@ -200,14 +205,13 @@ public class MobileLesFormidablesCom : NGUIExtraPanel<MobileLesFormidablesCom>
 		
 		if (hero != null)
 		{
-			
+			needLoadAvatarCnt++ ;
 			instantiateAvatar(hero,transParent, loadType);
 		}
 		else
 		{
-			// Only asynchronous loads are counted here, while instantiateAvatar counts every
-			// model, including ones already cached. The animation can therefore start once the
-			// count of placed models reaches the pending count, before all downloads have arrived.
+			// Every model is counted, cached or downloaded, and instantiateAvatar counts every
+			// placed model. The animation starts once all requested models have been placed.
 			needLoadAvatarCnt++ ;
 			Util.LoadModelArg loadModelArg = new Util.LoadModelArg();
 			loadModelArg.Parent = transParent;
@@ -305,6 +309,11 @@ public class MobileLesFormidablesCom : NGUIExtraPanel<MobileLesFormidablesCom>
 
 
 		this.loadedAvatarCnt ++ ;
+		this.tryPlayAnim();
+	}
+
+	private void tryPlayAnim()
+	{
 		// hasPlayAnim keeps the entrance from starting twice when more models arrive after the
 		// threshold is reached.
 		if(this.loadedAvatarCnt >= this.needLoadAvatarCnt 
@@ -769,6 +778,8 @@ public class MobileLesFormidablesItem : MonoBehaviour
 			{
 				btnOp.Visible = false;
 				lifeTime.text = string.Empty;
+				// A drawn reward has no countdown left to show.
+				endTime = DateTime.MinValue;
 			}
 		}
 		else if (Util.KAMain.ServerTime >= endTime)
@@ -779,6 +790,11 @@ public class MobileLesFormidablesItem : MonoBehaviour
 		else
 		{
 			btnOp.labText.text = I18n.ins._("go to");
+		}
+		StopCoroutine("updateCD");
+		if (this.gameObject.activeInHierarchy && Util.KAMain.ServerTime < this.endTime)
+		{
+			StartCoroutine("updateCD");
 		}
 	}
 	
@@ -827,6 +843,7 @@ public class MobileLesFormidablesItem : MonoBehaviour
 			if (ts.TotalSeconds <= 0)
 			{
 				KAActivityDun.ExcuteLesUpDateCB();
+				yield break;
 			}
 			else
 			{
