@@ -102,6 +102,7 @@ public class MobileLesFormidablesView : NGUIExtraPanel<MobileLesFormidablesView>
 	private void updateRuneBossInfo()
 	{
 		totalHp = 0f;
+		formationEnemys.Clear();
 		var cf = ConfMan.ins.MobConf.getMobPartyInfo(runeBossInfo.rbid);
 		labLesName.text = cf.mobPartyInfo.name;
 		labOwner.text = Singleton<I18n>.ins._("les trigger")+" "+runeBossInfo.cname;
@@ -299,9 +300,7 @@ public class MobileLesFormidablesView : NGUIExtraPanel<MobileLesFormidablesView>
 			{
 				return 1;
 			}
-			// Ties return 1 in both directions, so equal damages have no stable order and two
-			// battlers with the same damage may swap ranks between refreshes.
-			return 1;
+			return 0;
 		});
 		bool sign = true;
 		// When there are more than three battlers and the killer is not among the top three, the
@@ -487,6 +486,7 @@ public class MobileLesFormidablesView : NGUIExtraPanel<MobileLesFormidablesView>
 		// the formation was open is caught here and the formation panel is closed instead.
 		if(wantToBattle)
 		{
+			wantToBattle = false;
 			if(runeBossInfo.hp <= 0)
 			{
 				Util.NGUIExtraMan.UINotice.showNotice(Singleton<I18n>.ins._("rune boss is dead!"));
