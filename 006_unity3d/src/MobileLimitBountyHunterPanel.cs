@@ -84,8 +84,10 @@ public class MobileLimitBountyHunterPanel : NGUIExtraPanel<MobileLimitBountyHunt
         // bonus1 is a comma list of id_count pairs; each count is scaled by the multiplier, e.g.
         // "101_5" at multiple 2 gives 10.
         item = ltqacInfo.m_infoLimitTimeActiveParam.bonus1.Split(new char[] { ',' });
-        // The lists are never cleared here, so a second claim on the same panel appends to the
-        // first.
+        // The lists are rebuilt on each claim, so a second claim on the same panel starts fresh.
+        itLst.Clear();
+        itemIds.Clear();
+        cntLst.Clear();
         for (int i = 0, l = item.Length;i < l;i++)
         {
             string[] s = item[i].Split(new char[] { '_' });
