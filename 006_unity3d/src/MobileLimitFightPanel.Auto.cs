@@ -82,14 +82,16 @@ public partial class MobileLimitFightPanel : NGUIExtraPanel<MobileLimitFightPane
             item = ltqacInfo.m_infoLimitTimeActiveParam.bonus1.Split(',');
         else
             item = ltqacInfo.m_infoLimitTimeActiveParam.bonus2.Split(',');
+        itLst.Clear();
+        itemIds.Clear();
+        cntLst.Clear();
         // Each bonus entry is "itemId_count", comma separated; an entry without '_' throws on
         // item2[1].
         for (int i = 0, max = item.Length; i < max; i++)
         {
             string[] item2 = item[i].Split('_');
             ItemConf.ItemBaseInfo conf = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(item2[0]));
-            // The lists are appended to and never cleared, so a second request in the same panel
-            // life adds the same items again.
+            // The lists are cleared before this loop, so each request lists its items only once.
             itLst.Add(conf);
             itemIds.Add(ToolFunc.StringToInt(item2[0]));
             cntLst.Add(ToolFunc.StringToInt(item2[1]) * m_multiple);
