@@ -239,9 +239,8 @@ public class MobileMailContentPanel : NGUIExtraWidget {
                     if (info != null)
                     {
                         itemBaseInfoList.Add(info);
-                        // ths[1] is read with no length check, so an entry without "_count" throws
-                        // here.
-                        itemCnts.Add(ToolFunc.StringToInt(ths[1]));
+                        // An entry without "_count" counts as 1, matching how the grid shows it.
+                        itemCnts.Add(ths.Length >= 2 ? ToolFunc.StringToInt(ths[1]) : 1);
                         AttachContentRecord.Add(ths);
 
                     }
@@ -282,11 +281,11 @@ public class MobileMailContentPanel : NGUIExtraWidget {
                 {
                     // Diamonds and gold are shown as totals in the money row, not as grid icons; a
                     // second such entry replaces the first value.
-                    int.TryParse(AttachContentRecord[j][1], out AddStone);
+                    AddStone = itemCnts[j];
                 }
                 else if (itemInfo.itemBaseInfo.btype == (int)ItemConf.ItemBType.RESOURCES && itemInfo.itemBaseInfo.stype == (int)ItemConf.ResourcesType.GOLD)
                 {
-                    int.TryParse(AttachContentRecord[j][1], out AddMoney);
+                    AddMoney = itemCnts[j];
                 }
                 else
                 {
