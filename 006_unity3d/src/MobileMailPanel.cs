@@ -279,7 +279,10 @@ public sealed class MobileMailPanel : NGUIExtraPanel<MobileMailPanel> {
                     {
                         return -1;
                     }
-                    return 1;
+                    if (Util.unixTimeInMillisToDateTime(a.send_time) < Util.unixTimeInMillisToDateTime(b.send_time))
+                    {
+                        return 1;
+                    }
                 }
             }
             break;
@@ -292,7 +295,10 @@ public sealed class MobileMailPanel : NGUIExtraPanel<MobileMailPanel> {
                     {
                         return -1;
                     }
-                    return 1;
+                    if (Util.unixTimeInMillisToDateTime(a.send_time) < Util.unixTimeInMillisToDateTime(b.send_time))
+                    {
+                        return 1;
+                    }
                 }
                 else if (b.read_state == (int)StatusShow.UnRead)
                 {
