@@ -55,7 +55,7 @@ public class MobileMapCityNode : MobileMapNode
          }
          if (sprLock != null)
          {
-             sprLock.enabled = false;
+             sprLock.enabled = true;
          }
          btnItem.enabled = false;
          UISprite[] sprites = GetComponentsInChildren<UISprite>(true);
