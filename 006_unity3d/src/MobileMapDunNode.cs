@@ -93,7 +93,7 @@ public class MobileMapDunNode : MobileMapNode
         {
             if (sprLock != null)
             {
-                sprLock.enabled = false;
+                sprLock.enabled = true;
             }
             UISprite[] sprites = GetComponentsInChildren<UISprite>(true);
             for (int index = 0, length = sprites.Length; index < length; index++)
