@@ -307,6 +307,10 @@ public class MobileMine : NGUIExtraPanel<MobileMine> {
 		GameObject DragPanel = gridParent.transform.parent.gameObject;
 		if(DragPanel == null) return;
 		
+		SpringPanel spring = DragPanel.GetComponent<SpringPanel>();
+		if(spring != null) spring.enabled = false;
+		bScrollToTarget = true;
+		
 		// Creates every page between the old and new index, so the strip has no gaps.
 		if(curMineGroupIndex < nIndex) {
 			for(int i = curMineGroupIndex; i <= nIndex; i++) {
