@@ -178,6 +178,7 @@ public class MobilePrivilegePanel : MobileRechargePanelBase
     public override void DestoryChild()
     {
         m_gridParent.RemoveAllChild();
+        m_lstChildItem.Clear();
     }
 
     public override void HideSelf()
