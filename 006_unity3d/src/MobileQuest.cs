@@ -51,11 +51,14 @@ public class MobileQuest : NGUIExtraPanel<MobileQuest> {
 		// so drags during the slide are ignored.
 		panel.alpha = 1;
 		scrollView.enabled = false;
-		if( tweenerShowHide != null )
+		if( tweenerShowHide != null ) {
 			tweenerShowHide.Play (show);
-		// Clearing first keeps finishTween from stacking one more listener on each open.
-		tweenerShowHide.onFinished.Clear ();
-		EventDelegate.Add (tweenerShowHide.onFinished,finishTween);
+			// Clearing first keeps finishTween from stacking one more listener on each open.
+			tweenerShowHide.onFinished.Clear ();
+			EventDelegate.Add (tweenerShowHide.onFinished,finishTween);
+		} else {
+			finishTween ();
+		}
 	}
 
 	private void finishTween(){
