@@ -41,10 +41,12 @@ public class MobileQuestContent : MonoBehaviour {
 		scrollView.enabled = false;
 		if (tweenerShowHide != null) {
 			tweenerShowHide.Play(show);
+			// Clearing first keeps exactly one finishTween handler, however often this is called.
+			tweenerShowHide.onFinished.Clear();
+			EventDelegate.Add(tweenerShowHide.onFinished, finishTween);
+		} else {
+			finishTween();
 		}
-		// Clearing first keeps exactly one finishTween handler, however often this is called.
-		tweenerShowHide.onFinished.Clear();
-		EventDelegate.Add(tweenerShowHide.onFinished, finishTween);
 	}
 
 	private void finishTween()
@@ -158,8 +160,8 @@ public class MobileQuestContent : MonoBehaviour {
 
 	private List<Transform> resTrans = new List<Transform>();
 	/// <summary>
-	/// Slot 0 is diamonds, slot 1 gold and slot 2 exp, and each slot is created once and then
-	/// reused. If diamonds are 0, gold goes into slot 0 and has its name, text and sprite
+	/// Shown entries fill the slots in order (diamonds, gold, exp); each slot is created once and
+	/// then reused. If diamonds are 0, gold goes into slot 0 and has its name, text and sprite
 	/// overwritten. That is why idx counts the shown entries rather than slot indices.
 	/// </summary>
 	private void setResReward(int diamond, int gold, int exp)
@@ -184,8 +186,8 @@ public class MobileQuestContent : MonoBehaviour {
 		}
 		if (gold > 0) {
 			Transform itemTrans = null;
-			if(resTrans.Count>1){
-				itemTrans = resTrans[1];
+			if(resTrans.Count>idx){
+				itemTrans = resTrans[idx];
 				itemTrans.gameObject.SetActive(true);
 			}else{
 				itemTrans = gridRes.Add ();
@@ -201,8 +203,8 @@ public class MobileQuestContent : MonoBehaviour {
 		}
 		if (exp > 0) {
 			Transform itemTrans = null;
-			if(resTrans.Count>2){
-				itemTrans = resTrans[2];
+			if(resTrans.Count>idx){
+				itemTrans = resTrans[idx];
 				itemTrans.gameObject.SetActive(true);
 			}else{
 				itemTrans = gridRes.Add ();
