@@ -186,8 +186,9 @@ public sealed class MobileQuestTrackingPanel : NGUIExtraSubWidget
     }
 
     /// <summary>
-    /// Searches submittable, then new, then accepted quests and takes the first of type qType; the
-    /// config entry is used without a null check here.
+    /// Searches submittable, then new, then accepted quests and takes the first of type qType;
+    /// an offered quest with no config entry is skipped here (the other two tables only take
+    /// quests that have one).
     /// </summary>
     private void UpdateCityQuest(ref Task opQuest, KAQuest.Type qType)
     {
@@ -215,7 +216,7 @@ public sealed class MobileQuestTrackingPanel : NGUIExtraSubWidget
         {
             QuestConf.QuestBaseInfo question = ConfMan.ins.QuestConf.getQuestBaseInfo(task.tid);
 
-            if (question.questBaseInfo.type == (int)qType)
+            if (question != null && question.questBaseInfo.type == (int)qType)
             {
                 opQuest = task;
                 this.ShowTraceQuest();
