@@ -94,9 +94,12 @@ public class MobileRaidRewardPanel : NGUIExtraPanel<MobileRaidRewardPanel>
         {
             btnRaidOnce.gameObject.SetActive(false);
             btnRaidTens.gameObject.SetActive(false);
+            btnResetTimes.gameObject.SetActive(true);
         }
         else
         {
+            btnRaidOnce.gameObject.SetActive(true);
+            btnRaidTens.gameObject.SetActive(true);
             btnResetTimes.gameObject.SetActive(false);
             // The displayed count is capped at 10, matching the ten-times button.
             remainCnt = remainCnt > 10 ? 10 : remainCnt;
@@ -134,6 +137,7 @@ public class MobileRaidRewardPanel : NGUIExtraPanel<MobileRaidRewardPanel>
         curShowRaidRound = 1;
         // -53 is the y of the first row, before the first addY offset is applied.
         lastItemPosY = -53;
+        addY = 0;
         transRound.localPosition = new Vector3(0, 0, 0);
     }
 
@@ -154,7 +158,7 @@ public class MobileRaidRewardPanel : NGUIExtraPanel<MobileRaidRewardPanel>
             GameObject go = Instantiate(template) as GameObject;
             go.transform.parent = transRound;
             // addY holds the height chosen on the previous pass, so each row sits below the last.
-            // On the first pass it is whatever the previous run left behind.
+            // On the first pass it is 0, as set by init.
             go.transform.localPosition = new Vector3(0, lastItemPosY - addY, 0);
             lastItemPosY = go.transform.localPosition.y;
             go.transform.localScale = new Vector3(1, 1, 1);
@@ -307,7 +311,7 @@ public class MobileRaidRewardPanel : NGUIExtraPanel<MobileRaidRewardPanel>
             {
                 if (gotInv.item[i].id == targetItemId)
                 {
-                    targetItemCnt++;
+                    targetItemCnt += gotInv.item[i].count;
                 }
                 raidItems.Add(tmpItem);
                 raidItemCnts.Add(gotInv.item[i].count);
