@@ -644,6 +644,14 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
 				}
 			}
 		}
+
+		for (i = data.top_unit.Count + 1; i < 52; ++i)
+		{
+			if (m_dictItem.ContainsKey(i))
+			{
+				m_dictItem[i].SetUpdateData(false);
+			}
+		}
 		
 		ToggleItemsCol(true);
 
@@ -711,6 +719,14 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
 					itemInstance.SetNameLab(rankTempData.role_name);
                     itemInstance.setHeroUnionName(rankTempData.union_name);
 				}
+			}
+		}
+
+		for (i = data.top_unit.Count + 1; i < 52; ++i)
+		{
+			if (m_dictItem.ContainsKey(i))
+			{
+				m_dictItem[i].SetUpdateData(false);
 			}
 		}
 		
@@ -790,7 +806,7 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
 
 		// Keys from top_unit.Count + 1 through 51 are flagged as not updated, so rows left from a
 		// longer list are not shown as current. This assumes ranks run 1..Count with no gaps; with
-		// 30 entries it touches keys 31 to 51. The arena and combat fills do not do this step.
+		// 30 entries it touches keys 31 to 51. The arena and combat fills do the same step.
 		for (i = data.top_unit.Count + 1; i < 52; ++i)
 		{
 			if (m_dictItem.ContainsKey(i))
