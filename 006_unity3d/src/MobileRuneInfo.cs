@@ -335,12 +335,12 @@ public class MobileRuneInfo : NGUIExtraPanel<MobileRuneInfo>
     private IEnumerator playExpUpAnim()
     {
         sliderRuneExpOp.gameObject.SetActive(false);
-        // Assumes the starting level has config; a rune already at the cap would fail here.
+        // A rune already at the cap has no config for the starting level; the bar is then hidden.
         var itemInfo = ConfMan.ins.HeroRuneConf.getRuneLvUpInfo(initLv, curRuneItemInfo.itemBaseInfo.quality);
 
         // Each frame adds a fifth of the remaining experience, rounded up, so a level fills in
         // about five frames; later levels use a fifth of their whole requirement.
-        int deltaExp = Mathf.CeilToInt(itemInfo.runeLvUpInfo.exp * 0.2f - initExp * 0.2f);
+        int deltaExp = itemInfo == null ? 0 : Mathf.CeilToInt(itemInfo.runeLvUpInfo.exp * 0.2f - initExp * 0.2f);
         while (initLv < finalLv)
         {
             initExp += deltaExp;
