@@ -155,12 +155,18 @@ public class MobileScarletArenas : NGUIExtraPanel<MobileScarletArenas> {
 			show7ids.Add(tryId);
 		}
 
-		// This is the number of completions the download callback waits for. It counts parsed ids,
-		// not started loads. An id with no head-pic info is skipped below without lowering this
-		// count, so the completion check is never reached.
-		downReqCnt = show7ids.Count;
+		// This is the number of completions the download callback waits for. It counts started
+		// loads, so an id with no head-pic info is left out of it.
+		downReqCnt = 0;
+		for (int j = 0; j < show7ids.Count; j++)
+		{
+			if (ConfMan.ins.MobConf.getMobHeadPicInfo(show7ids[j]) != null)
+			{
+				downReqCnt++;
+			}
+		}
 
-		for (int j = 0; j < downReqCnt; j++)
+		for (int j = 0; j < show7ids.Count; j++)
 		{
 			MobConf.MobHeadPicInfo mobHeadPicInfo = ConfMan.ins.MobConf.getMobHeadPicInfo(show7ids[j]);
 			if (mobHeadPicInfo == null)
@@ -171,6 +177,11 @@ public class MobileScarletArenas : NGUIExtraPanel<MobileScarletArenas> {
 			// Busts are indexed by their position among the parsed ids. texHeros needs at least as
 			// many slots as ids.
 			Util.loadHeroPicBust(mobHeadPicInfo, texHeros[j], onSimpleIconTextureDownloaded);
+		}
+
+		if (downReqCnt == 0)
+		{
+			StartCoroutine(yieldInitShow(0.8f));
 		}
 
 		//设置英雄显示框的颜色
@@ -196,14 +207,17 @@ public class MobileScarletArenas : NGUIExtraPanel<MobileScarletArenas> {
 	
 	public void onSimpleIconTextureDownloaded(LoadingCallBackArg lcba)
 	{
-		// Only fully loaded assets whose target component still exists count toward downCnt.
-		if(lcba.progress >= 1f && lcba.asset != null && (Component)lcba.userData)
+		// Finished loads whose target component still exists count toward downCnt.
+		if(lcba.progress >= 1f && (Component)lcba.userData)
 		{
-			Util.onSimpleIconTextureDownloaded(lcba);
+			if (lcba.asset != null)
+			{
+				Util.onSimpleIconTextureDownloaded(lcba);
+			}
 			downCnt++;
 
 			// This uses >= rather than ==, so extra callbacks do not restart the reveal. When
-			// downReqCnt is 0, no callback ever arrives, so the reveal never runs.
+			// downReqCnt is 0, no callback ever arrives, so initShowHeros starts the reveal itself.
 			if(downCnt >= downReqCnt)
 			{
 				//英雄显示出来的动作
