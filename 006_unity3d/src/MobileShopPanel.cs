@@ -171,6 +171,7 @@ public class MobileShopPanel : NGUIExtraPanel<MobileShopPanel>
             m_labType.text = "None";
         }
         int nShoperID = -1;
+        hasLvLimit = false;
         switch (m_shopType)
         {
             case KAShop.SHopType.NORMAL_SHOP:
@@ -191,8 +192,8 @@ public class MobileShopPanel : NGUIExtraPanel<MobileShopPanel>
                 break;
 
             case KAShop.SHopType.GUILD_SHOP:
-                // hasLvLimit is set only here and never reset, so once the guild shop has been
-                // shown, other shops also check goods against the guild level.
+                // hasLvLimit is set only here; it is cleared before the switch for every other
+                // shop, so only the guild shop checks goods against the guild level.
                 hasLvLimit = true;
                 curLv = Util.KAUnion.unionInfo.slv;
                 // The format string has one placeholder, filled later with the goods' required
@@ -318,6 +319,8 @@ public class MobileShopPanel : NGUIExtraPanel<MobileShopPanel>
             // Stored as ticks, so Update can subtract it from the server time with no date math.
             timeFreshMysShop = new System.TimeSpan(refreshMysShopTime.Ticks);
         } else {
+            goRefreshTime.SetActive(true);
+            m_RemainTime.SetActive(false);
             RefreshTimeLabel(shopdata.nextRefreshTime);
         }
 
@@ -351,11 +354,10 @@ public class MobileShopPanel : NGUIExtraPanel<MobileShopPanel>
     {
         sliderShopContent.value = 0;
         m_dictShopItem.Clear();
-        // An empty list leaves the old grid children in place, because RemoveAllChild only runs
-        // when there are items.
+        // Old grid children are removed even when the new list is empty.
+        m_gridParent.RemoveAllChild();
         if (m_lstDetailItem.Count > 0)
         {
-            m_gridParent.RemoveAllChild();
             for (int index = 0;index < m_lstDetailItem.Count;index++)
             {
                 Transform itemTemp = m_gridParent.Add();
