@@ -26,7 +26,7 @@ public class MobileSimmulatePanel : MonoBehaviour
 			bool isEnemyWin = true;
 			for(int i = 0; i < logic.SelfTeam.Length; ++i)
 			{
-				if(logic.SelfTeam[i].isAlive())
+				if(logic.SelfTeam[i] != null && logic.SelfTeam[i].isAlive())
 				{
 					isEnemyWin = false;
 					break;
