@@ -41,10 +41,12 @@ public class MobileTipsToggle : NGUIExtraPanel<MobileTipsToggle>
         // height plus 16 pixels of padding.
         if (vecPos.x > 0) {
             invBtnRight.Visible = false;
+            invBtnLeft.Visible = true;
             invBtnLeft.labText.text = tips;
             invBtnLeft.sprBackground.height = 16 + (int)invBtnLeft.labText.localSize.y;
         } else {
             invBtnLeft.Visible = false;
+            invBtnRight.Visible = true;
             invBtnRight.labText.text = tips;
             invBtnRight.sprBackground.height = 16 + (int)invBtnRight.labText.localSize.y;
         }
