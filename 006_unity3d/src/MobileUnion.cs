@@ -246,13 +246,14 @@ public class MobileUnion : NGUIExtraPanel<MobileUnion>
     }
 
     /// <summary>
-    /// Each call with false adds onBtnUnionSign again, and the info response calls this every 60
-    /// seconds, so the handler can pile up.
+    /// Each call with false sets onBtnUnionSign as the only sign callback, since the info response
+    /// calls this every 60 seconds.
     /// </summary>
     void setSignBtn(bool signed)
     {
         if (!signed)
         {
+            btnUnionSign.clickCallbacks.Clear();
             btnUnionSign.clickCallbacks.Add(onBtnUnionSign);
             Util.setBtnEnable(ref btnUnionSign);
             btnUnionSign.labText.text = Singleton<I18n>.ins._("sign");
