@@ -96,7 +96,8 @@ public class MobileUnionAnnouncementMan : NGUIExtraPanel<MobileUnionAnnouncement
             labInput.text = labInput.text.Substring(0, labInput.text.Length - 1);
             inputField.value = labInput.text;
         }
-        strInput = labInput.text;
+        if (!string.IsNullOrEmpty(strInput) || labInput.text != orginalStr)
+            strInput = labInput.text;
     }
 
     void onConfirmClick()
