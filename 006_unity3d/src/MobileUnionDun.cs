@@ -261,9 +261,9 @@ public class MobileUnionDun : NGUIExtraPanel<MobileUnionDun>
 			}
 
 			Util.KAUnion.curInBattleChapterId = unionDunChapterStates[curDunChapterInfo.unionDunChapterInfo.id].cid;
-			// With no server state for the stage in battle, the state is built from the first
-			// stage's config, not from the stage at curInBattleDunIndex.
-			Util.KAUnion.curInBattleDunState = unionDunStateInfo.ContainsKey(curInBattleDunCode) ? KAUnion.unionDunStateConstructor(unionDunStateInfo[curInBattleDunCode]) : KAUnion.unionDunStateConstructor(unionDunInfos[0]);
+			// With no server state for the stage in battle, the state is built from the config of
+			// the stage at curInBattleDunIndex.
+			Util.KAUnion.curInBattleDunState = unionDunStateInfo.ContainsKey(curInBattleDunCode) ? KAUnion.unionDunStateConstructor(unionDunStateInfo[curInBattleDunCode]) : KAUnion.unionDunStateConstructor(unionDunInfos[curInBattleDunIndex]);
 		}
 		else
 		{
