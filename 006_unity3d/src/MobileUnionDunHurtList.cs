@@ -52,7 +52,7 @@ public class MobileUnionDunHurtList : NGUIExtraPanel<MobileUnionDunHurtList> {
       } else if (x.damage < y.damage) {
         return 1;
       } else {
-        return 1;
+        return 0;
       }
     });
     for (int i = 0, icnt = hurtUnits.Count; i < icnt; ++i) {
