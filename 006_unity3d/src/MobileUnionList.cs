@@ -90,7 +90,7 @@ public class MobileUnionList : NGUIExtraPanel<MobileUnionList>
 		{
 			start += this.requestListSize;
 		}
-		if (start > 0 && start < this.totalUnionCnt)
+		if (start > this.showPageIndex * this.requestListSize && start < this.totalUnionCnt)
 		{
 			UnionListItem item;
 			if (this.unionListItems.Count > i)
@@ -275,6 +275,10 @@ public class MobileUnionList : NGUIExtraPanel<MobileUnionList>
 		{
 			index = this.unionIndexDic[resp.uid];
 		}
+		else
+		{
+			return true;
+		}
 		this.unionLists[index].flag = 1;
 		int start = this.showPageIndex * this.requestListSize;
 		if (index >= start && index < start + this.requestListSize)
@@ -297,8 +301,6 @@ public class MobileUnionList : NGUIExtraPanel<MobileUnionList>
 			return true;
 		}
 
-		this.unionLists.Add(resp.unionInfo);
-		this.unionIndexDic[resp.unionInfo.uid] = this.unionLists.Count - 1;
 		MobileUnionDetail tMUD = MobileUnionDetail.Show();
 		tMUD.setup(this.topPanelDepth() + 1, resp.unionInfo, reqApplyUnion);
 		return true;
