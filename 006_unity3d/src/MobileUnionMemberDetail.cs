@@ -22,6 +22,10 @@ public class MobileUnionMemberDetail : NGUIExtraPanel<MobileUnionMemberDetail>
 	/// Position of the member in the caller's list, passed back unchanged to the appoint callback.
 	/// </summary>
 	Int32 index;
+	/// <summary>
+	/// Post of the member shown, as last set by refreshPostLab, used to work out the post for promotion.
+	/// </summary>
+	Int32 memberPost;
 	
 	public static MobileUnionMemberDetail Show()
 	{
@@ -109,6 +113,7 @@ public class MobileUnionMemberDetail : NGUIExtraPanel<MobileUnionMemberDetail>
 	
 	public void refreshPostLab(Int32 post)
 	{
+		memberPost = post;
 		if (labMemberPost != null)
 			labMemberPost.text = KAUnion.getUnionPostName(post);
 	}
@@ -123,9 +128,10 @@ public class MobileUnionMemberDetail : NGUIExtraPanel<MobileUnionMemberDetail>
 	
 	void onPromotionClickCall(NGUIExtraControl sender)
 	{
-		// -1 is passed in place of a post number to mean promotion.
+		// Promotion appoints the member to the next higher post, at most the highest post the
+		// viewer may give (the posts setup lists).
 		if (appointUnionPostCall != null)
-			appointUnionPostCall(index, -1);
+			appointUnionPostCall(index, Math.Max(memberPost - 1, Util.KAUnion.playerUunionMember.role + 1));
 	}
 	
 	void onDemotionClickCall(NGUIExtraControl sender)
