@@ -39,6 +39,7 @@ public class MobileWayOfGainSub : MonoBehaviour {
                 break;
             case ItemConf.GainType.DUN:
                 btnOtherSource.Visible = false;
+                gridDungItem.gameObject.SetActive(true);
 
                 /************副本信息**********/
                 string[] dungeonStrArray = itemBaseInfo.itemBaseInfo.dungeonIdx.Split(',');
