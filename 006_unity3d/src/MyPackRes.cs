@@ -34,8 +34,8 @@ class MyPackRes
     static int m_totalSize = 0;
 
     /// <summary>
-    /// This is static and shared by every call. PackFolder empties it and resets both counters when
-    /// it finishes.
+    /// This is static and shared by every call. PackFolder and PackFolderSingle empty it and reset
+    /// both counters when they finish.
     /// </summary>
     static Dictionary<int, OneFileInfor> m_allFileInfoDic = new Dictionary<int, OneFileInfor>();
 
@@ -368,6 +368,9 @@ class MyPackRes
         }
 
         File.WriteAllText(upkfilepath + "_info.txt", infotxtpath);
+        m_id = 0;
+        m_totalSize = 0;
+        m_allFileInfoDic.Clear();
 
     }
 
