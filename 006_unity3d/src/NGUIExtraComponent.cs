@@ -21,6 +21,9 @@ public class NGUIExtraComponent : MonoBehaviour
     public bool isStarted=false;
     protected bool i18nUpdated;
 
+    static Dictionary<UIFont, int> fontUsers = new Dictionary<UIFont, int>();
+    bool fontsCounted;
+
     /// <summary>
     /// 缓存的Transform
     /// </summary>
@@ -92,6 +95,16 @@ public class NGUIExtraComponent : MonoBehaviour
         if (!isInitialized)
         {
             isVisible = gameObject.activeSelf;
+            if (!fontsCounted)
+            {
+                for (int i = 0, l = usedFont.Length; i < l; i++)
+                {
+                    int users;
+                    fontUsers.TryGetValue(usedFont[i], out users);
+                    fontUsers[usedFont[i]] = users + 1;
+                }
+                fontsCounted = true;
+            }
             // Localized strings are filled in once per object, even after terminate clears
             // isInitialized.
             if (useI18n && !i18nUpdated)
@@ -255,11 +268,22 @@ public class NGUIExtraComponent : MonoBehaviour
     {
         for (int i = 0, l = usedFont.Length; i < l; i++)
         {
+            int users;
+            fontUsers.TryGetValue(usedFont[i], out users);
+            if (fontsCounted)
+            {
+                fontUsers[usedFont[i]] = --users;
+            }
+            if (users > 0)
+            {
+                continue;
+            }
             if (usedFont[i].material.mainTexture != null)
             {
                 Object.DestroyImmediate(usedFont[i].material.mainTexture, true);
             }
         }
+        fontsCounted = false;
     }
 
     /// <summary>
