@@ -21,6 +21,16 @@ public class NGUIExtraLimit : NGUIExtraPanel<NGUIExtraLimit>
 		UIAnchor.Side side;
 		bool isRelative 	= false;
 		
+		static float uiWidth()
+		{
+			return Util.KAMain.uiCamera.camera.pixelWidth * 540.0f / Screen.height;
+		}
+		
+		static float uiHeight()
+		{
+			return Util.KAMain.uiCamera.camera.pixelHeight * 540.0f / Screen.height;
+		}
+		
 		public LimitRect(Rect rect, bool drawTexture = true, UIAnchor.Side side = UIAnchor.Side.BottomLeft, bool isRelative = false)
 		{
 			this.rect = rect;
@@ -29,14 +39,14 @@ public class NGUIExtraLimit : NGUIExtraPanel<NGUIExtraLimit>
 			this.isRelative = isRelative;
 			
 			finalRect = new Rect(rect);
-			// A relative rect holds fractions of the UI camera's pixel size. For example, x = 0.25
-			// on a 1280 px wide camera gives 320 px.
+			// A relative rect holds fractions of the UI camera's size in 540-high UI units. For
+			// example, x = 0.25 on a 960 unit wide view gives 240 units.
 			if(isRelative)
 			{
-				finalRect.x = rect.x * Util.KAMain.uiCamera.camera.pixelWidth;
-				finalRect.y = rect.y * Util.KAMain.uiCamera.camera.pixelHeight;
-				finalRect.width = rect.width * Util.KAMain.uiCamera.camera.pixelWidth;
-				finalRect.height = rect.height * Util.KAMain.uiCamera.camera.pixelHeight;
+				finalRect.x = rect.x * uiWidth();
+				finalRect.y = rect.y * uiHeight();
+				finalRect.width = rect.width * uiWidth();
+				finalRect.height = rect.height * uiHeight();
 			}
 			
 			// Side adds the anchor's origin to x. Center-column sides add half the width,
@@ -45,13 +55,13 @@ public class NGUIExtraLimit : NGUIExtraPanel<NGUIExtraLimit>
 			   || side == UIAnchor.Side.Center
 			   || side == UIAnchor.Side.Bottom)
 			{
-				finalRect.x += Util.KAMain.uiCamera.camera.pixelWidth/2;
+				finalRect.x += uiWidth()/2;
 			}
 			else if(side == UIAnchor.Side.TopRight
 			        || side == UIAnchor.Side.Right
 			        || side == UIAnchor.Side.BottomRight)
 			{
-				finalRect.x += Util.KAMain.uiCamera.camera.pixelWidth;
+				finalRect.x += uiWidth();
 			}
 			
 			// y grows upward from the bottom edge. Middle-row sides add half the height and
@@ -60,13 +70,13 @@ public class NGUIExtraLimit : NGUIExtraPanel<NGUIExtraLimit>
 			   || side == UIAnchor.Side.Center
 			   || side == UIAnchor.Side.Right)
 			{
-				finalRect.y += Util.KAMain.uiCamera.camera.pixelHeight/2;
+				finalRect.y += uiHeight()/2;
 			}
 			else if(side == UIAnchor.Side.TopLeft
 			        || side == UIAnchor.Side.Top
 			        || side == UIAnchor.Side.TopRight)
 			{
-				finalRect.y += Util.KAMain.uiCamera.camera.pixelHeight;
+				finalRect.y += uiHeight();
 			}
 			
 			// Flooring keeps the target on whole pixels, so update() can reach it exactly and the
@@ -188,10 +198,10 @@ public class NGUIExtraLimit : NGUIExtraPanel<NGUIExtraLimit>
 			targetRect 		= new Rect(rect);
 			if(isRelative)
 			{
-				targetRect.x = rect.x * Util.KAMain.uiCamera.camera.pixelWidth;
-				targetRect.y = rect.y * Util.KAMain.uiCamera.camera.pixelHeight;
-				targetRect.width = rect.width * Util.KAMain.uiCamera.camera.pixelWidth;
-				targetRect.height = rect.height * Util.KAMain.uiCamera.camera.pixelHeight;
+				targetRect.x = rect.x * uiWidth();
+				targetRect.y = rect.y * uiHeight();
+				targetRect.width = rect.width * uiWidth();
+				targetRect.height = rect.height * uiHeight();
 			}
 		
 			
@@ -199,26 +209,26 @@ public class NGUIExtraLimit : NGUIExtraPanel<NGUIExtraLimit>
 			   || side == UIAnchor.Side.Center
 			   || side == UIAnchor.Side.Bottom)
 			{
-				targetRect.x += Util.KAMain.uiCamera.camera.pixelWidth/2;
+				targetRect.x += uiWidth()/2;
 			}
 			else if(side == UIAnchor.Side.TopRight
 			        || side == UIAnchor.Side.Right
 			        || side == UIAnchor.Side.BottomRight)
 			{
-				targetRect.x += Util.KAMain.uiCamera.camera.pixelWidth;
+				targetRect.x += uiWidth();
 			}
 			
 			if(side == UIAnchor.Side.Left
 			   || side == UIAnchor.Side.Center
 			   || side == UIAnchor.Side.Right)
 			{
-				targetRect.y += Util.KAMain.uiCamera.camera.pixelHeight/2;
+				targetRect.y += uiHeight()/2;
 			}
 			else if(side == UIAnchor.Side.TopLeft
 			        || side == UIAnchor.Side.Top
 			        || side == UIAnchor.Side.TopRight)
 			{
-				targetRect.y += Util.KAMain.uiCamera.camera.pixelHeight;
+				targetRect.y += uiHeight();
 			}
 			
 			targetRect.x = Mathf.Floor(targetRect.x);
