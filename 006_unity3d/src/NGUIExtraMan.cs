@@ -181,9 +181,9 @@ public sealed class NGUIExtraMan{
 		
 		var removeCount = visibleWidgets.Remove(widget) ? 1 : 0;
 		
-		// && binds before ||, so a widget with doNotDisableSelfWhenOpenOther always lowers the
-		// count, even when it was not listed.
-		if (removeCount > 0 && widget.needDisableOtherPanel || widget.doNotDisableSelfWhenOpenOther) {
+		// A widget with doNotDisableSelfWhenOpenOther is not listed, so it lowers the count when it
+		// occludes even though it was not removed from the list.
+		if (widget.needDisableOtherPanel && (removeCount > 0 || widget.doNotDisableSelfWhenOpenOther)) {
 			--occluderWidgetCount;
 		}
 		
