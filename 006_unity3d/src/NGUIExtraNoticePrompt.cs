@@ -34,6 +34,7 @@ public class NGUIExtraNoticePrompt : NGUIExtraSubWidget {
 		
 		// Hiding cancel moves OK to the center below.
 		btnCancel.Visible = showBtnCancel;
+		btnClose.Visible = showBtnClose;
 		
 		if(string.IsNullOrEmpty(okBtnStr) == false)
 		{
