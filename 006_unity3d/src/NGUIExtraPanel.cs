@@ -160,9 +160,10 @@ public class NGUIExtraPanel<SUB> : NGUIExtraWidget where SUB : NGUIExtraPanel<SU
 
         base.terminate();
 
-        // Also cleared here, so a panel destroyed without going through ThisHide does not stay
-        // reachable through Get.
-        _CreateThis = null;
+        // Also cleared here when it still refers to this panel, so a panel destroyed without going
+        // through ThisHide does not stay reachable through Get.
+        if (_CreateThis == this)
+            _CreateThis = null;
         StopAllCoroutines();
     }
 
