@@ -35,6 +35,7 @@ public class ResourceInitDownLoad : Singleton<ResourceInitDownLoad>
 	
 	Thread m_PackUPKThread;
 	float m_Percent ;
+	volatile bool m_ExtraFailed;
 	
 	CodeProgress m_CodeProgress;
 	//是否更新提示
@@ -95,6 +96,8 @@ public class ResourceInitDownLoad : Singleton<ResourceInitDownLoad>
 			if(string.IsNullOrEmpty(getData[i]))
 				continue;
 			string[] dataSingle = getData[i].Split(',');
+			if(dataSingle.Length < 2)
+				continue;
 			// Rejects names that resolve outside the asset store folder, such as ones using "..".
 			if(!IsInAssetStore(dataSingle[0]))
 			{
@@ -203,8 +206,7 @@ public class ResourceInitDownLoad : Singleton<ResourceInitDownLoad>
 			yield return 1;
 		}
 		yield return m_currentWWW.isDone;
-		// On error nothing further runs, so the flow stops without UpdateEnd and the screen stays
-		// locked.
+		// On error the flow ends through UpdateEnd, which unlocks the screen.
 		if(m_currentWWW.error == null)
 		{
 			FileStream fileStream = new FileStream(ResourceMan.ApplicationAssetStorePath
@@ -229,6 +231,11 @@ public class ResourceInitDownLoad : Singleton<ResourceInitDownLoad>
 				Unzip();
 			}
 		}
+		else
+		{
+			Debug.LogError("Download package is error " + m_currentWWW.error);
+			UpdateEnd();
+		}
 	}
 
 	void Unzip()
@@ -250,8 +257,8 @@ public class ResourceInitDownLoad : Singleton<ResourceInitDownLoad>
 
 		if(m_PackUPKThread != null)
 			m_PackUPKThread.Abort();
-		// Extraction runs on a worker thread; it only writes m_Percent, which Update polls on the
-		// main thread.
+		// Extraction runs on a worker thread; it only writes m_Percent and m_ExtraFailed, which
+		// Update polls on the main thread.
 		m_PackUPKThread = new Thread(new ThreadStart(TestExtraUPK));
 		m_PackUPKThread.Start();
 	}
@@ -269,6 +276,8 @@ public class ResourceInitDownLoad : Singleton<ResourceInitDownLoad>
 		}catch(Exception ex)
 		{
 			Debug.Log(ex);
+			if(!(ex is ThreadAbortException))
+				m_ExtraFailed = true;
 		}
 	}
 
@@ -283,6 +292,12 @@ public class ResourceInitDownLoad : Singleton<ResourceInitDownLoad>
 	
 	void Update()
 	{
+		if(m_ExtraFailed)
+		{
+			m_ExtraFailed = false;
+			UpdateEnd();
+			return;
+		}
 		if(m_Percent > 0)
 		{
 			downLoadInfoFormat = I18n.ins._("zipprogress") + "  " + currentUnZipPackage + ((int)( m_Percent * 100)).ToString() + "%";
