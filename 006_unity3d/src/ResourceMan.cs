@@ -179,9 +179,11 @@ private readonly Dictionary<ResGroup, int> LoadingCount = new Dictionary<ResGrou
 	
 	public void UnloadWWWAssertBundleResName(string resName, bool IsAllUnLoad = true)
 	{
+		resName = resName.ToLower();
 		if(resABPool.ContainsKey(resName))
 		{
 			resABPool[resName].Unload(IsAllUnLoad);
+			resABPool.Remove(resName);
 		}
 		Resources.UnloadUnusedAssets();
 	}
@@ -255,8 +257,8 @@ private readonly Dictionary<ResGroup, int> LoadingCount = new Dictionary<ResGrou
 		}
 
 		// Urls and object names are lowercased so that pool keys and asset lookups match
-		// regardless of the caller's casing. UnloadAssertBundleResName lowercases too, but
-		// UnloadWWWAssertBundleResName does not.
+		// regardless of the caller's casing. UnloadAssertBundleResName and
+		// UnloadWWWAssertBundleResName lowercase too.
 		url = url.ToLower();
 		objectName = objectName.ToLower();
 		
@@ -417,8 +419,8 @@ private readonly Dictionary<ResGroup, int> LoadingCount = new Dictionary<ResGrou
 				ResourceServerList.Clear();
 				// clear cache
 				Util.KAMain.logout(true);
+				isCleanAllData = false;
 			}
-			isCleanAllData = false;
 		}
 	}
 	
