@@ -217,6 +217,8 @@ public class ResourceUpgradeManager : Singleton<ResourceUpgradeManager>
 		{
 			UnityEngine.Debug.LogError("ERROR : " + currentLoadingBundel.url);
 			UnityEngine.Debug.LogError("ERROR : " + currentLoadingBundel.error);
+			saveVersionHash = string.Empty;
+			MarkVersionLineStale(targetBundle.FileName);
 		}
 
 
@@ -605,6 +607,23 @@ public class ResourceUpgradeManager : Singleton<ResourceUpgradeManager>
 
 	}
 
+	void MarkVersionLineStale(string fileName)
+	{
+		if (string.IsNullOrEmpty(saveVersionInfo))
+			return;
+		string[] lines = saveVersionInfo.Split('\n');
+		for (int i = 0; i < lines.Length; i++)
+		{
+			string[] parts = lines[i].Split(',');
+			if (parts.Length >= 4 && parts[0] == fileName)
+			{
+				parts[3] = "0";
+				lines[i] = string.Join(",", parts);
+			}
+		}
+		saveVersionInfo = string.Join("\n", lines);
+	}
+
 	public void StartLoadWWWResource()
 	{
 		m_InitNeedWWWResourceNum = m_NeedWWWResourceQueue.Count;
@@ -727,7 +746,16 @@ public class ResourceUpgradeManager : Singleton<ResourceUpgradeManager>
 		}
 		else
 		{
-			LocalBytes = File.ReadAllBytes(path);
+			try
+			{
+				LocalBytes = File.ReadAllBytes(path);
+			}
+			catch (Exception er)
+			{
+				UnityEngine.Debug.LogError("[VER] Can not Read :" + path + " " + er.Message);
+				bundleInfo.IsLoadFinish = true;
+				yield break;
+			}
 		}
 		
 		try
@@ -753,9 +781,9 @@ public class ResourceUpgradeManager : Singleton<ResourceUpgradeManager>
 		{
 			UnityEngine.Debug.LogError(bundleInfo.FileName + "  copy local asset error : " + er.Message.ToString());
 
-			StopAllCoroutines();
-			CancelInvoke("CopyLocalAssetToAssetbundles");
-			Invoke("CopyLocalAssetToAssetbundles", 0f);
+			bundleInfo.FileVersion = "0";
+			MarkVersionLineStale(bundleInfo.FileName);
+			bundleInfo.IsLoadFinish = true;
 		}
 		
 	}
