@@ -203,14 +203,16 @@ public class ScenarioManager : Singleton<ScenarioManager> {
     }
 
     /// <summary>
-    /// Always loads the begin sequence, even when CheckScenePlayScenarioInfo matched only on the
-    /// end sequence. In that case it logs an error and nothing plays.
+    /// Loads the begin sequence unless it was already seen, in which case the end sequence is
+    /// loaded, matching CheckScenePlayScenarioInfo.
     /// </summary>
     public void SetupSceneScenario(SceneMan.SceneType sceneType, System.Action action)
     {
         delegateScenarioFinish = action;
         ScenarioConfManager.ScenarioInfo scenarioInfo = ConfMan.ins.ScenarioConf.GetSceneScenarioConf(sceneType);
         ScenarioResourcesConfManager.ScenarioResource scenarioResourceInfo = scenarioInfo.ScenarioSequenceBegin;
+        if (scenarioResourceInfo == null || (!Util.KAMain.IsOpenScenarioAll && Util.KAPlayer.ScenarioNotify.scene_scenario_last_id >= scenarioResourceInfo.scenarioResource.id))
+            scenarioResourceInfo = scenarioInfo.ScenarioSequenceEnd;
 
         if (scenarioResourceInfo == null)
         {
@@ -642,8 +644,8 @@ public class ScenarioManager : Singleton<ScenarioManager> {
     }
 
     /// <summary>
-    /// Overwrites all three seen ids with the server's values. This assumes ScenarioNotify was
-    /// already received.
+    /// Overwrites all three seen ids with the server's values. Nothing is stored if ScenarioNotify
+    /// has not been received.
     /// </summary>
     bool onSequencerFinishResponse(int minorId, object msg)
     {
@@ -653,6 +655,9 @@ public class ScenarioManager : Singleton<ScenarioManager> {
             Debug.LogError("Receive corrupted ScenarioFinishResponse");
             return true;
         }
+
+        if (Util.KAPlayer.ScenarioNotify == null)
+            return true;
 
         Util.KAPlayer.ScenarioNotify.scene_scenario_last_id = response.scene_scenario_last_id;
         Util.KAPlayer.ScenarioNotify.quest_scenario_last_id = response.quest_scenario_last_id;
