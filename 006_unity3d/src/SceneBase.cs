@@ -320,6 +320,10 @@ public class SceneBase
 			return;
 		}
 
+		if (_scnObj == null)
+		{
+			return;
+		}
 		_scnObj.sceneURL = lcba.url;
 		// Do load Objects for every scene
 		doLoadScene(sceneName, dummyName, envName, rg);
