@@ -411,7 +411,8 @@ public sealed class SceneMan
 		if (currentScene != null)
 		{
 			// Passing Invalid makes leave keep the camera mask as it is.
-			currentScene.scene.leave(SceneType.Invalid);
+			if (currentScene.scene != null)
+				currentScene.scene.leave(SceneType.Invalid);
 			currentScene = null;
 			currentSceneType = SceneType.Invalid;
 		}
@@ -433,7 +434,7 @@ public sealed class SceneMan
 
 	public void update()
 	{
-		if (currentScene != null)
+		if (currentScene != null && currentScene.scene != null)
 		{
 			currentScene.scene.update();
 		}
