@@ -273,7 +273,10 @@ public class SimmulateManager : MonoBehaviour
         int side = ToolFunc.StringToInt(columns[3]);
         int slot = ToolFunc.StringToInt(columns[4]);
         if (!this.simmulateResult.ContainsKey(groupID))
+        {
+          content = content + line + "\n";
           continue;
+        }
         BattleSimulateManager simmulateManager = this.simmulateResult[groupID];
         int heroKey = side * 100 + slot;
         // IsWin is taken from the self team's view, so enemy rows store its negation.
@@ -323,6 +326,10 @@ public class SimmulateManager : MonoBehaviour
     catch (Exception ex)
     {
       Debug.LogError(content + " : " + ex);
+      streamReader.Close();
+      streamReader.Dispose();
+      this.btnBegin.SetActive(true);
+      return;
     }
     streamReader.Close();
     streamReader.Dispose();
