@@ -428,6 +428,8 @@ public class SummonBeastSequencerManager : Singleton<SummonBeastSequencerManager
 		        
 				delegateFinishAction += _delegateFinishAction;
 				
+	        	isPlaySequence = false;
+	        	
 	        	if(delegateFinishAction != null)
 					delegateFinishAction();
 	        }
