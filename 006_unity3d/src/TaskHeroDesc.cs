@@ -182,9 +182,9 @@ public class TaskHeroDesc : NGUIExtraPanel<TaskHeroDesc>
         {
             if (biographyQusetInfo.biographyQuestBaseInfo.showProc == 1)
             {
-                // Progress reads from the current storyline quest, or 0 when there is none, e.g.
-                // "(3/10)".
-                lab_targetDesc.text = biographyQusetInfo.biographyQuestBaseInfo.targetDesc  + "(" + (Util.KAQuest.curBiographyQuest==null?"0":string.Empty+Util.KAQuest.curBiographyQuest.proc)  + "/" + biographyQusetInfo.biographyQuestBaseInfo.count + ")";
+                // Progress reads from the current storyline quest, or 0 when there is none or it is
+                // another quest, e.g. "(3/10)".
+                lab_targetDesc.text = biographyQusetInfo.biographyQuestBaseInfo.targetDesc  + "(" + ((Util.KAQuest.curBiographyQuest==null||Util.KAQuest.curBiographyQuest.tid!=taskId)?"0":string.Empty+Util.KAQuest.curBiographyQuest.proc)  + "/" + biographyQusetInfo.biographyQuestBaseInfo.count + ")";
             }
             else
             {
@@ -194,6 +194,7 @@ public class TaskHeroDesc : NGUIExtraPanel<TaskHeroDesc>
 		
 		setResReward(biographyQusetInfo.biographyQuestBaseInfo.diamond, biographyQusetInfo.biographyQuestBaseInfo.gold, biographyQusetInfo.biographyQuestBaseInfo.exp);
 		
+		res_RewardGridBonus.RemoveAllChild();
 		// "0" in bonus means no item rewards; entries are comma-separated "itemId_count" pairs.
 		if (biographyQusetInfo.biographyQuestBaseInfo.bonus!="0") {
 			string[] choose = biographyQusetInfo.biographyQuestBaseInfo.bonus.Split(',');
@@ -217,8 +218,8 @@ public class TaskHeroDesc : NGUIExtraPanel<TaskHeroDesc>
 				    nextinfo = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(idList[(int)Util.KAHero.sex]));
 				}
 
-				// The bonus grid is not cleared here, so calling setup again adds more bonus icons
-				// on top of the old ones.
+				// The bonus grid is cleared before this loop, so calling setup again does not
+				// duplicate bonus icons.
 				NGUIExtraIconButton2 nextsel = res_RewardGridBonus.Add().GetComponent<NGUIExtraIconButton2>();
                 Util.setItemBtn(nextinfo, ToolFunc.StringToInt(str[1]), ref nextsel,0);
 			}
