@@ -436,7 +436,7 @@ public class ToolFunc
             }
             else
             {
-                sb.Append("%" + System.Convert.ToString(byStr[i], 16));
+                sb.Append("%" + byStr[i].ToString("x2"));
             }
         }
         return (sb.ToString());
@@ -459,16 +459,22 @@ public class ToolFunc
             // fully-qualified type names) 
             var assemblyName = TypeName.Substring(0, TypeName.IndexOf('.'));
             // Attempt to load the indicated Assembly 
-            var assembly = System.Reflection.Assembly.Load(assemblyName);
-            if (assembly == null)
+            System.Reflection.Assembly assembly = null;
+            try
             {
-                return null;
+                assembly = System.Reflection.Assembly.Load(assemblyName);
             }
-            // Ask that assembly to return the proper Type 
-            type = assembly.GetType(TypeName);
-            if (type != null)
+            catch (System.Exception)
             {
-                return type;
+            }
+            if (assembly != null)
+            {
+                // Ask that assembly to return the proper Type 
+                type = assembly.GetType(TypeName);
+                if (type != null)
+                {
+                    return type;
+                }
             }
         }          
         // If we still haven't found the proper type, we can enumerate all of the           
