@@ -16,7 +16,7 @@ public class UPKExtra
     {
         int allSize = 0;
         m_allFileInfoDic.Clear();
-        FileStream fs = new FileStream(upkfilepath, FileMode.Open);
+        FileStream fs = new FileStream(upkfilepath, FileMode.Open, FileAccess.Read);
         fs.Seek(0, 0);
         
         //读取文件数量
