@@ -24,8 +24,8 @@ public class USDialogue : USEventBase
         // Scales against a 540-pixel reference height. At 1080 pixels, size 26 becomes 52 and
         // rectHigh 100 becomes 200.
         float XYScale = Screen.height / 540f;
-        size        = (int)(size * XYScale);
-        rectHigh    = (int)(rectHigh * XYScale);
+        size        = (int)(baseSize * XYScale);
+        rectHigh    = (int)(baseRectHigh * XYScale);
     }
 	
     public override void ProcessEvent(float deltaTime)
@@ -51,6 +51,8 @@ public class USDialogue : USEventBase
 
     int size = 26;
     int rectHigh = 100;
+    int baseSize = 26;
+    int baseRectHigh = 100;
     void OnGUI()
     {
         // Draws only while the sequence plays, from ProcessEvent until End, Stop or Undo.
