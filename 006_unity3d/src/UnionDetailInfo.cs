@@ -143,6 +143,7 @@ public class UnionDetailInfo : MonoBehaviour {
             eventStrs = KAUnion.getLogStr(unionLogs, false).Split(new[] {
                                                                                 ' '
                                                                             });
+            lasShowIndex = 0;
         }
     }
 
