@@ -106,8 +106,14 @@ public class UnionListItem : MonoBehaviour {
 		}
 		else 
 		{
-			// The collider disabled by the flag 1 branch is not turned back on here, so a reused
-			// row keeps its click blocked.
+			// The collider disabled by the flag 1 branch is turned back on here, so a reused
+			// row can be clicked again.
+			BoxCollider btnCollider = btnJoinReq.GetComponentInChildren<BoxCollider>();
+			if (btnCollider != null)
+			{
+				btnCollider.enabled = true;
+			}
+
 			if (btnSprite != null)
 			{
 				btnSprite.spriteName = "spr_btn_green";
