@@ -318,7 +318,7 @@ public class UnionSceneMgr : MonoBehaviour {
 		TweenPosition.Begin(thisCameraTrans.gameObject, 1f, memberDummy.localPosition);
 		TweenRotation.Begin(thisCameraTrans.gameObject, 1f, memberDummy.localRotation);
 		
-		targetObject = goDoodads.transform.FindChild("wj gonghui rizhi");
+		targetObject = goDoodads != null ? goDoodads.transform.FindChild("wj gonghui rizhi") : null;
 		targetPlayAnim(true);
 		
 		StartCoroutine(yielCamAnimFinish());
@@ -339,7 +339,7 @@ public class UnionSceneMgr : MonoBehaviour {
 		TweenPosition.Begin(thisCameraTrans.gameObject, 1f, dunDummy.localPosition);
 		TweenRotation.Begin(thisCameraTrans.gameObject, 1f, dunDummy.localRotation);
 		
-		targetObject = goDoodads.transform.FindChild("wj_gonghui ditu");
+		targetObject = goDoodads != null ? goDoodads.transform.FindChild("wj_gonghui ditu") : null;
 		targetPlayAnim(true);
 
 		StartCoroutine(yielCamAnimFinish());
@@ -351,7 +351,7 @@ public class UnionSceneMgr : MonoBehaviour {
 		TweenPosition.Begin(thisCameraTrans.gameObject, 1f, shopDummy.localPosition);
 		TweenRotation.Begin(thisCameraTrans.gameObject, 1f, shopDummy.localRotation);
 		
-		targetObject = goDoodads.transform.FindChild("baoxiang");
+		targetObject = goDoodads != null ? goDoodads.transform.FindChild("baoxiang") : null;
 		targetPlayAnim(true);
 		
 		StartCoroutine(yielCamAnimFinish());
