@@ -296,6 +296,9 @@ public class circusRiding : MonoBehaviour {
         // before the decrement, so gameTime is 0 when it is shown and when param2 is read.
         if (gameTime <= 1)
         {
+            StopCoroutine("setResPoint");
+            ismove = false;
+            ishaveBarrier = true;
             isWin = false;
             Util.MusicPause("BGCIRCUS_3");
             Util.MusicPlay("Minigame_LoseGame", false);
