@@ -247,6 +247,9 @@ public class circushero : MonoBehaviour {
 		// 1 = 119 elapsed seconds. The counter is still lowered afterwards, so the label ends at
 		// "0 S".
 		if (gameTime <= 1) {
+			StopCoroutine("setResPoint");
+			ringsAndpots.instance.isMove = false;
+			ishaveBarrier = true;
 			isWin = false;
 			Util.MusicPlay("Minigame_LoseGame", false);
 			onCasualCircleFinishRequest((int)m_trans.localPosition.x);
