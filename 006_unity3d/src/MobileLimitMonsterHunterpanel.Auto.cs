@@ -79,6 +79,9 @@ public partial class MobileLimitMonsterHunterpanel : NGUIExtraPanel<MobileLimitM
         }
         // Monster hunt always pays bonus1.
         item = ltqacInfo.m_infoLimitTimeActiveParam.bonus1.Split(',');
+        itLst.Clear();
+        itemIds.Clear();
+        cntLst.Clear();
 
         for (int i = 0, max = item.Length; i < max; i++)
         {
