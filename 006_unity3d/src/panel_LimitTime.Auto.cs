@@ -124,13 +124,15 @@ public partial class panel_LimitTime : NGUIExtraPanel<panel_LimitTime>
             default:
                 break;
         }
+        itLst.Clear();
+        itemIds.Clear();
+        cntLst.Clear();
         for (int i = 0, max = item.Length; i < max; i++)
         {
             string[] item2 = item[i].Split('_');
             ItemConf.ItemBaseInfo conf = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(item2[0]));
             itLst.Add(conf);
             itemIds.Add(ToolFunc.StringToInt(item2[0]));
-            // Lists keep growing on each request during one panel life.
             cntLst.Add(ToolFunc.StringToInt(item2[1]) * m_multiple);
         }
 
