@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections.Generic;
 
 /// <summary>
 /// Up to three enemy portraits. Each one shows its detail card only while it is held down.
@@ -17,6 +18,7 @@ public class DungeonMonsterShow : NGUIExtraWidget
     public NGUIExtraIconButton2[] monsterDetail;
 
     public UIEventTrigger[] btnMonster;
+    private Dictionary<NGUIExtraIconButton2, float> frameBaseX = new Dictionary<NGUIExtraIconButton2, float>();
 
     protected override void initialize()
     {
@@ -133,15 +135,21 @@ public class DungeonMonsterShow : NGUIExtraWidget
         monsterDetail[index].overLayers[5].spr.spriteName = KAStorage.getLvQualitySpriteName((KAStorage.Quality)monsterHeroQuality);
         Util.loadHeroHeadPic(headPic, monsterDetail[index].texContent);
         // The star overlays run from index 0, so star values up to 5 assume at least that many
-        // overlays.
-        for (int i = 0; i < monsterInfo.mobMonsterInfo.star; i++)
+        // overlays. The rest of the five are hidden, so a reused card shows the right count.
+        for (int i = 0; i < 5; i++)
         {
-            monsterDetail[index].showOverlayer(i, true);
+            monsterDetail[index].showOverlayer(i, i < monsterInfo.mobMonsterInfo.star);
         }
         // The frame is shifted right by half a star width for each missing star out of 5. With 3
-        // stars and a 20-pixel star, that is 20 pixels.
+        // stars and a 20-pixel star, that is 20 pixels, taken from the frame's first position.
+        float baseX;
+        if (!frameBaseX.TryGetValue(monsterDetail[index], out baseX))
+        {
+            baseX = monsterDetail[index].sprFrame.transform.localPosition.x;
+            frameBaseX[monsterDetail[index]] = baseX;
+        }
         monsterDetail[index].sprFrame.transform.localPosition = new Vector3(
-            monsterDetail[index].sprFrame.transform.localPosition.x + (5 - monsterInfo.mobMonsterInfo.star) * monsterDetail[index].overLayers[0].spr.width/2f,
+            baseX + (5 - monsterInfo.mobMonsterInfo.star) * monsterDetail[index].overLayers[0].spr.width/2f,
             monsterDetail[index].sprFrame.transform.localPosition.y,
             monsterDetail[index].sprFrame.transform.localPosition.z
             );
