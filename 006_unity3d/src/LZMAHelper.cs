@@ -17,7 +17,7 @@ public class LZMAHelper
         // Output layout: 5 coder property bytes, then the 8-byte original length, then the LZMA
         // data. DeCompress reads this same layout back.
         Encoder coder = new Encoder();
-        FileStream inStream = new FileStream(inpath, FileMode.Open);
+        FileStream inStream = new FileStream(inpath, FileMode.Open, FileAccess.Read);
         FileStream outStream = new FileStream(outpath, FileMode.Create);
 
         //写入压缩属性  
@@ -41,7 +41,7 @@ public class LZMAHelper
     public static void DeCompress(string inpath, string outpath,CodeProgress progress)
     {
         Decoder decoder = new Decoder();
-        FileStream inStream = new FileStream(inpath, FileMode.Open);
+        FileStream inStream = new FileStream(inpath, FileMode.Open, FileAccess.Read);
         FileStream outStream = new FileStream(outpath, FileMode.Create);
 
         byte[] decoderProperties = new byte[5];
