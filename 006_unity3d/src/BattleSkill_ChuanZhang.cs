@@ -87,6 +87,7 @@ public class BattleSkill_ChuanZhang : BattleSkillEffectBase
 		} 
 		else {
 			Debug.LogError (string.Format ("can't load Scenes/Fight/throwFX" ));
+			ThrowExceptionForClientEffect ();
 		}
     }
 	
