@@ -2117,6 +2117,16 @@ public sealed class BattleScene : SceneBase, IScene
                 ReadyInitBattleInfo();
             }
         }
+        // A failed download counts as finished too: with no model cached, the unit loads its own.
+        else if (lcba.progress >= 1 || lcba.error != null)
+        {
+            preLoadAvatarModelFinishID.Add((int)lcba.userData);
+            if (preLoadAvatarModelID.Count == preLoadAvatarModelFinishID.Count)
+            {
+                IsAvatarLoadingFinish = true;
+                ReadyInitBattleInfo();
+            }
+        }
     }
 
     public void UnLoadResource()
