@@ -191,11 +191,11 @@ public class MobileActivityDunGroupView : MobileActivityDunBase {
                 // opens in 3 - 2 + 0 = 1 day.
                 if (index < curDayIndex)
                 {
-                    newDateTime = new DateTime(Util.KAMain.ServerTime.Year, Util.KAMain.ServerTime.Month, Util.KAMain.ServerTime.Day, 5, 0, 0).AddDays(cntLoop - curDayIndex + index);
+                    newDateTime = Util.KAMain.ServerTime.AddHours(-5).Date.AddHours(5).AddDays(cntLoop - curDayIndex + index);
                 }
                 else if (index > curDayIndex)
                 {
-                    newDateTime = new DateTime(Util.KAMain.ServerTime.Year, Util.KAMain.ServerTime.Month, Util.KAMain.ServerTime.Day, 5, 0, 0).AddDays(index - curDayIndex);
+                    newDateTime = Util.KAMain.ServerTime.AddHours(-5).Date.AddHours(5).AddDays(index - curDayIndex);
                 }
 
 
