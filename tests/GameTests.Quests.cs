@@ -1062,6 +1062,86 @@ namespace Tests
             BattleTap(MobileCircusReward.Get().btnClose);
             man.OuputMessageDeque.Clear();
         }
+
+        // Job 39 (quests on the map): a quest offered in Southperry but handed in to an NPC of GaoKa County marks, once
+        // ready to hand in, GaoKa County on the map (the city of its finishing NPC), not Southperry.
+        [Fact]
+        public void QuestReadyToHandInMarksTheCityOfItsFinishingNpc()
+        {
+            Conf.CityCastleConf cities = new Conf.CityCastleConf();
+            cities.cityCastleList.Add(Row(new Conf.CityCastleConf.CityCastleInfo { id = 101, name = "Southperry", npcId = "1,20001;" }));
+            cities.cityCastleList.Add(Row(new Conf.CityCastleConf.CityCastleInfo { id = 102, name = "GaoKa County", npcId = "1,20002;", plateNodeIndex = 1 }));
+            Conf.CityCastleNPCConf npcs = new Conf.CityCastleNPCConf();
+            npcs.cityCastleNPCList.Add(Row(new Conf.CityCastleNPCConf.CityCastleNPCInfo { id = 20001, name = "Harbour Master", talkUV = "0,0,256,256" }));
+            npcs.cityCastleNPCList.Add(Row(new Conf.CityCastleNPCConf.CityCastleNPCInfo { id = 20002, name = "Bridge Keeper", talkUV = "0,0,256,256" }));
+            LoadConf("m3-1", ("city_castle", cities), ("city_castlenpc", npcs),
+                ("quest_base", new Conf.QuestBaseConf { questBaseList = {
+                    QuestRow(new Conf.QuestBaseConf.QuestBaseInfo { id = 29001, type = 2, aid = "1503", param = "10101", count = 3, publishNPC = 20001, finishNPC = 20002 }) } }));
+            MessageMan man = Util.KAMain.GameMessageMan;
+            KAQuest kaQuest = Util.KAQuest;
+            Answer(man, 0, new TaskNotify { task = { new Task { tid = 29001, proc = 3, status = (int)KAQuest.Status.SUBMIT } } });
+            Assert.True(kaQuest.hasSubmitQuest(29001));
+            Assert.True(kaQuest.hasQuest(102));
+            Assert.False(kaQuest.hasQuest(101));
+        }
+
+        // Job 39 (quest tracker): an offer notice names a quest id with no quest row beside one with a row; the tracker
+        // passes over the unknown offer and still names the known main-line quest on its button.
+        [Fact]
+        public void QuestTrackerPassesOverAnOfferWithNoRow()
+        {
+            LoadShippedConf();
+            QuestNotice();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            QuestLeaderAt(10);
+            Answer(man, 0, new PlayerSalaryNotify());
+            Answer(man, 0, new TaskAcceptNotify { tid = { 99999, 10001 } });
+            NGUIExtraWidget main = QuestMainPanel();
+            ClearSent();
+            try
+            {
+                MobileQuestTrackingPanel tracker = main.GetComponentInChildren<MobileQuestTrackingPanel>();
+                Assert.Equal("A New Arrival", tracker.btnMainLineQuest.labText.text);
+            }
+            finally
+            {
+                QuestMainPanelClose(main);
+                ClearSent();
+            }
+        }
+
+        // Job 40 (quest panel): the content view's currency row shows the selected quest's own currencies; a quest with
+        // diamonds and exp (10003) shown after one with gold and exp (10001) lists its diamonds and its exp only.
+        [Fact]
+        public void QuestContentListsTheSelectedQuestsOwnCurrencies()
+        {
+            LoadShippedConf();
+            QuestNotice();
+            QuestLeaderAt(1);
+            MessageMan man = Util.KAMain.GameMessageMan;
+            Answer(man, 0, new TaskAcceptNotify { tid = { 10001, 10003 } });
+            Answer(man, 0, new TaskAcceptResponse { task = new Task { tid = 10001, status = (int)KAQuest.Status.ACCEPTED } });
+            Answer(man, 0, new TaskAcceptResponse { task = new Task { tid = 10003, status = (int)KAQuest.Status.ACCEPTED } });
+            MobileQuest panel = MobileQuest.Show();
+            try
+            {
+                Host.Step(0.01f);
+                List<QuestItem> rows = panel.gridQuest.GetChildList().Select(t => t.GetComponent<QuestItem>()).ToList();
+                QuestClick(rows.Single(r => r.labQuestName.text.Contains("A New Arrival")).btnQuestItem);
+                QuestClick(rows.Single(r => r.labQuestName.text.Contains("Daily Business")).btnQuestItem);
+                Assert.Equal("Daily Business", panel.mobileQuestContent.labQuestName.text);
+                List<(string, string)> shown = panel.mobileQuestContent.gridRes.GetChildList()
+                    .Where(t => t.gameObject.activeSelf)
+                    .Select(t => (t.GetComponentInChildren<UISprite>().spriteName, t.GetComponent<UILabel>().text)).ToList();
+                Assert.Equal(new List<(string, string)> { ("spr_diamond_l", "10"), ("spr_exp_l", "40") }, shown);
+            }
+            finally
+            {
+                MobileQuest.Hide();
+                Host.Step(0.5f);
+                ClearSent();
+            }
+        }
     }
 
     // The quest rewards as a player reaches them: the start's scene and data (LoginTests' launch), the server stand-in

@@ -977,5 +977,47 @@ namespace Tests
                 man.OuputMessageDeque.Clear();
             }
         }
+
+        // Job 34 (union management): a president's promotion of a member on his card asks to appoint him to the next
+        // post up, and the appointment sent names that post.
+        [Fact]
+        public void UnionPromotionAppointsTheNextPostUp()
+        {
+            LoadShippedConf();
+            GameObject panels = AccountPanels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            SocialLeader(man, 1);
+            Answer(man, 0, new PlayerEnterUnionNotify { uid = 601 });
+            Answer(man, 0, new UnionInfoResponse { unionInfo = new UnionInfo { uid = 601, name = "Wolves", lv = 1 },
+                member = new UnionMember { n_roleid = 9001, role = (int)UnionPost.Union_President } });
+            List<UnionMember> members = new List<UnionMember>
+            {
+                new UnionMember { n_roleid = 9001, role = (int)UnionPost.Union_President, role_name = "Aldric", level = 1 },
+                new UnionMember { n_roleid = 20002, role = (int)UnionPost.Normal_Member, role_name = "Cora", level = 15, combat = 2400 },
+            };
+            man.OuputMessageDeque.Clear();
+            MobileUnionMemberList list = MobileUnionMemberList.Show();
+            try
+            {
+                list.setup(0, members);
+                Host.Step(0.01f);
+                UnionMemberListItem cora = list.gridUnionMembers.GetChildList().Select(t => t.GetComponent<UnionMemberListItem>()).Single(r => r.labMemberName.text == "Cora");
+                SocialClick(cora.btnDetail);
+                MobileUnionMemberDetail detail = MobileUnionMemberDetail.INS;
+                SocialClick(detail.btnPromotion);
+                SocialClick(Assert.Single(panels.GetComponentsInChildren<NGUIExtraNoticePrompt>()).btnOk);
+                UnionAppointRequest appoint = SocialSent<UnionAppointRequest>(man);
+                Assert.Equal((20002L, (int)UnionPost.Union_Elite), (appoint.roleid, appoint.role));
+                Assert.Equal(KAUnion.getUnionPostName((int)UnionPost.Union_Elite), detail.labMemberPost.text);
+            }
+            finally
+            {
+                MobileUnionMemberDetail.Hide();
+                MobileUnionMemberList.Hide();
+                DropAccountPanels(panels);
+                Answer(man, 0, new PlayerKickUnionNotify());
+                man.OuputMessageDeque.Clear();
+            }
+        }
     }
 }
