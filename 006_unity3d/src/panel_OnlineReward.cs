@@ -44,8 +44,11 @@ public class panel_onlinereward : NGUIExtraPanel<panel_onlinereward>
     {
         base.starting();
         setUI();//设置已经领取的在线奖励
-        refreshNextRewardTime();//刷新下一个可领取时间
-        InvokeRepeating("showOnlineTime", 0f, 1f);
+        if (ConfMan.ins.GameSignConf.getAccumlateOnlineRewardInfo(Util.KAPlayer.m_actNotify.online_rid + 1) != null)
+        {
+            refreshNextRewardTime();//刷新下一个可领取时间
+            InvokeRepeating("showOnlineTime", 0f, 1f);
+        }
     }
 
     private void setUI()
