@@ -89,7 +89,7 @@ namespace Tests
             return urls;
         }
 
-        // Job 1 (server list, pick server): KAURLMgr reads its endpoints, asks the list's version over HTTP and, the
+        // Server list, pick server: KAURLMgr reads its endpoints, asks the list's version over HTTP and, the
         // local version being newer, takes the test list (operator id filled in), then selects its first server.
         // A saved server name selects that server instead; entries with a blank field are left out.
         [Fact]
@@ -136,7 +136,7 @@ namespace Tests
             }
         }
 
-        // Job 5 (reconnect): a chat fault only arms a retry; a game socket fault drops the session and offers to
+        // Reconnect: a chat fault only arms a retry; a game socket fault drops the session and offers to
         // reconnect. The prompt's OK (no prefab here: called as its button would) logs in again with the kept passport,
         // and KAMain's own LoginResponse handling resumes the session with the new key and asks the server time.
         [Fact]
@@ -184,7 +184,7 @@ namespace Tests
             }
         }
 
-        // Job 5 (server stop): the stop notice counts down once a second, queuing broadcasts at the whole minutes and at
+        // Server stop: the stop notice counts down once a second, queuing broadcasts at the whole minutes and at
         // 30, 10 and 5 seconds (the queue is cleared at one minute), then prompts; meanwhile a socket fault offers no
         // reconnect.
         [Fact]
@@ -215,7 +215,7 @@ namespace Tests
             }
         }
 
-        // Jobs 7 and 8 (main city, city change): on entry the hero's city is the last city in table order whose
+        // Main city and city change: on entry the hero's city is the last city in table order whose
         // dungeon is beaten, and the server is told; a city picked on the map is saved and told, and later entries
         // keep it only while its dungeon stays beaten, else the hero is back in Southperry. Outside a city the map's
         // change request is ignored.
@@ -256,7 +256,7 @@ namespace Tests
             }
         }
 
-        // Job 9 (tutorial guide): guides stay off until the server's finished list arrives, and a listed guide never
+        // Tutorial guide: guides stay off until the server's finished list arrives, and a listed guide never
         // starts again; a guide the client finishes is reported once, and one the server confirms counts as finished.
         [Fact]
         public void GuidesWaitForTheFinishedListAndEachFinishIsReportedOnce()
@@ -291,7 +291,7 @@ namespace Tests
             }
         }
 
-        // Job 10 (scenario bookkeeping): KAPlayer keeps the server's last seen cutscenes; a battle cutscene past them
+        // Scenario bookkeeping: KAPlayer keeps the server's last seen cutscenes; a battle cutscene past them
         // plays, its end is reported (with its guide) and the server's answer marks it seen. After scene cutscene 102,
         // with hero 40001 still new, KAPlayer tells once per device that the hero joins.
         [Fact]
@@ -357,7 +357,7 @@ namespace Tests
             }
         }
 
-        // Job 10 (scene cutscenes): a county with an opening and a closing cutscene, whose opening the player has seen,
+        // Scene cutscenes: a county with an opening and a closing cutscene, whose opening the player has seen,
         // is due its closing one; that one plays (the shipped placeholder sequence) and is the one reported as seen.
         [Fact]
         public void SceneWithItsOpeningSeenPlaysItsClosingCutscene()

@@ -138,7 +138,7 @@ namespace Tests
                 UnityEngine.Host.Step(0.05f);
         }
 
-        // The campaign battle (job 11) through its screens: the dungeon entry's battle button opens the team screen, whose
+        // The campaign battle through its screens: the dungeon entry's battle button opens the team screen, whose
         // battle button asks to start; the start answer loads the battle scene (the shipped placeholder scene and models),
         // where the frame loop fights the dungeon on the client; the level-40 lead fells Forest Gate's wolf and the finish
         // request reports three stars; its answer brings up the win panel with the three stars; its continue leaves the
@@ -197,7 +197,7 @@ namespace Tests
             }
         }
 
-        // Campaign loot (job 11) against the server stand-in: the start answer takes Forest Gate's six stamina and carries
+        // Campaign loot against the server stand-in: the start answer takes Forest Gate's six stamina and carries
         // its row's drop (item_Fix_loot 101: 300 gold, one small exp potion); the level-40 lead wins, and the win panel
         // shows "+300" and the potion, while the token bar's gold has the 300.
         [Fact]
@@ -231,7 +231,7 @@ namespace Tests
             }
         }
 
-        // A new role's first campaign battle (job 11) against the server stand-in: the level-1 lead with his first recruit
+        // A new role's first campaign battle against the server stand-in: the level-1 lead with his first recruit
         // (the tavern's free draw: Brannoc) fights Forest Gate on the client: mob_hero's base values, read at the code's scale (x 0.0001), outmatch
         // the Forest Wolf, and Brannoc loads (his head and pursuit pictures) and strikes (his normal skill, which the
         // stand-in gives a new hero); the win panel shows the row's "+300" and three stars.
@@ -270,7 +270,7 @@ namespace Tests
             }
         }
 
-        // The recruits' city models (job 24): a hero whose model is a recruit's (after a model change: Brannoc, Cerys) loads
+        // The recruits' city models: a hero whose model is a recruit's (after a model change: Brannoc, Cerys) loads
         // the shipped placeholder in the city, where the model's name point (mingZi) carries his name board.
         [Fact]
         public void RecruitsCityModelCarriesTheNameBoard()
@@ -297,7 +297,7 @@ namespace Tests
             }
         }
 
-        // A campaign boss's entry (job 11): chapter 1's Old Bridge troll (a boss type with entry 2, boss_dialog_info row 2)
+        // A campaign boss's entry: chapter 1's Old Bridge troll (a boss type with entry 2, boss_dialog_info row 2)
         // stops the battle's start for the boss screen with its name and words; the battle then goes on to its finish.
         [Fact]
         public void CampaignBossShowsItsBossScreenBeforeTheBattle()
@@ -327,7 +327,7 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
 
-        // Campaign progress, sweep and chapter rewards (jobs 11, 12) on the chapter and dungeon screens: the pass push
+        // Campaign progress, sweep and chapter rewards on the chapter and dungeon screens: the pass push
         // opens the next dungeons (the third waits for level 99); the map's jump to a normal dungeon opens its chapter;
         // the hero dungeon's tile opens its entry screen with the
         // day's entries left; ten sweeps ask for what is left (two), and the answer's pass push and rounds empty the
@@ -383,7 +383,7 @@ namespace Tests
             BattleWait(0.1f);
         }
 
-        // Activity dungeons (job 13) on their screen: the group of the day's trials comes first and shows the entries the
+        // Activity dungeons on their screen: the group of the day's trials comes first and shows the entries the
         // group has left over all its dungeons' passes; a trial's icon opens its entry view, whose difficulty arrows step
         // through its dungeons; once the group's entries are spent, entering says so.
         [Fact]
@@ -412,7 +412,7 @@ namespace Tests
             BattleWait(0.1f);
         }
 
-        // Arena (job 14) from the PVP menu: the mine's button says the level it opens at; the arena button opens the arena
+        // Arena from the PVP menu: the mine's button says the level it opens at; the arena button opens the arena
         // panel, which asks for the arena; the open answer shows the rank, the fights left and the three opponents by rank;
         // an opponent's row opens his card; the log button asks for the fights (none yet); the help shows the best rank;
         // the refresh button (no cooldown, fights left) asks for new opponents; a fight's answer starts the cooldown and
@@ -481,7 +481,7 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
 
-        // Scarlet arenas (job 15): the info answer opens the season and the evening window with entries left; a match
+        // Scarlet arenas: the info answer opens the season and the evening window with entries left; a match
         // push reports success (status 0); the hanging-hero push replaces the list; the over push keeps the old
         // level/score, counts the entry and asks for the reward, after which no entry is left.
         [Fact]
@@ -514,7 +514,7 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
 
-        // Expedition (job 16): KAActivityDun asks for the expedition, keeps the 15 stages and the lines from the current
+        // Expedition: KAActivityDun asks for the expedition, keeps the 15 stages and the lines from the current
         // stage on, and the heroes' state from the server's team: a fallen hero leaves the formation. A won stage moves
         // the step on; the reset's answer starts over and clears the expedition team.
         [Fact]
@@ -550,7 +550,7 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
 
-        // Rune boss / friend help (job 17): the open answer lists the bosses: one alive in its hour and not yet hit is new,
+        // Rune boss / friend help: the open answer lists the bosses: one alive in its hour and not yet hit is new,
         // one dead that the player hit has a reward; kill tickets come one an hour. The refresh answer kills the boss, the
         // reward answer takes the reward. The boss battle request sends the team; the server's start keeps the caller's
         // boss (its HP from the server).
@@ -593,7 +593,7 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
 
-        // A rune boss's trigger (job 17) in the city: the server's trigger push opens the boss's popup, where the shipped
+        // A rune boss's trigger in the city: the server's trigger push opens the boss's popup, where the shipped
         // party 24001 (Rune Golem) runs in as its model with the player's hero after it, and the battle and cancel
         // buttons come up.
         [Fact]
@@ -613,7 +613,7 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
 
-        // The friend battle (job 18) from the friend panel: a friend's challenge button asks for his defence, whose answer
+        // The friend battle from the friend panel: a friend's challenge button asks for his defence, whose answer
         // opens his card; its challenge opens the team screen, and the lead's battle asks for the fight with him; the
         // server's fight (start, actions, end) and its answer are replayed in the battle scene to the arena win panel,
         // whose continue leaves the battle.
@@ -669,7 +669,7 @@ namespace Tests
             }
         }
 
-        // Mine (job 19) from the PVP menu (level 35): the preview asks for the player's mines and shows the occupations
+        // Mine from the PVP menu (level 35): the preview asks for the player's mines and shows the occupations
         // left; the player holds a gold pit, so the gold button asks for its group and opens the mine on that group's
         // page, where the group's answer names the pits' holders.
         [Fact]
@@ -867,7 +867,7 @@ namespace Tests
             Assert.Equal(500f, unit.Attributes.HP);
         }
 
-        // The sweep panel (job 12): sweeps that use up the hero dungeon's entries hide the sweep buttons and show the
+        // The sweep panel: sweeps that use up the hero dungeon's entries hide the sweep buttons and show the
         // reset button, so the entries can be bought again from the panel.
         [Fact]
         public void RaidPanelOffersTheResetOnceTheEntriesAreSpent()

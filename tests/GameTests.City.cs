@@ -26,7 +26,7 @@ namespace Tests
             StepUntil(() => Object.FindObjectOfType<USSequencer>() == null);
         }
 
-        // Job 7 (the city's other players): the other role stands on the city's first bot point with his name board; a
+        // The city's other players: the other role stands on the city's first bot point with his name board; a
         // finger's tap where the camera sees him (the engine's mouse, the ray by the players' layer) asks for his
         // card (2703), which opens with his name and level.
         [Fact]
@@ -48,7 +48,7 @@ namespace Tests
             Assert.Equal(("Aldric", "1"), (Label("panel_player_info/labName"), Label("panel_player_info/labLV")));
         }
 
-        // Job 7 (the city's NPCs): in Southperry the Harbour Master stands at his point in the camera's view; a finger's
+        // The city's NPCs: in Southperry the Harbour Master stands at his point in the camera's view; a finger's
         // tap where the camera sees him (the ray by the pickable layer) opens his quest panel.
         [Fact]
         public void TappingTheHarbourMasterOpensHisQuest()
@@ -73,7 +73,7 @@ namespace Tests
             Assert.Equal("Harbour Master", Label("panel_npc_quest1/labNpcName"));
         }
 
-        // Job 36 (another's chat line): a line said on the world channel is answered by the role standing in the city
+        // Another's chat line: a line said on the world channel is answered by the role standing in the city
         // (a scene phrase of the pet phrase rows); a tap on his line asks for his card (2205), which opens.
         [Fact]
         public void AnotherPlayersChatLineOpensHisCard()

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    // The expedition (job 16) and the rune bosses (job 17), entered from the activity dungeon screen.
+    // The expedition and the rune bosses, entered from the activity dungeon screen.
     public partial class GameTests
     {
         // The expedition's state as the server sends it: the step, the resets used today and fifteen stages, each a

@@ -33,7 +33,7 @@ namespace Tests
             return go == null ? null : go.GetComponent<UILabel>().text;
         }
 
-        // Job 27 (guardian force): the panel opens on the first guardian force of the rows, locked; its recruit button
+        // Guardian force: the panel opens on the first guardian force of the rows, locked; its recruit button
         // sends the recruit, and the summon push brings it back owned (level 1) after the result window; two enhances
         // fill the stage's last level and the button turns to improve, whose answer opens the improve window with the
         // next stage's cap. The other guardian force's improve, short of its item, only shows the panel's notice.
@@ -96,7 +96,7 @@ namespace Tests
             }
         }
 
-        // Job 27 (guardian force skills) against the server stand-in: the Ember Drake recruited from its ten stones and
+        // Guardian force skills against the server stand-in: the Ember Drake recruited from its ten stones and
         // enhanced to level 2 (100 gold and a small exp potion), its skill tab's first skill level-up takes
         // guardian_force_skill_lv_up's gold for level 1, place 1 (100), and the answer raises the skill.
         [Fact]
@@ -136,7 +136,7 @@ namespace Tests
             }
         }
 
-        // Job 28 (formation, from the city's menu): the menu's button opens the team on the saved dungeon formation with
+        // Formation, from the city's menu: the menu's button opens the team on the saved dungeon formation with
         // the lead placed; a tapped hero takes the next slot and the confirm saves the team and closes; opened again,
         // the team is as saved. The lead's card only tells that he must stay.
         [Fact]
@@ -175,7 +175,7 @@ namespace Tests
             }
         }
 
-        // Job 26 (rune box): the activity's rune box tab shows each box's keys or price; a box opened with its key sends
+        // Rune box: the activity's rune box tab shows each box's keys or price; a box opened with its key sends
         // one opening, and the runes' cards come out in the recruit result; the result's close frees the boxes, so the
         // next box opens at once.
         [Fact]

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Jobs 9 and 10 (tutorial guide, story scenario) as a new role meets them: the launch scene as the start builds it,
+    // The tutorial guide and the story scenario as a new role meets them: the launch scene as the start builds it,
     // a new passport creates its role on the create-player screen and enters the city, with the server stand-in over TCP.
     public class GuideTests : ClientLaunch
     {
@@ -20,7 +20,7 @@ namespace Tests
         {
         }
 
-        // Job 9: a new role has finished no guide (the entry's finished list is empty), so the city's first showing opens
+        // A new role has finished no guide (the entry's finished list is empty), so the city's first showing opens
         // the guide panel on the first guide's first line; its continue goes through the lines, and the last one closes
         // the panel and finishes the guide, which the server keeps. The tavern's opening then starts the recruit guide.
         [Fact]
@@ -48,7 +48,7 @@ namespace Tests
             Assert.Equal(new[] { 1, 7 }, Kept("newcomer"));
         }
 
-        // Job 10: the new role's first entry into GaoKa County plays the county's cutscene (the blank sequence placeholder,
+        // The new role's first entry into GaoKa County plays the county's cutscene (the blank sequence placeholder,
         // played by the sequencer for its length) over the hidden city; its start tells the server, which keeps it, and
         // once it ends the city is back and the cutscene is no longer due.
         [Fact]
@@ -70,7 +70,7 @@ namespace Tests
             Assert.Null(UnityEngine.Object.FindObjectOfType<ScenarioSequencer>());
         }
 
-        // Job 52 (share): in Southperry a new role takes the Harbour Master's quests from the tracker and hands in the main
+        // Share: in Southperry a new role takes the Harbour Master's quests from the tracker and hands in the main
         // line up to the one whose row asks to share (10002); the share card opens under its own name, its share button
         // answers (the card stays), its continue closes it, and the quest flow goes on to the next main-line quest.
         [Fact]
@@ -105,7 +105,7 @@ namespace Tests
             Assert.True(Player("sharer", p => p.finishedQuests.Contains(10002) && p.quests.ContainsKey(10003)));
         }
 
-        // Job 11 with guide 108: the dungeon entry's first showing opens the guide's lines; a tap on Battle while they show
+        // Guide 108 at the dungeon entry: its first showing opens the guide's lines; a tap on Battle while they show
         // completes the guide (the server keeps it), and the battle, no longer held by a guide, is fought to its result.
         [Fact]
         public void FirstBattleTappedUnderGuide108IsFoughtToItsResult()

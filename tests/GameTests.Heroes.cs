@@ -102,7 +102,7 @@ namespace Tests
             return (T)serverModel.Deserialize(new MemoryStream(body), null, typeof(T));
         }
 
-        // Job 20 (hero level): a hero card of the pack opens the army panel on that hero; its level button opens the exp
+        // Hero level: a hero card of the pack opens the army panel on that hero; its level button opens the exp
         // panel, where a tap on an exp potion uses one (the hero's exp rises at once) and sends the level-up; the hero's
         // new state comes back in the exp push. The lead actor's level button only tells that he takes no exp items.
         [Fact]
@@ -182,7 +182,7 @@ namespace Tests
             return board.Find("panel/lab_text").GetComponent<UILabel>().text;
         }
 
-        // Job 21 (equip): an empty slot of the army panel opens the equip info of its stage item, whose equip button sends
+        // Equip: an empty slot of the army panel opens the equip info of its stage item, whose equip button sends
         // the item for that (1-based) slot; the answer puts it on, and one-key equip, left with only the level-10 shield,
         // tells that the hero's level is too low.
         [Fact]
@@ -218,7 +218,7 @@ namespace Tests
             }
         }
 
-        // Job 22 (runes): the rune panel lists the bag's runes; a bag rune's equip button sends it for the first open slot,
+        // Runes: the rune panel lists the bag's runes; a bag rune's equip button sends it for the first open slot,
         // and the answer shows it in the slot; the worn rune's level-up, with no fodder picked, tells to pick some.
         [Fact]
         public void RunePanelEquipsABagRune()
@@ -259,7 +259,7 @@ namespace Tests
             }
         }
 
-        // Job 20 (star-up): with the stones of the next star the army panel's star-up asks its gold price and sends the
+        // Star-up: with the stones of the next star the army panel's star-up asks its gold price and sends the
         // hero's star-up; the answer counts the star up, takes the stones off the panel's count and opens the star-up screen.
         [Fact]
         public void ArmyStarUpRaisesTheStar()
@@ -294,7 +294,7 @@ namespace Tests
             }
         }
 
-        // Job 20 (quality-up): with the six items of his stage worn, the army panel's stage-up sends the hero's quality-up;
+        // Quality-up: with the six items of his stage worn, the army panel's stage-up sends the hero's quality-up;
         // the answer raises his quality, empties his slots and gives his green skill, which the quality-up screen shows.
         [Fact]
         public void ArmyQualityUpOpensTheGreenSkill()
@@ -328,7 +328,7 @@ namespace Tests
             }
         }
 
-        // Job 20 (skills): the lead's skill panel shows his strike's level and the gold of its next level; its level-up
+        // Skills: the lead's skill panel shows his strike's level and the gold of its next level; its level-up
         // sends the skill's level-up, whose answer counts the level up; short of gold for the next level, the same button
         // sends nothing and points to the items that sell for gold.
         [Fact]
@@ -369,7 +369,7 @@ namespace Tests
             }
         }
 
-        // Job 23 (talents): the talent panel lists the lead's talents; two talent scrolls and the strengthen button send
+        // Talents: the talent panel lists the lead's talents; two talent scrolls and the strengthen button send
         // them for the first talent (1-based), whose answer shows its new level; a talent above the hero's level takes no
         // scrolls and says it is not open.
         [Fact]
@@ -450,7 +450,7 @@ namespace Tests
             Util.MsgIgnore<PlayerItemNotify>(onItems);
         }
 
-        // Jobs 20 and 21 for the lead (against the server stand-in): his equip tab has the six slots of his stage row, one-key
+        // Hero growth and equip for the lead (against the server stand-in): his equip tab has the six slots of his stage row, one-key
         // equip puts the stage items on him, and the stage-up raises his quality, which the next login keeps.
         [Fact]
         public void LeadStageUpIsServedAndKeptOverANewLogin()
@@ -485,7 +485,7 @@ namespace Tests
             }
         }
 
-        // Job 20 (quality-up, against the server stand-in): the lead's stage-ups open a skill as each tier is reached:
+        // Quality-up, against the server stand-in: the lead's stage-ups open a skill as each tier is reached:
         // quality 2 (green) his first condition skill, quality 3 none, quality 4 (blue) his second, which the quality-up
         // screen names and the stand-in's answer gives him.
         [Fact]
@@ -522,7 +522,7 @@ namespace Tests
             }
         }
 
-        // Job 20 (skills, against the server stand-in): the strike's level-up takes its gold, and the next login shows the
+        // Skills, against the server stand-in: the strike's level-up takes its gold, and the next login shows the
         // level reached and the next level's gold.
         [Fact]
         public void LeadSkillLevelIsKeptOverANewLogin()
@@ -553,7 +553,7 @@ namespace Tests
             }
         }
 
-        // Job 23 (talents, against the server stand-in): two scrolls raise the lead's first talent, and the next login
+        // Talents, against the server stand-in: two scrolls raise the lead's first talent, and the next login
         // shows its level and exp.
         [Fact]
         public void TalentLevelIsKeptOverANewLogin()
@@ -595,7 +595,7 @@ namespace Tests
             }
         }
 
-        // Job 24 (the lead's model, against the server stand-in): the player card's model change to Brannoc is answered, and
+        // The lead's model, against the server stand-in: the player card's model change to Brannoc is answered, and
         // the next login shows Brannoc's model.
         [Fact]
         public void ShownModelIsKeptOverANewLogin()
@@ -628,7 +628,7 @@ namespace Tests
             }
         }
 
-        // Job 31 (buying gold, against the server stand-in): the day's purchases are kept over a new login, so the panel
+        // Buying gold, against the server stand-in: the day's purchases are kept over a new login, so the panel
         // then shows the second purchase's price and gold, and the second purchase gives that gold.
         [Fact]
         public void GoldPurchasesAreKeptOverANewLogin()
@@ -664,7 +664,7 @@ namespace Tests
             }
         }
 
-        // Job 24 (hero from soul stones): the pack's soul page lists the stones of heroes not yet owned; with enough of
+        // Hero from soul stones: the pack's soul page lists the stones of heroes not yet owned; with enough of
         // them the tap sends the hero's creation, and the new hero walks out in the recruit model scene. (The lead-actor
         // model's answer refreshes the city's own hero, a MainScene the tests don't load: its walk shows it.)
         [Fact]
@@ -699,7 +699,7 @@ namespace Tests
             }
         }
 
-        // Job 25 (recruit): the lottery info answer sets the free draws' cool-downs from the recruit table; KAPlayer's
+        // Recruit: the lottery info answer sets the free draws' cool-downs from the recruit table; KAPlayer's
         // countdown opens the gold draw once its cool-down is over and keeps it shut when the day's free draws are used.
         [Fact]
         public void LotteryInfoOpensTheFreeDrawsAfterTheirCooldown()
@@ -719,7 +719,7 @@ namespace Tests
             Assert.True(player.isCanHeroDiamondRecruit);
         }
 
-        // Job 25 (recruit, from the tavern): the tavern asks for the draws' state; with the free gold draw due its button
+        // Recruit, from the tavern: the tavern asks for the draws' state; with the free gold draw due its button
         // sends the free draw, and the drawn card (recruit item 1, a hero card) walks its hero out in the tavern's
         // model scene (placeholder scene and models of start/Data) with the hero's name.
         [Fact]
@@ -756,7 +756,7 @@ namespace Tests
             }
         }
 
-        // Jobs 23 and 25 against the server stand-in, for the level-40 lead with 10000 gold and five talent scrolls: two
+        // Talents and recruiting against the server stand-in, for the level-40 lead with 10000 gold and five talent scrolls: two
         // scrolls bring Toughness to level 1 with 20 exp, for the 1200 gold the panel counts (talent_lv_up_cost: all of
         // level 0's 1000, a tenth of level 1's 2000), and the answer takes them. Two gold purchases later (each the
         // gold that the buy-gold panel shows, for the lead's level: 23999, 24959),
@@ -845,7 +845,7 @@ namespace Tests
             }
         }
 
-        // Job 26 (soul pocket, from the tavern): the shipped config's pocket opens at VIP 0 for a lead of level 5 or more;
+        // Soul pocket, from the tavern: the shipped config's pocket opens at VIP 0 for a lead of level 5 or more;
         // its buy sends the pocket's draw for its price in diamonds and the drawn items show on the result screen.
         [Fact]
         public void SoulPocketDrawShowsItsItems()
@@ -883,7 +883,7 @@ namespace Tests
             }
         }
 
-        // Job 26 (treasure draws): the soul pocket shows only inside a configured window and where the VIP row allows
+        // Treasure draws: the soul pocket shows only inside a configured window and where the VIP row allows
         // it; buying a pocket or a guardian draw needs the VIP row's draw flags.
         [Fact]
         public void TreasureDrawsFollowTheWindowAndTheVipFlags()
@@ -905,7 +905,7 @@ namespace Tests
             Assert.False(player.isSoulPocketCanBuy(false));
         }
 
-        // Job 27 (guardian force): a summoned beast comes with its table's skills and star; enhance, improve, star and
+        // Guardian force: a summoned beast comes with its table's skills and star; enhance, improve, star and
         // skill answers change it in KAStorage and tell the panels (the enhance event tells whether the level rose).
         [Fact]
         public void GuardianForceAnswersGrowTheSummon()
@@ -934,7 +934,7 @@ namespace Tests
             Assert.Equal(new[] { (GFOPType.Recruit, true), (GFOPType.Enhance, false), (GFOPType.Enhance, true), (GFOPType.Improve, true), (GFOPType.StarUp, true), (GFOPType.SkillUp, true) }, updates);
         }
 
-        // Job 28 (formation): a team saved by an earlier session is read back from the player's file ("slot_hero;"),
+        // Formation: a team saved by an earlier session is read back from the player's file ("slot_hero;"),
         // dropping heroes no longer owned; a new team is written back in the same form and its ids feed the requests.
         [Fact]
         public void FormationIsReadFromTheSavedFileAndWrittenBack()
@@ -958,7 +958,7 @@ namespace Tests
             Assert.Equal(new[] { 2006, 2007 }, storage.getHeroIdsInFormation(FormationType.MINE_DEFEND).OrderBy(i => i));
         }
 
-        // Job 29 (item compound): KAStorage's synthesis check walks the recipe tree, counting stock shared between
+        // Item compound: KAStorage's synthesis check walks the recipe tree, counting stock shared between
         // branches once; an item push that tops up the missing material makes the compound possible.
         [Fact]
         public void CompoundCheckWalksTheRecipeTreeAndFollowsItemPushes()
@@ -979,7 +979,7 @@ namespace Tests
             Assert.True(storage.canSynthesisDirect(63102));
         }
 
-        // Job 29 (item use and sell): a tap on a pack cell opens the item's form; a stamina potion's second button reads
+        // Item use and sell: a tap on a pack cell opens the item's form; a stamina potion's second button reads
         // "use" and sends its use, whose item push brings the cell's count down; selling sends the chosen count.
         [Fact]
         public void ItemPackUsesAndSellsThroughTheItemForm()
@@ -1020,7 +1020,7 @@ namespace Tests
             }
         }
 
-        // Job 30 (shops): the shop opens on the general store, asks the server for its stock and lists the goods; a tap
+        // Shops: the shop opens on the general store, asks the server for its stock and lists the goods; a tap
         // on one opens the buy form, whose buy button sends the purchase by the goods' index in the list; the answer marks
         // it sold out, and a second tap on it sends nothing more.
         [Fact]
@@ -1067,7 +1067,7 @@ namespace Tests
             }
         }
 
-        // Job 31 (buying gold): the buy-gold panel shows today's purchases against the VIP row's limit and the next
+        // Buying gold: the buy-gold panel shows today's purchases against the VIP row's limit and the next
         // price; OK sends the gold purchase, whose answer (after the day's count in the action push) adds a history row
         // and moves the price on; at the limit OK sends nothing more (the code prompts instead).
         [Fact]

@@ -28,7 +28,7 @@ namespace Tests
             return vip;
         }
 
-        // Job 50 (VIP): the server's recharge push gives KAPlayer the VIP level, the first-recharge list and the claimed
+        // VIP: the server's recharge push gives KAPlayer the VIP level, the first-recharge list and the claimed
         // VIP gifts; the VIP gift tip is lit while a gift up to the level is unclaimed.
         [Fact]
         public void ImprestPushSetsVipStateAndGiftTip()
@@ -75,7 +75,7 @@ namespace Tests
             }
         }
 
-        // Job 50 (recharge): the server's bill number (PlayerImprestNoNotify) becomes a pay request for the goods of the
+        // Recharge: the server's bill number (PlayerImprestNoNotify) becomes a pay request for the goods of the
         // recharge conf, with the first-recharge bonus text while the goods is not in the VIP push's first list. With
         // platform type 0 (NONE) it reaches no store; on a store platform it reaches the StoreKit plugin.
         [Fact]
@@ -121,7 +121,7 @@ namespace Tests
             }
         }
 
-        // Job 50 (recharge): the recharge panel (from its view) lists the shipped goods with their price and first-recharge
+        // Recharge: the recharge panel (from its view) lists the shipped goods with their price and first-recharge
         // bonus; a tap sends the order for that goods to the recharge address of the settings, and an unpaid answer
         // gives nothing: no purchase prompt, the VIP level stays.
         [Fact]
@@ -165,7 +165,7 @@ namespace Tests
             }
         }
 
-        // Job 51 (settings): the settings panel (from its view) shows KASetting's options on its toggles; a tap on a toggle
+        // Settings: the settings panel (from its view) shows KASetting's options on its toggles; a tap on a toggle
         // saves that option (audio also mutes the listener), and the panel opened again shows it.
         [Fact]
         public void SettingsPanelTogglesSaveTheOptions()
@@ -238,7 +238,7 @@ namespace Tests
             }
         }
 
-        // Job 52 (announcements board): the board panel (from its view) fetches the board address of the settings with the
+        // Announcements board: the board panel (from its view) fetches the board address of the settings with the
         // operator id and lists the notices that have an id, a title and a content.
         [Fact]
         public void BoardPanelListsTheNoticesOfTheConfiguredAddress()
@@ -269,7 +269,7 @@ namespace Tests
             }
         }
 
-        // Job 53 (broadcast ticker): KANormal queues the game's broadcasts in their conf format (a hero's name from the
+        // Broadcast ticker: KANormal queues the game's broadcasts in their conf format (a hero's name from the
         // hero conf, VIP heroes coloured; mines by kind; types without a format dropped) and the system broadcasts at
         // once, then again each time their interval (0 = 3 minutes) has passed when the ticker takes a line.
         [Fact]
@@ -315,7 +315,7 @@ namespace Tests
             }
         }
 
-        // Job 54 (telemetry): the FPS label reports the average frame rate (ClientFpsRequest) for a logged-in player
+        // Telemetry: the FPS label reports the average frame rate (ClientFpsRequest) for a logged-in player
         // below level 6 when its interval is over a second; toTellServer reports device, platform, account and step to
         // the tell-server address, with the server id only on entering the game (step 4).
         [Fact]
@@ -367,7 +367,7 @@ namespace Tests
             }
         }
 
-        // Job 29 (synthesis): an army slot's equip info opens its synthesis panel on the slot's item; the synthesis button
+        // Synthesis: an army slot's equip info opens its synthesis panel on the slot's item; the synthesis button
         // sends the item's recipe, and the answer (after the material's push) counts the material down, in red once short;
         // then the button, off, sends nothing.
         [Fact]
@@ -407,7 +407,7 @@ namespace Tests
             }
         }
 
-        // Job 29 (material exchange): in a union whose level opens its shop, the guild shop's exchange button asks the
+        // Material exchange: in a union whose level opens its shop, the guild shop's exchange button asks the
         // exchanges made and opens the exchange on the first entry; its button sends that entry, and the answer (after
         // the scrip's push) shows the item got, the scrip left short of the price and the entry's wait.
         [Fact]
@@ -446,7 +446,7 @@ namespace Tests
             }
         }
 
-        // Job 20 (quality past 3), against the server stand-in: Brannoc at quality 3 holds his stage's five items but no
+        // Quality past 3, against the server stand-in: Brannoc at quality 3 holds his stage's five items but no
         // second Short sword; the mystery trader's goods (shop_goods of shop 2053's drop) sell it and his quality-4 stage's
         // items, and with it bought the one-key equip fills his six slots and the stage-up raises him to quality 4 (blue).
         [Fact]

@@ -15,7 +15,7 @@ namespace Tests
     public partial class GameTests
     {
 
-        // Issue #36 (operation activities): two online-time tiers, each its own item, both count the minutes played
+        // Operation activities: two online-time tiers, each its own item, both count the minutes played
         // since the game was entered, on every refresh, not only the first tier.
         [Fact]
         public void EveryOnlineTimeTierCountsThePlayedMinutes()
@@ -40,7 +40,7 @@ namespace Tests
             Assert.Equal(45, activities.GetOpactItemInfo(3, 2)._OpactFuncProcList[0].proc);
         }
 
-        // Issue #36 (cumulative top-up): the activity push sent again (as after a re-login) lists each tier once.
+        // Cumulative top-up: the activity push sent again (as after a re-login) lists each tier once.
         [Fact]
         public void TopUpTiersStayOnceWhenTheActivityPushComesAgain()
         {
@@ -83,7 +83,7 @@ namespace Tests
             StepUntil(() => Find("panel_main/panel_token/labHeroName") != null && Find("panel_loading/compLoading") == null);
         }
 
-        // Job 5 (server stop): the stand-in told by its address pushes the stop to the player in the game; the countdown
+        // Server stop: the stand-in told by its address pushes the stop to the player in the game; the countdown
         // ends in the maintenance prompt, whose OK logs out to the login screen.
         [Fact]
         public void ServerStopCountdownEndsAtTheLoginScreen()
@@ -100,7 +100,7 @@ namespace Tests
             Assert.False(Util.KAMain.GameServerLoggedIn);
         }
 
-        // Job 53 (broadcast ticker): the settings' broadcast, pushed at entry, scrolls over the city.
+        // Broadcast ticker: the settings' broadcast, pushed at entry, scrolls over the city.
         [Fact]
         public void BroadcastOfTheSettingsScrollsOverTheCity()
         {
@@ -108,7 +108,7 @@ namespace Tests
             StepUntil(() => Label("panel_main/panel_system_broadcast/labSystemBroadcast") == Broadcast);
         }
 
-        // Job 30 (mystery shop): a won campaign battle brings the mystery merchant; back in the city the shop's mystery tab
+        // Mystery shop: a won campaign battle brings the mystery merchant; back in the city the shop's mystery tab
         // shows and opens on the goods of its shop row's drop (shop_goods rows).
         [Fact]
         public void MysteryTabOpensAfterAWonBattle()
@@ -167,7 +167,7 @@ namespace Tests
             Enter();
         }
 
-        // Job 12 (dungeon reset): the hero dungeon's three entries used (a win and two sweeps, a diamond each without
+        // Dungeon reset: the hero dungeon's three entries used (a win and two sweeps, a diamond each without
         // tickets), the sweep asks for the reset at the reset_dun_times row's 20 diamonds, which the stand-in takes; the
         // entries and the diamonds stay so over a new login.
         [Fact]
@@ -196,7 +196,7 @@ namespace Tests
             Assert.Equal((0, 1), (Util.KADungeon.getPassedTimesToday(11101), Util.KADungeon.GetResetTimes(11101)));
         }
 
-        // Job 12 (chapter box): Forest Gate's three stars open the chapter's first box, whose dungeon_chapter_reward row
+        // Chapter box: Forest Gate's three stars open the chapter's first box, whose dungeon_chapter_reward row
         // (61001_1) the stand-in gives; the box stays taken over a new login.
         [Fact]
         public void ChapterBoxGivesItsRowsItems()
@@ -213,7 +213,7 @@ namespace Tests
             Assert.True(Util.KADungeon.isChapterRewarded(1, 1));
         }
 
-        // Job 47 (stamina meal): in a meal window by the server clock the meal tab's tap gives the stamina it tells (60),
+        // Stamina meal: in a meal window by the server clock the meal tab's tap gives the stamina it tells (60),
         // and the tab shows it taken after a new login; before 7:00 the tab tells the meal's time.
         [Fact]
         public void StaminaMealGivesItsStaminaOnceAWindow()
@@ -237,7 +237,7 @@ namespace Tests
             Assert.Equal(power + 60, Util.KATokens.values[(int)KATokens.Type.POWER]);
         }
 
-        // Job 30 (the mystery merchant in the city): after a won battle he stands at his point, and a tap where the camera
+        // The mystery merchant in the city: after a won battle he stands at his point, and a tap where the camera
         // sees him walks the hero there and opens his function, the shop panel (MobileShopMain.Show of the mystery shop).
         [Fact]
         public void MysteryMerchantStandsInTheCityAndOpensHisShop()
@@ -258,7 +258,7 @@ namespace Tests
             StepUntil(() => Find("panel_shop_main/shop") != null);
         }
 
-        // Job 46 (operation activities): the welfare screen shows the pushed activities' tabs; the total recharge (a tier
+        // Operation activities: the welfare screen shows the pushed activities' tabs; the total recharge (a tier
         // at nothing recharged), landing (the first day entered), slot machine (a spin for diamonds) and total consume
         // (the spin's diamonds) pages each claim their reward, which the server gives.
         [Fact]

@@ -43,7 +43,7 @@ namespace Tests
             }
         }
 
-        // The union board (jobs 34, 37, against the server stand-in): each union's combat is its members' sum (the stand-in
+        // The union board (against the server stand-in): each union's combat is its members' sum (the stand-in
         // roles' at first, level deciding a tie), and the union the player joins from the board's own row counts his combat
         // and rises above the other, his place with it.
         [Fact]
@@ -89,7 +89,7 @@ namespace Tests
             }
         }
 
-        // A role's combat (jobs 14, 37, against the server stand-in): the arena team the client sends carries its heroes'
+        // A role's combat (against the server stand-in): the arena team the client sends carries its heroes'
         // combat, and the ladder's row of the player then shows his combat as his main panel counts it.
         [Fact]
         public void ArenaTeamBringsTheRolesCombatToTheLadder()
@@ -120,7 +120,7 @@ namespace Tests
             }
         }
 
-        // Arena fight (job 14): an opponent's card takes the challenge to the formation screen; the fight's answer
+        // Arena fight: an opponent's card takes the challenge to the formation screen; the fight's answer
         // starts the cooldown, and a challenge in it gets the code's own refusal and no formation screen.
         [Fact]
         public void ArenaChallengeOpensTheFormationAndTheCooldownRefusesTheNext()
@@ -165,7 +165,7 @@ namespace Tests
             }
         }
 
-        // Mine occupation (job 19): a pit's click asks for its detail, and the empty answer opens the monster-guarded
+        // Mine occupation: a pit's click asks for its detail, and the empty answer opens the monster-guarded
         // detail; while a gold pit is held its occupy gets the code's own refusal and no formation screen; with none held
         // it goes to the formation screen.
         [Fact]
@@ -211,7 +211,7 @@ namespace Tests
             }
         }
 
-        // Scarlet arenas' match (job 15): the arenas' challenge asks for a match and waits; the match push closes the
+        // Scarlet arenas' match: the arenas' challenge asks for a match and waits; the match push closes the
         // wait and shows the rival; with the day's entries used, the challenge gets the code's own refusal and no request.
         [Fact]
         public void ScarletArenasChallengeMatchesARivalAndRefusesWithNoEntryLeft()
@@ -256,7 +256,7 @@ namespace Tests
             }
         }
 
-        // Scarlet arenas' team pick (job 15): after the match the hanging-hero screen comes up over the arenas, and the
+        // Scarlet arenas' team pick: after the match the hanging-hero screen comes up over the arenas, and the
         // server's start of the team setting opens the pick from the arenas' own coroutine; its confirm with the step's
         // hero unpicked gets the code's own refusal and no request, and with the lead picked sends him for slot 0.
         [Fact]

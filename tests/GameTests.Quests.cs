@@ -45,7 +45,7 @@ namespace Tests
             return part.AddComponent<T>();
         }
 
-        // Job 39 (main quests): the offer push puts a main-line quest on its NPC's offer list, the accept answer moves it
+        // Main quests: the offer push puts a main-line quest on its NPC's offer list, the accept answer moves it
         // to the accepted list, the progress push reaching the count (challenge condition) makes it ready to hand in,
         // and the finish answer takes it away.
         [Fact]
@@ -75,7 +75,7 @@ namespace Tests
             Assert.True(kaQuest.hasQuestPassed(19001));
         }
 
-        // Job 39 (main and branch quests): the quest panel (from its view) lists the quests the server's pushes left ready
+        // Main and branch quests: the quest panel (from its view) lists the quests the server's pushes left ready
         // to hand in first, then the accepted ones, with the shipped rows' names and progress; the first is shown in
         // the content view, a tap on another shows that one, and a finished quest leaves the list.
         [Fact]
@@ -109,7 +109,7 @@ namespace Tests
             ClearSent();
         }
 
-        // Job 52 (share): a finished quest whose row names a share card opens the share panel (from its view) with the
+        // Share: a finished quest whose row names a share card opens the share panel (from its view) with the
         // card's row, the player's name put in for "[40900]" and the like line cut to eleven characters; continue closes it.
         [Fact]
         public void FinishedQuestOpensItsShareCard()
@@ -130,7 +130,7 @@ namespace Tests
             ClearSent();
         }
 
-        // Job 40 (hero biography): the hero's biography panel (from its view) lists the hero's quests of the shipped rows;
+        // Hero biography: the hero's biography panel (from its view) lists the hero's quests of the shipped rows;
         // the first open one opens its description, whose button accepts it; one above the hero's quality is refused
         // with the panel's own notice.
         [Fact]
@@ -170,7 +170,7 @@ namespace Tests
             }
         }
 
-        // Job 40 (hero biography): the biography push makes the quest current; the hero's promotion (quality condition)
+        // Hero biography: the biography push makes the quest current; the hero's promotion (quality condition)
         // makes it ready to hand in; the finish answer closes it and counts it as passed until the full list replaces it.
         [Fact]
         public void BiographyQuestCompletesOnPromotionAndFinishes()
@@ -192,7 +192,7 @@ namespace Tests
             Assert.True(kaQuest.hasBiographyQuestPass(70002));
         }
 
-        // Job 41 (daily quests and activity chest): the open answer lists the day's tasks; a task at its count and not
+        // Daily quests and activity chest: the open answer lists the day's tasks; a task at its count and not
         // claimed today can be claimed, a chest whose score is reached can be opened unless its bit in the flag says
         // it was; claiming counts the task as done, and the progress push brings the next one.
         [Fact]
@@ -224,7 +224,7 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
 
-        // Job 41 (daily tasks and chests): the activity panel's daily tab loads its page by the activity menu row; the page
+        // Daily tasks and chests: the activity panel's daily tab loads its page by the activity menu row; the page
         // asks for the day's tasks, lists them from the answer, claims a done task, and opens a chest once the score
         // reaches it. Below the daily tasks' level the tab shows the code's own notice and loads nothing.
         [Fact]
@@ -276,7 +276,7 @@ namespace Tests
             }
         }
 
-        // Job 42 (limited-time quests): when the city's main menu (from its view) shows, a leader from level 13 asks for a
+        // Limited-time quests: when the city's main menu (from its view) shows, a leader from level 13 asks for a
         // limited-time task; the push brings a monster hunt whose time is up, and its button counts down to the claim. A
         // tap on the button asks for the kills; the answer opens the hunt panel over the menu, which shows them against
         // the cap and claims the reward sets they earned (2 kills, 1 a set: 2).
@@ -329,7 +329,7 @@ namespace Tests
             }
         }
 
-        // Job 53 (broadcast ticker): the game's broadcast of a recruit (type 1: the player's name, the hero's id) scrolls
+        // Broadcast ticker: the game's broadcast of a recruit (type 1: the player's name, the hero's id) scrolls
         // over the city's main panel (from its view) in the shipped format with the hero's name; a type without a format
         // row is dropped.
         [Fact]
@@ -354,7 +354,7 @@ namespace Tests
             }
         }
 
-        // Job 42 against the server stand-in: a hunt reports the monsters of the campaign battles won since it was given
+        // Limited-time quests against the server stand-in: a hunt reports the monsters of the campaign battles won since it was given
         // (Forest Gate: mob_party 501, one wolf). Back from a win, the menu's check gives the first task, the fight, whose
         // panel pops and is claimed once its time is up; the next win gives the hunt, and after one more win the hunt's
         // button opens its panel with one kill of the cap (limittimequestactive row 2: a set a kill, within its 60 s).
@@ -442,7 +442,7 @@ namespace Tests
             Host.Step(0.5f);
         }
 
-        // Job 43 (achievements): the achievement push keeps the server's progress, but the client counts the hero roster
+        // Achievements: the achievement push keeps the server's progress, but the client counts the hero roster
         // itself (hero count achievement), so a new hero makes the achievement claimable; claimed ones never are.
         [Fact]
         public void AchievementCountsTheRosterAndIgnoresClaimedOnes()
@@ -467,7 +467,7 @@ namespace Tests
             }
         }
 
-        // Job 43 (achievements): the achievement panel (from its view) lists the shipped achievements with the client's own
+        // Achievements: the achievement panel (from its view) lists the shipped achievements with the client's own
         // count of the roster; the reached one offers its reward, and its claim, once the server's push marks it taken,
         // shows it done.
         [Fact]
@@ -505,7 +505,7 @@ namespace Tests
             }
         }
 
-        // Job 44 (7-day rewards): the 7-day panel (from its view) opens on the first day's tasks of the shipped rows; the one
+        // 7-day rewards: the 7-day panel (from its view) opens on the first day's tasks of the shipped rows; the one
         // the roster already meets offers its reward, the claim sends its id, and the answer marks it taken.
         [Fact]
         public void SevenDayPanelClaimsTheMetTask()
@@ -542,7 +542,7 @@ namespace Tests
             }
         }
 
-        // Job 44 (7-day rewards): the 7-day push marks tasks claimed or counts their progress; the client unlocks the
+        // 7-day rewards: the 7-day push marks tasks claimed or counts their progress; the client unlocks the
         // tasks of the days since the first login (counted from the daily refresh) and judges what it can count itself.
         [Fact]
         public void SevenDayPushUnlocksTodaysTasks()
@@ -565,7 +565,7 @@ namespace Tests
             Assert.True(activity.has7RewardToGet());
         }
 
-        // Job 45 (daily sign-in): the sign panel (from its view) lays out the month's days of the shipped rows and rings
+        // Daily sign-in: the sign panel (from its view) lays out the month's days of the shipped rows and rings
         // the next one; a tap on it claims it, the answer counts the day, and a second tap on a VIP day below that VIP
         // level brings the panel's own prompt instead of a claim.
         [Fact]
@@ -607,7 +607,7 @@ namespace Tests
             }
         }
 
-        // Job 45 (sign-in, online reward, closed-beta sign): today's sign-in leaves the VIP double claim open only for
+        // Sign-in, online reward, closed-beta sign: today's sign-in leaves the VIP double claim open only for
         // the VIP level the day asks; a new day's online reward restarts; the closed beta counts unsigned days.
         [Fact]
         public void SignInOnlineRewardAndClosedBetaFollowTheDay()
@@ -648,7 +648,7 @@ namespace Tests
             Assert.False(player.hasCloseBetaTestSignReward());
         }
 
-        // Job 46 (operation activities): the welfare panel (from its view) asks for the activities; with their push and the
+        // Operation activities: the welfare panel (from its view) asks for the activities; with their push and the
         // answer, each running one gets a tab, its tab opens the dynamic page (menu row 100) listing its rewards, and a
         // claim sends the activity's and the reward's ids; the answer shows the reward taken.
         [Fact]
@@ -692,7 +692,7 @@ namespace Tests
             }
         }
 
-        // Job 46 (operation activities): the activity push builds the list; a reward item opens once the progress
+        // Operation activities: the activity push builds the list; a reward item opens once the progress
         // push reaches its goal (cumulative top-up), and the claim answer counts it as taken and restarts its progress.
         [Fact]
         public void OperationActivityRewardOpensWithProgressAndCloses()
@@ -719,7 +719,7 @@ namespace Tests
             Assert.Equal(0, activities.GetOpactItemInfo(1, 2)._OpactFuncProcList[0].proc);
         }
 
-        // Job 46 (cumulative top-up, slot machine): the operation push lists each activity's tiers ("threshold#reward"
+        // Cumulative top-up, slot machine: the operation push lists each activity's tiers ("threshold#reward"
         // joined by '@') and the slot machine's spins; the player's push brings the total and the tiers taken, and a
         // reached tier not yet taken can be claimed.
         [Fact]
@@ -740,7 +740,7 @@ namespace Tests
             Assert.True(activity.CanGetTotalRechargeReward());
         }
 
-        // Job 47 (stamina meal): the activity panel's meal tab loads its page by the activity menu row; in a meal window
+        // Stamina meal: the activity panel's meal tab loads its page by the activity menu row; in a meal window
         // the page's button asks for the meal, and the answer leaves it taken.
         [Fact]
         public void MealTabTakesTheMealOncePerWindow()
@@ -774,7 +774,7 @@ namespace Tests
             }
         }
 
-        // Job 47 (month card): the activity panel's month card tab loads its page by the activity menu row; with no card
+        // Month card: the activity panel's month card tab loads its page by the activity menu row; with no card
         // both cards are offered with their daily salary, and a card's buy leaves the activity panel for the recharge screen.
         [Fact]
         public void MonthCardTabOffersBothCardsAndItsBuyOpensRecharge()
@@ -802,7 +802,7 @@ namespace Tests
             }
         }
 
-        // Job 47 (level-up gifts): the activity panel's gift tab loads its page by the activity menu row and lists the
+        // Level-up gifts: the activity panel's gift tab loads its page by the activity menu row and lists the
         // shipped gifts; the leader's reached one asks for its gift, and the answer sinks it below the unreached one, claimed.
         [Fact]
         public void LevelGiftTabClaimsTheReachedGift()
@@ -840,7 +840,7 @@ namespace Tests
             }
         }
 
-        // Job 47 (level-up gifts, growth fund): the player activity push says which level gifts and fund rebates were
+        // Level-up gifts, growth fund: the player activity push says which level gifts and fund rebates were
         // taken and which fund was bought; a gift or rebate opens once the leader reaches its level.
         [Fact]
         public void LevelGiftsAndGrowthFundOpenWithTheLeadersLevel()
@@ -863,7 +863,7 @@ namespace Tests
             Assert.True(activity.CanGetGrowthFundReabte());
         }
 
-        // Job 47 (eat-chicken stamina, month card salary) on the server clock: one chicken leg in each meal window
+        // Eat-chicken stamina, month card salary on the server clock: one chicken leg in each meal window
         // (none before 7:00), and a live month or lifelong card pays once each daily period.
         [Fact]
         public void ChickenLegAndCardSalaryFollowTheServerClock()
@@ -907,7 +907,7 @@ namespace Tests
             target.gameObject.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
         }
 
-        // Job 48 (redeem code): the code panel (from its view) refuses an empty input and sends the typed code; the
+        // Redeem code: the code panel (from its view) refuses an empty input and sends the typed code; the
         // answer's reward closes it.
         [Fact]
         public void RedeemCodePanelSendsTheTypedCode()
@@ -939,7 +939,7 @@ namespace Tests
             }
         }
 
-        // Job 49 (circus mini-games, messages): the activity dungeons' circus entry opens the circus view, which asks for
+        // Circus mini-games, messages: the activity dungeons' circus entry opens the circus view, which asks for
         // the day's attempts when it starts; the answer shows the attempts left for each game and the best records
         // ("name_seconds"); a game whose attempt is used says so.
         [Fact]
@@ -975,7 +975,7 @@ namespace Tests
             }
         }
 
-        // Job 49 (the games, played): the circus view's game button opens the game's panel and its world (the shipped
+        // The games, played: the circus view's game button opens the game's panel and its world (the shipped
         // Circus/circus_zhu or circus_hou, the performer and the course); on a first opening the guide's OK starts the
         // ready-go, whose end asks the server to start; with Go held the performer runs into the course's first obstacle
         // three times (the ring of fire's fire pot, met by a trigger; the slide plate's high springboard, by its own box
@@ -1027,7 +1027,7 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
 
-        // Job 49 (the slide plate, cleared): a rider who jumps each high springboard from 3.6 to 3.9 short of it lands on
+        // The slide plate, cleared: a rider who jumps each high springboard from 3.6 to 3.9 short of it lands on
         // it and bounces on (huodongtiaobanAni's landing check; a jump keeps his facing, iTween's lookahead 0), takes the
         // chests over the highest ones and the goal by their triggers; the finish reports the whole 300 with no life lost
         // and the chests taken, and the reward screen shows the clear.
@@ -1063,7 +1063,7 @@ namespace Tests
             man.OuputMessageDeque.Clear();
         }
 
-        // Job 39 (quests on the map): a quest offered in Southperry but handed in to an NPC of GaoKa County marks, once
+        // Quests on the map: a quest offered in Southperry but handed in to an NPC of GaoKa County marks, once
         // ready to hand in, GaoKa County on the map (the city of its finishing NPC), not Southperry.
         [Fact]
         public void QuestReadyToHandInMarksTheCityOfItsFinishingNpc()
@@ -1085,7 +1085,7 @@ namespace Tests
             Assert.False(kaQuest.hasQuest(101));
         }
 
-        // Job 39 (quest tracker): an offer notice names a quest id with no quest row beside one with a row; the tracker
+        // Quest tracker: an offer notice names a quest id with no quest row beside one with a row; the tracker
         // passes over the unknown offer and still names the known main-line quest on its button.
         [Fact]
         public void QuestTrackerPassesOverAnOfferWithNoRow()
@@ -1110,7 +1110,7 @@ namespace Tests
             }
         }
 
-        // Job 40 (quest panel): the content view's currency row shows the selected quest's own currencies; a quest with
+        // Quest panel: the content view's currency row shows the selected quest's own currencies; a quest with
         // diamonds and exp (10003) shown after one with gold and exp (10001) lists its diamonds and its exp only.
         [Fact]
         public void QuestContentListsTheSelectedQuestsOwnCurrencies()
@@ -1155,7 +1155,7 @@ namespace Tests
             launch.Dispose();
         }
 
-        // Job 39: the main line quest "A New Arrival", taken and handed in at the Harbour Master through the quest
+        // The main line quest "A New Arrival", taken and handed in at the Harbour Master through the quest
         // tracker, shows the quest_base row's gold on the hand-in panel, and the city's gold rises by it, the lead's exp
         // by the row's exp.
         [Fact]
@@ -1191,7 +1191,7 @@ namespace Tests
             Assert.Equal(20, Util.KAHero.selfHero.exp);
         }
 
-        // Job 43: the quest panel's achievements tab offers "First Hero" (the lead alone reaches it); its claim raises the
+        // The quest panel's achievements tab offers "First Hero" (the lead alone reaches it); its claim raises the
         // city's diamonds by its game_achievement reward (3 Diamonds).
         [Fact]
         public void ClaimedAchievementRaisesTheCitysDiamondsByItsReward()
@@ -1246,7 +1246,7 @@ namespace Tests
             return items.Count == 0 ? null : items[0].GetComponent<NGUIExtraIconButton2>().txtLayers[0].lab.text;
         }
 
-        // Job 48: a code the settings don't hold gets the error that network_error names; a code of theirs gives its
+        // A code the settings don't hold gets the error that network_error names; a code of theirs gives its
         // reward (two gold pouches).
         [Fact]
         public void RedeemCodeGivesItsSettingsRewardAndAnUnknownOneIsRefused()
@@ -1263,7 +1263,7 @@ namespace Tests
             Assert.Equal("2", PromptCount());
         }
 
-        // Job 41: the daily tab's first chest, tapped twice before the first answer: the first claim's popup shows the
+        // The daily tab's first chest, tapped twice before the first answer: the first claim's popup shows the
         // chest's 10 diamonds, the second claim gets the error of a reward taken.
         [Fact]
         public void DailyChestTappedTwiceIsGivenOnceAndTheSecondClaimRefused()
@@ -1287,7 +1287,7 @@ namespace Tests
             Assert.Equal("10", PromptCount());
         }
 
-        // Job 42: a monster hunt whose time is up with no set done (which the client never claims) ends at the server,
+        // A monster hunt whose time is up with no set done (which the client never claims) ends at the server,
         // and the menu's next check, after a campaign battle, brings the next task in turn (the bounty hunter).
         [Fact]
         public void LimitedTaskWhoseTimeIsUpHandsOnTheNext()

@@ -9,7 +9,7 @@ namespace Tests
 {
     public partial class GameTests
     {
-        // Job 20 past the first rows: Brannoc's HP grows with his level; an exp potion takes him from level 10 over to 11
+        // Hero level past the first rows: Brannoc's HP grows with his level; an exp potion takes him from level 10 over to 11
         // (the exp panel reads level 11's row); at quality 3 with his stage's six items worn he steps up, and his
         // quality-4 stage lists its own items; the lead's strike at level 3 costs its level-3 row and goes to 4.
         [Fact]

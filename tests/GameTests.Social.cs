@@ -81,7 +81,7 @@ namespace Tests
             server.Dispose();
         }
 
-        // Job 34 (union, against the server stand-in): the welcome letter's diamonds found a union, whose screen shows it at
+        // Union, against the server stand-in: the welcome letter's diamonds found a union, whose screen shows it at
         // level 1; the sign gives union_lv 1's power and the shop is shut below level 2; the gold and the small diamond
         // donations (union_contribution: 50 and 150) raise it, and the refresh after the new notice shows the notice, the
         // union at level 2 with their wealth, the sign still drawn; the shop's upgrade then takes union_shop 1's cost.
@@ -165,7 +165,7 @@ namespace Tests
             }
         }
 
-        // Job 34 (union, against the server stand-in): the list shows each union's count as its members are listed (the
+        // Union, against the server stand-in: the list shows each union's count as its members are listed (the
         // stand-in roles Bram, Cora and Dov), and the union the player joins counts him too.
         [Fact]
         public void UnionCountFollowsItsMembers()
@@ -193,7 +193,7 @@ namespace Tests
             }
         }
 
-        // Job 34 (union donation, against the server stand-in): a member with 100 diamonds gives the large donation (100),
+        // Union donation, against the server stand-in: a member with 100 diamonds gives the large donation (100),
         // and the small one (20) is then refused with the code's own prompt, the diamonds kept at 0.
         [Fact]
         public void UnionDonationShortOfDiamondsIsRefused()
@@ -228,7 +228,7 @@ namespace Tests
             }
         }
 
-        // Job 32 (mail): the mailbox asks for the list and shows it unread first; once it has slid in, the first letter
+        // Mail: the mailbox asks for the list and shows it unread first; once it has slid in, the first letter
         // opens (its read request answered with the text and a gold attachment); tapping another letter reads that one.
         [Fact]
         public void MailboxListsLettersAndOpensTheTappedOne()
@@ -276,7 +276,7 @@ namespace Tests
             return new PlayerInfo { playerDetail = new PlayerDetail { roleid = roleId, name = "p" + roleId, lv = lv }, relation = relation };
         }
 
-        // Job 33 (friends): the friend panel asks for the list and shows its empty tip; the "add friends" tab asks for
+        // Friends: the friend panel asks for the list and shows its empty tip; the "add friends" tab asks for
         // recommendations, and asking one of them (op 1) takes him off the list; his acceptance (a friend push) puts him
         // on the friends tab.
         [Fact]
@@ -337,7 +337,7 @@ namespace Tests
             }
         }
 
-        // Job 33 (friends): once the friend function is open KAPlayer asks for the list; the answer replaces its list
+        // Friends: once the friend function is open KAPlayer asks for the list; the answer replaces its list
         // (highest level first); a friend's stamina gift is waiting to be drawn, a blacklisted player's is not; a stranger's
         // request lights the friend tip, accepting it (op 2) makes him a friend and puts the tip out; deleting (op 4)
         // drops the friend.
@@ -388,7 +388,7 @@ namespace Tests
             }
         }
 
-        // Job 34 (union): the union list asks for the unions and shows them; applying to one (the union takes him at once:
+        // Union: the union list asks for the unions and shows them; applying to one (the union takes him at once:
         // the enter push) closes the list; the union panel then asks for his union's details and shows them.
         [Fact]
         public void UnionListJoinsAUnionAndTheUnionPanelShowsIt()
@@ -434,7 +434,7 @@ namespace Tests
             }
         }
 
-        // Job 34 (union): the enter push makes the player a member and the info answer gives his post and its rights and
+        // Union: the enter push makes the player a member and the info answer gives his post and its rights and
         // whether he drew today's power; a donation adds the configured wealth and marks that kind done today; the shop
         // upgrade raises the shop level; being kicked leaves the union.
         [Fact]
@@ -468,7 +468,7 @@ namespace Tests
             Assert.False(union.isInUnion);
         }
 
-        // Job 34 (union management): in a president's member list a member's row opens his card with the posts he may be
+        // Union management: in a president's member list a member's row opens his card with the posts he may be
         // given; a post chosen and confirmed sends the appointment and shows it; demoting past the lowest post asks to kick
         // him, and confirming sends the kick and drops his row.
         [Fact]
@@ -521,7 +521,7 @@ namespace Tests
             }
         }
 
-        // Job 34 (union): the member list opens over the union screen after the camera's move, and closing it moves the
+        // Union: the member list opens over the union screen after the camera's move, and closing it moves the
         // camera back and brings the union's buttons again (the return runs on the union screen's own scene manager).
         [Fact]
         public void UnionButtonsComeBackWhenTheMemberListCloses()
@@ -559,7 +559,7 @@ namespace Tests
             }
         }
 
-        // Job 35 (union dungeon): KAUnion's chapter progress counts passed stages and the share of the current stage's
+        // Union dungeon: KAUnion's chapter progress counts passed stages and the share of the current stage's
         // monster HP taken (earlier parties whole); the keep-alive tick (2523) goes out with the dungeon and union ids
         // while a union battle runs and stops itself once none does.
         [Fact]
@@ -617,7 +617,7 @@ namespace Tests
             }
         }
 
-        // Job 35 (union dungeon, up to its entry screen): the dungeon panel asks for the chapters (2524) and, for the first
+        // Union dungeon, up to its entry screen: the dungeon panel asks for the chapters (2524) and, for the first
         // (the shipped rows' chapter 9), its stages (2528): one of two passed and the second's second party half down make
         // 79%; the hurt list (2526) ranks the damage highest first; with the campaign's Forest Gate passed, Enter opens the
         // stage in battle and asks for its state (2513), which shows the challenges left.
@@ -676,7 +676,7 @@ namespace Tests
             }
         }
 
-        // Job 35 (union dungeon battle): with the campaign's Forest Gate passed, the dungeon panel's Enter opens the stage in
+        // Union dungeon battle: with the campaign's Forest Gate passed, the dungeon panel's Enter opens the stage in
         // play, which asks for its state; its battle button asks again and opens the team screen, whose battle button asks
         // the server to start the stage; the start answer loads the battle, which the frame loop fights through the stage's
         // parties from the one in play (the second, down to 50 HP); the finish request reports the stage, and its answer
@@ -744,7 +744,7 @@ namespace Tests
             }
         }
 
-        // Job 35 (union dungeon, against the server stand-in): a level-40 role joins the Ravens (the stand-in union of level 2)
+        // Union dungeon, against the server stand-in: a level-40 role joins the Ravens (the stand-in union of level 2)
         // from the list; from the union screen the dungeon's chapter 9 stands at 79% (its second stage's second party down to
         // 50 HP); with the campaign's Forest Gate passed the stage is fought through the team screen to its result, and the
         // dungeon the union screen opens again shows the stage as the battle left it and the hurt list with the player's damage.
@@ -813,7 +813,7 @@ namespace Tests
             }
         }
 
-        // Job 36 (chat and the player card): the chat window sends the typed line on the world channel and shows the
+        // Chat and the player card: the chat window sends the typed line on the world channel and shows the
         // lines the server pushes back, the sender's name up to the '_' (the hero's own as "myself"), an emoticon code
         // (e0xx) as a gap in the text with the code in the icon line above it; an empty line is not sent. Tapping
         // another player's line asks for his card (2205), one's own asks nothing; the card's chat button turns the window
@@ -872,7 +872,7 @@ namespace Tests
             }
         }
 
-        // Job 37 (rank boards): the board opens on the arena ranking (asked for at once) and shows the player's own rank
+        // Rank boards: the board opens on the arena ranking (asked for at once) and shows the player's own rank
         // (the arena being open at his level);
         // the total-combat tab asks for that board (type 2) and shows its roles and combat in the same rows.
         [Fact]
@@ -920,7 +920,7 @@ namespace Tests
             }
         }
 
-        // Job 38 (player info): the detail panel shows the leader's name; its rename button opens the rename panel, which
+        // Player info: the detail panel shows the leader's name; its rename button opens the rename panel, which
         // refuses the unchanged name and sends a new one; the answer renames the hero and reopens the detail panel with it.
         // The pet-phrase panel lists the configured phrases of each kind; a tapped one fills its field and OK sends them.
         [Fact]
@@ -978,7 +978,7 @@ namespace Tests
             }
         }
 
-        // Job 34 (union management): a president's promotion of a member on his card asks to appoint him to the next
+        // Union management: a president's promotion of a member on his card asks to appoint him to the next
         // post up, and the appointment sent names that post.
         [Fact]
         public void UnionPromotionAppointsTheNextPostUp()

@@ -7,7 +7,7 @@ namespace Tests
 {
     public partial class GameTests
     {
-        // Jobs 39 and 41 (quest tracker): the city's tracker (panel_main's view) names the offered main-line quest on its
+        // Quest tracker: the city's tracker (panel_main's view) names the offered main-line quest on its
         // button (written only where the button has its frame), and its daily button opens the activity panel on the
         // daily tab with that tab's page loaded and shown (the tab toggles' change hook).
         [Fact]
@@ -40,7 +40,7 @@ namespace Tests
             }
         }
 
-        // Job 37 (rank boards): an arena board with no roles on it shows the board's no-data line, with its text.
+        // Rank boards: an arena board with no roles on it shows the board's no-data line, with its text.
         [Fact]
         public void RankBoardWithNoRolesShowsItsNoDataLine()
         {
@@ -66,7 +66,7 @@ namespace Tests
             }
         }
 
-        // Job 3 (create role): the screen opens with the warrior's toggle on; a tap on the mage's turns the warrior's off,
+        // Create role: the screen opens with the warrior's toggle on; a tap on the mage's turns the warrior's off,
         // and a tap back on the warrior's the mage's (one group).
         [Fact]
         public void CreateRoleTogglesHoldOneChoice()
@@ -90,7 +90,7 @@ namespace Tests
             }
         }
 
-        // Job 24 (lead model): in the city, the model change's answer remakes the player's hero as the recruited hero's
+        // Lead model: in the city, the model change's answer remakes the player's hero as the recruited hero's
         // model, which carries the pathfinding Seeker the city hero sets its path modifiers on.
         [Fact]
         public void ModelChangeRemakesTheCityHeroWithItsSeeker()

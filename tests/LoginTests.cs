@@ -184,7 +184,7 @@ namespace Tests
         {
         }
 
-        // Jobs 1, 2 and 7 (server list, login, main city): the login screen opens on the fetched list's server; a tap
+        // Server list, login and main city: the login screen opens on the fetched list's server; a tap
         // with no account typed gets the screen's prompt; the typed passport logs in (LoginResponse travels
         // scrambled), enters the game, and the city's main panel shows the role, with the server's gold. A cleared box
         // counts as no account.
@@ -211,7 +211,7 @@ namespace Tests
             Assert.Equal("tester", PlayerPrefs.GetString("last_username"));
         }
 
-        // Job 3 (create role): a passport with no role gets error 1408 at login, and the create-player screen opens on the
+        // Create role: a passport with no role gets error 1408 at login, and the create-player screen opens on the
         // warrior (its description shows once his picture is asked for); OK sends the typed name with the warrior, logs in again with the same passport, enters the game and
         // closes; the city shows the new role.
         [Fact]
@@ -231,7 +231,7 @@ namespace Tests
             Assert.True(Util.KAMain.GameServerLoggedIn);
         }
 
-        // Job 8 (city change): the city's function menu opens the map on the hero's plate (he stands in GaoKa County, the
+        // City change: the city's function menu opens the map on the hero's plate (he stands in GaoKa County, the
         // last city open to him); a tap on Southperry's node takes him there, tells the server and loads the city.
         [Fact]
         public void MapTakesTheHeroToAnOpenedCity()

@@ -1,4 +1,4 @@
-// The battle jobs' answers (area C): the campaign's progress that the client reads from the pass push
+// The battle jobs' answers: the campaign's progress that the client reads from the pass push
 // (stars, passes and resets today by dungeon) and the chapter rewards taken, kept on the in-memory player and pushed at
 // entry; a dungeon's stamina, drops and exp from its dungeon_info row (drops: item_Fix_loot rows of its fixId, item_loot
 // rows of its id by chance); a reset's diamonds (reset_dun_times), a chapter box's items (dungeon_chapter_reward); a

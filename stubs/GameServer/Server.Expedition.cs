@@ -1,4 +1,4 @@
-// The expedition's and the rune bosses' answers (area C). The expedition: the player's step through the stages, the
+// The expedition's and the rune bosses' answers. The expedition: the player's step through the stages, the
 // resets used today, the stages' teams (the server's roles, their lead heroes) and the player's own team as the client
 // fought it. The rune bosses: the two bosses the player finds on his first look (mob_party 24001 and 24002), their HP
 // and the damage dealt, the kill tickets (one an hour from token_time) and the fights, fought here and replayed by the

@@ -1,4 +1,4 @@
-// The guardian-force jobs' answers (area D): what the client's own flow waits for beyond the plain answer.
+// The guardian-force jobs' answers: what the client's own flow waits for beyond the plain answer.
 // Costs and gains come from the rows the client reads (guardian_force_base, guardian_force_level_up,
 // guardian_force_stage, guardian_force_stage_up_cost, rune_box, hero_recruit_item).
 using System;

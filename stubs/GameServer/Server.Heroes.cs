@@ -1,4 +1,4 @@
-// The heroes-and-items jobs' answers (area D): what the client's own flow waits for beyond the plain answer.
+// The heroes-and-items jobs' answers: what the client's own flow waits for beyond the plain answer.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// The items jobs' answers (job 29): synthesis and the guild shop's material exchange, beyond the plain answer.
+// The items jobs' answers: synthesis and the guild shop's material exchange, beyond the plain answer.
 using System.Collections.Generic;
 using System.Text.Json;
 using com.tortemex.game.protocol.game;

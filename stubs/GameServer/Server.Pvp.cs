@@ -1,4 +1,4 @@
-// The arena, scarlet arenas and mine jobs' answers (area C, PVP): the arena's ladder against a small fixed set of
+// The arena, scarlet arenas and mine jobs' answers (PVP): the arena's ladder against a small fixed set of
 // opponents (also the rank board's arena tab), the scarlet arenas' matches against the same rivals and their board of
 // integrals, and the mines' pits (guarded by monsters, or held by those rivals); the arena's and the mines' fights are
 // fought by the server (the client replays the result). All of it kept on the in-memory player.
