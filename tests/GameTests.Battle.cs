@@ -819,7 +819,7 @@ namespace Tests
             Assert.Equal((1000f, 0f), (logic.SelfTeam[0].Attributes.HP, logic.EnemyTeam[0].Attributes.HP));
         }
 
-        static Conf.BuffConf.BuffInfo MendBuffRow(int id, int effectid, int isbuff, int excutetype, int turnnum, string param1, string param2)
+        static Conf.BuffConf.BuffInfo BuffRow(int id, int effectid, int isbuff, int excutetype, int turnnum, string param1, string param2)
         {
             return new Conf.BuffConf.BuffInfo { id = id, name = "", effectid = effectid, isbuff = isbuff, ishit = 1, excutetype = excutetype, turnnum = turnnum, isstack = 0,
                 iconname = "", param1 = param1, param2 = param2, fxbone = "", fxname = "", triggerfxbone = "", triggerfxname = "" };
@@ -831,7 +831,7 @@ namespace Tests
         public void RelaidStackingStatBuffTakesBackEveryStepItGave()
         {
             Conf.BuffConf buffs = new Conf.BuffConf();
-            buffs.buffInfoList.Add(MendBuffRow(9, (int)BuffType.PHY_ATTACK, 1, 1, 2, "100000", "0"));
+            buffs.buffInfoList.Add(BuffRow(9, (int)BuffType.PHY_ATTACK, 1, 1, 2, "100000", "0"));
             LoadConf("m1", ("SkillAction", StrikeSkill()), ("battleconfig", BattleRules()), ("BuffInfo", buffs));
 
             BattleUnitAppearStruct unit = new BattleUnitAppearStruct { Team = 0, Slot = 0 };
@@ -855,7 +855,7 @@ namespace Tests
         public void DamageOverTimeTickTakesItsExactAmount()
         {
             Conf.BuffConf buffs = new Conf.BuffConf();
-            buffs.buffInfoList.Add(MendBuffRow(9, 202, 0, 0, 3, "2500,0", "5000000"));
+            buffs.buffInfoList.Add(BuffRow(9, 202, 0, 0, 3, "2500,0", "5000000"));
             LoadConf("m1", ("SkillAction", StrikeSkill()), ("battleconfig", BattleRules()), ("BuffInfo", buffs));
 
             BattleUnitAppearStruct unit = new BattleUnitAppearStruct { Team = 0, Slot = 0 };
