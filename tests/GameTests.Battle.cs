@@ -855,7 +855,7 @@ namespace Tests
         public void DamageOverTimeTickTakesItsExactAmount()
         {
             Conf.BuffConf buffs = new Conf.BuffConf();
-            buffs.buffInfoList.Add(BuffRow(9, 202, 0, 0, 3, "2500,0", "5000000"));
+            buffs.buffInfoList.Add(BuffRow(9, (int)BuffType.TOXICOSIS, 0, 0, 3, "2500,0", "5000000"));
             LoadConf("m1", ("SkillAction", StrikeSkill()), ("battleconfig", BattleRules()), ("BuffInfo", buffs));
 
             BattleUnitAppearStruct unit = new BattleUnitAppearStruct { Team = 0, Slot = 0 };

@@ -234,7 +234,7 @@ namespace Tests
         public void MailboxListsLettersAndOpensTheTappedOne()
         {
             Conf.ItemBaseConf items = new Conf.ItemBaseConf();
-            items.itemBaseList.Add(new Conf.ItemBaseConf.ItemBaseInfo { id = 90004, name = "Gold", btype = 5, stype = 4, maxStackCount = 999999, desc = "", iconFilename = "", spriteName = "", dungeonIdx = "", baseValue = "" });
+            items.itemBaseList.Add(new Conf.ItemBaseConf.ItemBaseInfo { id = 90004, name = "Gold", btype = (int)ItemConf.ItemBType.RESOURCES, stype = 4, maxStackCount = 999999, desc = "", iconFilename = "", spriteName = "", dungeonIdx = "", baseValue = "" });
             LoadConf("23", ("item_base", items));
             MessageMan man = Util.KAMain.GameMessageMan;
             man.OuputMessageDeque.Clear();

@@ -199,7 +199,7 @@ namespace Tests
         static Conf.SkillInfoConf StrikeSkill()
         {
             Conf.SkillInfoConf skills = new Conf.SkillInfoConf();
-            skills.skillInfoList.Add(new Conf.SkillInfoConf.SkillInfo { id = 1, name = "strike", skilltype = 0, target1 = 301, target1_effect1 = 101, target1_effect1_paramA = "1" });
+            skills.skillInfoList.Add(new Conf.SkillInfoConf.SkillInfo { id = 1, name = "strike", skilltype = (int)SkillType.NORMAL_SKILL, target1 = 301, target1_effect1 = (int)SkillEffectType.PHYDAMAGE, target1_effect1_paramA = "1" });
             return skills;
         }
 
