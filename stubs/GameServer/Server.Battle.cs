@@ -163,17 +163,17 @@ namespace GameServer
                 {
                     // The box's tier is taken once: it gives its dungeon_chapter_reward row's items ("itemId_count").
                     DungeonRewardRequest req = decode<DungeonRewardRequest>(body);
-                    int flag, taken;
+                    int takenNow, taken;
                     lock (players)
                     {
                         p.chapterRewards.TryGetValue(req.code, out taken);
-                        flag = taken | 1 << req.order;
-                        p.chapterRewards[req.code] = flag;
+                        takenNow = taken | 1 << req.order;
+                        p.chapterRewards[req.code] = takenNow;
                     }
                     foreach (JsonElement box in Rows("dungeon_chapter_reward"))
-                        if (flag != taken && box.Int("code") == req.code && box.Int("order") == req.order)
+                        if (takenNow != taken && box.Int("code") == req.code && box.Int("order") == req.order)
                             give(session, p, Reward(box.Str("fixId")));
-                    send(session, new DungeonRewardResponse { code = req.code, flag = flag });
+                    send(session, new DungeonRewardResponse { code = req.code, flag = takenNow });
                     handled = true;
                     break;
                 }
