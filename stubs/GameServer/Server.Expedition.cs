@@ -108,8 +108,8 @@ namespace GameServer
                             foreach (KeyValue kv in stage.reward.keyValue)
                             {
                                 long held;
-                                p.resources.TryGetValue((int)kv.key, out held);
-                                p.resources[(int)kv.key] = held + kv.value;
+                                p.resources.TryGetValue(kv.key, out held);
+                                p.resources[kv.key] = held + kv.value;
                                 paid.kv.Add(new KeyValue { key = kv.key, value = held + kv.value });
                             }
                         }
