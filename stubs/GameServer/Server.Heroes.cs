@@ -191,7 +191,7 @@ namespace GameServer
 
         void onShopDetail(Session session, Player p, int shopId)
         {
-            ShopDetailResponse detail = new ShopDetailResponse { shopId = shopId, next_refresh = nowMs() + 3 * 3600000L };
+            ShopDetailResponse detail = new ShopDetailResponse { shopId = shopId, next_refresh = nowMs() + 3 * HourMs };
             lock (players)
             {
                 List<int> goods = shopGoods(p, shopId);

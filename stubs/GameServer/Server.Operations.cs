@@ -54,7 +54,7 @@ namespace GameServer
         // windows' hours that KAActivity counts (from 7:00 to 24:00 by the server clock).
         const int MealPower = 60;
         static readonly int[] MealHours = { 7, 12, 18, 21, 24 };
-        readonly long startedDay = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() / 86400000L;
+        readonly long startedDay = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() / Day;
         readonly HashSet<Session> inGame = new HashSet<Session>();
         readonly Random spins = new Random();
 
@@ -62,7 +62,7 @@ namespace GameServer
         {
             Player p = session.player;
             lock (inGame) inGame.Add(session);
-            long now = nowMs(), today = now / 86400000L;
+            long now = nowMs(), today = now / Day;
             lock (players)
             {
                 if (p.lastEntryDay != today)
@@ -75,13 +75,13 @@ namespace GameServer
             if (p.merchantShown != 0 && now - p.merchantShown < MerchantStayMs)
                 send(session, new PlayerShopConfigNotify { sc = { new ShopConfig { shopId = MysteryShop, last_time = p.merchantShown } } });
             if (!string.IsNullOrEmpty(settings.broadcast))
-                send(session, new SystemBroadcastNotify { content = { settings.broadcast }, start = { today * 86400000L }, end = { (today + 1) * 86400000L }, interval = { 0 } });
+                send(session, new SystemBroadcastNotify { content = { settings.broadcast }, start = { today * Day }, end = { (today + 1) * Day }, interval = { 0 } });
             if (settings.activities.Count == 0)
                 return;
             ActivityNotify acts = new ActivityNotify();
             foreach (ActivitySetting a in settings.activities)
-                acts.act.Add(new Activity { pid = a.pid, act_id = (int)a.pid, atype = a.atype, conf = a.conf, start = startedDay * 86400000L,
-                    end = (startedDay + a.days) * 86400000L, create = startedDay * 86400000L, state = 1 });
+                acts.act.Add(new Activity { pid = a.pid, act_id = (int)a.pid, atype = a.atype, conf = a.conf, start = startedDay * Day,
+                    end = (startedDay + a.days) * Day, create = startedDay * Day, state = 1 });
             send(session, acts);
             sendActivities(session, p, settings.activities);
         }
@@ -203,7 +203,7 @@ namespace GameServer
             PlayerResourceNotify power = new PlayerResourceNotify();
             lock (players)
             {
-                if (mealWindow(now) < 0 || p.mealEaten != 0 && mealWindow(p.mealEaten) == mealWindow(now) && now - p.mealEaten < 86400000L)
+                if (mealWindow(now) < 0 || p.mealEaten != 0 && mealWindow(p.mealEaten) == mealWindow(now) && now - p.mealEaten < Day)
                     return;
                 p.mealEaten = now;
                 p.power += MealPower;

@@ -116,7 +116,7 @@ namespace GameServer
                     lock (players)
                         send(session, new PVPInfoResponse
                         {
-                            rank = -1, score = p.saScore, lv = p.saLv, exp = p.saScore, start_date = now - 86400000L, end_date = now + 6 * 86400000L,
+                            rank = -1, score = p.saScore, lv = p.saLv, exp = p.saScore, start_date = now - Day, end_date = now + 6 * Day,
                             start_hour = 0, end_hour = 23, count = p.saCount, total = SAEntries
                         });
                     handled = true;

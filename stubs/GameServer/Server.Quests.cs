@@ -349,7 +349,7 @@ namespace GameServer
                     break;
                 case UGHeader.OPACT_OPEN:
                     // The activities, then what this player took of them, then the answer that builds the tabs.
-                    long day = 86400000L, now = nowMs();
+                    long day = Day, now = nowMs();
                     OpactInfoNotify opacts = new OpactInfoNotify { version = 1 };
                     PlayerOpactDrawCountNotify drawn = new PlayerOpactDrawCountNotify();
                     foreach (KeyValuePair<int, string> a in Opacts)
