@@ -1013,7 +1013,7 @@ namespace Tests
             (int lives, int distance) finish = ringOfFire ? (BattleSent<CasualCircleFinishRequest>(end).param0, BattleSent<CasualCircleFinishRequest>(end).param3)
                 : (BattleSent<CasualJumpFinishRequest>(end).param0, BattleSent<CasualJumpFinishRequest>(end).param3);
             Assert.True(finish.lives == 0 && finish.distance > 0 && finish.distance < (ringOfFire ? 10 : 30), finish.ToString());
-            Reward gold = new Reward { keyValue = { new KeyValue { key = 4, value = 4000 } } };
+            Reward gold = new Reward { keyValue = { new KeyValue { key = (int)KATokens.Type.GOLD, value = 4000 } } };
             if (ringOfFire)
                 Answer(man, 0, new CasualCircleFinishResponse { reward = { gold } });
             else
