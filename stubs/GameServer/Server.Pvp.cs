@@ -128,7 +128,7 @@ namespace GameServer
                     object[] bot;
                     lock (players) bot = JJCBots[p.saRival = p.saCount % JJCBots.Length];
                     send(session, new PVPMatchResponse());
-                    PPNotify match = new PPNotify { status = 0, roleid = (long)bot[0], rolename = (string)bot[1], headpic = 40901, score = saBotScore(p.saRival) };
+                    PPNotify match = new PPNotify { status = 0, roleid = (long)bot[0], rolename = (string)bot[1], headpic = MaleLead, score = saBotScore(p.saRival) };
                     match.heroId.AddRange((int[])bot[3]);
                     send(session, match);
                     handled = true;
@@ -286,7 +286,7 @@ namespace GameServer
                     lock (players)
                     {
                         for (int i = 0; i < JJCBots.Length; i++)
-                            res.top_unit.Add(new AbsTopVO { role_id = (long)JJCBots[i][0], role_name = (string)JJCBots[i][1], lv = (int)JJCBots[i][2], head_pic = 40901, combat = saBotScore(i) });
+                            res.top_unit.Add(new AbsTopVO { role_id = (long)JJCBots[i][0], role_name = (string)JJCBots[i][1], lv = (int)JJCBots[i][2], head_pic = MaleLead, combat = saBotScore(i) });
                         res.top_unit.Add(new AbsTopVO { role_id = p.roleId, role_name = p.roleName, lv = p.level, head_pic = p.leader, combat = p.saScore });
                         res.top_unit.Sort((a, b) => b.combat.CompareTo(a.combat));
                         for (int i = 0; i < res.top_unit.Count; i++)
@@ -357,7 +357,7 @@ namespace GameServer
                     object[] bot = JJCBots[r[1]];
                     Mine mine = new Mine
                     {
-                        mid = mid, roleid = (long)bot[0], name = (string)bot[1], lv = (int)bot[2], head_pic = 40901, start = nowMs() - r[2] * 60000L,
+                        mid = mid, roleid = (long)bot[0], name = (string)bot[1], lv = (int)bot[2], head_pic = MaleLead, start = nowMs() - r[2] * 60000L,
                         defend = jjcBotTeam(r[1])
                     };
                     foreach (BattleUnit u in mine.defend.unit) mine.combat += teamPower(u.hero);
@@ -418,7 +418,7 @@ namespace GameServer
         {
             List<JJCTopVO> ladder = new List<JJCTopVO>();
             foreach (JJCUnit u in jjcOpponents(p))
-                ladder.Add(new JJCTopVO { abs_top = new AbsTopVO { role_id = u.role_id, role_name = u.role_name, lv = u.lv, head_pic = 40901, combat = u.combat, rank = u.rank }, defend = u.defend });
+                ladder.Add(new JJCTopVO { abs_top = new AbsTopVO { role_id = u.role_id, role_name = u.role_name, lv = u.lv, head_pic = MaleLead, combat = u.combat, rank = u.rank }, defend = u.defend });
             BattleTeam mine = new BattleTeam();
             for (int slot = 0; slot < p.jjcDefend.Count; slot++)
             {
