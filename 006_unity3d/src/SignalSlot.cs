@@ -120,11 +120,11 @@ public static class SignalSlot
     /// order and types.
     /// </summary>
     public static event Action<System.Object, System.Object> NpcQuestStateChangeObjCallBack ;
-    public static void ExcuteNpcQuestStateChangeObjCallBack(System.Object obj, System.Object obj2)
+    public static void ExcuteNpcQuestStateChangeObjCallBack(System.Object npcId, System.Object npcState)
     {
         if (SignalSlot.NpcQuestStateChangeObjCallBack != null)
         {
-            SignalSlot.NpcQuestStateChangeObjCallBack(obj, obj2);
+            SignalSlot.NpcQuestStateChangeObjCallBack(npcId, npcState);
         }
     }
 
@@ -275,11 +275,11 @@ public static class SignalSlot
 
 	//战斗回合手动回合切换
 	public static event System.Action<int , int > BattleTurnFinishObjCallBack;
-    public static void ExcuteBattleTurnFinishObjCallBack(int obj1, int obj2)
+    public static void ExcuteBattleTurnFinishObjCallBack(int turnNum, int maxTurnNum)
     {
         if (SignalSlot.BattleTurnFinishObjCallBack != null)
         {
-			SignalSlot.BattleTurnFinishObjCallBack(obj1, obj2);
+			SignalSlot.BattleTurnFinishObjCallBack(turnNum, maxTurnNum);
         }
     }
 	
@@ -559,11 +559,11 @@ public static class SignalSlot
     /// <summary>
     /// Forwards the tip type and flag in the order given.
     /// </summary>
-    public static void ExcuteShowTispChangeCallBack(ShowTipsType obj1, bool obj2)
+    public static void ExcuteShowTispChangeCallBack(ShowTipsType tipsType, bool show)
     {
         if (SignalSlot.showTispChangeCallBack != null)
         {
-            SignalSlot.showTispChangeCallBack(obj1, obj2);
+            SignalSlot.showTispChangeCallBack(tipsType, show);
         }
     }
 	
