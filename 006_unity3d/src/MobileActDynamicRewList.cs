@@ -107,7 +107,7 @@ public class MobileActDynamicRewList : MonoBehaviour
         int showNum = 0;
         if (item != null)
         {
-            string[] temp;
+            string[] parts;
             for (int i = 0, max = item.Length; i < max; i++)
             {
                 // 没奖励物品
@@ -116,9 +116,9 @@ public class MobileActDynamicRewList : MonoBehaviour
                     continue;
                 }
 
-                temp = item[i].Split('_');
+                parts = item[i].Split('_');
                 // 数据错误
-                if (temp.Length != 2)
+                if (parts.Length != 2)
                 {
                     continue;
                 }
@@ -133,8 +133,8 @@ public class MobileActDynamicRewList : MonoBehaviour
                 }
                 rewardItems[showNum].gameObject.SetActive(true);
                 MobileActRewardItem mar = rewardItems[showNum];
-                mar.SetItemID(temp[0].StringToInt());
-                mar.SetItemCnt(temp[1].StringToInt());
+                mar.SetItemID(parts[0].StringToInt());
+                mar.SetItemCnt(parts[1].StringToInt());
                 mar.LoadRewardUI();
 
                 ++showNum;

@@ -37,10 +37,10 @@ public class MobileActFirstRechargePanel : MobileActivityBasePanel {
 	/// Every comma entry must contain an underscore. A missing count part throws on str[1].
 	/// </summary>
 	private void initRewardUI() {
-		string[] temp = tempStr.Split (',');
-		for (int i = 0, max = temp.Length; i < max; ++i) {
+		string[] entries = tempStr.Split (',');
+		for (int i = 0, max = entries.Length; i < max; ++i) {
 			MobileActRewardItem ma = m_GridRewardList.Add().GetComponent<MobileActRewardItem>();
-			string[] str = temp[i].Split('_');
+			string[] str = entries[i].Split('_');
 			ma.SetItemID(str[0].StringToInt());
 			ma.SetItemCnt(str[1].StringToInt());
 			ma.LoadRewardUI();
@@ -115,11 +115,11 @@ public class MobileActFirstRechargePanel : MobileActivityBasePanel {
 		Util.KAActivity.firstRechargeRewardState = 1;
 		refreshBtnState ();
 		MObileNoticePromptItem mn = MObileNoticePromptItem.Show();
-		string[] temp = tempStr.Split (',');
+		string[] entries = tempStr.Split (',');
 		List<ItemConf.ItemBaseInfo> ibi = new List<ItemConf.ItemBaseInfo>();
 		List<int> rewardCnt = new List<int>();
-		for (int i = 0, max = temp.Length; i < max; ++i) {
-			string[] str = temp[i].Split('_');
+		for (int i = 0, max = entries.Length; i < max; ++i) {
+			string[] str = entries[i].Split('_');
 			ItemConf.ItemBaseInfo ibase = ConfMan.ins.ItemConf.getItemBaseInfo(str[0].StringToInt());
 			ibi.Add(ibase);
 			rewardCnt.Add(str[1].StringToInt());

@@ -171,8 +171,8 @@ public class MobileActLimitedtimeMainPanel : NGUIExtraPanel<MobileActLimitedtime
 			{
 				// An event with no icon gets a random one of act_btn_1 to act_btn_9, since
 				// Random.Range with ints excludes the upper bound.
-				int num = UnityEngine.Random.Range(1, 10);
-				itemInfo._OpactInfo.icon = "act_btn_" + num.ToString();
+				int iconNumber = UnityEngine.Random.Range(1, 10);
+				itemInfo._OpactInfo.icon = "act_btn_" + iconNumber.ToString();
 			}
 
 			if (itemBtn.sprIconTextureActive != null)

@@ -99,9 +99,9 @@ public class MobileActOpenServiceRewList : MonoBehaviour
                 }
 
                 // Each entry must be "itemId_count". Malformed or empty entries are skipped.
-                string[] temp = item[i].Split('_');
+                string[] parts = item[i].Split('_');
 
-                if (temp.Length != 2)
+                if (parts.Length != 2)
                     continue;
 
                 // Items are placed by the count of valid entries, so a skipped entry leaves no gap.
@@ -113,8 +113,8 @@ public class MobileActOpenServiceRewList : MonoBehaviour
                 }
                 rewardItems[count].gameObject.SetActive(true);
                 MobileActRewardItem target = rewardItems[count];
-                target.SetItemID(ToolFunc.StringToInt(temp[0]));
-                target.SetItemCnt(ToolFunc.StringToInt(temp[1]));
+                target.SetItemID(ToolFunc.StringToInt(parts[0]));
+                target.SetItemCnt(ToolFunc.StringToInt(parts[1]));
                 target.LoadRewardUI();
                 count += 1;
             }

@@ -226,9 +226,9 @@ public class MobileActivityDunDescView : MobileActivityDunBase
 
 			for(int i = 0 ; i < allRecHeroList.Count; i++)
 			{
-				Transform temp = gridRecHeros.Add();
-				temp.name = "heros_" + allRecHeroList[i];
-				NGUIExtraIconButton2 tempIcon = temp.GetComponent<NGUIExtraIconButton2>();
+				Transform heroRow = gridRecHeros.Add();
+				heroRow.name = "heros_" + allRecHeroList[i];
+				NGUIExtraIconButton2 tempIcon = heroRow.GetComponent<NGUIExtraIconButton2>();
 
 				MobConf.MobHeroInfo info = ConfMan.ins.MobConf.getMobHeroInfo(allRecHeroList[i]);
                 MobConf.MobHeadPicInfo head = ConfMan.ins.MobConf.getMobHeadPicInfo(info.mobHeroInfo.headPicId);
@@ -282,9 +282,9 @@ public class MobileActivityDunDescView : MobileActivityDunBase
 			}
 			else
 			{
-				Transform temp = gridRewardInvs.Add();
-				temp.name = "inv_" + inventoryArray.Count;
-				NGUIExtraIconButton2 invBtn = temp.GetComponent<NGUIExtraIconButton2>();
+				Transform invRow = gridRewardInvs.Add();
+				invRow.name = "inv_" + inventoryArray.Count;
+				NGUIExtraIconButton2 invBtn = invRow.GetComponent<NGUIExtraIconButton2>();
 				inventoryArray.Add(invBtn);
 				ShowRewardItem(itemInfo, ref invBtn);
 			}

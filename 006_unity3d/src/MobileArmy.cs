@@ -248,13 +248,13 @@ public class MobileArmy : NGUIExtraPanel<MobileArmy>
 			// shows the combo tips.
 			if(types[i] == 0){ continue ;}
 
-			Transform temp = gridTag.Add();
-			temp.name = "tag" + types[i];
-			temp.parent = tagTemp.transform.parent;
-			temp.localScale = Vector3.one;
-			tagTrans.Add(temp);
+			Transform tagRow = gridTag.Add();
+			tagRow.name = "tag" + types[i];
+			tagRow.parent = tagTemp.transform.parent;
+			tagRow.localScale = Vector3.one;
+			tagTrans.Add(tagRow);
 
-			NGUIExtraIconButton2 tagButton = temp.GetComponent<NGUIExtraIconButton2>();
+			NGUIExtraIconButton2 tagButton = tagRow.GetComponent<NGUIExtraIconButton2>();
 			// The packed form is "desc;heroes;active". compositionHeroPress splits it on ';', so
 			// the combo text must not contain ';'.
 			tagButton.UserData = descStrs[i] + ";" + heroStrs[i] + ";" + actives[i];
@@ -708,10 +708,10 @@ public class MobileArmy : NGUIExtraPanel<MobileArmy>
 			GameObject lvUpGame = UnityEngine.Object.Instantiate(this.labChangedAtt.gameObject) as GameObject; 
 			lvUpGame.transform.parent = this.labChangedAtt.transform.parent;
 			lvUpGame.SetActive(true);
-			UILabel temp = lvUpGame.GetComponent<UILabel>();
-			temp.enabled = true;
-			temp.text = isGrowth ? ClientEnumCollectionOp.GetAttributeGrowthName(pair.Key) : ClientEnumCollectionOp.GetAttributeName(pair.Key);
-			temp.text += " + " + pair.Value;
+			UILabel attLabel = lvUpGame.GetComponent<UILabel>();
+			attLabel.enabled = true;
+			attLabel.text = isGrowth ? ClientEnumCollectionOp.GetAttributeGrowthName(pair.Key) : ClientEnumCollectionOp.GetAttributeName(pair.Key);
+			attLabel.text += " + " + pair.Value;
 			lvUpGame.transform.localPosition = new Vector3(0,0,0);
 			lvUpGame.transform.localRotation = Quaternion.identity;
 			lvUpGame.transform.localScale = Vector3.one;
@@ -724,7 +724,7 @@ public class MobileArmy : NGUIExtraPanel<MobileArmy>
 				TweenPosition.Begin(obj, 0.5f, new Vector3(-470, 200, 0));
 			});
 			
-			temp.alpha = 1;
+			attLabel.alpha = 1;
 			TweenAlpha mLvUpAlpha = TweenAlpha.Begin(lvUpGame, 0.5f, 0);
 			mLvUpAlpha.delay = 1.0f;
 			EventDelegate.Add(mLvUpAlpha.onFinished, delegate()

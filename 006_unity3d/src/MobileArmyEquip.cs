@@ -389,14 +389,14 @@ public class MobileArmyEquip : MonoBehaviour {
     private System.Collections.IEnumerator stageUpAnim() {
         List<GameObject> tempObject = new List<GameObject>();
         for (int i = 0, imax = inventoryArray.Length; i < imax; i++) {
-            GameObject temp = GameObject.Instantiate(inventoryArray[i].gameObject) as GameObject;
-            temp.transform.parent = inventoryArray[i].transform.parent;
-            temp.transform.localPosition = inventoryArray[i].transform.localPosition;
-            temp.transform.localScale = Vector3.one;
-            temp.GetComponent<NGUIExtraIconButton2>().sprQualify.depth += 10;
-            temp.GetComponent<NGUIExtraIconButton2>().texContent.depth += 10;
+            GameObject copy = GameObject.Instantiate(inventoryArray[i].gameObject) as GameObject;
+            copy.transform.parent = inventoryArray[i].transform.parent;
+            copy.transform.localPosition = inventoryArray[i].transform.localPosition;
+            copy.transform.localScale = Vector3.one;
+            copy.GetComponent<NGUIExtraIconButton2>().sprQualify.depth += 10;
+            copy.GetComponent<NGUIExtraIconButton2>().texContent.depth += 10;
 
-            tempObject.Add(temp);
+            tempObject.Add(copy);
         }
 
         if (stageUpFinishCall != null) {

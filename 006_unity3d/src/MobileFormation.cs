@@ -306,18 +306,18 @@ public class MobileFormation : NGUIExtraPanel<MobileFormation> {
     /// </summary>
     void refreshCs()
     {
-        float num = 0f;
+        float totalCs = 0f;
         foreach (var pair in formation)
         {
-            num += pair.Value.attribute[AttributeType.CS];
+            totalCs += pair.Value.attribute[AttributeType.CS];
         }
         if (curFormationSummonId != 0)
         {
-            num += Util.KAStorage.GetGFCombat(curFormationSummonId);
+            totalCs += Util.KAStorage.GetGFCombat(curFormationSummonId);
         }
         if (labNumCs != null)
         {
-            labNumCs.text = Mathf.CeilToInt(num).ToString();
+            labNumCs.text = Mathf.CeilToInt(totalCs).ToString();
         }
     }
 
@@ -525,10 +525,10 @@ public class MobileFormation : NGUIExtraPanel<MobileFormation> {
     /// </summary>
     void gerateNext(FormationHeroPursuit fhp, FormationHeroPursuitType trggierType, ref Dictionary<int, FormationHeroPursuit> dic)
     {
-        List<FormationHeroPursuitType> temp = FormationHeroPursuit.PursuitSkillEffect(trggierType);
+        List<FormationHeroPursuitType> effectTypes = FormationHeroPursuit.PursuitSkillEffect(trggierType);
         for (int i = 0, imax = fhp.canEffect.Count; i < imax; i++)
         {
-            if (!temp.Contains(fhp.canEffect[i].effectType))
+            if (!effectTypes.Contains(fhp.canEffect[i].effectType))
             {
                 continue;
             }

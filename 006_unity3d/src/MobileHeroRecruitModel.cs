@@ -135,8 +135,8 @@ public class MobileHeroRecruitModel : NGUIExtraPanel<MobileHeroRecruitModel> {
 		UIRoot root = FindObjectOfType<UIRoot> ();
 		// Field of view grows with UIRoot.manualHeight against a 540 baseline. For example, 1080
 		// gives 35 * 2 = 70 degrees.
-		float num = System.Convert.ToSingle (root.manualHeight / 540.0f);
-		thisCamera.GetComponent<Camera>().fieldOfView = 35 * num;
+		float heightScale = System.Convert.ToSingle (root.manualHeight / 540.0f);
+		thisCamera.GetComponent<Camera>().fieldOfView = 35 * heightScale;
 
 		// Must run after goDummy is set, because the npc_N anchors are looked up under it.
 		loadNpc();
@@ -408,8 +408,8 @@ public class MobileHeroRecruitModel : NGUIExtraPanel<MobileHeroRecruitModel> {
 			curHeroConfInfo.mobHeroInfo.tag5};
 
 		// Tags from the previous hero are destroyed first so repeated calls don't stack.
-		int c = tagTrans.Count;
-		for (int i = 0; i < c; i++) {
+		int tagCount = tagTrans.Count;
+		for (int i = 0; i < tagCount; i++) {
 			if(tagTrans[i] != null) {
 				DestroyImmediate(tagTrans[i].gameObject);
 			}

@@ -166,17 +166,17 @@ public class MobileHeroRecruitResult :  NGUIExtraPanel<MobileHeroRecruitResult>
 		}
 		
 		// Fisher-Yates shuffle: each pass swaps a random slot from the unsorted prefix into
-		// position tempI-1, so randomList ends as a permutation of 0..len-1 and the cards are
+		// position remaining-1, so randomList ends as a permutation of 0..len-1 and the cards are
 		// revealed in a random order.
-		int tempI = len;
+		int remaining = len;
 		System.Random rnd=new System.Random();
 		for (int i = 0; i < len; i++)
 		{
-			int ranIndex = rnd.Next(tempI);
-			int temp0 = randomList[ranIndex];
-			randomList[ranIndex] = randomList[tempI - 1];
-			randomList[tempI - 1] = temp0; 
-			tempI --;
+			int ranIndex = rnd.Next(remaining);
+			int swapped = randomList[ranIndex];
+			randomList[ranIndex] = randomList[remaining - 1];
+			randomList[remaining - 1] = swapped; 
+			remaining --;
 		}
 
 		for(int i = 0;i<len;i++)
@@ -275,15 +275,15 @@ public class MobileHeroRecruitResult :  NGUIExtraPanel<MobileHeroRecruitResult>
 			randomList.Add(i); 
 		}
 		
-		int tempI = len;
+		int remaining = len;
 		System.Random rnd=new System.Random();
 		for (int i = 0; i < len; i++)
 		{
-			int ranIndex = rnd.Next(tempI);
-			int temp0 = randomList[ranIndex];
-			randomList[ranIndex] = randomList[tempI - 1];
-			randomList[tempI - 1] = temp0; 
-			tempI --;
+			int ranIndex = rnd.Next(remaining);
+			int swapped = randomList[ranIndex];
+			randomList[ranIndex] = randomList[remaining - 1];
+			randomList[remaining - 1] = swapped; 
+			remaining --;
 		}	
 
 		for(int i = 0;i<len;i++)

@@ -397,20 +397,20 @@ public class MobileHeroRune : NGUIExtraPanel<MobileHeroRune>
 
             if (runeBase.attExDic.Count > 0)
             {
-                float tempAtt = 0;
-                foreach (var temp in runeBase.attExDic)
+                float bonusAtt = 0;
+                foreach (var levelBonus in runeBase.attExDic)
                 {
                     // A key k only counts once the rune has reached level k+1; the values of all
                     // counted keys are added into one bonus.
-                    if (rune.lv < (temp.Key + 1))
+                    if (rune.lv < (levelBonus.Key + 1))
                         continue;
 
-                    tempAtt = tempAtt + temp.Value;
+                    bonusAtt = bonusAtt + levelBonus.Value;
                 }
-                if (tempAtt > 0)
+                if (bonusAtt > 0)
                 {
                     packItem.labText.text += "\n";
-                    packItem.labText.text += ClientEnumCollectionOp.GetAttributeName(runeBase.runeBaseInfo.attrId) + "+" + tempAtt + "%";
+                    packItem.labText.text += ClientEnumCollectionOp.GetAttributeName(runeBase.runeBaseInfo.attrId) + "+" + bonusAtt + "%";
                 }
             }
         }
@@ -694,8 +694,8 @@ public class MobileHeroRune : NGUIExtraPanel<MobileHeroRune>
 
             for (int i = 0, max = this.useToLvUp.Count; i < max; ++i)
             {
-                var temp = Util.KAStorage.getRune(this.useToLvUp[i]);
-                this.upExpTempRune.exp += HeroRuneConf.getProvideExp(temp.item_id, temp.lv, temp.exp);
+                var rune = Util.KAStorage.getRune(this.useToLvUp[i]);
+                this.upExpTempRune.exp += HeroRuneConf.getProvideExp(rune.item_id, rune.lv, rune.exp);
             }
 
             this.mobileRuneInfo.refreshRuneExp(this.upExpTempRune, false);

@@ -171,18 +171,18 @@ public class MobileHeroSoulPocket : NGUIExtraPanel<MobileHeroSoulPocket>
         if (item.itemBaseInfo.btype == 4 && invArray[index].overLayers.Length > 0)
         {
             MobConf.MobHeroInfo mobInfo = ConfMan.ins.MobConf.getMobHeroInfo(item.itemBaseInfo.id);
-            int num = invArray[index].overLayers.Length;
+            int layerCount = invArray[index].overLayers.Length;
             int show = mobInfo.mobHeroInfo.star;
             int i = 0;
             for (; i < show; i++)
                 invArray[index].showOverlayer(i, true);
-            for (; i < num; i++)
+            for (; i < layerCount; i++)
                 invArray[index].showOverlayer(i, false);
             Transform movingSp = invArray[index].overLayers[0].spr.transform.parent;
             // Moves the star row right by half an icon width per hidden star so the visible stars
             // stay centred; e.g. 5 overlays, 3 stars, width 20 gives +20.
             movingSp.localPosition = new Vector3(
-                movingSp.localPosition.x + (num - show) * invArray[index].overLayers[0].spr.width / 2,
+                movingSp.localPosition.x + (layerCount - show) * invArray[index].overLayers[0].spr.width / 2,
                 movingSp.localPosition.y, movingSp.localPosition.z);
         }
     }

@@ -212,8 +212,8 @@ public class MobileMailContentPanel : NGUIExtraWidget {
         m_gridParent.RemoveAllChild();
 		
         //根据邮件类型，生成标题和内容
-		bool b = GenerateMailTitleContent  (pMail.btype,pMail.stype);  
-		if(!b)
+		bool generated = GenerateMailTitleContent  (pMail.btype,pMail.stype);  
+		if(!generated)
 		{
 			m_labTitle.text = pMail.title;
 			m_labMailDesc.text = mailContent.content;

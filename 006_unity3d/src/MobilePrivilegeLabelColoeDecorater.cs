@@ -83,8 +83,8 @@ public class MobilePrivilegeLabelColoeDecorater : MobilePrivilegelabelDecorater<
         // never matched.
         for (int i = 15; i >= 1; i--)
         {
-            string tmp = strVip + i.ToString();
-            pos = strData.IndexOf(tmp);
+            string vipTag = strVip + i.ToString();
+            pos = strData.IndexOf(vipTag);
             if (pos != -1)
             {
                 UILabel tType = GetDecoType();
@@ -95,12 +95,12 @@ public class MobilePrivilegeLabelColoeDecorater : MobilePrivilegelabelDecorater<
 
                 // The tag is replaced by 2 + 3×length spaces: "VIP5" becomes 14 spaces.
                 string strTmp = "  ";
-                for (int j = 0; j < tmp.Length; j++)
+                for (int j = 0; j < vipTag.Length; j++)
                 {
                     strTmp += "   ";
                 }
                 strTmp += string.Empty;
-                strData = strData.Replace(tmp, strTmp);
+                strData = strData.Replace(vipTag, strTmp);
 
                 GetDecoType().text = strData;
                 return true;

@@ -343,10 +343,10 @@ public class MobilePrivilegePanel : MobileRechargePanelBase
 
         // Walks up two levels of the hierarchy to reach the recharge panel, so this depends on how
         // the panel is nested.
-        GameObject go1 = gameObject.transform.parent.gameObject; // GridBg
-        GameObject go2 = go1.transform.parent.gameObject; // RechargeDetailsPanelsLeft
+        GameObject gridBg = gameObject.transform.parent.gameObject; // GridBg
+        GameObject detailsPanel = gridBg.transform.parent.gameObject; // RechargeDetailsPanelsLeft
 
-        MobileRechargePanel rp = go2.GetComponent<MobileRechargePanel>();
+        MobileRechargePanel rp = detailsPanel.GetComponent<MobileRechargePanel>();
         if(null != rp)
         {
             rp.ToggleRedDot(Util.KAPlayer.isGiftBagCanGet());

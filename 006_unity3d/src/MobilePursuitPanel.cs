@@ -23,13 +23,13 @@ public class MobilePursuitPanel : MonoBehaviour {
 	/// <param name="skillName">Skill name.</param>
 	public void ShowPursuitUnit(string picName, string skillName, UIAtlas uiAtlas)
 	{
-		GameObject tmp = UnityEngine.Object.Instantiate(pursuitUnitInfoTemp.gameObject) as GameObject;
-		ToolFunc.InitTransformInfo(ref tmp,  mGrid.gameObject.transform);
+		GameObject unitRow = UnityEngine.Object.Instantiate(pursuitUnitInfoTemp.gameObject) as GameObject;
+		ToolFunc.InitTransformInfo(ref unitRow,  mGrid.gameObject.transform);
 		// Names follow the add order so the grid can sort by name.
-		tmp.name = "0" + pursuitPanelList.Count.ToString();
-		MobilePursuiUnitInfo pursuitUnitInfo = tmp.GetComponent<MobilePursuiUnitInfo>();
+		unitRow.name = "0" + pursuitPanelList.Count.ToString();
+		MobilePursuiUnitInfo pursuitUnitInfo = unitRow.GetComponent<MobilePursuiUnitInfo>();
 		pursuitUnitInfo.Init(uiAtlas, picName, skillName);
-		pursuitPanelList.Add(tmp);
+		pursuitPanelList.Add(unitRow);
 		
 		mGrid.Reposition();		
 	}
@@ -41,14 +41,14 @@ public class MobilePursuitPanel : MonoBehaviour {
 		{
 			return;
 		}
-		GameObject tmp = UnityEngine.Object.Instantiate(pursuitInfoTemp.gameObject) as GameObject;		
-		ToolFunc.InitTransformInfo(ref tmp, mGrid.gameObject.transform);
-		tmp.name = "0" + pursuitPanelList.Count.ToString();
-		MobilePursuitInfo pursuitInfo	 = tmp.GetComponent<MobilePursuitInfo>();
+		GameObject infoRow = UnityEngine.Object.Instantiate(pursuitInfoTemp.gameObject) as GameObject;		
+		ToolFunc.InitTransformInfo(ref infoRow, mGrid.gameObject.transform);
+		infoRow.name = "0" + pursuitPanelList.Count.ToString();
+		MobilePursuitInfo pursuitInfo	 = infoRow.GetComponent<MobilePursuitInfo>();
 		pursuitInfo.halfFlight.SetActive(skillEffectType == SkillEffectType.Pursuit_half_flight ? true : false);
 		pursuitInfo.highFlight.SetActive(skillEffectType == SkillEffectType.Pursuit_high_flight ? true : false);
 		pursuitInfo.hitground.SetActive(skillEffectType == SkillEffectType.Pursuit_hit_ground ? true : false);
-		pursuitPanelList.Add(tmp);
+		pursuitPanelList.Add(infoRow);
 		mGrid.Reposition();		
 	}	
 	

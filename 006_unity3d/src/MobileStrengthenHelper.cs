@@ -36,48 +36,48 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 		MobConf.MobHeroRatingParamInfo mobHeroRatingParamInfo = ConfMan.ins.MobConf.getMobHeroRatingParamInfo(Util.KAHero.level);
 		List<Summon> maxCsSummons = Util.KAStorage.getMaxCsSummons(mobHeroRatingParamInfo.info.summonNumber + mobHeroRatingParamInfo.info.summonOtherNumber);
 		List<Hero> maxCsHeros = Util.KAStorage.getMaxCsHeros(mobHeroRatingParamInfo.info.number + mobHeroRatingParamInfo.info.otherNumber);
-		// Keyed by StrengthenHelperType: dictionary holds the weighted score and later the
-		// progress inside its tier, dictionary2 the tier score name, dictionary3 the tier id, and
-		// dictionary4 whether a tier has been found.
-		Dictionary<StrengthenHelperType, float> dictionary = new Dictionary<StrengthenHelperType, float>();
-		Dictionary<StrengthenHelperType, string> dictionary2 = new Dictionary<StrengthenHelperType, string>();
-		Dictionary<StrengthenHelperType, int> dictionary3 = new Dictionary<StrengthenHelperType, int>();
-		Dictionary<StrengthenHelperType, bool> dictionary4 = new Dictionary<StrengthenHelperType, bool>();
+		// Keyed by StrengthenHelperType: scores holds the weighted score and later the
+		// progress inside its tier, tierScoreNames the tier score name, tierIds the tier id, and
+		// tierFound whether a tier has been found.
+		Dictionary<StrengthenHelperType, float> scores = new Dictionary<StrengthenHelperType, float>();
+		Dictionary<StrengthenHelperType, string> tierScoreNames = new Dictionary<StrengthenHelperType, string>();
+		Dictionary<StrengthenHelperType, int> tierIds = new Dictionary<StrengthenHelperType, int>();
+		Dictionary<StrengthenHelperType, bool> tierFound = new Dictionary<StrengthenHelperType, bool>();
 		// The code assumes StrengthenHelperType has exactly eight values, 0 to 7, matching the
 		// eight buttons in strengthenHelperBtns.
 		for (int i = 0; i < 8; i++)
 		{
-			dictionary[(StrengthenHelperType)i] = 0f;
-			dictionary2[(StrengthenHelperType)i] = string.Empty;
-			dictionary4[(StrengthenHelperType)i] = false;
+			scores[(StrengthenHelperType)i] = 0f;
+			tierScoreNames[(StrengthenHelperType)i] = string.Empty;
+			tierFound[(StrengthenHelperType)i] = false;
 			// The tier id starts at 1, so an area with no tier fills the first eighth of the
 			// frame.
-			dictionary3[(StrengthenHelperType)i] = 1;
+			tierIds[(StrengthenHelperType)i] = 1;
 		}
 		for (int j = 0; j < maxCsHeros.Count; j++)
 		{
 			MobConf.MobHeroInfo mobHeroInfo = ConfMan.ins.MobConf.getMobHeroInfo(maxCsHeros[j].hero_id);
 			// The first `number` heroes use `weight` and the rest use `otherWeight`; weights are
 			// stored in ten-thousandths, so 5000 becomes 0.5.
-			float num = (j >= mobHeroRatingParamInfo.info.number) ? mobHeroRatingParamInfo.info.otherWeight : mobHeroRatingParamInfo.info.weight;
-			num *= 0.0001f;
-			dictionary[StrengthenHelperType.Hero_LvUp] += (float)maxCsHeros[j].lv * num;
-			dictionary[StrengthenHelperType.Hero_SkillUp] += (float)this.getSkillCnt(maxCsHeros[j], mobHeroInfo) * num;
-			dictionary[StrengthenHelperType.Hero_StageUp] += (float)this.getEquipCnt(maxCsHeros[j]) * num;
+			float heroWeight = (j >= mobHeroRatingParamInfo.info.number) ? mobHeroRatingParamInfo.info.otherWeight : mobHeroRatingParamInfo.info.weight;
+			heroWeight *= 0.0001f;
+			scores[StrengthenHelperType.Hero_LvUp] += (float)maxCsHeros[j].lv * heroWeight;
+			scores[StrengthenHelperType.Hero_SkillUp] += (float)this.getSkillCnt(maxCsHeros[j], mobHeroInfo) * heroWeight;
+			scores[StrengthenHelperType.Hero_StageUp] += (float)this.getEquipCnt(maxCsHeros[j]) * heroWeight;
 			// Star and rune counts are ten times smaller than the other measures, so they are
 			// multiplied by 10 to sit on the same scale as the tier thresholds.
-			dictionary[StrengthenHelperType.Hero_StarUp] += (float)maxCsHeros[j].star * num * 10f;
-			dictionary[StrengthenHelperType.Hero_rune] += (float)this.getHeroRuneCnt(maxCsHeros[j]) * num * 10f;
-			dictionary[StrengthenHelperType.Hero_talent] += (float)this.getHeroTalentCnt(maxCsHeros[j], mobHeroInfo) * num;
+			scores[StrengthenHelperType.Hero_StarUp] += (float)maxCsHeros[j].star * heroWeight * 10f;
+			scores[StrengthenHelperType.Hero_rune] += (float)this.getHeroRuneCnt(maxCsHeros[j]) * heroWeight * 10f;
+			scores[StrengthenHelperType.Hero_talent] += (float)this.getHeroTalentCnt(maxCsHeros[j], mobHeroInfo) * heroWeight;
 		}
 		for (int k = 0; k < maxCsSummons.Count; k++)
 		{
-			float num2 = (k >= mobHeroRatingParamInfo.info.summonNumber) ? mobHeroRatingParamInfo.info.summonOtherWeight : mobHeroRatingParamInfo.info.summonWeight;
-			num2 *= 0.0001f;
-			dictionary[StrengthenHelperType.GF_SkillUp] += (float)this.getSummonSkillCnt(maxCsSummons[k]) * num2;
+			float summonWeight = (k >= mobHeroRatingParamInfo.info.summonNumber) ? mobHeroRatingParamInfo.info.summonOtherWeight : mobHeroRatingParamInfo.info.summonWeight;
+			summonWeight *= 0.0001f;
+			scores[StrengthenHelperType.GF_SkillUp] += (float)this.getSummonSkillCnt(maxCsSummons[k]) * summonWeight;
 			// A pet's growth counts as star times level, so a 3-star pet at level 20 adds 60 times
 			// its weight.
-			dictionary[StrengthenHelperType.GF_StarUp] += (float)maxCsSummons[k].star * (float)maxCsSummons[k].level * num2;
+			scores[StrengthenHelperType.GF_StarUp] += (float)maxCsSummons[k].star * (float)maxCsSummons[k].level * summonWeight;
 		}
 		List<MobConf.MobHeroRatingInfo> mobHeroRatingLst = ConfMan.ins.MobConf.getMobHeroRatingLst();
 		// The tier list must be sorted by rising thresholds. For each area, the first tier whose
@@ -88,143 +88,143 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 			// (score - previous threshold) / (this threshold - previous threshold). Example:
 			// thresholds 100 and 200 with a score of 150 give 0.5. Equal thresholds in a row would
 			// divide by zero.
-			if (mobHeroRatingLst[l].info.upGrade >= (int)dictionary[StrengthenHelperType.Hero_LvUp] || l == mobHeroRatingLst.Count - 1)
+			if (mobHeroRatingLst[l].info.upGrade >= (int)scores[StrengthenHelperType.Hero_LvUp] || l == mobHeroRatingLst.Count - 1)
 			{
-				// dictionary4 locks in the first matching tier, so later and higher tiers cannot
+				// tierFound locks in the first matching tier, so later and higher tiers cannot
 				// overwrite it.
-				if (!dictionary4[StrengthenHelperType.Hero_LvUp])
+				if (!tierFound[StrengthenHelperType.Hero_LvUp])
 				{
-					dictionary2[StrengthenHelperType.Hero_LvUp] = mobHeroRatingLst[l].info.score;
-					dictionary3[StrengthenHelperType.Hero_LvUp] = mobHeroRatingLst[l].info.id;
-					dictionary4[StrengthenHelperType.Hero_LvUp] = true;
+					tierScoreNames[StrengthenHelperType.Hero_LvUp] = mobHeroRatingLst[l].info.score;
+					tierIds[StrengthenHelperType.Hero_LvUp] = mobHeroRatingLst[l].info.id;
+					tierFound[StrengthenHelperType.Hero_LvUp] = true;
 					if (l == 0)
 					{
 						// In the first tier the lower bound is zero, so progress is score divided
 						// by that tier's threshold.
-						dictionary[StrengthenHelperType.Hero_LvUp] = dictionary[StrengthenHelperType.Hero_LvUp] / (float)mobHeroRatingLst[l].info.upGrade;
+						scores[StrengthenHelperType.Hero_LvUp] = scores[StrengthenHelperType.Hero_LvUp] / (float)mobHeroRatingLst[l].info.upGrade;
 					}
 					else
 					{
-						dictionary[StrengthenHelperType.Hero_LvUp] = (dictionary[StrengthenHelperType.Hero_LvUp] - (float)mobHeroRatingLst[l - 1].info.upGrade) / ((float)mobHeroRatingLst[l].info.upGrade - (float)mobHeroRatingLst[l - 1].info.upGrade);
+						scores[StrengthenHelperType.Hero_LvUp] = (scores[StrengthenHelperType.Hero_LvUp] - (float)mobHeroRatingLst[l - 1].info.upGrade) / ((float)mobHeroRatingLst[l].info.upGrade - (float)mobHeroRatingLst[l - 1].info.upGrade);
 					}
 				}
 			}
-			if (mobHeroRatingLst[l].info.skill >= (int)dictionary[StrengthenHelperType.Hero_SkillUp] || l == mobHeroRatingLst.Count - 1)
+			if (mobHeroRatingLst[l].info.skill >= (int)scores[StrengthenHelperType.Hero_SkillUp] || l == mobHeroRatingLst.Count - 1)
 			{
-				if (!dictionary4[StrengthenHelperType.Hero_SkillUp])
+				if (!tierFound[StrengthenHelperType.Hero_SkillUp])
 				{
-					dictionary2[StrengthenHelperType.Hero_SkillUp] = mobHeroRatingLst[l].info.score;
-					dictionary3[StrengthenHelperType.Hero_SkillUp] = mobHeroRatingLst[l].info.id;
-					dictionary4[StrengthenHelperType.Hero_SkillUp] = true;
+					tierScoreNames[StrengthenHelperType.Hero_SkillUp] = mobHeroRatingLst[l].info.score;
+					tierIds[StrengthenHelperType.Hero_SkillUp] = mobHeroRatingLst[l].info.id;
+					tierFound[StrengthenHelperType.Hero_SkillUp] = true;
 					if (l == 0)
 					{
-						dictionary[StrengthenHelperType.Hero_SkillUp] = dictionary[StrengthenHelperType.Hero_SkillUp] / (float)mobHeroRatingLst[l].info.skill;
+						scores[StrengthenHelperType.Hero_SkillUp] = scores[StrengthenHelperType.Hero_SkillUp] / (float)mobHeroRatingLst[l].info.skill;
 					}
 					else
 					{
-						dictionary[StrengthenHelperType.Hero_SkillUp] = (dictionary[StrengthenHelperType.Hero_SkillUp] - (float)mobHeroRatingLst[l - 1].info.skill) / ((float)mobHeroRatingLst[l].info.skill - (float)mobHeroRatingLst[l - 1].info.skill);
+						scores[StrengthenHelperType.Hero_SkillUp] = (scores[StrengthenHelperType.Hero_SkillUp] - (float)mobHeroRatingLst[l - 1].info.skill) / ((float)mobHeroRatingLst[l].info.skill - (float)mobHeroRatingLst[l - 1].info.skill);
 					}
 				}
 			}
-			if (mobHeroRatingLst[l].info.advanced >= (int)dictionary[StrengthenHelperType.Hero_StageUp] || l == mobHeroRatingLst.Count - 1)
+			if (mobHeroRatingLst[l].info.advanced >= (int)scores[StrengthenHelperType.Hero_StageUp] || l == mobHeroRatingLst.Count - 1)
 			{
-				if (!dictionary4[StrengthenHelperType.Hero_StageUp])
+				if (!tierFound[StrengthenHelperType.Hero_StageUp])
 				{
-					dictionary2[StrengthenHelperType.Hero_StageUp] = mobHeroRatingLst[l].info.score;
-					dictionary3[StrengthenHelperType.Hero_StageUp] = mobHeroRatingLst[l].info.id;
-					dictionary4[StrengthenHelperType.Hero_StageUp] = true;
+					tierScoreNames[StrengthenHelperType.Hero_StageUp] = mobHeroRatingLst[l].info.score;
+					tierIds[StrengthenHelperType.Hero_StageUp] = mobHeroRatingLst[l].info.id;
+					tierFound[StrengthenHelperType.Hero_StageUp] = true;
 					if (l == 0)
 					{
-						dictionary[StrengthenHelperType.Hero_StageUp] = dictionary[StrengthenHelperType.Hero_StageUp] / (float)mobHeroRatingLst[l].info.advanced;
+						scores[StrengthenHelperType.Hero_StageUp] = scores[StrengthenHelperType.Hero_StageUp] / (float)mobHeroRatingLst[l].info.advanced;
 					}
 					else
 					{
-						dictionary[StrengthenHelperType.Hero_StageUp] = (dictionary[StrengthenHelperType.Hero_StageUp] - (float)mobHeroRatingLst[l - 1].info.advanced) / ((float)mobHeroRatingLst[l].info.advanced - (float)mobHeroRatingLst[l - 1].info.advanced);
+						scores[StrengthenHelperType.Hero_StageUp] = (scores[StrengthenHelperType.Hero_StageUp] - (float)mobHeroRatingLst[l - 1].info.advanced) / ((float)mobHeroRatingLst[l].info.advanced - (float)mobHeroRatingLst[l - 1].info.advanced);
 					}
 				}
 			}
-			if (mobHeroRatingLst[l].info.evolution >= (int)dictionary[StrengthenHelperType.Hero_StarUp] || l == mobHeroRatingLst.Count - 1)
+			if (mobHeroRatingLst[l].info.evolution >= (int)scores[StrengthenHelperType.Hero_StarUp] || l == mobHeroRatingLst.Count - 1)
 			{
-				if (!dictionary4[StrengthenHelperType.Hero_StarUp])
+				if (!tierFound[StrengthenHelperType.Hero_StarUp])
 				{
-					dictionary2[StrengthenHelperType.Hero_StarUp] = mobHeroRatingLst[l].info.score;
-					dictionary3[StrengthenHelperType.Hero_StarUp] = mobHeroRatingLst[l].info.id;
-					dictionary4[StrengthenHelperType.Hero_StarUp] = true;
+					tierScoreNames[StrengthenHelperType.Hero_StarUp] = mobHeroRatingLst[l].info.score;
+					tierIds[StrengthenHelperType.Hero_StarUp] = mobHeroRatingLst[l].info.id;
+					tierFound[StrengthenHelperType.Hero_StarUp] = true;
 					if (l == 0)
 					{
-						dictionary[StrengthenHelperType.Hero_StarUp] = dictionary[StrengthenHelperType.Hero_StarUp] / (float)mobHeroRatingLst[l].info.evolution;
+						scores[StrengthenHelperType.Hero_StarUp] = scores[StrengthenHelperType.Hero_StarUp] / (float)mobHeroRatingLst[l].info.evolution;
 					}
 					else
 					{
-						dictionary[StrengthenHelperType.Hero_StarUp] = (dictionary[StrengthenHelperType.Hero_StarUp] - (float)mobHeroRatingLst[l - 1].info.evolution) / ((float)mobHeroRatingLst[l].info.evolution - (float)mobHeroRatingLst[l - 1].info.evolution);
+						scores[StrengthenHelperType.Hero_StarUp] = (scores[StrengthenHelperType.Hero_StarUp] - (float)mobHeroRatingLst[l - 1].info.evolution) / ((float)mobHeroRatingLst[l].info.evolution - (float)mobHeroRatingLst[l - 1].info.evolution);
 					}
 				}
 			}
-			if (mobHeroRatingLst[l].info.rune >= (int)dictionary[StrengthenHelperType.Hero_rune] || l == mobHeroRatingLst.Count - 1)
+			if (mobHeroRatingLst[l].info.rune >= (int)scores[StrengthenHelperType.Hero_rune] || l == mobHeroRatingLst.Count - 1)
 			{
-				if (!dictionary4[StrengthenHelperType.Hero_rune])
+				if (!tierFound[StrengthenHelperType.Hero_rune])
 				{
-					dictionary2[StrengthenHelperType.Hero_rune] = mobHeroRatingLst[l].info.score;
-					dictionary3[StrengthenHelperType.Hero_rune] = mobHeroRatingLst[l].info.id;
-					dictionary4[StrengthenHelperType.Hero_rune] = true;
+					tierScoreNames[StrengthenHelperType.Hero_rune] = mobHeroRatingLst[l].info.score;
+					tierIds[StrengthenHelperType.Hero_rune] = mobHeroRatingLst[l].info.id;
+					tierFound[StrengthenHelperType.Hero_rune] = true;
 					if (l == 0)
 					{
-						dictionary[StrengthenHelperType.Hero_rune] = dictionary[StrengthenHelperType.Hero_rune] / (float)mobHeroRatingLst[l].info.rune;
+						scores[StrengthenHelperType.Hero_rune] = scores[StrengthenHelperType.Hero_rune] / (float)mobHeroRatingLst[l].info.rune;
 					}
 					else
 					{
-						dictionary[StrengthenHelperType.Hero_rune] = (dictionary[StrengthenHelperType.Hero_rune] - (float)mobHeroRatingLst[l - 1].info.rune) / ((float)mobHeroRatingLst[l].info.rune - (float)mobHeroRatingLst[l - 1].info.rune);
+						scores[StrengthenHelperType.Hero_rune] = (scores[StrengthenHelperType.Hero_rune] - (float)mobHeroRatingLst[l - 1].info.rune) / ((float)mobHeroRatingLst[l].info.rune - (float)mobHeroRatingLst[l - 1].info.rune);
 					}
 				}
 			}
-			if (mobHeroRatingLst[l].info.talent >= (int)dictionary[StrengthenHelperType.Hero_talent] || l == mobHeroRatingLst.Count - 1)
+			if (mobHeroRatingLst[l].info.talent >= (int)scores[StrengthenHelperType.Hero_talent] || l == mobHeroRatingLst.Count - 1)
 			{
-				if (!dictionary4[StrengthenHelperType.Hero_talent])
+				if (!tierFound[StrengthenHelperType.Hero_talent])
 				{
-					dictionary2[StrengthenHelperType.Hero_talent] = mobHeroRatingLst[l].info.score;
-					dictionary3[StrengthenHelperType.Hero_talent] = mobHeroRatingLst[l].info.id;
-					dictionary4[StrengthenHelperType.Hero_talent] = true;
+					tierScoreNames[StrengthenHelperType.Hero_talent] = mobHeroRatingLst[l].info.score;
+					tierIds[StrengthenHelperType.Hero_talent] = mobHeroRatingLst[l].info.id;
+					tierFound[StrengthenHelperType.Hero_talent] = true;
 					if (l == 0)
 					{
-						dictionary[StrengthenHelperType.Hero_talent] = dictionary[StrengthenHelperType.Hero_talent] / (float)mobHeroRatingLst[l].info.talent;
+						scores[StrengthenHelperType.Hero_talent] = scores[StrengthenHelperType.Hero_talent] / (float)mobHeroRatingLst[l].info.talent;
 					}
 					else
 					{
-						dictionary[StrengthenHelperType.Hero_talent] = (dictionary[StrengthenHelperType.Hero_talent] - (float)mobHeroRatingLst[l - 1].info.talent) / ((float)mobHeroRatingLst[l].info.talent - (float)mobHeroRatingLst[l - 1].info.talent);
+						scores[StrengthenHelperType.Hero_talent] = (scores[StrengthenHelperType.Hero_talent] - (float)mobHeroRatingLst[l - 1].info.talent) / ((float)mobHeroRatingLst[l].info.talent - (float)mobHeroRatingLst[l - 1].info.talent);
 					}
 				}
 			}
-			if (mobHeroRatingLst[l].info.summonEvolution >= (int)dictionary[StrengthenHelperType.GF_StarUp] || l == mobHeroRatingLst.Count - 1)
+			if (mobHeroRatingLst[l].info.summonEvolution >= (int)scores[StrengthenHelperType.GF_StarUp] || l == mobHeroRatingLst.Count - 1)
 			{
-				if (!dictionary4[StrengthenHelperType.GF_StarUp])
+				if (!tierFound[StrengthenHelperType.GF_StarUp])
 				{
-					dictionary2[StrengthenHelperType.GF_StarUp] = mobHeroRatingLst[l].info.score;
-					dictionary3[StrengthenHelperType.GF_StarUp] = mobHeroRatingLst[l].info.id;
-					dictionary4[StrengthenHelperType.GF_StarUp] = true;
+					tierScoreNames[StrengthenHelperType.GF_StarUp] = mobHeroRatingLst[l].info.score;
+					tierIds[StrengthenHelperType.GF_StarUp] = mobHeroRatingLst[l].info.id;
+					tierFound[StrengthenHelperType.GF_StarUp] = true;
 					if (l == 0)
 					{
-						dictionary[StrengthenHelperType.GF_StarUp] = dictionary[StrengthenHelperType.GF_StarUp] / (float)mobHeroRatingLst[l].info.summonEvolution;
+						scores[StrengthenHelperType.GF_StarUp] = scores[StrengthenHelperType.GF_StarUp] / (float)mobHeroRatingLst[l].info.summonEvolution;
 					}
 					else
 					{
-						dictionary[StrengthenHelperType.GF_StarUp] = (dictionary[StrengthenHelperType.GF_StarUp] - (float)mobHeroRatingLst[l - 1].info.summonEvolution) / ((float)mobHeroRatingLst[l].info.summonEvolution - (float)mobHeroRatingLst[l - 1].info.summonEvolution);
+						scores[StrengthenHelperType.GF_StarUp] = (scores[StrengthenHelperType.GF_StarUp] - (float)mobHeroRatingLst[l - 1].info.summonEvolution) / ((float)mobHeroRatingLst[l].info.summonEvolution - (float)mobHeroRatingLst[l - 1].info.summonEvolution);
 					}
 				}
 			}
-			if (mobHeroRatingLst[l].info.summonSkill >= (int)dictionary[StrengthenHelperType.GF_SkillUp] || l == mobHeroRatingLst.Count - 1)
+			if (mobHeroRatingLst[l].info.summonSkill >= (int)scores[StrengthenHelperType.GF_SkillUp] || l == mobHeroRatingLst.Count - 1)
 			{
-				if (!dictionary4[StrengthenHelperType.GF_SkillUp])
+				if (!tierFound[StrengthenHelperType.GF_SkillUp])
 				{
-					dictionary2[StrengthenHelperType.GF_SkillUp] = mobHeroRatingLst[l].info.score;
-					dictionary3[StrengthenHelperType.GF_SkillUp] = mobHeroRatingLst[l].info.id;
-					dictionary4[StrengthenHelperType.GF_SkillUp] = true;
+					tierScoreNames[StrengthenHelperType.GF_SkillUp] = mobHeroRatingLst[l].info.score;
+					tierIds[StrengthenHelperType.GF_SkillUp] = mobHeroRatingLst[l].info.id;
+					tierFound[StrengthenHelperType.GF_SkillUp] = true;
 					if (l == 0)
 					{
-						dictionary[StrengthenHelperType.GF_SkillUp] = dictionary[StrengthenHelperType.GF_SkillUp] / (float)mobHeroRatingLst[l].info.summonSkill;
+						scores[StrengthenHelperType.GF_SkillUp] = scores[StrengthenHelperType.GF_SkillUp] / (float)mobHeroRatingLst[l].info.summonSkill;
 					}
 					else
 					{
-						dictionary[StrengthenHelperType.GF_SkillUp] = (dictionary[StrengthenHelperType.GF_SkillUp] - (float)mobHeroRatingLst[l - 1].info.summonSkill) / ((float)mobHeroRatingLst[l].info.summonSkill - (float)mobHeroRatingLst[l - 1].info.summonSkill);
+						scores[StrengthenHelperType.GF_SkillUp] = (scores[StrengthenHelperType.GF_SkillUp] - (float)mobHeroRatingLst[l - 1].info.summonSkill) / ((float)mobHeroRatingLst[l].info.summonSkill - (float)mobHeroRatingLst[l - 1].info.summonSkill);
 					}
 				}
 			}
@@ -233,22 +233,22 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 		// area builds its button.
 		for (int m = 0; m < 8; m++)
 		{
-			if (!dictionary4[(StrengthenHelperType)m])
+			if (!tierFound[(StrengthenHelperType)m])
 			{
 				// This assumes the tier list is not empty; an empty list would throw here.
-				dictionary2[(StrengthenHelperType)m] = mobHeroRatingLst[mobHeroRatingLst.Count - 1].info.score;
-				dictionary[(StrengthenHelperType)m] = 1f;
+				tierScoreNames[(StrengthenHelperType)m] = mobHeroRatingLst[mobHeroRatingLst.Count - 1].info.score;
+				scores[(StrengthenHelperType)m] = 1f;
 			}
 			// Progress is raised to at least 0.1 so every frame shows a small sliver. A score
 			// above the last threshold can give progress over 1.
-			dictionary[(StrengthenHelperType)m] = ((dictionary[(StrengthenHelperType)m] < 0.1f) ? 0.1f : dictionary[(StrengthenHelperType)m]);
+			scores[(StrengthenHelperType)m] = ((scores[(StrengthenHelperType)m] < 0.1f) ? 0.1f : scores[(StrengthenHelperType)m]);
 			this.strengthenHelperBtns[m].UserData = (StrengthenHelperType)m;
-			this.strengthenHelperBtns[m].sprQualify.spriteName = dictionary2[(StrengthenHelperType)m].ToLower();
+			this.strengthenHelperBtns[m].sprQualify.spriteName = tierScoreNames[(StrengthenHelperType)m].ToLower();
 			this.strengthenHelperBtns[m].sprQualify.MakePixelPerfect();
 			this.strengthenHelperBtns[m].showQuality(true);
 			// Each tier id fills one eighth of the ring. Example: tier 3 with progress 0.5 gives
 			// 2*0.125 + 0.5*0.125 = 0.3125.
-			this.strengthenHelperBtns[m].sprFrame.fillAmount = (float)(dictionary3[(StrengthenHelperType)m] - 1) * 0.125f + dictionary[(StrengthenHelperType)m] * 0.125f;
+			this.strengthenHelperBtns[m].sprFrame.fillAmount = (float)(tierIds[(StrengthenHelperType)m] - 1) * 0.125f + scores[(StrengthenHelperType)m] * 0.125f;
 			// Click callbacks are added on each start and nothing here removes them, so they build
 			// up if starting() runs again.
 			this.strengthenHelperBtns[m].clickCallbacks.Add(new NGUIExtraControl.ClickCallback(this.onBtnStrengthenHelperClick));
@@ -262,8 +262,8 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 	/// </summary>
 	private int getSkillCnt(Hero hero, MobConf.MobHeroInfo heroInfo)
 	{
-		int num = 0;
-		int[] array = new int[]
+		int skillLevels = 0;
+		int[] skillIds = new int[]
 		{
 			heroInfo.mobHeroInfo.normalSkillId,
 			heroInfo.mobHeroInfo.activeSkillId,
@@ -272,7 +272,7 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 			heroInfo.mobHeroInfo.conditionSkillId3
 		};
 		int mobHeroQuality = MobConf.getMobHeroQuality(hero.qua);
-		for (int i = 0; i < array.Length; i++)
+		for (int i = 0; i < skillIds.Length; i++)
 		{
 			if (i > mobHeroQuality)
 			{
@@ -280,33 +280,33 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 			}
 			foreach (Skill current in hero.skills)
 			{
-				if (current.sid == array[i])
+				if (current.sid == skillIds[i])
 				{
-					num += current.lv;
+					skillLevels += current.lv;
 				}
 			}
 		}
-		return num;
+		return skillLevels;
 	}
 
 	private int getEquipCnt(Hero hero)
 	{
 		// Each quality step above 1 counts as six equipped pieces, plus one for every item now
 		// equipped. Example: quality 3 with four items gives 16.
-		int num = (hero.qua - 1) * 6;
+		int equipCnt = (hero.qua - 1) * 6;
 		for (int i = 0; i < hero.equips.Count; i++)
 		{
 			if (hero.equips[i] != null)
 			{
-				num++;
+				equipCnt++;
 			}
 		}
-		return num;
+		return equipCnt;
 	}
 
 	private int getHeroRuneCnt(Hero hero)
 	{
-		int num = 0;
+		int runeScore = 0;
 		for (int i = 0; i < hero.runes.Count; i++)
 		{
 			if (hero.runes[i] != null)
@@ -314,30 +314,30 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 				HeroRuneConf.RuneBaseInfo runeBaseInfo = ConfMan.ins.HeroRuneConf.getRuneBaseInfo(hero.runes[i].item_id);
 				// Each rune adds its quality id times its level, so a quality-2 rune at level 5
 				// adds 10.
-				num += runeBaseInfo.runeBaseInfo.qualityId * (int)hero.runes[i].lv;
+				runeScore += runeBaseInfo.runeBaseInfo.qualityId * (int)hero.runes[i].lv;
 			}
 		}
-		return num;
+		return runeScore;
 	}
 
 	private int getHeroTalentCnt(Hero hero, MobConf.MobHeroInfo heroInfo)
 	{
-		int num = 0;
+		int talentLevels = 0;
 		for (int i = 0; i < hero.talents.Count; i++)
 		{
-			num += (int)hero.talents[i].lv;
+			talentLevels += (int)hero.talents[i].lv;
 		}
-		return num;
+		return talentLevels;
 	}
 
 	private int getSummonSkillCnt(Summon summon)
 	{
-		int num = 0;
+		int skillLevels = 0;
 		for (int i = 0; i < summon.skills.Count; i++)
 		{
-			num += (int)summon.skills[i].lv;
+			skillLevels += (int)summon.skills[i].lv;
 		}
-		return num;
+		return skillLevels;
 	}
 
 	protected override void terminate()

@@ -124,8 +124,8 @@ public class MobileUpdateVersonPanel : NGUIExtraPanel<MobileUpdateVersonPanel>
 	private void invokeToChangeBk()
 	{
         string iconName = "spr_version_loading_bk" + (lastBkIndex + 1);
-        int flag = lastBkIndex % 2;
-        if (flag == 0)
+        int hiddenFrontIndex = lastBkIndex % 2;
+        if (hiddenFrontIndex == 0)
         {
             uitexFront[1].enabled = true;
             uitexFront[0].enabled = false;
@@ -139,7 +139,7 @@ public class MobileUpdateVersonPanel : NGUIExtraPanel<MobileUpdateVersonPanel>
         {
             // With one cached key, only "spr_version_loading_bk4" matches, at lastBkIndex 3, so
             // the other indices leave the index unchanged.
-            uitexFront[flag].mainTexture = bkTexDic[iconName];
+            uitexFront[hiddenFrontIndex].mainTexture = bkTexDic[iconName];
             lastBkIndex++;
             if (lastBkIndex >= 4)
             {

@@ -347,9 +347,9 @@ public class Page_Scroller : MonoBehaviour
 
     private void DestroyAllPages()
     {
-        List<Page> tmp = new List<Page>(_pages.Values);
+        List<Page> pages = new List<Page>(_pages.Values);
 
-        foreach (var p in tmp)
+        foreach (var p in pages)
         {
             GameObject.DestroyImmediate(p.gameObject);
         }

@@ -490,13 +490,13 @@ public class ScenarioManager : Singleton<ScenarioManager> {
 
                         // The parent slot can request that the character's avatar effects be
                         // hidden during the cutscene.
-                        CloseAvatarFx IsCloseAavtarFx = role.transform.parent.GetComponent<CloseAvatarFx>();
-                        if (IsCloseAavtarFx != null && IsCloseAavtarFx.IsCloseAvatarFx)
+                        CloseAvatarFx closeAvatarFx = role.transform.parent.GetComponent<CloseAvatarFx>();
+                        if (closeAvatarFx != null && closeAvatarFx.IsCloseAvatarFx)
                         {
-                            AvatarFxControl[] obj2 = role.GetComponentsInChildren<AvatarFxControl>(true);
-                            for (int j = 0; j < obj2.Length; j++)
+                            AvatarFxControl[] fxControls = role.GetComponentsInChildren<AvatarFxControl>(true);
+                            for (int j = 0; j < fxControls.Length; j++)
                             {
-                                obj2[j].ShowFx(false);
+                                fxControls[j].ShowFx(false);
                             }
                         }
                     }

@@ -193,19 +193,19 @@ public class panel_onlinereward : NGUIExtraPanel<panel_onlinereward>
             Debug.LogError("no online reward :" + response.rid);
             return false;
         }
-        string[] temp = info.accumulateOnLineRewardInfo.reward.Split(',');
+        string[] entries = info.accumulateOnLineRewardInfo.reward.Split(',');
         List<ItemConf.ItemBaseInfo> list = new List<ItemConf.ItemBaseInfo>();
-        List<int> num = new List<int>();
-        for (int i = 0, len = temp.Length; i < len; i++)
+        List<int> counts = new List<int>();
+        for (int i = 0, len = entries.Length; i < len; i++)
         {
             // Each reward entry is "itemId_count", and entries are comma-separated, as in
             // "1001_5,1002_1".
-            string[] t = temp[i].Split('_');
+            string[] t = entries[i].Split('_');
             ItemConf.ItemBaseInfo item = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(t[0]));
             list.Add(item);
-            num.Add(ToolFunc.StringToInt(t[1]));
+            counts.Add(ToolFunc.StringToInt(t[1]));
         }
-        npInst.setUp(list, num, null, string.Empty, string.Empty, "spr_notice_bg4");
+        npInst.setUp(list, counts, null, string.Empty, string.Empty, "spr_notice_bg4");
 
         // The local claim state is updated before refreshNextRewardTime, so the next target uses
         // the new id and a start time of now.
