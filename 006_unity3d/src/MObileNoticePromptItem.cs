@@ -63,7 +63,7 @@ public class MObileNoticePromptItem : NGUIExtraPanel<MObileNoticePromptItem> {
                 // An item whose stype is not 4 goes just before the current last held-back entry.
                 // Example: stypes 4,1,2 arrive as indexes a,b,c and are drawn as b,c,a, so the
                 // first one with stype 4 stays last.
-                if (itemConfs[i].itemBaseInfo.stype != 4 && arr.Count > 0) {
+                if (itemConfs[i].itemBaseInfo.stype != (int)ItemConf.ResourcesType.GOLD && arr.Count > 0) {
                     arr.Insert(arr.Count - 1, i);
                 } else {
                     arr.Add(i);

@@ -97,7 +97,7 @@ public class MineItemButton : MonoBehaviour
         }
         else
         {
-            if (minePitInfo.info.type == 2)
+            if (minePitInfo.info.type == (int)KAPVP.MineType.Mat)
             {
                 // Offset tables are indexed by pit level minus one, so the level must be 1 to 5.
                 float[] xInfo = { 10, 15, 20, 20, 20 };

@@ -23,7 +23,7 @@ public class MineOccupiedHistoryItem : MonoBehaviour
             if (log.win == 2)
             {
                 MineConf.MinePitInfo mine = ConfMan.ins.MineConf.getMinePitInfo(log.mid);
-                if (mine.info.type == 2)
+                if (mine.info.type == (int)KAPVP.MineType.Mat)
                 {
                     if (labEnemyName != null)
                     {

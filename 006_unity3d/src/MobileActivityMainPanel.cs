@@ -95,11 +95,11 @@ public class MobileActivityMainPanel : NGUIExtraPanel<MobileActivityMainPanel>
 
         // The guide function ids 12 and 16 match the cases in initGuideShow; the slider is set
         // again here after the delay.
-        if (Util.KAGuide.curGuideFunctionType == 12)
+        if (Util.KAGuide.curGuideFunctionType == (int)GameFunctionType.DAILY_TASK)
         {
             sliderTabBtn.value = 0.8f;
         }
-        else if (Util.KAGuide.curGuideFunctionType == 16)
+        else if (Util.KAGuide.curGuideFunctionType == (int)GameFunctionType.ACTIVITY)
         {
             sliderTabBtn.value = 1f;
         }
@@ -132,12 +132,12 @@ public class MobileActivityMainPanel : NGUIExtraPanel<MobileActivityMainPanel>
             return;
         }
 
-        if (Util.KAGuide.curGuideFunctionType == 12)
+        if (Util.KAGuide.curGuideFunctionType == (int)GameFunctionType.DAILY_TASK)
         {
             guideShowType = ActivityType.DAILY_VITALITY;
             sliderTabBtn.value = 0.8f;
         }
-        else if (Util.KAGuide.curGuideFunctionType == 16)
+        else if (Util.KAGuide.curGuideFunctionType == (int)GameFunctionType.ACTIVITY)
         {
             guideShowType = ActivityType.RUNE_BOX;
             sliderTabBtn.value = 1f;

@@ -24,12 +24,12 @@ public class MobileActivityTaskRewardItem : MonoBehaviour {
 		if (m_tex !=null)
         {
             // Expects m_data to be set through setItemBaseInfo before this is called.
-            if (m_data.itemBaseInfo.btype == 5 && m_data.itemBaseInfo.stype == 4)
+            if (m_data.itemBaseInfo.btype == (int)ItemConf.ItemBType.RESOURCES && m_data.itemBaseInfo.stype == (int)ItemConf.ResourcesType.GOLD)
             {
                 m_spr.spriteName = "spr_gold_l";
                 m_spr.MakePixelPerfect();
             }
-            else if (m_data.itemBaseInfo.btype == 5 && m_data.itemBaseInfo.stype == 2)
+            else if (m_data.itemBaseInfo.btype == (int)ItemConf.ItemBType.RESOURCES && m_data.itemBaseInfo.stype == (int)ItemConf.ResourcesType.GIVEN_DIAMOND)
             {
                 m_spr.spriteName = "spr_diamond_l";
                 m_spr.MakePixelPerfect();

@@ -88,7 +88,7 @@ public class MobileCircusReward : NGUIExtraPanel<MobileCircusReward> {
 		Transform t = gridReward.Add();
 		NGUIExtraIconButton2 btn = (NGUIExtraIconButton2)t.GetComponent<NGUIExtraIconButton2>();
 		// Items with btype 4 always show a count of 1.
-		if(itemInfo.itemBaseInfo.btype == 4){
+		if(itemInfo.itemBaseInfo.btype == (int)ItemConf.ItemBType.HERO_CARD){
 			Util.setItemBtn(itemInfo, 1, ref btn);
 		}else{
 			Util.setItemBtn(itemInfo, cnt, ref btn);

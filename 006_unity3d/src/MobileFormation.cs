@@ -539,7 +539,7 @@ public class MobileFormation : NGUIExtraPanel<MobileFormation> {
                 continue;
             }
 
-            if (skillInfo.skillInfo.skilltype!=5)
+            if (skillInfo.skillInfo.skilltype!=(int)SkillType.PURSUIT_SKILL)
             {
                 continue;
             }
@@ -610,7 +610,7 @@ public class MobileFormation : NGUIExtraPanel<MobileFormation> {
                 {
                     continue;
                 }
-                if (skillInfo.skillInfo.skilltype == 5)
+                if (skillInfo.skillInfo.skilltype == (int)SkillType.PURSUIT_SKILL)
                 {
                     continue;
                 }

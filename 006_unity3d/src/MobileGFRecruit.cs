@@ -205,7 +205,7 @@ public class MobileGFRecruit : NGUIExtraPanel<MobileGFRecruit>
         invArray[index].pressCallbacks.Add(onItemPress);
 
         // Item type 10 marks a guardian, whose star count is drawn with the overlay layers.
-        if (item.itemBaseInfo.btype == 10 && invArray[index].overLayers.Length > 0)
+        if (item.itemBaseInfo.btype == (int)ItemConf.ItemBType.GUARDIAN_FORCE && invArray[index].overLayers.Length > 0)
         {
             //星级
             GuardianForceConf.GFBaseInfo gfInfo = ConfMan.ins.GuardianForceConf.getGFBaseInfo(item.itemBaseInfo.id);

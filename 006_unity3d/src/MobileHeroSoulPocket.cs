@@ -168,7 +168,7 @@ public class MobileHeroSoulPocket : NGUIExtraPanel<MobileHeroSoulPocket>
         invArray[index].pressCallbacks.Add(onItemPress);
 
         // Item type 4 is looked up as a hero, and its star count sets how many overlay icons show.
-        if (item.itemBaseInfo.btype == 4 && invArray[index].overLayers.Length > 0)
+        if (item.itemBaseInfo.btype == (int)ItemConf.ItemBType.HERO_CARD && invArray[index].overLayers.Length > 0)
         {
             MobConf.MobHeroInfo mobInfo = ConfMan.ins.MobConf.getMobHeroInfo(item.itemBaseInfo.id);
             int layerCount = invArray[index].overLayers.Length;

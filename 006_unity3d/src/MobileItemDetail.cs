@@ -639,7 +639,7 @@ public class MobileItemInfo : NGUIExtraPanel<MobileItemInfo>
 
 		UILabel labDetail = btnDetail.GetComponentInChildren<UILabel>();
 		labDetail.text = Singleton<I18n>.ins._("detail");
-		if (itemConf.itemBaseInfo.btype == 1)
+		if (itemConf.itemBaseInfo.btype == (int)ItemConf.ItemBType.CONSUM_PROP)
 		{
 			// Reward packs (btype 1, stype 5 or 6) turn the detail button into "use", and pressing
 			// it calls the use callback instead of opening details.
@@ -683,7 +683,7 @@ public class MobileItemInfo : NGUIExtraPanel<MobileItemInfo>
 		if (labItemName != null) {
 			// Hero fragments (btype 3) store the hero id as text in baseValue. For the leader
 			// hero, the role name is shown in place of the configured name.
-			if (itemConf.itemBaseInfo.btype == 3 && Util.KAHero.isLeaderActorHero(int.Parse(itemConf.itemBaseInfo.baseValue))) {
+			if (itemConf.itemBaseInfo.btype == (int)ItemConf.ItemBType.HERO_DEBRIS && Util.KAHero.isLeaderActorHero(int.Parse(itemConf.itemBaseInfo.baseValue))) {
 				labItemName.text = Util.KAHero.roleName + "(" + Singleton<I18n>.ins._("hero debris") +")";
 			} else {
 				labItemName.text = itemConf.itemBaseInfo.name;

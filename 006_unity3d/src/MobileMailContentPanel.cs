@@ -106,7 +106,7 @@ public class MobileMailContentPanel : NGUIExtraWidget {
                                     MineConf.MinePitInfo pitInfo = ConfMan.ins.MineConf.getMinePitInfo(nPitId);
                                     // Pit type 2 is labelled with the "mat mine" string; every
                                     // other type is labelled with "gold mine".
-                                    if (pitInfo.info.type == 2)
+                                    if (pitInfo.info.type == (int)KAPVP.MineType.Mat)
                                     {
                                         strMailDesc = string.Format(enumerator.Current.Value.letterModelInfo.contentTemplate,
                                             pitInfo.info.lv, Singleton<I18n>.ins._("mat mine"));
@@ -124,7 +124,7 @@ public class MobileMailContentPanel : NGUIExtraWidget {
                                     int nPitId = int.Parse(needId[0]);
                                     MineConf.MinePitInfo pitInfo = ConfMan.ins.MineConf.getMinePitInfo(nPitId);
 
-                                    if (pitInfo.info.type == 2)
+                                    if (pitInfo.info.type == (int)KAPVP.MineType.Mat)
                                     {
                                         // Template 13 also uses the second parameter, so content
                                         // needs at least two parts or indexing throws.
@@ -144,7 +144,7 @@ public class MobileMailContentPanel : NGUIExtraWidget {
 	                                int nPitId = int.Parse(needId[0]);
                                     MineConf.MinePitInfo pitInfo = ConfMan.ins.MineConf.getMinePitInfo(nPitId);
                                     
-                                    if (pitInfo.info.type == 2)
+                                    if (pitInfo.info.type == (int)KAPVP.MineType.Mat)
                                     {
                                         // Template 14 puts the second parameter first, then level
                                         // and mine name; the argument order must match the

@@ -108,7 +108,7 @@ public class MobileMinePitDetail : NGUIExtraPanel <MobileMinePitDetail> {
 		MineConf.MinePitInfo mpi = ConfMan.ins.MineConf.getMinePitInfo(mineId);
 		mineType = mpi.info.type;
 		labMineLv.text = mpi.info.lv.ToString();
-		if (mpi.info.type == 1) {
+		if (mpi.info.type == (int)KAPVP.MineType.Gold) {
 			sprGold.enabled = true;
 			labMineOutPutTitle.text = string.Format(Singleton<I18n>.ins._("mine output every {0} min"), mpi.info.company);
 			labMineOutPut.text = mpi.info.count.ToString();
@@ -174,7 +174,7 @@ public class MobileMinePitDetail : NGUIExtraPanel <MobileMinePitDetail> {
 		MineConf.MinePitInfo mpi = ConfMan.ins.MineConf.getMinePitInfo(mine.mid);
 		mineType = mpi.info.type;
 		labMineLv.text = mpi.info.lv.ToString();
-		if (mpi.info.type == 1) {
+		if (mpi.info.type == (int)KAPVP.MineType.Gold) {
 			sprGold.enabled = true;
 			labMineOutPutTitle.text = string.Format(Singleton<I18n>.ins._("mine output every {0} min"), mpi.info.company);
 			labMineOutPut.text = mpi.info.count.ToString();
@@ -455,12 +455,12 @@ public class MobileMinePitDetail : NGUIExtraPanel <MobileMinePitDetail> {
 		
 		// Type 1 is the gold mine and type 2 the material mine; a player may hold only one of
 		// each.
-		if (mineType == 1) {
+		if (mineType == (int)KAPVP.MineType.Gold) {
 			if (Util.KAPVP.hasOccupyGoldMine) {
 				Util.NGUIExtraMan.UINotice.showNotice(Singleton<I18n>.ins._("you have occupied one gole mine!"));
 				return ;
 			}
-		} else if (mineType == 2) {
+		} else if (mineType == (int)KAPVP.MineType.Mat) {
 			if (Util.KAPVP.hasOccupyMatMine) {
 				Util.NGUIExtraMan.UINotice.showNotice(Singleton<I18n>.ins._("you have occupied one mat mine!"));
 				return ;

@@ -251,7 +251,7 @@ public class MobileQuestContent : MonoBehaviour {
 		// Items of btype 7 and stype 3 hold a comma-separated list in baseValue. The hero's sex is
 		// the index into that list, and the entry at that index is shown as the item. If the id at
 		// that index has no config, itemBaseInfo becomes null here.
-		if (itemBaseInfo.itemBaseInfo.btype == 7 && itemBaseInfo.itemBaseInfo.stype == 3) {
+		if (itemBaseInfo.itemBaseInfo.btype == (int)ItemConf.BType.MATERIAL && itemBaseInfo.itemBaseInfo.stype == (int)ItemConf.MaterialSType.AVATAR) {
 			string[] equipBaseIds = itemBaseInfo.itemBaseInfo.baseValue.Split(',');
 			itemBaseInfo = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(equipBaseIds[(int)Util.KAHero.sex]));
 		}

@@ -296,7 +296,7 @@ public class MobileRaidRewardPanel : NGUIExtraPanel<MobileRaidRewardPanel>
             ItemBaseInfo tmpItem = null;
             tmpItem = ConfMan.ins.ItemConf.getItemBaseInfo(gotInv.hero[i].hero_id);
             // btype 5 entries are left out of the display and the counts.
-            if (tmpItem != null && tmpItem.itemBaseInfo.btype != 5)
+            if (tmpItem != null && tmpItem.itemBaseInfo.btype != (int)ItemConf.ItemBType.RESOURCES)
             {
                 raidItems.Add(tmpItem);
                 // Each hero entry counts as one, while items use their own count.
@@ -307,7 +307,7 @@ public class MobileRaidRewardPanel : NGUIExtraPanel<MobileRaidRewardPanel>
         {
             ItemBaseInfo tmpItem = null;
             tmpItem = ConfMan.ins.ItemConf.getItemBaseInfo(gotInv.item[i].id);
-            if (tmpItem != null && tmpItem.itemBaseInfo.btype != 5)
+            if (tmpItem != null && tmpItem.itemBaseInfo.btype != (int)ItemConf.ItemBType.RESOURCES)
             {
                 if (gotInv.item[i].id == targetItemId)
                 {

@@ -170,7 +170,7 @@ public class MobileSignHero : NGUIExtraSubWidget
 
         // Items of btype 3 carry the hero id in baseValue, so heroId is replaced by that value
         // before the hero lookup.
-        if( itemInfo.itemBaseInfo.btype == 3 )
+        if( itemInfo.itemBaseInfo.btype == (int)ItemConf.ItemBType.HERO_DEBRIS )
         {
 
             heroId = ToolFunc.StringToInt( itemInfo.itemBaseInfo.baseValue );
