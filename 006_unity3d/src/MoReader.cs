@@ -99,8 +99,7 @@ public class MoReader
             return string.Empty;
         fs.Position = offset;
         byte[] buffer = rdr.ReadBytes((int)length);
-        string result = Encoding.UTF8.GetString(buffer);
-        return result;
+        return Encoding.UTF8.GetString(buffer);
     }
 
     /// <summary>

@@ -358,8 +358,7 @@ public class MobileBattleText : MonoBehaviour
 		isPlaying = false;
         // Parks the object far off-screen in place of destroying it, so it can be reused once
         // isPlaying is false.
-        Vector3 temp = new Vector3(20000, 20000, 20000);
-        gameObject.transform.position = temp;
+        gameObject.transform.position = new Vector3(20000, 20000, 20000);
 	}
 
     Vector3 screenNamePoint = Vector3.zero;

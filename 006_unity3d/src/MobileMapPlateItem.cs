@@ -116,8 +116,7 @@ public class MobileMapPlateItem : MonoBehaviour
     {
         // The index must be valid for the sorted list of the chosen kind. These lists only exist
         // after SetItemValue has run.
-        Vector3 pos = isDun ? dunNodes[index].Trans.localPosition : cityNodes[index].Trans.localPosition;
-        return pos;
+        return isDun ? dunNodes[index].Trans.localPosition : cityNodes[index].Trans.localPosition;
     }
 
     /// <summary>
@@ -140,7 +139,6 @@ public class MobileMapPlateItem : MonoBehaviour
     {
         // This returns a world position, unlike the local positions returned by the two methods
         // above.
-        Vector3 pos = cityNodes[index].transHeadPic.position;
-        return pos;
+        return cityNodes[index].transHeadPic.position;
     }
 }

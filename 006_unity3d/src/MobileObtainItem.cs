@@ -20,8 +20,7 @@ public class MobileObtainItem : NGUIExtraPanel<MobileObtainItem>
 
 	public static MobileObtainItem Show()
 	{
-		MobileObtainItem result = NGUIExtraPanel<MobileObtainItem>.CreateShow(true, "panel_obtain_item", null, false, true, false, false);
-		return result;
+		return NGUIExtraPanel<MobileObtainItem>.CreateShow(true, "panel_obtain_item", null, false, true, false, false);
 	}
 
     protected override void initialize()

@@ -41,8 +41,7 @@ public class MobileUnionDun : NGUIExtraPanel<MobileUnionDun>
 	public static MobileUnionDun Show()
 	{
 		var path = "panel_union_dun";
-		var ret = CreateShow(true, path, null, false, true);
-		return ret;
+		return CreateShow(true, path, null, false, true);
 	}
 
 	//初始化参数默认值

@@ -154,8 +154,7 @@ public class MobileWordDataManager
       {
         if(iter.end() == false)
         {
-          string word = iter.next();
-          return word;
+          return iter.next();
         }
         return null;
       }

@@ -271,8 +271,7 @@ public sealed class NGUIExtraMan{
 	public NGUIExtraWidget getWidget(string objName) {
 		var obj = GameObject.Find("/UI Root (2D)/" + objName);
 		if (obj != null) {
-			var widget = obj.GetComponent<NGUIExtraWidget>();
-			return widget;
+			return obj.GetComponent<NGUIExtraWidget>();
 		} else {
 			return null;
 		}

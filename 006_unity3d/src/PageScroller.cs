@@ -137,8 +137,7 @@ public class Page_Scroller : MonoBehaviour
     {
         BoxCollider bc = _itemTemplate.GetComponent<BoxCollider>();
 
-        Vector2 ret = new Vector2(bc.size.x, bc.size.y);
-        return ret;
+        return new Vector2(bc.size.x, bc.size.y);
     }
 
     public void Reset()
@@ -359,8 +358,7 @@ public class Page_Scroller : MonoBehaviour
 
     private Transform GetPageGrid()
     {
-        Transform tmp = this.transform.Find("page_grid");
-        return tmp;
+        return this.transform.Find("page_grid");
     }
 
     

@@ -846,8 +846,7 @@ public class ResourceUpgradeManager : Singleton<ResourceUpgradeManager>
 				return 1f;
 			}
 			#endregion
-			float tempresult = (float)(m_InitNeedWWWResourceNum - m_NeedWWWResourceQueue.Count) / (float)m_InitNeedWWWResourceNum;
-			return tempresult;
+			return (float)(m_InitNeedWWWResourceNum - m_NeedWWWResourceQueue.Count) / (float)m_InitNeedWWWResourceNum;
 		}
 	}
 
