@@ -86,7 +86,7 @@ public class MobileCircusReward : NGUIExtraPanel<MobileCircusReward> {
 		// Each call appends a new grid entry; nothing here clears entries left from an earlier
 		// SetUp.
 		Transform t = gridReward.Add();
-		NGUIExtraIconButton2 btn = (NGUIExtraIconButton2)t.GetComponent<NGUIExtraIconButton2>();
+		NGUIExtraIconButton2 btn = t.GetComponent<NGUIExtraIconButton2>();
 		// Items with btype 4 always show a count of 1.
 		if(itemInfo.itemBaseInfo.btype == (int)ItemConf.ItemBType.HERO_CARD){
 			Util.setItemBtn(itemInfo, 1, ref btn);

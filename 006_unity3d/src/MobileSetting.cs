@@ -44,7 +44,7 @@ public class MobileSetting : NGUIExtraPanel<MobileSetting>
 
 	public static MobileSetting Show()
 	{
-		return (MobileSetting)NGUIExtraPanel<MobileSetting>.CreateShow(true, "panel_setting", null, false, true, false, true);
+		return NGUIExtraPanel<MobileSetting>.CreateShow(true, "panel_setting", null, false, true, false, true);
 	}
 
 	protected override void initialize()

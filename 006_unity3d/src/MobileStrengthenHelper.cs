@@ -19,7 +19,7 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 
 	public static MobileStrengthenHelper Show()
 	{
-		return (MobileStrengthenHelper)NGUIExtraPanel<MobileStrengthenHelper>.CreateShow(true, "panel_strengthen_helper", null, false, true, false, false);
+		return NGUIExtraPanel<MobileStrengthenHelper>.CreateShow(true, "panel_strengthen_helper", null, false, true, false, false);
 	}
 
 	protected override void initialize()

@@ -29,7 +29,7 @@ public class MobileUnionMemberDetail : NGUIExtraPanel<MobileUnionMemberDetail>
 	
 	public static MobileUnionMemberDetail Show()
 	{
-		return (MobileUnionMemberDetail)NGUIExtraPanel<MobileUnionMemberDetail>.CreateShow(true, "panel_union_member_detail");
+		return NGUIExtraPanel<MobileUnionMemberDetail>.CreateShow(true, "panel_union_member_detail");
 	}
 	
 	protected override void initialize ()
