@@ -361,8 +361,8 @@ public class MobileHeroExpUp : NGUIExtraPanel<MobileHeroExpUp> {
 
 		if(curPressItemIcon != null){
 			Item item =(curPressItemIcon.UserData as Item);
-			Item item1 =(sender.UserData as Item);
-			if(item.id != item1.id){
+			Item senderItem =(sender.UserData as Item);
+			if(item.id != senderItem.id){
 				this.totalUseCnt = 0;
 			}
 		} else {

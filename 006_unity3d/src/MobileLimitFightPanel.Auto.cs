@@ -86,15 +86,15 @@ public partial class MobileLimitFightPanel : NGUIExtraPanel<MobileLimitFightPane
         itemIds.Clear();
         cntLst.Clear();
         // Each bonus entry is "itemId_count", comma separated; an entry without '_' throws on
-        // item2[1].
+        // parts[1].
         for (int i = 0, max = item.Length; i < max; i++)
         {
-            string[] item2 = item[i].Split('_');
-            ItemConf.ItemBaseInfo conf = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(item2[0]));
+            string[] parts = item[i].Split('_');
+            ItemConf.ItemBaseInfo conf = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(parts[0]));
             // The lists are cleared before this loop, so each request lists its items only once.
             itLst.Add(conf);
-            itemIds.Add(ToolFunc.StringToInt(item2[0]));
-            cntLst.Add(ToolFunc.StringToInt(item2[1]) * m_multiple);
+            itemIds.Add(ToolFunc.StringToInt(parts[0]));
+            cntLst.Add(ToolFunc.StringToInt(parts[1]) * m_multiple);
         }
         // The request is sent only through this callback, after the bag capacity check on these
         // ids and counts.

@@ -98,10 +98,10 @@ public partial class MobileLimitMonster : NGUIExtraSubWidget
         for (int i = 0,max = item.Length; i < max; i++)
         {
             NGUIExtraIconButton2 btn_item = m_MonsterRewardItem.Add().GetComponent<NGUIExtraIconButton2>();
-            string[] item2 = item[i].Split('_');
-            ItemConf.ItemBaseInfo conf = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(item2[0]));
+            string[] parts = item[i].Split('_');
+            ItemConf.ItemBaseInfo conf = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(parts[0]));
             if (conf == null) continue;
-            Util.setItemBtn(conf, ToolFunc.StringToInt(item2[1]), ref btn_item, 1);
+            Util.setItemBtn(conf, ToolFunc.StringToInt(parts[1]), ref btn_item, 1);
         }
 
         // maxMultiple of zero means no cap on counted kills.
@@ -133,10 +133,10 @@ public partial class MobileLimitMonster : NGUIExtraSubWidget
         for (int i = 0, max = item.Length; i < max; i++)
         {
             NGUIExtraIconButton2 btn_item = m_MonsterRewardCanDesc.Add().GetComponent<NGUIExtraIconButton2>();
-            string[] item2 = item[i].Split('_');
-            ItemConf.ItemBaseInfo conf = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(item2[0]));
+            string[] parts = item[i].Split('_');
+            ItemConf.ItemBaseInfo conf = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(parts[0]));
             if (conf == null) continue;
-            Util.setItemBtn(conf, ToolFunc.StringToInt(item2[1]) * m_KillCanMul, ref btn_item, 1);
+            Util.setItemBtn(conf, ToolFunc.StringToInt(parts[1]) * m_KillCanMul, ref btn_item, 1);
         }
     }
 
@@ -169,10 +169,10 @@ public partial class MobileLimitMonster : NGUIExtraSubWidget
         for (int i = 0, max = item.Length; i < max; i++)
         {
             NGUIExtraIconButton2 btn_item = m_MonsterRewardGet.Add().GetComponent<NGUIExtraIconButton2>();
-            string[] item2 = item[i].Split('_');
-            ItemConf.ItemBaseInfo conf = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(item2[0]));
+            string[] parts = item[i].Split('_');
+            ItemConf.ItemBaseInfo conf = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(parts[0]));
             if (conf == null) continue;
-            Util.setItemBtn(conf, ToolFunc.StringToInt(item2[1]) * m_killMonMul, ref btn_item, 1);
+            Util.setItemBtn(conf, ToolFunc.StringToInt(parts[1]) * m_killMonMul, ref btn_item, 1);
         }
         // No complete set means nothing to claim: the button is disabled, the quest is cleared and
         // the countdown button is hidden half a second later.

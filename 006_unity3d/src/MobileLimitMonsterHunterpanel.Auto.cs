@@ -85,12 +85,12 @@ public partial class MobileLimitMonsterHunterpanel : NGUIExtraPanel<MobileLimitM
 
         for (int i = 0, max = item.Length; i < max; i++)
         {
-            string[] item2 = item[i].Split('_');
-            ItemConf.ItemBaseInfo conf = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(item2[0]));
+            string[] parts = item[i].Split('_');
+            ItemConf.ItemBaseInfo conf = ConfMan.ins.ItemConf.getItemBaseInfo(ToolFunc.StringToInt(parts[0]));
             // Entries with an unknown item id are still added, with a null config.
             itLst.Add(conf);
-            itemIds.Add(ToolFunc.StringToInt(item2[0]));
-            cntLst.Add(ToolFunc.StringToInt(item2[1]) * m_multiple);
+            itemIds.Add(ToolFunc.StringToInt(parts[0]));
+            cntLst.Add(ToolFunc.StringToInt(parts[1]) * m_multiple);
         }
 
         // Sends the claim only after the bag capacity check on these ids and counts.

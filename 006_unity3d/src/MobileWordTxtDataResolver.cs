@@ -61,7 +61,7 @@ public class MobileWordTxtDataResolver : MobileWordDataResolver
   private List<MobileWordsData> ParseXMLData(StringReader reader)
   {
 	  string strLine=null; 
-	  MobileWordsData wordstro=null;
+	  MobileWordsData wordsData=null;
 		List<MobileWordsData> lstWordData=new List<MobileWordsData>();
 	  while((strLine=reader.ReadLine())!=null)
 	  {
@@ -69,15 +69,15 @@ public class MobileWordTxtDataResolver : MobileWordDataResolver
 		  // null entry.
 		  if(strLine=="{")
 		  {
-			  wordstro=new MobileWordsData();
+			  wordsData=new MobileWordsData();
 				continue;
 		  }
 		  if(strLine=="}")
 		  {
-			  lstWordData.Add(wordstro);
+			  lstWordData.Add(wordsData);
 			  continue;
 		  }
-      FillDataRegion(strLine,wordstro);
+      FillDataRegion(strLine,wordsData);
 	  }
 	  reader.Close();
     return lstWordData;

@@ -65,10 +65,10 @@ public class Page_Scroller : MonoBehaviour
         }
 
         Transform itemParnetTrans = gridWnd.Find("pageN/item_grid");
-        UIGrid oldcgrid = itemParnetTrans.GetComponent<UIGrid>();
-        if (oldcgrid != null)
+        UIGrid oldItemGrid = itemParnetTrans.GetComponent<UIGrid>();
+        if (oldItemGrid != null)
         {
-            GameObject.DestroyImmediate(oldcgrid);
+            GameObject.DestroyImmediate(oldItemGrid);
         }
 
         Transform itemTran = itemParnetTrans.Find("itemN");
