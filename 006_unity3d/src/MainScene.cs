@@ -548,7 +548,7 @@ using System.Collections.Generic;
 				return;
 			}
 
-			int npcIndex = ConfMan.ins.CityConf.getCityCastleInfo(cityID).GetNPCIndex((int)npcID);
+			int npcIndex = ConfMan.ins.CityConf.getCityCastleInfo(cityID).GetNPCIndex(npcID);
 			if (npcIndex < 0)
 			{
 				Debug.LogError("Can't find the index about "+npcID+" in any City");

@@ -342,7 +342,7 @@ public class MobileActivityTaskDairyPanel : MobileActivityBasePanel
                         {
                             cont.m_btn.setText(string.Empty);
 							cont.m_btn.sprBackground.spriteName = "yil";
-							((UnityEngine.Component)cont.m_btn).collider.enabled = false;
+							cont.m_btn.collider.enabled = false;
                         }
                         else
                         {

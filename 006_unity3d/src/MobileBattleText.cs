@@ -313,7 +313,7 @@ public class MobileBattleText : MonoBehaviour
 		for(int i = 0 ; i < widgetList.Count; i ++)
 		{
 			//destroy alpha
-			TweenAlpha tA = widgetList[i].gameObject.GetComponent<TweenAlpha>() as TweenAlpha;
+			TweenAlpha tA = widgetList[i].gameObject.GetComponent<TweenAlpha>();
 			// Removes the old fade first, since these widgets are reused between popups.
 			if(tA != null)
 				Destroy(tA);

@@ -127,7 +127,7 @@ public class MobileBossInfoPanel : NGUIExtraPanel<MobileBossInfoPanel> {
 
 		// The cache entry is used only if its Unity object is still alive; a destroyed texture
 		// compares equal to null, so it falls back to loading.
-		if(Util.unDestoryTexDic.ContainsKey(iconFp) && (Util.unDestoryTexDic[iconFp] as UnityEngine.Object) != null)
+		if(Util.unDestoryTexDic.ContainsKey(iconFp) && Util.unDestoryTexDic[iconFp] != null)
         {
 			bossIconUITexture.mainTexture = Util.unDestoryTexDic[iconFp] as Texture2D;	
 		}else{

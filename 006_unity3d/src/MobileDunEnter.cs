@@ -49,7 +49,7 @@ public class MobileDunEnter : NGUIExtraPanel<MobileDunEnter>
 	{	
 		// Opens the panel registered as "panel_dun_enter"; donDisableOther is passed through so
 		// the caller can keep other panels active underneath.
-		return CreateShow(true,"panel_dun_enter",null,false,donDisableOther) as MobileDunEnter;
+		return CreateShow(true,"panel_dun_enter",null,false,donDisableOther);
 	}
 
 	int curActivityIndex;

@@ -42,7 +42,7 @@ public class MobileEquipInfo : NGUIExtraPanel<MobileEquipInfo>
 
 	public static MobileEquipInfo Show()
 	{
-		return CreateShow(true, "panel_equip_info") as MobileEquipInfo;
+		return CreateShow(true, "panel_equip_info");
 	}
 
 	public void showOrHide(bool show)

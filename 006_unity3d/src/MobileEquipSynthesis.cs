@@ -48,7 +48,7 @@ public class MobileEquipSynthesis : NGUIExtraPanel<MobileEquipSynthesis>
 
 	public static MobileEquipSynthesis Show()
 	{
-		return CreateShow(true, "panel_equip_synthesis") as MobileEquipSynthesis;
+		return CreateShow(true, "panel_equip_synthesis");
 	}
 	
 	public void showOrHide(bool show)

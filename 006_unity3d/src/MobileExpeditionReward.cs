@@ -75,7 +75,7 @@ public class MobileExpeditionReward : NGUIExtraPanel<MobileExpeditionReward>
 				continue;
 			}
 			
-			ItemConf.ItemBaseInfo itemInfo = ConfMan.ins.ItemConf.getItemBaseInfo((int)yzReward.hero[i].hero_id);
+			ItemConf.ItemBaseInfo itemInfo = ConfMan.ins.ItemConf.getItemBaseInfo(yzReward.hero[i].hero_id);
 			if (itemInfo == null)
 			{
 				continue;
@@ -100,12 +100,12 @@ public class MobileExpeditionReward : NGUIExtraPanel<MobileExpeditionReward>
 				continue;
 			}
 			
-			ItemConf.ItemBaseInfo itemInfo = ConfMan.ins.ItemConf.getItemBaseInfo((int)yzReward.item[i].id);
+			ItemConf.ItemBaseInfo itemInfo = ConfMan.ins.ItemConf.getItemBaseInfo(yzReward.item[i].id);
 			if (itemInfo == null)
 			{
 				continue;
 			}	
-			this.setInvBtn(itemInfo, (int)yzReward.item[i].count);
+			this.setInvBtn(itemInfo, yzReward.item[i].count);
 		}
 	}
 	

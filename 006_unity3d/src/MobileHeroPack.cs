@@ -584,7 +584,7 @@ public class MobileHeroPack: NGUIExtraPanel<MobileHeroPack>
 	}
 
 	private void heroCardItemClick(int index){
-        MobileArmy ma = MobileArmy.Show(ShowHeroDetailType.EQUIP) as MobileArmy;
+        MobileArmy ma = MobileArmy.Show(ShowHeroDetailType.EQUIP);
         ma.setup(heroInfos[index]);
 	}
 

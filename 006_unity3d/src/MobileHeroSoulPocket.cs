@@ -260,7 +260,7 @@ public class MobileHeroSoulPocket : NGUIExtraPanel<MobileHeroSoulPocket>
         {
             result = MobileHeroRecruitResult.Show();
         }
-        result.setUp(recruitResultId, recruitResultCnt, mhrm,(NGUIExtraWidget)this,
+        result.setUp(recruitResultId, recruitResultCnt, mhrm,this,
                 MobileHeroRecruitResult.RecruitResultType.HERO_SOUL_POCKET);
         // Both buttons read "again" with a count of 1; the repeat action calls onBtnBuyClick, so
         // it runs the same currency checks.

@@ -216,7 +216,7 @@ public class MobileLesFormidablesCom : NGUIExtraPanel<MobileLesFormidablesCom>
 			Util.LoadModelArg loadModelArg = new Util.LoadModelArg();
 			loadModelArg.Parent = transParent;
 			loadModelArg.Id = id;
-			loadModelArg.UserData = (object)loadType;
+			loadModelArg.UserData = loadType;
 			string filePath = bodyMobResInfo.mobResourceInfo.filename;
 			string hero_name = bodyMobResInfo.mobResourceInfo.objectname;
 			Util.ResMan.loadResource("Prefab/Character/" + filePath, hero_name, typeof(KAMob),

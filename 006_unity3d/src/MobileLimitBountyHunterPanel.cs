@@ -79,7 +79,7 @@ public class MobileLimitBountyHunterPanel : NGUIExtraPanel<MobileLimitBountyHunt
 
         // Integer reward multiplier: progress count divided by the configured step, e.g. 25 / 10 =
         // 2. A zero multiple in config makes this divide by zero.
-        m_multiple = (int)(MobileReceiveLimitTime.instance.procCount / ltqacInfo.m_infoLimitTimeActiveParam.multiple);
+        m_multiple = MobileReceiveLimitTime.instance.procCount / ltqacInfo.m_infoLimitTimeActiveParam.multiple;
 
         // bonus1 is a comma list of id_count pairs; each count is scaled by the multiplier, e.g.
         // "101_5" at multiple 2 gives 10.

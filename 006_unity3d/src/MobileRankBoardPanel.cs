@@ -594,7 +594,7 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
 			MobileBattleArenaRankItem itemInstance = null;
 			if (rankTempData != null)
 			{
-                if (!m_dictItem.ContainsKey((int)rankTempData.abs_top.rank))//item没有在字典中的
+                if (!m_dictItem.ContainsKey(rankTempData.abs_top.rank))//item没有在字典中的
                 {
                     // Only rows that need a new grid entry wait, and only from index
                     // m_nAboveNumberToLoad on. With 50 new rows and the default 6, rows 0 to 5
@@ -614,11 +614,11 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
 						itemInstance = m_grid456Above.Add().GetComponent<MobileBattleArenaRankItem>();
 					}
 					itemInstance.transform.name = i.ToString();
-                    m_dictItem[(int)rankTempData.abs_top.rank]  = itemInstance;
+                    m_dictItem[rankTempData.abs_top.rank]  = itemInstance;
 				}
 				else 
 				{
-                    itemInstance = m_dictItem[(int)rankTempData.abs_top.rank];
+                    itemInstance = m_dictItem[rankTempData.abs_top.rank];
 					itemInstance.gameObject.SetActive(true);
 				}
 
@@ -638,7 +638,7 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
 					itemInstance.SetIntegral(string.Empty);
 					itemInstance.SetCombat(rankTempData.abs_top.combat.ToString());
 					itemInstance.SetHeroID(rankTempData.abs_top.head_pic);
-                    itemInstance.SetRank((int)rankTempData.abs_top.rank);
+                    itemInstance.SetRank(rankTempData.abs_top.rank);
 					itemInstance.SetNameLab(rankTempData.abs_top.role_name);
                     itemInstance.setHeroUnionName(rankTempData.abs_top.union_name);
 				}
@@ -683,7 +683,7 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
 			MobileBattleArenaRankItem itemInstance = null;
 			if (rankTempData != null)
 			{
-				if (!m_dictItem.ContainsKey((int)rankTempData.rank))
+				if (!m_dictItem.ContainsKey(rankTempData.rank))
                 {
                     if (i >= m_nAboveNumberToLoad)
                         yield return new WaitForSeconds(m_fNumberSecond);
@@ -697,11 +697,11 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
 					{
 						itemInstance = m_grid456Above.Add().GetComponent<MobileBattleArenaRankItem>();
 					}
-                    m_dictItem[(int)rankTempData.rank] = itemInstance;
+                    m_dictItem[rankTempData.rank] = itemInstance;
 				}
 				else 
 				{
-                    itemInstance = m_dictItem[(int)rankTempData.rank];
+                    itemInstance = m_dictItem[rankTempData.rank];
 					itemInstance.gameObject.SetActive(true);
 				}
 
@@ -715,7 +715,7 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
 					itemInstance.SetIntegral(string.Empty);
 					itemInstance.SetCombat(rankTempData.combat.ToString());
 					itemInstance.SetHeroID(rankTempData.head_pic);
-                    itemInstance.SetRank((int)rankTempData.rank);
+                    itemInstance.SetRank(rankTempData.rank);
 					itemInstance.SetNameLab(rankTempData.role_name);
                     itemInstance.setHeroUnionName(rankTempData.union_name);
 				}
@@ -765,7 +765,7 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
 			MobileBattleArenaRankItem itemInstance = null;
 			if (rankTempData != null)
 			{
-				if (!m_dictItem.ContainsKey((int)rankTempData.rank))
+				if (!m_dictItem.ContainsKey(rankTempData.rank))
 				{
                     if (i >= m_nAboveNumberToLoad)
                         yield return new WaitForSeconds(m_fNumberSecond);
@@ -779,11 +779,11 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
 					{
 						itemInstance = m_grid456Above.Add().GetComponent<MobileBattleArenaRankItem>();
 					}
-                    m_dictItem[(int)rankTempData.rank] = itemInstance;
+                    m_dictItem[rankTempData.rank] = itemInstance;
 				}
 				else 
 				{
-                    itemInstance = m_dictItem[(int)rankTempData.rank];
+                    itemInstance = m_dictItem[rankTempData.rank];
 					itemInstance.gameObject.SetActive(true);
 				}
 
@@ -797,7 +797,7 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
 					itemInstance.SetCombat(string.Empty);
 					itemInstance.SetIntegral(rankTempData.combat.ToString());
 					itemInstance.SetHeroID(rankTempData.head_pic);
-                    itemInstance.SetRank((int)rankTempData.rank);
+                    itemInstance.SetRank(rankTempData.rank);
 					itemInstance.SetNameLab(rankTempData.role_name);
                     itemInstance.setHeroUnionName(rankTempData.union_name);
 				}
@@ -844,7 +844,7 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
             MobileBattleArenaRankItem itemInstance = null;
             if (rankTempData != null)
             {
-                if (!m_dictItem.ContainsKey((int)rankTempData.rank))
+                if (!m_dictItem.ContainsKey(rankTempData.rank))
                 {
                     if (i >= m_nAboveNumberToLoad)
                         yield return new WaitForSeconds(m_fNumberSecond);
@@ -858,11 +858,11 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
                     {
                         itemInstance = m_grid456Above.Add().GetComponent<MobileBattleArenaRankItem>();
                     }
-                    m_dictItem[(int)rankTempData.rank] = itemInstance;
+                    m_dictItem[rankTempData.rank] = itemInstance;
                 }
                 else
                 {
-                    itemInstance = m_dictItem[(int)rankTempData.rank];
+                    itemInstance = m_dictItem[rankTempData.rank];
                     itemInstance.gameObject.SetActive(true);
                 }
 
@@ -879,7 +879,7 @@ public class MobileRankBoardPanel : NGUIExtraPanel<MobileRankBoardPanel> {
                     itemInstance.SetCombat(rankTempData.combat.ToString());
                     itemInstance.SetIntegral(string.Empty);
                     itemInstance.SetHeroID(rankTempData.head_pic);
-                    itemInstance.SetRank((int)rankTempData.rank);
+                    itemInstance.SetRank(rankTempData.rank);
                     itemInstance.SetNameLab(rankTempData.union_name);
                 }
             }

@@ -81,11 +81,11 @@ public class MobileScarletArenasWaiting : NGUIExtraPanel<MobileScarletArenasWait
 		{
 			// A hero whose overturn value is 0 faces one way. The right side uses the mirrored
 			// scale of the left.
-			tex.transform.localScale = new Vector3((int)(mobHeadPicInfo.mobHeadPicInfo.overturn == 0 ? 1 : -1), 1, 1);
+			tex.transform.localScale = new Vector3((mobHeadPicInfo.mobHeadPicInfo.overturn == 0 ? 1 : -1), 1, 1);
 		}
 		else
 		{
-			tex.transform.localScale = new Vector3((int)(mobHeadPicInfo.mobHeadPicInfo.overturn == 0 ? -1 : 1), 1, 1);
+			tex.transform.localScale = new Vector3((mobHeadPicInfo.mobHeadPicInfo.overturn == 0 ? -1 : 1), 1, 1);
 		}
 	}
 

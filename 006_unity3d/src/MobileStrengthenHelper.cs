@@ -314,7 +314,7 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 				HeroRuneConf.RuneBaseInfo runeBaseInfo = ConfMan.ins.HeroRuneConf.getRuneBaseInfo(hero.runes[i].item_id);
 				// Each rune adds its quality id times its level, so a quality-2 rune at level 5
 				// adds 10.
-				runeScore += runeBaseInfo.runeBaseInfo.qualityId * (int)hero.runes[i].lv;
+				runeScore += runeBaseInfo.runeBaseInfo.qualityId * hero.runes[i].lv;
 			}
 		}
 		return runeScore;
@@ -325,7 +325,7 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 		int talentLevels = 0;
 		for (int i = 0; i < hero.talents.Count; i++)
 		{
-			talentLevels += (int)hero.talents[i].lv;
+			talentLevels += hero.talents[i].lv;
 		}
 		return talentLevels;
 	}
@@ -335,7 +335,7 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 		int skillLevels = 0;
 		for (int i = 0; i < summon.skills.Count; i++)
 		{
-			skillLevels += (int)summon.skills[i].lv;
+			skillLevels += summon.skills[i].lv;
 		}
 		return skillLevels;
 	}

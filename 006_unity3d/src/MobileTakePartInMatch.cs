@@ -318,7 +318,7 @@ public class MobileTakePartInMatch : NGUIExtraPanel<MobileTakePartInMatch>
 
         // The deadline is measured from server time, so clock drift on the device does not change
         // the turn length.
-        endTime = Util.KAMain.ServerTime.AddSeconds((int)KAPVP.saTakePartInMatchTime);
+        endTime = Util.KAMain.ServerTime.AddSeconds(KAPVP.saTakePartInMatchTime);
         heroSelectPanel.CanOp = isLocal;
         Util.setBtnEnable(ref btnConfirm, isLocal);
         InvokeRepeating("updateTime", 0, 1);

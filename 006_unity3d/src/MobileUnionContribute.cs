@@ -49,7 +49,7 @@ public class MobileUnionContribute : NGUIExtraPanel<MobileUnionContribute>
     {
         setUpPanelsDepth(panelDepth);
 
-        IDictionary<int, GameShopConf.UnionContributionInfo> unionContributionDic = ConfMan.ins.GameShopConf.getUnionContributionTable() as IDictionary<int, GameShopConf.UnionContributionInfo>;
+        IDictionary<int, GameShopConf.UnionContributionInfo> unionContributionDic = ConfMan.ins.GameShopConf.getUnionContributionTable();
         foreach (KeyValuePair<int, GameShopConf.UnionContributionInfo> _pair in unionContributionDic)
         {
             Transform trans = gridUnionContributeList.Add();

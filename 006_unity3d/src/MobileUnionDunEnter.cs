@@ -197,7 +197,7 @@ public class MobileUnionDunEnter : NGUIExtraPanel<MobileUnionDunEnter> {
     // 副本怪物血量均为0时，服务器不会返回这些怪的信息，故客户端id和血量全部对应副本队关卡的队长关卡怪物信息
     Dictionary<int, ClientHero> firstMonsterHeroes = new Dictionary<int, ClientHero>();
     // pid 0 means no party has been started yet, so the first party is used.
-    int curMobPartyCode = (this.dunStateInfo.pid == 0 ? unionDunInfo.unionDunInfo.partyCode1 : (int)this.dunStateInfo.pid);
+    int curMobPartyCode = (this.dunStateInfo.pid == 0 ? unionDunInfo.unionDunInfo.partyCode1 : this.dunStateInfo.pid);
     MobConf.MobPartyInfo mobPartyInfo = ConfMan.ins.MobConf.getMobPartyInfo(curMobPartyCode);
     int[] partyHeroCode = new int[6];
     partyHeroCode[0] = mobPartyInfo.mobPartyInfo.step1HeroCode1;
