@@ -54,7 +54,7 @@ public class MObileNoticePromptItem : NGUIExtraPanel<MObileNoticePromptItem> {
         System.Action closeCallBack = null, string tips = "", string title = "", string titleSprName = "spr_notice_bg4") {
         this.closeCallBack = closeCallBack;
         int inventorCnt = 0;
-        var arr = new List<int>();
+        var heldBack = new List<int>();
         //    卷轴材料
         for (int i = 0, imax = itemConfs.Count; i < imax; i++) {
 
@@ -63,10 +63,10 @@ public class MObileNoticePromptItem : NGUIExtraPanel<MObileNoticePromptItem> {
                 // An item whose stype is not 4 goes just before the current last held-back entry.
                 // Example: stypes 4,1,2 arrive as indexes a,b,c and are drawn as b,c,a, so the
                 // first one with stype 4 stays last.
-                if (itemConfs[i].itemBaseInfo.stype != (int)ItemConf.ResourcesType.GOLD && arr.Count > 0) {
-                    arr.Insert(arr.Count - 1, i);
+                if (itemConfs[i].itemBaseInfo.stype != (int)ItemConf.ResourcesType.GOLD && heldBack.Count > 0) {
+                    heldBack.Insert(heldBack.Count - 1, i);
                 } else {
-                    arr.Add(i);
+                    heldBack.Add(i);
                 }
 
                 continue;
@@ -75,9 +75,9 @@ public class MObileNoticePromptItem : NGUIExtraPanel<MObileNoticePromptItem> {
             setInvBtn(itemConfs[i], itemCnts[i]);
         }
         //    卷轴材料
-        for (int i = 0; i < arr.Count; i++) {
+        for (int i = 0; i < heldBack.Count; i++) {
             inventorCnt++;
-            setInvBtn(itemConfs[arr[i]], itemCnts[arr[i]]);
+            setInvBtn(itemConfs[heldBack[i]], itemCnts[heldBack[i]]);
         }
         setSomePos(inventorCnt);
         setTips(tips);

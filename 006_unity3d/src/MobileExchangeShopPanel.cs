@@ -103,14 +103,14 @@ public class MobileExchangeShopPanel : NGUIExtraPanel<MobileExchangeShopPanel>
     {
         SynthesisCommonItemInfo commonInfo = ConfMan.ins.ItemConf.getSynthesisCommonItemInfo(id);
 
-        Transform obj = null;
+        Transform itemRow = null;
         if (commonInfo != null)
         {
             ItemConf.ItemBaseInfo itemInfo = ConfMan.ins.ItemConf.getItemBaseInfo(commonInfo.synthesisCommonItemInfo.commonId);
-            obj = this.m_grid_commonItem.Add();
-            obj.name = commonInfo.synthesisCommonItemInfo.commonId.ToString();
+            itemRow = this.m_grid_commonItem.Add();
+            itemRow.name = commonInfo.synthesisCommonItemInfo.commonId.ToString();
 
-            var btn = obj.GetComponent<NGUIExtraIconButton2>();
+            var btn = itemRow.GetComponent<NGUIExtraIconButton2>();
             Util.setItemBtn(itemInfo, Util.KAStorage.getItemCntByCode(itemInfo.itemBaseInfo.id), ref btn, 1);
         }
     }
@@ -138,16 +138,16 @@ public class MobileExchangeShopPanel : NGUIExtraPanel<MobileExchangeShopPanel>
 
     void initExchangeItem(int EquipId)
     {
-        mobileExchangeItem obj = m_gridItem.Add().GetComponent<mobileExchangeItem>();
+        mobileExchangeItem exchangeItem = m_gridItem.Add().GetComponent<mobileExchangeItem>();
         // Only the first item built gets its toggle on, so one entry appears selected at start.
         if (!isSetToggleOnce)
         {
-            obj.initReward(EquipId, this,true);
+            exchangeItem.initReward(EquipId, this,true);
             isSetToggleOnce = true;
         }
         else
         {
-            obj.initReward(EquipId,this,false);
+            exchangeItem.initReward(EquipId,this,false);
         }       
     }
 

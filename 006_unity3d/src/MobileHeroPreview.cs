@@ -203,10 +203,10 @@ public class MobileHeroPreview : global::NGUIExtraPanel<MobileHeroPreview>
 
         if (isDown)
         {
-            var obj = MobileHeroRelationTips.Show();
+            var tips = MobileHeroRelationTips.Show();
             // The tips panel is drawn above this panel, offset down and left from the pressed tag;
             // the current quality is passed as 0 because the hero is not yet recruited.
-            obj.setup(topPanelDepth(), sender.transform.localPosition + new Vector3(-220, -145), strings[0], strings[1], ToolFunc.StringToInt(strings[2]), 0, false);
+            tips.setup(topPanelDepth(), sender.transform.localPosition + new Vector3(-220, -145), strings[0], strings[1], ToolFunc.StringToInt(strings[2]), 0, false);
         }
         else
         {

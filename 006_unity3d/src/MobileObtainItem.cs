@@ -61,14 +61,14 @@ public class MobileObtainItem : NGUIExtraPanel<MobileObtainItem>
 	{
 		for (int i = 0; i < 20; i++)
 		{
-			var obj = Instantiate(tempObj) as GameObject;
-			obj.SetActive(true);
-			obj.transform.parent = tempObj.transform.parent;
-			obj.transform.localScale = Vector3.one;
-			obj.transform.localPosition = tempObj.transform.localPosition;
-            obj.transform.localPosition += new Vector3(UnityEngine.Random.Range(-100, 100), UnityEngine.Random.Range(0, 100), 0);
+			var coin = Instantiate(tempObj) as GameObject;
+			coin.SetActive(true);
+			coin.transform.parent = tempObj.transform.parent;
+			coin.transform.localScale = Vector3.one;
+			coin.transform.localPosition = tempObj.transform.localPosition;
+            coin.transform.localPosition += new Vector3(UnityEngine.Random.Range(-100, 100), UnityEngine.Random.Range(0, 100), 0);
 
-			TweenPosition tp = TweenPosition.Begin(obj, 0.1f, endPos);
+			TweenPosition tp = TweenPosition.Begin(coin, 0.1f, endPos);
             EventDelegate.Add(tp.onFinished, new EventDelegate.Callback(tweenPosEnd));
             
 			yield return null;

@@ -58,11 +58,11 @@ public class MobileTipsPanel : NGUIExtraSubWidget
 		{
 			if(tipsBtns.ContainsKey(type)) return;
 
-			Transform obj = gridTips.Add();
-			tipsBtns.Add(type, obj);
-			obj.name = type.ToString();
+			Transform tipRow = gridTips.Add();
+			tipsBtns.Add(type, tipRow);
+			tipRow.name = type.ToString();
 
-			var btn = obj.GetComponent<NGUIExtraIconButton2>();
+			var btn = tipRow.GetComponent<NGUIExtraIconButton2>();
             btn.clickCallbacks.Clear();
 
 			if (type == ShowTipsType.MAIL) 

@@ -116,14 +116,14 @@ public class MobileToken : NGUIExtraPanel<MobileToken>
 		int goldNum = 20;
 		for (int i = 0; i < goldNum; i++) 
 		{
-			GameObject obj = Instantiate(tempObj) as GameObject; 
-			obj.SetActive(true);
-			obj.transform.parent = tempObj.transform.parent;
-			obj.transform.localScale = Vector3.one;
-			obj.transform.localPosition = tempObj.transform.localPosition;
-			obj.transform.localPosition += 
+			GameObject coin = Instantiate(tempObj) as GameObject; 
+			coin.SetActive(true);
+			coin.transform.parent = tempObj.transform.parent;
+			coin.transform.localScale = Vector3.one;
+			coin.transform.localPosition = tempObj.transform.localPosition;
+			coin.transform.localPosition += 
 				new Vector3(Random.Range(-200,200),Random.Range(0,100),0);
-			TweenPosition tp = TweenPosition.Begin(obj, 0.2f, endPos);
+			TweenPosition tp = TweenPosition.Begin(coin, 0.2f, endPos);
 			EventDelegate.Add(tp.onFinished, tweenPosEnd);
 			yield return null;
 		}
