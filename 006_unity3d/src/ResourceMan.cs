@@ -325,11 +325,11 @@ private readonly Dictionary<ResGroup, int> LoadingCount = new Dictionary<ResGrou
 		if (progress < 1.0f)
 			return progress;
 		//loaded
-		var a = assetTask.asset;
-		var b = assetTask.resAB.ab;
+		var asset = assetTask.asset;
+		var bundle = assetTask.resAB.ab;
 		LoadingCallBackArg cbArg2 = new LoadingCallBackArg();
-		cbArg2.asset = a;
-		cbArg2.assetBundle = b;
+		cbArg2.asset = asset;
+		cbArg2.assetBundle = bundle;
 		cbArg2.url = assetTask.url;
 		cbArg2.objectName = assetTask.objectName;
 		cbArg2.type = assetTask.type;

@@ -142,17 +142,17 @@ public class ScenarioSequencer : MonoBehaviour {
                 if (mob == null)
                     continue;
 
-                string n = mob.name.ToString();
+                string mobName = mob.name.ToString();
 
-                if (dic.ContainsKey(n))
+                if (dic.ContainsKey(mobName))
                 {
-                    DoodadsFileList[i] = dic[n];
+                    DoodadsFileList[i] = dic[mobName];
                 }
                 else
                 {
                     // A name with no CSV match is kept as is, which is how "fx_" effect names pass
                     // through.
-                    DoodadsFileList[i] = n;
+                    DoodadsFileList[i] = mobName;
                 }
 
 
