@@ -643,7 +643,7 @@ public class MobileItemInfo : NGUIExtraPanel<MobileItemInfo>
 		{
 			// Reward packs (btype 1, stype 5 or 6) turn the detail button into "use", and pressing
 			// it calls the use callback instead of opening details.
-			if (itemConf.itemBaseInfo.stype == 6 || itemConf.itemBaseInfo.stype == 5)	//对应value值的奖励包，使用后获得
+			if (itemConf.itemBaseInfo.stype == (int)ItemConf.CnsumPropType.USE_ADD_POWER || itemConf.itemBaseInfo.stype == (int)ItemConf.CnsumPropType.USED_ADD_COIN)	//对应value值的奖励包，使用后获得
 			{
 				labDetail.text = Singleton<I18n>.ins._("use");
 				needShowDetail = false;

@@ -107,7 +107,7 @@ public class OpactItemInfoClient
 				}
 				// Items of btype 5 are checked as a resource by their stype. All others are
 				// checked against the stack count in storage.
-				if (itemBaseInfo.itemBaseInfo.btype == 5)
+				if (itemBaseInfo.itemBaseInfo.btype == (int)ItemConf.ItemBType.RESOURCES)
 				{
 					if (!Util.KATokens.isResEnough(itemBaseInfo.itemBaseInfo.stype, this._OpactItemInfo.reduce[j].count))
 					{
