@@ -278,11 +278,11 @@ public class MobileStrengthenHelper : NGUIExtraPanel<MobileStrengthenHelper>
 			{
 				break;
 			}
-			foreach (Skill current in hero.skills)
+			foreach (Skill skill in hero.skills)
 			{
-				if (current.sid == skillIds[i])
+				if (skill.sid == skillIds[i])
 				{
-					skillLevels += current.lv;
+					skillLevels += skill.lv;
 				}
 			}
 		}
