@@ -221,9 +221,9 @@ public class ToolFunc
 			if (index1 == index2)
 				continue;
 			
-			T rankData = dataList[index1];
+			T swapped = dataList[index1];
 			dataList[index1] = dataList[index2];
-			dataList[index2] = rankData;
+			dataList[index2] = swapped;
 		}
 	}
 
@@ -241,9 +241,9 @@ public class ToolFunc
             if (dataList[index1] == null || dataList[index2] == null)
                 continue;
 
-            T rankData = dataList[index1];
+            T swapped = dataList[index1];
             dataList[index1] = dataList[index2];
-            dataList[index2] = rankData;
+            dataList[index2] = swapped;
         }
     }
 
