@@ -163,9 +163,9 @@ public class MobileActDynamicPanel : MobileActivityBasePanel
             if (i >= activeItemInfoList.Count)
             {
                 GameObject child = activeItemGrid.Add().gameObject;
-                MobileActDynamicRewList temp = child.GetComponent<MobileActDynamicRewList>();
+                MobileActDynamicRewList rewList = child.GetComponent<MobileActDynamicRewList>();
                 child.name = i.ToString();
-                activeItemInfoList.Add(temp);
+                activeItemInfoList.Add(rewList);
             }
             else
             {

@@ -83,8 +83,8 @@ public class MobileMailContentPanel : NGUIExtraWidget {
                         string[] needId = mailContent.content.Split('_');
                         // Looked up again by type pair; this lookup and the scanned entry are both
                         // keyed on the same btype and stype.
-                        LetterConf.LetterModelInfo temp = ConfMan.ins.LetterConf.getLetterModelInfo(nBType,nSType);
-                        switch (temp.letterModelInfo.id)
+                        LetterConf.LetterModelInfo letterModel = ConfMan.ins.LetterConf.getLetterModelInfo(nBType,nSType);
+                        switch (letterModel.letterModelInfo.id)
                         {
                             case 6:
                             case 7:
@@ -333,10 +333,10 @@ public class MobileMailContentPanel : NGUIExtraWidget {
     //设置邮件邮箱
     private bool SetMailSenderByType()
     {
-        LetterConf.LetterModelInfo temp = ConfMan.ins.LetterConf.getLetterModelInfo(pMail.btype,pMail.stype);
-        if (null != temp)
+        LetterConf.LetterModelInfo letterModel = ConfMan.ins.LetterConf.getLetterModelInfo(pMail.btype,pMail.stype);
+        if (null != letterModel)
         {
-            m_labSender.text = temp.letterModelInfo.sender;
+            m_labSender.text = letterModel.letterModelInfo.sender;
             return true;
         }
         return false;

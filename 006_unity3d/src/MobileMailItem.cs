@@ -136,10 +136,10 @@ public sealed class MobileMailItem : NGUIExtraSubWidget
         // clipping comes after both.
         GenerateMailTitleContent(pMail.btype, pMail.stype);
         ClipTitleLabel();
-        DateTime temp = Util.unixTimeInMillisToDateTime(pMail.send_time);
+        DateTime sendTime = Util.unixTimeInMillisToDateTime(pMail.send_time);
         // Date is shown as year-month-day without zero padding, e.g. 2024-3-5.
-        labTime.text = temp.Year.ToString() + "-"
-             + temp.Month.ToString() + "-" + temp.Day.ToString() ;
+        labTime.text = sendTime.Year.ToString() + "-"
+             + sendTime.Month.ToString() + "-" + sendTime.Day.ToString() ;
 
         if (pMail.read_state == 1)
         {
@@ -168,10 +168,10 @@ public sealed class MobileMailItem : NGUIExtraSubWidget
 
     private bool SetMailSenderByType()
     {
-        LetterConf.LetterModelInfo temp = ConfMan.ins.LetterConf.getLetterModelInfo(pMail.btype, pMail.stype);
-        if (null != temp)
+        LetterConf.LetterModelInfo letterModel = ConfMan.ins.LetterConf.getLetterModelInfo(pMail.btype, pMail.stype);
+        if (null != letterModel)
         {
-            labSenderName.text = temp.letterModelInfo.sender;
+            labSenderName.text = letterModel.letterModelInfo.sender;
             return true;
         }
         return false;

@@ -448,14 +448,14 @@ public class MobileRuneInfo : NGUIExtraPanel<MobileRuneInfo>
             GameObject lvUpGame = GameObject.Instantiate(sprLvUp.gameObject) as GameObject;
             lvUpGame.transform.parent = sprLvUp.transform.parent;
             lvUpGame.SetActive(true);
-            UISprite temp = lvUpGame.GetComponent<UISprite>();
-            temp.gameObject.transform.localPosition = new Vector3(0, -25, 0f);
-            temp.gameObject.transform.localRotation = Quaternion.identity;
-            temp.gameObject.transform.localScale = Vector3.one;
-            temp.enabled = true;
-            TweenPosition.Begin(temp.gameObject, 0.6f, new Vector3(0f, 30f, 0f));
-            temp.alpha = 1f;
-            TweenAlpha mLvUpAlpha = TweenAlpha.Begin(temp.gameObject, 0.3f, 0f);
+            UISprite lvUpSprite = lvUpGame.GetComponent<UISprite>();
+            lvUpSprite.gameObject.transform.localPosition = new Vector3(0, -25, 0f);
+            lvUpSprite.gameObject.transform.localRotation = Quaternion.identity;
+            lvUpSprite.gameObject.transform.localScale = Vector3.one;
+            lvUpSprite.enabled = true;
+            TweenPosition.Begin(lvUpSprite.gameObject, 0.6f, new Vector3(0f, 30f, 0f));
+            lvUpSprite.alpha = 1f;
+            TweenAlpha mLvUpAlpha = TweenAlpha.Begin(lvUpSprite.gameObject, 0.3f, 0f);
             mLvUpAlpha.delay = 0.3f;
             // The clone destroys itself when its fade finishes, so repeated level-ups each get
             // their own rising label.

@@ -286,20 +286,20 @@ public class MobileTalkPanel : NGUIExtraPanel<MobileTalkPanel>
           {
             if(i<2)
             {
-              MobileTalkRoleItem temp=null;
+              MobileTalkRoleItem roleItem=null;
               if(wordLst[i].RolePos==MobileWordsData.TalkRolePos.Left)
               {
-                temp=m_ItemArray[0];
+                roleItem=m_ItemArray[0];
               }
               else
               {
-                temp=m_ItemArray[1];
+                roleItem=m_ItemArray[1];
               }
-              temp.setHeroData(wordLst[i].RolePath);
-              temp.setPosData((int)wordLst[i].RolePos);
-              temp.setRotateData(wordLst[i].RotateType);
-			  temp.setNameLab(wordLst[i].RoleName);
-              m_TalkItemLst.Add(temp);
+              roleItem.setHeroData(wordLst[i].RolePath);
+              roleItem.setPosData((int)wordLst[i].RolePos);
+              roleItem.setRotateData(wordLst[i].RotateType);
+			  roleItem.setNameLab(wordLst[i].RoleName);
+              m_TalkItemLst.Add(roleItem);
             }
           }
         }

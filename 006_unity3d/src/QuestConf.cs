@@ -303,13 +303,13 @@ public class QuestConf
 
         for (int i = 0, count = heroBiographyQuestIds.Count; i < count; i++)
         {
-            BiographyQuestBaseInfo temp = null;
-            biographyQuestBaseTable.TryGetValue(heroBiographyQuestIds[i], out temp);
+            BiographyQuestBaseInfo questBase = null;
+            biographyQuestBaseTable.TryGetValue(heroBiographyQuestIds[i], out questBase);
             // Assumes every id in the hero list is in biographyQuestBaseTable; both are filled
             // together in loadBiographyQuestBaseConf.
-            if (temp.biographyQuestBaseInfo.qua == heroQua)
+            if (questBase.biographyQuestBaseInfo.qua == heroQua)
             {
-                biographyQuestBaseInfo = temp;
+                biographyQuestBaseInfo = questBase;
                 break;
             }
         }
@@ -542,10 +542,10 @@ public class QuestConf
         // dropped.
         for (int i =0 ; i < conf.infoList.Count;i ++)
         {
-            var temp  = conf.infoList[i];
-            var info = new GameActiveRewardTaskInfo(temp);
-            var id = temp.id;
-            if (gameActiveRewardTaskTable.ContainsKey(temp.id))
+            var rewardTaskConf  = conf.infoList[i];
+            var info = new GameActiveRewardTaskInfo(rewardTaskConf);
+            var id = rewardTaskConf.id;
+            if (gameActiveRewardTaskTable.ContainsKey(rewardTaskConf.id))
             {
                 continue;
             }
