@@ -469,10 +469,10 @@ public class QuestConf
     /// </summary>
     public void loadQuestBaseConf(QuestBaseConf questBaseConf)
     {
-        foreach (QuestBaseConf.QuestBaseInfo temp in questBaseConf.questBaseList)
+        foreach (QuestBaseConf.QuestBaseInfo row in questBaseConf.questBaseList)
         {
-            var info = new QuestBaseInfo(temp);
-            var id = temp.id;
+            var info = new QuestBaseInfo(row);
+            var id = row.id;
             questBaseTable[id] = info;
         }
     }
@@ -483,20 +483,20 @@ public class QuestConf
     /// </summary>
     public void loadBiographyQuestBaseConf(BiographyQuestBaseConf biographyQuestBaseConf)
     {
-        foreach (BiographyQuestBaseConf.BiographyQuestBaseInfo temp in biographyQuestBaseConf.biographyQuestBaseList)
+        foreach (BiographyQuestBaseConf.BiographyQuestBaseInfo row in biographyQuestBaseConf.biographyQuestBaseList)
         {
-            var info = new BiographyQuestBaseInfo(temp);
-            var id = temp.id;
+            var info = new BiographyQuestBaseInfo(row);
+            var id = row.id;
             biographyQuestBaseTable[id] = info;
-            if (heroBiographyQuestIdTable.ContainsKey(temp.heroId))
+            if (heroBiographyQuestIdTable.ContainsKey(row.heroId))
             {               
-               heroBiographyQuestIdTable[temp.heroId].Add(temp.id);
+               heroBiographyQuestIdTable[row.heroId].Add(row.id);
             }
             else
             {
                 List<int> questIds = new List<int>();
-                questIds.Add(temp.id);
-                heroBiographyQuestIdTable[temp.heroId] = questIds;
+                questIds.Add(row.id);
+                heroBiographyQuestIdTable[row.heroId] = questIds;
             }
         }
     }
@@ -506,11 +506,11 @@ public class QuestConf
     {
         // Unlike the quest loader, the first row with an id wins and later duplicates are dropped
         // without a log.
-        foreach (GameOperatingTaskConf.GameOperatingTaskInfo temp in conf.infoList)
+        foreach (GameOperatingTaskConf.GameOperatingTaskInfo row in conf.infoList)
         {
-            var info = new GameOperatingTaskInfo(temp);
-            var id = temp.id;
-            if (gameOperatingTaskTable.ContainsKey(temp.id))
+            var info = new GameOperatingTaskInfo(row);
+            var id = row.id;
+            if (gameOperatingTaskTable.ContainsKey(row.id))
             {
             }
             else
@@ -522,11 +522,11 @@ public class QuestConf
 
     public void loadGameAchievementConf(GameAchievementConf conf)
     {
-        foreach (GameAchievementConf.GameAchievementInfo temp in conf.infoList)
+        foreach (GameAchievementConf.GameAchievementInfo row in conf.infoList)
         {
-            var info = new GameAchievementInfo(temp);
-            var id = temp.id;
-            if (gameAchievementTable.ContainsKey(temp.id))
+            var info = new GameAchievementInfo(row);
+            var id = row.id;
+            if (gameAchievementTable.ContainsKey(row.id))
             {
             }
             else
@@ -542,10 +542,10 @@ public class QuestConf
         // dropped.
         for (int i =0 ; i < conf.infoList.Count;i ++)
         {
-            var rewardTaskConf  = conf.infoList[i];
-            var info = new GameActiveRewardTaskInfo(rewardTaskConf);
-            var id = rewardTaskConf.id;
-            if (gameActiveRewardTaskTable.ContainsKey(rewardTaskConf.id))
+            var row  = conf.infoList[i];
+            var info = new GameActiveRewardTaskInfo(row);
+            var id = row.id;
+            if (gameActiveRewardTaskTable.ContainsKey(row.id))
             {
                 continue;
             }
