@@ -67,15 +67,15 @@ public class MobileActivityMesDispatcher : MonoBehaviour
 
     private void loadSubPanel(int id)
     {
-        int iId = id;
+        int menuId = id;
         // Every id above 100 uses menu config 100, but the panel is still stored under the
         // original id.
-        if (iId > 100)
+        if (menuId > 100)
         {
-            iId = 100;
+            menuId = 100;
         }
 
-        GameActConf.ActMenuInfo actmenuinfo = ConfMan.ins.GameActConf.getActMenuInfo(iId);
+        GameActConf.ActMenuInfo actmenuinfo = ConfMan.ins.GameActConf.getActMenuInfo(menuId);
 
         if (actmenuinfo == null)
         {
