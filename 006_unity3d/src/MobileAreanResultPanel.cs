@@ -237,8 +237,7 @@ public class MobileAreanResultPanel : NGUIExtraPanel<MobileAreanResultPanel>
         yield return new WaitForSeconds(0.1f);
         
 
-        var titleSprite = TitleBKG;
-        UIFx.Load("fx_ui_star01", null, 0, titleSprite, 1, true, UIFx.Layer.Front, null, 0, 0, null, false, ResGroup.Fight_3D);
+        UIFx.Load("fx_ui_star01", null, 0, TitleBKG, 1, true, UIFx.Layer.Front, null, 0, 0, null, false, ResGroup.Fight_3D);
 
     }
 

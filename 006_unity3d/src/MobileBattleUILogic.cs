@@ -1264,8 +1264,7 @@ public class MobileBattleUILogic : NGUIExtraPanel<MobileBattleUILogic>
             return;
         }
 
-        string str = param;
-        StartCoroutine(playTextFx(target, type, BuffType.ATTRIBUTE_MIN, deltaValue, false, str));
+        StartCoroutine(playTextFx(target, type, BuffType.ATTRIBUTE_MIN, deltaValue, false, param));
     }
 
     public void PlayBuffTextFx(BattleUnit target, BuffType type, bool Debuff, float delta = 0f)

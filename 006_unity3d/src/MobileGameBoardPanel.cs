@@ -116,8 +116,7 @@ public class MobileGameBoardPanel : NGUIExtraPanel<MobileGameBoardPanel>
     private IEnumerator FetchGameBoard(string url)
     {
         // gets the file contents
-        string the_url = url;
-        WWW www = new WWW(the_url);
+        WWW www = new WWW(url);
 
         // waits for completion
         yield return www;

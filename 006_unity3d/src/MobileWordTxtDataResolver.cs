@@ -105,9 +105,7 @@ public class MobileWordTxtDataResolver : MobileWordDataResolver
 	  }
 	  else if((val=GetValueByKeyword(strData,"WordContent"))!=null)
 	  {
-		string strContent=val;
-		
-      dataReturn.SetWordData(strContent);
+      dataReturn.SetWordData(val);
 	  }
 	  else if((val=GetValueByKeyword(strData,"ReflectRotation"))!=null)
 	  {
