@@ -37,14 +37,6 @@ namespace Tests
             public void Dispose() { Util.KAMain.serverTime = kept; }
         }
 
-        // A part of a panel or view, as its prefab would hold it.
-        static T QuestPart<T>(GameObject owner, string name) where T : Component
-        {
-            GameObject part = new GameObject(name);
-            part.transform.parent = owner.transform;
-            return part.AddComponent<T>();
-        }
-
         // Main quests: the offer push puts a main-line quest on its NPC's offer list, the accept answer moves it
         // to the accepted list, the progress push reaching the count (challenge condition) makes it ready to hand in,
         // and the finish answer takes it away.

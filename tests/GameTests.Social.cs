@@ -32,16 +32,6 @@ namespace Tests
             return (T)MessageMan.GameSerializer.Deserialize(new System.IO.MemoryStream(body), null, typeof(T));
         }
 
-        // The server's refusal: its error code and no body, which reaches the listeners with no message.
-        static void SocialRefuse(MessageMan man, UGHeader id, int error)
-        {
-            System.IO.MemoryStream ms = new System.IO.MemoryStream(new byte[] { (byte)((int)id >> 8), (byte)id, 0, 0, (byte)(error >> 8), (byte)error, 0 });
-            MessagePackage pkg = man.parse(ref ms);
-            man.receive(pkg);
-            man.msgPackagePool.release(pkg);
-            man.update();
-        }
-
         // A tap on the object, as UICamera gives it.
         static void SocialClick(Component target)
         {
