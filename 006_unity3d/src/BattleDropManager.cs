@@ -333,9 +333,9 @@ public class BattleDropManager : Singleton<BattleDropManager>
     /// Otherwise a new box is spawned from the BattleFXManager prefab, and that prefab must already
     /// be loaded.
     /// </summary>
-    public void PlayDropBox(int num, Transform target)
+    public void PlayDropBox(int boxCount, Transform target)
     {
-        if (num == 0)
+        if (boxCount == 0)
             return;
 
         float timeLead = 0.3f;
@@ -344,12 +344,12 @@ public class BattleDropManager : Singleton<BattleDropManager>
         // Below 5 boxes they all fall together at 0.3s with a tighter spread. From 5 boxes up,
         // each box starts 0.1s after the previous one.
         bool changeEnable = false;
-        if (num < 5)
+        if (boxCount < 5)
         {
             distanceOffset = 0.5f;
             changeEnable = true;
         }
-        for (int i = 0; i < num; i++)
+        for (int i = 0; i < boxCount; i++)
         {
             if (i < dropBoxList.Count && dropBoxList[i] != null && dropBoxList[i].TargetTrans != target && dropBoxList[i].IsUse == false)
             {

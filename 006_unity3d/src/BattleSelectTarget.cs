@@ -71,8 +71,8 @@ public class BattleSelectTarget
 						}
                         else //随机多个
 						{
-							int num = ToolFunc.StringToInt(skillTargetParam);
-							for (int i = 0; i < num; ++i)
+							int repeatCount = ToolFunc.StringToInt(skillTargetParam);
+							for (int i = 0; i < repeatCount; ++i)
 							{
 								targetList.Add(unit);
 							}
@@ -159,8 +159,8 @@ public class BattleSelectTarget
             }
             break;
         case SkillSecondTargetType.ATTACK_RANDOM:
-            int num = ToolFunc.StringToInt(skillTargetParam);
-            List<BattleUnitAppearStruct> attackRandomList = GetAttackRandomTarget((SkillFirstTragetType)firstTarget, num, source, selfTeam, enemyTeam, IsAttackSelfTeam);
+            int targetCount = ToolFunc.StringToInt(skillTargetParam);
+            List<BattleUnitAppearStruct> attackRandomList = GetAttackRandomTarget((SkillFirstTragetType)firstTarget, targetCount, source, selfTeam, enemyTeam, IsAttackSelfTeam);
             for (int i = 0; i < attackRandomList.Count; i++)
             {
                 if (attackRandomList[i] != null && attackRandomList[i].isAlive() && !attackRandomList[i].IsTemplateExitBattle())
@@ -450,11 +450,11 @@ public class BattleSelectTarget
 	}
 	
 	/// <summary>
-	/// Picks up to num distinct units at random without repeats. Units sharing the source's Slot
-	/// number are always excluded, even on the other team. If num exceeds the number of candidates,
+	/// Picks up to targetCount distinct units at random without repeats. Units sharing the source's Slot
+	/// number are always excluded, even on the other team. If targetCount exceeds the number of candidates,
 	/// fewer units are returned.
 	/// </summary>
-	static private List<BattleUnitAppearStruct> RandomTarget(int num,BattleUnitAppearStruct source,SkillFirstTragetType type,BattleUnitAppearStruct[] selfTeam,BattleUnitAppearStruct[] enemyTeam,bool IsAttackSelfTeam)
+	static private List<BattleUnitAppearStruct> RandomTarget(int targetCount,BattleUnitAppearStruct source,SkillFirstTragetType type,BattleUnitAppearStruct[] selfTeam,BattleUnitAppearStruct[] enemyTeam,bool IsAttackSelfTeam)
 	{
 		List<BattleUnitAppearStruct> targetList=new List<BattleUnitAppearStruct>();
 		BattleUnitAppearStruct[] team;
@@ -485,7 +485,7 @@ public class BattleSelectTarget
 			}
 		}
 		
-		for (int i=0;i<num;i++)
+		for (int i=0;i<targetCount;i++)
 		{
 			if(allTargetList.Count==0){
 				break;
@@ -506,11 +506,11 @@ public class BattleSelectTarget
 	}
 	
 	/// <summary>
-	/// Returns up to num live units sorted by attributeType, highest first when IsMaxValue is true.
-	/// If num is 0 or negative, the list is empty. List.Sort is not stable, so the order among
+	/// Returns up to targetCount live units sorted by attributeType, highest first when IsMaxValue is true.
+	/// If targetCount is 0 or negative, the list is empty. List.Sort is not stable, so the order among
 	/// units with equal values is not fixed.
 	/// </summary>
-	static private List<BattleUnitAppearStruct> SelectAttributeTarget(SkillFirstTragetType type,AttributeType attributeType,bool IsMaxValue,int num,BattleUnitAppearStruct source,BattleUnitAppearStruct[] selfTeam,BattleUnitAppearStruct[] enemyTeam,bool IsAttackSelfTeam)
+	static private List<BattleUnitAppearStruct> SelectAttributeTarget(SkillFirstTragetType type,AttributeType attributeType,bool IsMaxValue,int targetCount,BattleUnitAppearStruct source,BattleUnitAppearStruct[] selfTeam,BattleUnitAppearStruct[] enemyTeam,bool IsAttackSelfTeam)
 	{
 		List<BattleUnitAppearStruct> targetList=new List<BattleUnitAppearStruct>();
 		BattleUnitAppearStruct[] team;
@@ -582,7 +582,7 @@ public class BattleSelectTarget
             } 
         });
 			
-		for(int i=0;i<num;i++){
+		for(int i=0;i<targetCount;i++){
 			if(i>=list.Count){
 				break;
 			}

@@ -592,10 +592,10 @@ public class BattleSkillEffectManager : Singleton<BattleSkillEffectManager>
         {
             // Parenting under the manager keeps the handler's lifetime tied to this singleton's
             // GameObject.
-            GameObject obj = new GameObject();
-            obj.transform.parent = this.gameObject.transform;
-            obj.name = typeof(T).ToString();
-            sys = obj.AddComponent<T>();
+            GameObject handlerObj = new GameObject();
+            handlerObj.transform.parent = this.gameObject.transform;
+            handlerObj.name = typeof(T).ToString();
+            sys = handlerObj.AddComponent<T>();
         }
         return sys;
     }

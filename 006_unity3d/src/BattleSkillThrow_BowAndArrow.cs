@@ -18,7 +18,7 @@ public class BattleSkillThrow_BowAndArrow : BattleSkillThrowBase
 		// one shows the event effects.
 		this.animationAttackEventCount = 0;
 		// Becomes true once any live target is not idle; then the attack waits for all of them.
-		bool flag = false;
+		bool isAnyTargetUnitMoving = false;
 		List<BattleUnit> list = new List<BattleUnit> ();
 		foreach (KeyValuePair<int, List<BattleAction.Action>> current in targetActions) {
 			if (current.Key != this.mSourceUnit.TeamSlot) {
@@ -30,8 +30,8 @@ public class BattleSkillThrow_BowAndArrow : BattleSkillThrowBase
 				}
 				// Units in TemplateExitBattle are skipped, both here and when firing.
 				if (battleUnit.CurrentBattleState != BattleUnitAppearStruct.BattleState.TemplateExitBattle) {
-					if (!flag) {
-						flag = !battleUnit.IsStateIdle ();
+					if (!isAnyTargetUnitMoving) {
+						isAnyTargetUnitMoving = !battleUnit.IsStateIdle ();
 					}
 					list.Add (battleUnit);
 				}
@@ -41,9 +41,9 @@ public class BattleSkillThrow_BowAndArrow : BattleSkillThrowBase
 		// With exactly one target, turn the source to face it on the Y axis only, keeping its X
 		// and Z tilt.
 		if (list.Count == 1) {
-			BattleUnit battleUnit2 = list [0];
-			if (battleUnit2 != null) {
-				Quaternion quaternion = Quaternion.LookRotation (battleUnit2.OrigPosition - this.mSourceUnit.OrigPosition);
+			BattleUnit targetUnit = list [0];
+			if (targetUnit != null) {
+				Quaternion quaternion = Quaternion.LookRotation (targetUnit.OrigPosition - this.mSourceUnit.OrigPosition);
 				this.mSourceUnit.transform.eulerAngles = new Vector3 (this.mSourceUnit.transform.eulerAngles.x, quaternion.eulerAngles.y, this.mSourceUnit.transform.eulerAngles.z);
 			}
 		}
@@ -57,7 +57,7 @@ public class BattleSkillThrow_BowAndArrow : BattleSkillThrowBase
 			this.onReadyAttackEvent (recoverToAttach, true);
 		};
 		// Pursuit skills never wait, even if targets are still busy.
-		if (flag && !skill.IsPursuitSkill) {
+		if (isAnyTargetUnitMoving && !skill.IsPursuitSkill) {
 			delayAction item = new delayAction (list, action);
 			Util.BattleScene.delayActionList.Add (item);
 		} else {
@@ -88,8 +88,8 @@ public class BattleSkillThrow_BowAndArrow : BattleSkillThrowBase
 	{
 		// One throwFX instance is created per live target, starting at the source's youShou bone,
 		// or its mob root if that bone is missing.
-		GameObject gameObject = Resources.Load ("Scenes/Fight/throwFX", typeof(GameObject)) as GameObject;
-		if (gameObject != null) {
+		GameObject throwObjPrefab = Resources.Load ("Scenes/Fight/throwFX", typeof(GameObject)) as GameObject;
+		if (throwObjPrefab != null) {
 			if (mTargetAction.Keys.Count == 0) {
 				Debug.LogError("targetsActions.Keys == 0");
 			}
@@ -116,33 +116,33 @@ public class BattleSkillThrow_BowAndArrow : BattleSkillThrowBase
 						Debug.LogError( string.Format("Can't find \"youShou\" bone in the \"{0}\".", mSourceUnit.mob.gameObject.name) );
 						position = mSourceUnit.mob.tr.position;
 					}
-					GameObject gameObject2 = UnityEngine.Object.Instantiate (gameObject, position, quaternion) as GameObject;
+					GameObject throwObj = UnityEngine.Object.Instantiate (throwObjPrefab, position, quaternion) as GameObject;
 					// Fallback fly time is 0.15 seconds when the spawned effect has no
 					// ThrowFxLogic.
-					ThrowObjFSM throwObjFSM = gameObject2.AddComponent<ThrowObjFSM> ();
+					ThrowObjFSM throwObjFSM = throwObj.AddComponent<ThrowObjFSM> ();
 					GameObject originalGameObj = Singleton<BattleFXManager>.ins.loadSkillFX (resource.skillResource.throwFx);
 					if (originalGameObj != null) {
-						GameObject gameObject3 = (PoolManager.Pools["fight_fx"].Spawn(originalGameObj.transform) as Transform).gameObject;
-						if (gameObject3 != null) {
-							gameObject3.transform.parent = gameObject2.transform;
-							gameObject3.transform.localPosition = Vector3.zero;
-							gameObject3.transform.localRotation = Quaternion.identity;
-							gameObject3.transform.localScale = Vector3.one;
-							ThrowFxLogic component = gameObject3.GetComponent<ThrowFxLogic>();
-							if (component != null) {
-								throwObjFSM.FlyTime = component.FlyTime;
+						GameObject spawnFx = (PoolManager.Pools["fight_fx"].Spawn(originalGameObj.transform) as Transform).gameObject;
+						if (spawnFx != null) {
+							spawnFx.transform.parent = throwObj.transform;
+							spawnFx.transform.localPosition = Vector3.zero;
+							spawnFx.transform.localRotation = Quaternion.identity;
+							spawnFx.transform.localScale = Vector3.one;
+							ThrowFxLogic throwFxLogic = spawnFx.GetComponent<ThrowFxLogic>();
+							if (throwFxLogic != null) {
+								throwObjFSM.FlyTime = throwFxLogic.FlyTime;
 							} else {
 								throwObjFSM.FlyTime = 0.15f;
 							}
 						} else {
 							throwObjFSM.FlyTime = 0.15f;
 						}
-						gameObject2.name = "throwFX";
-						throwObjFSM.throwSpawnFx = gameObject3;
+						throwObj.name = "throwFX";
+						throwObjFSM.throwSpawnFx = spawnFx;
 						Transform shouJiTran = battleUnit.mob.shouJiTran;
 						// Aims at the target's shouJi bone; the landing point falls back to
 						// OrigPosition if the bone is missing.
-						gameObject2.transform.LookAt (battleUnit.mob.shouJiTran);
+						throwObj.transform.LookAt (battleUnit.mob.shouJiTran);
 						throwObjFSM.sourceTarget = mSourceUnit.gameObject;
 						if (shouJiTran != null)
 						{

@@ -30,7 +30,7 @@ public class BattleSkill_ChuangJiaoShi : BattleSkillEffectBase
 		
 		// Deferred until the helper prefab has loaded; runs at once when it is already cached.
 		delegateTuNvLangLoading = delegate() {
-			bool flag = false;
+			bool isAnyTargetUnitMoving = false;
 			
 			List<BattleUnit> list = new List<BattleUnit> ();
 			foreach (KeyValuePair<int, List<BattleAction.Action>> current in mTargetAction) {
@@ -42,8 +42,8 @@ public class BattleSkill_ChuangJiaoShi : BattleSkillEffectBase
 						return;
 					}
 					if (battleUnit.CurrentBattleState != BattleUnitAppearStruct.BattleState.TemplateExitBattle) {
-						if (!flag) {
-							flag = !battleUnit.IsStateIdle ();
+						if (!isAnyTargetUnitMoving) {
+							isAnyTargetUnitMoving = !battleUnit.IsStateIdle ();
 						}
 						list.Add (battleUnit);
 					}
@@ -63,7 +63,7 @@ public class BattleSkill_ChuangJiaoShi : BattleSkillEffectBase
 				
 				this.onReadyAttackEvent (recoverToAttach2, true);
 			};
-			if (flag && !skill.IsPursuitSkill) {
+			if (isAnyTargetUnitMoving && !skill.IsPursuitSkill) {
 				delayAction item = new delayAction (list,action);
 				Util.BattleScene.delayActionList.Add (item);
 			} else {
@@ -76,10 +76,10 @@ public class BattleSkill_ChuangJiaoShi : BattleSkillEffectBase
 		if (TuNvLangModel == null) {
 			Util.ResMan.loadResource ("Prefab/Character/npc_tunvlang", "npc_tunvlang", typeof(KAMob), 0, onUnitDownloaded, null, ResGroup.Fight_3D, true, false);
 			
-			Transform transform = Util.getChildBone (Util.BattleScene.fightDummyTrans, "self_5",Util.MatchPattern.Whole);
-			Transform transform2 = Util.getChildBone (Util.BattleScene.fightDummyTrans, "self_3",Util.MatchPattern.Whole);
+			Transform self5Trans = Util.getChildBone (Util.BattleScene.fightDummyTrans, "self_5",Util.MatchPattern.Whole);
+			Transform self3Trans = Util.getChildBone (Util.BattleScene.fightDummyTrans, "self_3",Util.MatchPattern.Whole);
 			
-			left_right_offset_normal = Vector3.Normalize(transform.position - transform2.position);
+			left_right_offset_normal = Vector3.Normalize(self5Trans.position - self3Trans.position);
 			
 		} else {
 			delegateTuNvLangLoading();

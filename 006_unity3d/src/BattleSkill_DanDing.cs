@@ -61,15 +61,15 @@ public class BattleSkill_DanDing : BattleSkillEffectBase
 				if (_SourceUnit.mob != null) {
 					itemDistance += _SourceUnit.mob.controller.radius * targetUnit.MobScale;
 				}
-				Vector3 vector = _SourceUnit.OrigPosition - position;
+				Vector3 dir = _SourceUnit.OrigPosition - position;
 				
-				vector.Normalize ();
-				float num = Mathf.Abs (ToolFunc.Distance (_SourceUnit.OrigPosition, position)); 
-				float num2 = Mathf.Abs (ToolFunc.Distance (position, position + vector * itemDistance)); 
+				dir.Normalize ();
+				float currentDistance = Mathf.Abs (ToolFunc.Distance (_SourceUnit.OrigPosition, position)); 
+				float stopDistance = Mathf.Abs (ToolFunc.Distance (position, position + dir * itemDistance)); 
 				
 				// If the source is already within that distance, it attacks in place; otherwise it
 				// runs to the stop point first.
-				if (num < num2) {
+				if (currentDistance < stopDistance) {
 					
 					_SourceUnit.transform.LookAt (targetUnit.OrigPosition);
 					
@@ -77,7 +77,7 @@ public class BattleSkill_DanDing : BattleSkillEffectBase
 					
 				} else {	
 					
-					this.onReadyPaoBu (position + vector * itemDistance);
+					this.onReadyPaoBu (position + dir * itemDistance);
 				}
 				
 			};

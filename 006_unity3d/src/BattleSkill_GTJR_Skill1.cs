@@ -54,13 +54,13 @@ public class BattleSkill_GTJR_Skill1 : BattleSkillEffectBase
 				if (_SourceUnit.mob != null) {
 					itemDistance += _SourceUnit.mob.controller.radius * targetUnit.MobScale;
 				}
-				Vector3 vector = _SourceUnit.OrigPosition - position;
+				Vector3 dir = _SourceUnit.OrigPosition - position;
 				
-				vector.Normalize ();
-				float num = Mathf.Abs (ToolFunc.Distance (_SourceUnit.OrigPosition, position)); 
-				float num2 = Mathf.Abs (ToolFunc.Distance (position, position + vector * itemDistance)); 
+				dir.Normalize ();
+				float currentDistance = Mathf.Abs (ToolFunc.Distance (_SourceUnit.OrigPosition, position)); 
+				float stopDistance = Mathf.Abs (ToolFunc.Distance (position, position + dir * itemDistance)); 
 				
-				if (num < num2) {
+				if (currentDistance < stopDistance) {
 					
 					_SourceUnit.transform.LookAt (targetUnit.OrigPosition);
 					
@@ -68,11 +68,11 @@ public class BattleSkill_GTJR_Skill1 : BattleSkillEffectBase
 					
 				} else {	
 					
-					_SourceUnit.FSM_TargetPosition = position + vector * itemDistance;
+					_SourceUnit.FSM_TargetPosition = position + dir * itemDistance;
 					
 					// The death landing point is 3 times (dir + 0.35 up) from the target, pointing
 					// away from the source. Example: dir (1,0,0) gives an offset of (3,1.05,0).
-					targetUnit.FSM_DeadPosition = position - (vector+new Vector3(0,-0.35f,0)) * 3;
+					targetUnit.FSM_DeadPosition = position - (dir+new Vector3(0,-0.35f,0)) * 3;
 
 					
 					_SourceUnit.FSM_RunAnim = "gongJi_0_run";

@@ -43,7 +43,7 @@ public class BattleSkill_ZhiZhuNvWang_Skill_2 : BattleSkillEffectBase
             if(item.Key ==_SourceUnit.TeamSlot ||targetHPEvent.ContainsKey(item.Key)){
                 continue;
             }
-            int num = 0;
+            int hitCount = 0;
             int index = -1;
             for (int i = 0; i < item.Value.Count; i++)
             {
@@ -52,10 +52,10 @@ public class BattleSkill_ZhiZhuNvWang_Skill_2 : BattleSkillEffectBase
                 if(index!=item.Value[i].ActionIndex)
                 {
                     index = item.Value[i].ActionIndex;
-                    num++;
+                    hitCount++;
                 }
             }
-            targetHPEvent.Add(item.Key,num);
+            targetHPEvent.Add(item.Key,hitCount);
         }
         System.Action action = ()=>{
             System.Action action1 = ()=>{
