@@ -16,20 +16,20 @@ public class Calendar
 		List<int> list = new List<int>(42);
 		int m = month;
 		int y = year;
-		int rzt = returnTableWeek(y, m);
+		int firstColumn = returnTableWeek(y, m);
 
-		for (int i = 1; i < rzt; i++)//画出星期表格之前的表格,这些都将是空白的，所以用0补齐
+		for (int i = 1; i < firstColumn; i++)//画出星期表格之前的表格,这些都将是空白的，所以用0补齐
 		{
 			list.Add(0);
 		}
-		int ntest = ds_draw_calendar(y, m);//返回该月有多少天
-		for (int i = 1; i <= ntest; i++)//依次将日期填入这个年月的日历里
+		int daysInMonth = ds_draw_calendar(y, m);//返回该月有多少天
+		for (int i = 1; i <= daysInMonth; i++)//依次将日期填入这个年月的日历里
 		{
 			list.Add(i);
 		}
 		// Pads the grid to 42 cells; a 31-day month starting in column 4 gets 42-(3+31)=8 trailing
 		// zeros.
-		for (int i = 1; i <= 42 - ((rzt - 1) + ntest); i++)//画出日期之后的表格,这些都将是空白的，所以用0补齐
+		for (int i = 1; i <= 42 - ((firstColumn - 1) + daysInMonth); i++)//画出日期之后的表格,这些都将是空白的，所以用0补齐
 		{
 			list.Add(0);
 		}
@@ -39,8 +39,8 @@ public class Calendar
 	//定义一个判断某一天是星期几的函数 
 	public static int returnTableWeek(int y, int m)
 	{
-		int a = 7;
-		int month = 1;
+		int dayOfWeek = 7;
+		int column = 1;
 		DateTime time;
 	
 		// Returns -1 when the year and month do not form a parseable date.
@@ -51,67 +51,67 @@ public class Calendar
 		}
 		// Maps Sunday (0) to column 1 through Saturday (6) to column 7, so a month starting on
 		// Wednesday gets three leading zeros.
-		a = (int)time.DayOfWeek;
+		dayOfWeek = (int)time.DayOfWeek;
 
 		//成功
-		switch (a)
+		switch (dayOfWeek)
 		{
 			case 1:
-				month = 2;
+				column = 2;
 				break;
 			case 2:
-				month = 3;
+				column = 3;
 				break;
 			case 3:
-				month = 4;
+				column = 4;
 				break;
 			case 4:
-				month = 5;
+				column = 5;
 				break;
 			case 5:
-				month = 6;
+				column = 6;
 				break;
 			case 6:
-				month = 7;
+				column = 7;
 				break;
 			case 7:
-				month = 1;
+				column = 1;
 				break;
 			default:
-				month = 1;
+				column = 1;
 				break;
 		}
-		return month;
+		return column;
 
 	}
 
 	//专门画日历的函数(返回该年该月的天数,可根据此函数画出日历里所有的数字)
 	private static int ds_draw_calendar(int y, int m)//y为年，m为月
 	{
-		int a = 0;
+		int days = 0;
 		if ((m == 1) || (m == 3) || (m == 5) || (m == 7) || (m == 8) || (m == 10) || (m == 12))//1，3，5，7，8，10，12月都含有31天
 		{
-			a = 31;
-			return a;
+			days = 31;
+			return days;
 		}
 		else
 		{
 			if ((m == 4) || (m == 6) || (m == 9) || (m == 11))//4，6，9，11月都含有30天
 			{
-				a = 30;
-				return a;
+				days = 30;
+				return days;
 			}
 			else
 			{
 				if (m == 2)//即用函数判断该年是否是闰年，然后才能确定2月的天数是29还是28天
 				{
 					// Gregorian leap rule: 1900 gives 28 days, 2000 gives 29.
-					a = ((y % 4 == 0) && (y % 100 != 0)) || (y % 400 == 0) ? 29 : 28;
-					return a;
+					days = ((y % 4 == 0) && (y % 100 != 0)) || (y % 400 == 0) ? 29 : 28;
+					return days;
 				}
 			}
 		}
-		return a;
+		return days;
 	}
 
 }

@@ -97,15 +97,15 @@ public class BuyGoldPanel : NGUIExtraPanel<BuyGoldPanel>
 	{
 		// Shows the next purchase, the one after buyGoldTimes. The index is capped at the
 		// configured maximum, so after the last priced step the price stays the same.
-		int num = Util.KAPlayer.buyGoldTimes + 1;
-		if (num > ConfMan.ins.GameShopConf.maxBuyGoldTimes)
+		int buyIndex = Util.KAPlayer.buyGoldTimes + 1;
+		if (buyIndex > ConfMan.ins.GameShopConf.maxBuyGoldTimes)
 		{
-			num = ConfMan.ins.GameShopConf.maxBuyGoldTimes;
+			buyIndex = ConfMan.ins.GameShopConf.maxBuyGoldTimes;
 		}
-		GameShopConf.GoldBuyInfo goldBuyInfo = ConfMan.ins.GameShopConf.getGoldBuyInfo(num);
+		GameShopConf.GoldBuyInfo goldBuyInfo = ConfMan.ins.GameShopConf.getGoldBuyInfo(buyIndex);
 		this.labUsedDia.text = goldBuyInfo.goldBuyInfo.amount.ToString();
 		// The shown base gain is the configured value minus one.
-		this.labBaseGainGold.text = (ConfMan.ins.GameShopConf.getBuyGoldValue(num, Util.KAHero.level) - 1).ToString();
+		this.labBaseGainGold.text = (ConfMan.ins.GameShopConf.getBuyGoldValue(buyIndex, Util.KAHero.level) - 1).ToString();
 	}
 
 	private void updateBuyHis(long gainAmont)
@@ -115,33 +115,33 @@ public class BuyGoldPanel : NGUIExtraPanel<BuyGoldPanel>
 		{
 			this.gridBuyHis.RemoveChild(0);
 		}
-		NGUIExtraIconButton2 component = this.gridBuyHis.Add().GetComponent<NGUIExtraIconButton2>();
+		NGUIExtraIconButton2 hisRow = this.gridBuyHis.Add().GetComponent<NGUIExtraIconButton2>();
 		// This runs after the server answers, so buyGoldTimes is expected to already include the
 		// purchase just made and to point at its price step.
-		int num = Util.KAPlayer.buyGoldTimes;
-		GameShopConf.GoldBuyInfo goldBuyInfo = ConfMan.ins.GameShopConf.getGoldBuyInfo(num);
-		if (num > 50)
+		int buyIndex = Util.KAPlayer.buyGoldTimes;
+		GameShopConf.GoldBuyInfo goldBuyInfo = ConfMan.ins.GameShopConf.getGoldBuyInfo(buyIndex);
+		if (buyIndex > 50)
 		{
-			component.txtLayers[0].lab.text = "[f7fbbe]590";
+			hisRow.txtLayers[0].lab.text = "[f7fbbe]590";
 		}
 		else
 		{
-			component.txtLayers[0].lab.text = "[f7fbbe]" + goldBuyInfo.goldBuyInfo.amount.ToString();
+			hisRow.txtLayers[0].lab.text = "[f7fbbe]" + goldBuyInfo.goldBuyInfo.amount.ToString();
 		}
-		component.txtLayers[1].lab.text = "[f7fbbe]" + gainAmont.ToString();
+		hisRow.txtLayers[1].lab.text = "[f7fbbe]" + gainAmont.ToString();
 		// A gain above the base value counts as a bonus. The effect is restarted, and the row
 		// shows the bonus multiple as the gain divided by (base - 1), using integer division.
-		if (gainAmont > ConfMan.ins.GameShopConf.getBuyGoldValue(num, Util.KAHero.level))
+		if (gainAmont > ConfMan.ins.GameShopConf.getBuyGoldValue(buyIndex, Util.KAHero.level))
 		{
 			this.fxBuySucess.loop = false;
 			this.fxBuySucess.Play(false);
 			this.fxBuySucess.Play(true);
-			component.txtLayers[2].lab.text = "x" + gainAmont / (ConfMan.ins.GameShopConf.getBuyGoldValue(num, Util.KAHero.level) - 1);
+			hisRow.txtLayers[2].lab.text = "x" + gainAmont / (ConfMan.ins.GameShopConf.getBuyGoldValue(buyIndex, Util.KAHero.level) - 1);
 		}
 		else
 		{
 			// A row with no bonus has no background, which makes bonus rows stand out.
-			component.showBackground(false);
+			hisRow.showBackground(false);
 		}
 	}
 

@@ -263,11 +263,11 @@ public class CityHero : HeroWithNameBoard
     {
         // A model already cached for the main scene is cloned straight away. Otherwise it is
         // loaded asynchronously and arrives in onHeroDownloaded.
-        var obj = Util.GetHeroModel(bodyResInfo);
+        var cachedModel = Util.GetHeroModel(bodyResInfo);
 
-        if (obj != null)
+        if (cachedModel != null)
         {
-            var hero = GameObject.Instantiate(obj, Vector3.zero, Quaternion.identity) as KAMob;
+            var hero = GameObject.Instantiate(cachedModel, Vector3.zero, Quaternion.identity) as KAMob;
             if (hero == null)
             {
                 Debug.LogError("Clone hero game object failed.");
@@ -345,8 +345,8 @@ public class CityHero : HeroWithNameBoard
         if (!heroReady)
             return;
 
-        var obj = GameObject.Instantiate(lcba.asset, Vector3.zero, Quaternion.identity) as KAMob;
-        if (obj == null)
+        var heroMob = GameObject.Instantiate(lcba.asset, Vector3.zero, Quaternion.identity) as KAMob;
+        if (heroMob == null)
         {
             Debug.LogError("Clone hero game object failed.");
             return;
@@ -357,7 +357,7 @@ public class CityHero : HeroWithNameBoard
         // loadAvatar.
         Util.AddHeroModelInMainScene(bodyResInfo, lcba.asset as KAMob);
 
-        heroDownloaded(obj);
+        heroDownloaded(heroMob);
     }
 
     int lastAnimIndex = 0;

@@ -222,17 +222,17 @@ public class CityMonster : HeroWithNameBoard
     /// <summary>
     /// NPC mNpcState值改变回调
     /// </summary>
-    /// <param name="obj"></param>
-    /// <param name="obj1"></param>
-    public void NPCTaskChange(System.Object obj, System.Object obj1)
+    /// <param name="npcIdArg"></param>
+    /// <param name="npcStateArg"></param>
+    public void NPCTaskChange(System.Object npcIdArg, System.Object npcStateArg)
     {
         if (mIsLoadingEnd == false) return;
 
-        int NpcIndex = (int)obj;
+        int NpcIndex = (int)npcIdArg;
         if (NpcID != NpcIndex)
             return;
 
-        mNpcState = (int)obj1;
+        mNpcState = (int)npcStateArg;
 
         if (this.namePanel == null)
             return;

@@ -55,15 +55,15 @@ public class FBManager : Singleton<FBManager>
 
     private void handleCheckResult(string strResult)
     {
-        string[] array = strResult.Split(new char[]
+        string[] resultFields = strResult.Split(new char[]
         {
             ','
         });
-        if (array[0].Trim() == "0")
+        if (resultFields[0].Trim() == "0")
         {
-            this.passPort = array[1].Trim();
-            bool flag = array[2].Trim().Equals("fb");
-            if (flag)
+            this.passPort = resultFields[1].Trim();
+            bool isFbAccount = resultFields[2].Trim().Equals("fb");
+            if (isFbAccount)
             {
                 Util.KAPlatformPlugin.send(GamePlatformPlugin.EVENT.LOGIN_REQ, string.Empty);
             }
@@ -106,13 +106,13 @@ public class FBManager : Singleton<FBManager>
 
     private void handleGetPassportResult(string strResult)
     {
-        string[] array = strResult.Split(new char[]
+        string[] resultFields = strResult.Split(new char[]
         {
             ','
         });
-        if (array[0].Trim() == "0")
+        if (resultFields[0].Trim() == "0")
         {
-            this.passPort = array[1].Trim();
+            this.passPort = resultFields[1].Trim();
             this.platLoginPanel.loginCallBack(this.isFbLogin, this.passPort);
             Dictionary<string, object> dictionary = new Dictionary<string, object>();
             dictionary.Add("account", this.passPort);
@@ -157,13 +157,13 @@ public class FBManager : Singleton<FBManager>
 
     private void handleSignResult(string strResult)
     {
-        string[] array = strResult.Split(new char[]
+        string[] resultFields = strResult.Split(new char[]
         {
             ','
         });
-        if (array[0].Trim() == "0")
+        if (resultFields[0].Trim() == "0")
         {
-            this.passPort = array[1].Trim();
+            this.passPort = resultFields[1].Trim();
             this.platLoginPanel.loginCallBack(this.isFbLogin, this.passPort);
             Dictionary<string, object> dictionary = new Dictionary<string, object>();
             dictionary.Add("account", this.passPort);
@@ -200,13 +200,13 @@ public class FBManager : Singleton<FBManager>
 
     private void handleBindResult(string strResult)
     {
-        string[] array = strResult.Split(new char[]
+        string[] resultFields = strResult.Split(new char[]
         {
             ','
         });
-        if (array[0].Trim() == "0")
+        if (resultFields[0].Trim() == "0")
         {
-            this.passPort = array[1].Trim();
+            this.passPort = resultFields[1].Trim();
             this.platLoginPanel.loginCallBack(this.isFbLogin, this.passPort);
             Dictionary<string, object> dictionary = new Dictionary<string, object>();
             dictionary.Add("account", this.passPort);

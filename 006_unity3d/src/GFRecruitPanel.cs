@@ -130,11 +130,11 @@ public class GFRecruitPanel : GFBasePanel
             case ItemConf.GainType.ACTIVITY_DUN:
                 // Takes the first entry of the comma list that parses as an integer; if none does,
                 // dunId stays 0.
-                string[] tmp = itemInfo.itemBaseInfo.dungeonIdx.Split(',');
+                string[] dunIdxParts = itemInfo.itemBaseInfo.dungeonIdx.Split(',');
                 int dunId = 0;
-                for(int idx=0; idx<tmp.Length; idx++)
+                for(int idx=0; idx<dunIdxParts.Length; idx++)
                 {
-                    if (int.TryParse(tmp[idx], out dunId))
+                    if (int.TryParse(dunIdxParts[idx], out dunId))
                     {
                         break;
                     }

@@ -129,9 +129,9 @@ public class HeroSelectPanel:MonoBehaviour{
     // Appends items without clearing the grid. The index passed to setup must equal the hero's
     // position in curHeros, because heroCardItemClick looks the hero up by that index.
     for (int i=0,d=this.curHeros.Count; i< d; i++) {
-      Transform obj = this.gridHeroList.Add ();
-      obj.name = "hero_"+this.curHeros[i].hero_id;
-      HeroPackItem spt = obj.GetComponent<HeroPackItem> ();
+      Transform itemTrans = this.gridHeroList.Add ();
+      itemTrans.name = "hero_"+this.curHeros[i].hero_id;
+      HeroPackItem spt = itemTrans.GetComponent<HeroPackItem> ();
       spt.setup (this.curHeros[i],i,this.heroCardItemClick,null);
 
       if(this.needShoHpMp){
@@ -173,9 +173,9 @@ public class HeroSelectPanel:MonoBehaviour{
     int index = 0;
     for (int i=0,d=this.curHeros.Count; i< d; i++) {
       
-      Transform obj = this.gridHeroList.Add ();
-      obj.name = "hero_"+this.curHeros[i].hero_id;
-      HeroPackItem spt = obj.GetComponent<HeroPackItem> ();
+      Transform itemTrans = this.gridHeroList.Add ();
+      itemTrans.name = "hero_"+this.curHeros[i].hero_id;
+      HeroPackItem spt = itemTrans.GetComponent<HeroPackItem> ();
       spt.setup (this.curHeros[i],index,this.heroCardItemClick,null);
 
       if(this.needShoHpMp){

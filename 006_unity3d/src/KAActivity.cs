@@ -176,9 +176,9 @@ public class KAActivity : MonoBehaviour {
 	#region Daily Task Properties
 	public List<TaskDaily> dailyTasks {
 		get { 
-			List<TaskDaily> temp = new List<TaskDaily>();
-			temp.AddRange(dailyTaskDic.Values);
-			return temp; 
+			List<TaskDaily> tasks = new List<TaskDaily>();
+			tasks.AddRange(dailyTaskDic.Values);
+			return tasks; 
 		}
 	}
 	#endregion
@@ -248,9 +248,9 @@ public class KAActivity : MonoBehaviour {
 			sendReqTaskDailyOpen();
 			return false;
 		}
-		bool temp = false;
+		bool canGetReward = false;
 		if(canRewardDailyTasks.Count > 0){
-			temp = true;
+			canGetReward = true;
 		}
 
 		var dailyQuestActiveInfoTable = ConfMan.ins.DailyQuestActiveConf.getDailyQuestInfoTable();
@@ -264,11 +264,11 @@ public class KAActivity : MonoBehaviour {
 			// Any unclaimed activity reward whose score threshold is already reached makes the
 			// whole check true.
 			if(dailyTaskScore >= pair.Value.m_infoDailyActiveParam.score){
-				temp = true;
+				canGetReward = true;
 				break;
 			}
 		}
-		return temp;
+		return canGetReward;
 	}
 
 	private bool onTaskDailyOpenRes(int nMinor, object msg)
@@ -327,10 +327,10 @@ public class KAActivity : MonoBehaviour {
 		List<ItemConf.ItemBaseInfo> infoList = new List<ItemConf.ItemBaseInfo>();
 		ItemConf.ItemBaseInfo info = ConfMan.ins.ItemConf.getItemBaseInfo(50001);
 		infoList.Add(info);
-		List<int> num = new List<int>();
-		num.Add(task.m_infoDailyActiveParam.diamond);
+		List<int> itemCnts = new List<int>();
+		itemCnts.Add(task.m_infoDailyActiveParam.diamond);
 
-		mObileNoticePromptItem.setUp(infoList, num, null, string.Empty, string.Empty, "spr_notice_bg4");
+		mObileNoticePromptItem.setUp(infoList, itemCnts, null, string.Empty, string.Empty, "spr_notice_bg4");
 		vitalityRewardFlag = res.flag;
 		ExcuteDailyTaskUpdateCallBack();
 		return true;
@@ -537,56 +537,56 @@ public class KAActivity : MonoBehaviour {
 					StartToralRechargeTime = res.act[i].start;
 					EndToralRechargeTime = res.act[i].end;
 					// conf is '@'-separated tiers of "threshold#reward", e.g. "100#a@500#b" gives
-					// thresholds 100, 500 with rewards a, b. A tier without '#' makes temp5[1]
+					// thresholds 100, 500 with rewards a, b. A tier without '#' makes tierParts[1]
 					// throw.
-					string[] temp4 = res.act[i].conf.Split('@');
+					string[] rechargeTiers = res.act[i].conf.Split('@');
 					TTrechargeDiaRank.Clear();
 					TTrechargeBonueList.Clear();
-					for(int k = 0 ; k < temp4.Length ; k++){
-						string[] temp5 = temp4[k].Split('#');
-						TTrechargeDiaRank.Add(ToolFunc.StringToInt(temp5[0]));
-						TTrechargeBonueList.Add(temp5[1]);
+					for(int k = 0 ; k < rechargeTiers.Length ; k++){
+						string[] tierParts = rechargeTiers[k].Split('#');
+						TTrechargeDiaRank.Add(ToolFunc.StringToInt(tierParts[0]));
+						TTrechargeBonueList.Add(tierParts[1]);
 					}
                     break;
 				case 1002: //TotalConsume
 					ttConPid =  res.act[i].pid;
 					StartTotalConsumeTime = res.act[i].start;
 					EndTotalConsumeTime =  res.act[i].end;
-					string[] temp6 = res.act[i].conf.Split('@');
+					string[] consumeTiers = res.act[i].conf.Split('@');
 					TTconsumeDiaRank.Clear();
 					TTconsumeBonueList.Clear();
-					for(int k = 0 ; k < temp6.Length ; k++){
-						string[] temp7 = temp6[k].Split('#');
-						TTconsumeDiaRank.Add(ToolFunc.StringToInt(temp7[0]));
-						TTconsumeBonueList.Add(temp7[1]);
+					for(int k = 0 ; k < consumeTiers.Length ; k++){
+						string[] tierParts = consumeTiers[k].Split('#');
+						TTconsumeDiaRank.Add(ToolFunc.StringToInt(tierParts[0]));
+						TTconsumeBonueList.Add(tierParts[1]);
 					}
 					break;
 				case 1003: //Continuously
 					ContinuousPid =  res.act[i].pid;
 					StartContinuousTime = res.act[i].start;
 					EndContinuousTime = res.act[i].end;
-					string[] temp8 = res.act[i].conf.Split('@');
+					string[] continuousTiers = res.act[i].conf.Split('@');
 					ContinuousDayRank.Clear();
 					ContinuousBonueList.Clear();
-					for(int k = 0 ; k < temp8.Length ; k++){
-						string[] temp9 = temp8[k].Split('#');
-						ContinuousDayRank.Add(ToolFunc.StringToInt(temp9[0]));
-						ContinuousBonueList.Add(temp9[1]);
+					for(int k = 0 ; k < continuousTiers.Length ; k++){
+						string[] tierParts = continuousTiers[k].Split('#');
+						ContinuousDayRank.Add(ToolFunc.StringToInt(tierParts[0]));
+						ContinuousBonueList.Add(tierParts[1]);
 					}
 					break;
 				case 1004: //diamondReward
 					diaRedoublePid = res.act[i].pid;
 					StartdiaRedoubleTime = res.act[i].start;
 					EnddiaRedoubleTime = res.act[i].end;
-					string[] temp10 = res.act[i].conf.Split('@');
+					string[] redoubleTiers = res.act[i].conf.Split('@');
 					diaRedoubleCountList.Clear();
 					diaRedoubleDiaCoune.Clear();
-					for(int k = 0 ; k < temp10.Length ; k++){
-						string[] temp11 = temp10[k].Split('#');
+					for(int k = 0 ; k < redoubleTiers.Length ; k++){
+						string[] tierParts = redoubleTiers[k].Split('#');
 						// diaRedoubleCountList is never initialised in this class, so this Add
 						// needs it assigned elsewhere first.
-						diaRedoubleCountList.Add(ToolFunc.StringToInt(temp11[0]));
-						diaRedoubleDiaCoune.Add(ToolFunc.StringToInt(temp11[1]));
+						diaRedoubleCountList.Add(ToolFunc.StringToInt(tierParts[0]));
+						diaRedoubleDiaCoune.Add(ToolFunc.StringToInt(tierParts[1]));
 					}
 					break;
 				}
@@ -610,16 +610,16 @@ public class KAActivity : MonoBehaviour {
 	}
 
 	public bool CanGetLevelUpReward(){
-		bool temp = false;
+		bool canGetReward = false;
 		int level = Util.KAHero.level;
 		// Scans levels 0 to the current level inclusive; any configured level-up reward not yet
 		// received makes it true.
 		for(int i = 0 ; i <= level ; i++){
 			if(HasReceiveLevelUpRewardID(i) == false && ConfMan.ins.GameActConf.getLevelUpActInfo(i) != null){
-				temp = true;
+				canGetReward = true;
 			}
 		}
-		return temp;
+		return canGetReward;
 	}
 
 	public bool HasReceiveGrowthFundRewardID(int Id)
@@ -632,17 +632,17 @@ public class KAActivity : MonoBehaviour {
 		if(GrowthFundProc == 0){
 			return false;
 		}
-		bool temp = false;
+		bool canGetReward = false;
 		int lv = Util.KAHero.level;
 		List<GameActConf.LevelUpFundRebateInfo> FundRebateList = new List<GameActConf.LevelUpFundRebateInfo>();
 		FundRebateList = ConfMan.ins.GameActConf.getLevelUpFundRebateInfoId(GrowthFundProc);
 		for(int i = 0 ; i < FundRebateList.Count ; i++){
 			if(lv >= FundRebateList[i].fundRebateInfo.lv && !HasReceiveGrowthFundRewardID(FundRebateList[i].fundRebateInfo.id)){
-				temp = true;
+				canGetReward = true;
 				break;
 			}
 		}
-		return temp;
+		return canGetReward;
 	}
 
 	public bool HasReceiveTotalRechargeID(int id)
@@ -651,16 +651,16 @@ public class KAActivity : MonoBehaviour {
 	}
 
 	public bool CanGetTotalRechargeReward(){
-		bool temp = false;
+		bool canGetReward = false;
 		for(int i = 0 ; i < TTrechargeDiaRank.Count ; i ++){
 			// Received ids are stored as tier thresholds, so a tier is open when the total reaches
 			// its threshold and that threshold is not in the received list.
 			if(totalRechargeCount >= TTrechargeDiaRank[i] && !HasReceiveTotalRechargeID(TTrechargeDiaRank[i])){
-				temp = true;
+				canGetReward = true;
 				break;
 			}
 		}
-		return temp;
+		return canGetReward;
 	}
 
 	public bool HasReceiveTotalConsumeID(int id)
@@ -669,14 +669,14 @@ public class KAActivity : MonoBehaviour {
 	}
 	
 	public bool CanGetTotalConsumeReward(){
-		bool temp = false;
+		bool canGetReward = false;
 		for(int i = 0 ; i < TTconsumeDiaRank.Count ; i ++){
 			if(totalConsumeCount >= TTconsumeDiaRank[i] && !HasReceiveTotalConsumeID(TTconsumeDiaRank[i])){
-				temp = true;
+				canGetReward = true;
 				break;
 			}
 		}
-		return temp;
+		return canGetReward;
 	}
 
 	public bool HasReceiveContinuousID(int id)
@@ -685,14 +685,14 @@ public class KAActivity : MonoBehaviour {
 	}
 	
 	public bool CanGetContinuousReward(){
-		bool temp = false;
+		bool canGetReward = false;
 		for(int i = 0 ; i < ContinuousDayRank.Count ; i ++){
 			if(ContinuousRecDay >= ContinuousDayRank[i] && !HasReceiveContinuousID(ContinuousDayRank[i])){
-				temp = true;
+				canGetReward = true;
 				break;
 			}
 		}
-		return temp;
+		return canGetReward;
 	}
 
 	private bool onPlayerActivityNotify(int minorId , object msg){
@@ -709,37 +709,37 @@ public class KAActivity : MonoBehaviour {
 						// reward is a comma list of claimed ids; empty pieces from an empty string
 						// or trailing comma are skipped. Ids are appended, so repeated notifies
 						// can add duplicates.
-						string[] temp = res.act[i].reward.Split(',');
-						for(int k = 0 ; k < temp.Length ; k++){
-							if(!string.IsNullOrEmpty(temp[k])){
-								TTrechargeGetId.Add(ToolFunc.StringToInt(temp[k]));
+						string[] rechargeGetIds = res.act[i].reward.Split(',');
+						for(int k = 0 ; k < rechargeGetIds.Length ; k++){
+							if(!string.IsNullOrEmpty(rechargeGetIds[k])){
+								TTrechargeGetId.Add(ToolFunc.StringToInt(rechargeGetIds[k]));
 							}
 						}
 						break;
 					case 1002:
 						totalConsumeCount = ToolFunc.StringToInt(res.act[i].conf);
-						string[] temp1 = res.act[i].reward.Split(',');
-						for(int k = 0 ; k < temp1.Length ; k++){
-							if(!string.IsNullOrEmpty(temp1[k])){
-								TTconsumeGetId.Add(ToolFunc.StringToInt(temp1[k]));
+						string[] consumeGetIds = res.act[i].reward.Split(',');
+						for(int k = 0 ; k < consumeGetIds.Length ; k++){
+							if(!string.IsNullOrEmpty(consumeGetIds[k])){
+								TTconsumeGetId.Add(ToolFunc.StringToInt(consumeGetIds[k]));
 							}
 						}
 						break;
 					case 1003:
 						ContinuousRecDay = ToolFunc.StringToInt(res.act[i].conf);
-						string[] temp2 = res.act[i].reward.Split(',');
-						for(int k = 0 ; k < temp2.Length ; k++){
-							if(!string.IsNullOrEmpty(temp2[k])){
-								ContinuousGetId.Add(ToolFunc.StringToInt(temp2[k]));
+						string[] continuousGetIds = res.act[i].reward.Split(',');
+						for(int k = 0 ; k < continuousGetIds.Length ; k++){
+							if(!string.IsNullOrEmpty(continuousGetIds[k])){
+								ContinuousGetId.Add(ToolFunc.StringToInt(continuousGetIds[k]));
 							}
 						}
 						break;
 					case 1004:
 						diaRedoubleCount = ToolFunc.StringToInt(res.act[i].conf);
-						string[] temp3 = res.act[i].reward.Split(',');
-						for(int k = 0 ; k < temp3.Length ; k++){
-							if(!string.IsNullOrEmpty(temp3[k])){
-								diaRedoubleTotalCount.Add(ToolFunc.StringToInt(temp3[k]));
+						string[] redoubleGetIds = res.act[i].reward.Split(',');
+						for(int k = 0 ; k < redoubleGetIds.Length ; k++){
+							if(!string.IsNullOrEmpty(redoubleGetIds[k])){
+								diaRedoubleTotalCount.Add(ToolFunc.StringToInt(redoubleGetIds[k]));
 							}
 						}
 						break;
@@ -753,19 +753,19 @@ public class KAActivity : MonoBehaviour {
 						firstRechargeRewardState = ToolFunc.StringToInt(res.act[i].reward);
 						break;
 					case 102:
-						string[] list = res.act[i].reward.Split(',');
-						for(int k = 0 ; k < list.Length ; k++){
-							if(!string.IsNullOrEmpty(list[k])){
-								LevelUpRewardHasReceive.Add(ToolFunc.StringToInt(list[k]));
+						string[] levelUpGetIds = res.act[i].reward.Split(',');
+						for(int k = 0 ; k < levelUpGetIds.Length ; k++){
+							if(!string.IsNullOrEmpty(levelUpGetIds[k])){
+								LevelUpRewardHasReceive.Add(ToolFunc.StringToInt(levelUpGetIds[k]));
 							}
 						}
 						break;
 					case 103:
 						GrowthFundProc = ToolFunc.StringToInt(res.act[i].conf);
-						string[] list1 = res.act[i].reward.Split(',');
-						for(int k = 0 ; k < list1.Length ; k++){
-							if(!string.IsNullOrEmpty(list1[k])){
-								listGrowthFundHasReceive.Add(ToolFunc.StringToInt(list1[k]));
+						string[] growthFundGetIds = res.act[i].reward.Split(',');
+						for(int k = 0 ; k < growthFundGetIds.Length ; k++){
+							if(!string.IsNullOrEmpty(growthFundGetIds[k])){
+								listGrowthFundHasReceive.Add(ToolFunc.StringToInt(growthFundGetIds[k]));
 							}
 						}
 						break;
@@ -865,16 +865,16 @@ public class KAActivity : MonoBehaviour {
 			case 2101://血脉觉醒个数达到X上限
 				break;
 			case 1770://主线关卡通关进度
-				int num = 0;
+				int defeatedCount = 0;
 				string[] tempDungeonArr = achievementInfo.info.param.Split(',');
 				for(int i = 0 ;i < tempDungeonArr.Length ; i++){
 					if(Util.KADungeon.IsDefeated(ToolFunc.StringToInt(tempDungeonArr[i]))){
-						num++;
+						defeatedCount++;
 					}
 				}
 				if (achievementId.ContainsKey(achievementId[key].id))
 				{
-					achievementId[key].proc = num;
+					achievementId[key].proc = defeatedCount;
 				}
 				break;
 			case 1771://升级x级符文
@@ -914,7 +914,7 @@ public class KAActivity : MonoBehaviour {
 	
 	#region Achieve Function
 	public bool hasAchieveRewardGet(){
-		bool temp = false;
+		bool hasReward = false;
 		QuestConf.GameAchievementInfo info = null;
 		foreach(var pair in achievementId){
 			info = ConfMan.ins.QuestConf.getGameAchievementInfo(pair.Value.id);
@@ -926,12 +926,12 @@ public class KAActivity : MonoBehaviour {
 				// reward 0 means not yet claimed.
 				if (achievementId[pair.Key].reward == 0)
 				{
-					temp = true;
+					hasReward = true;
 					break;
 				}
 			}
 		}
-		return temp;
+		return hasReward;
 	}
 	
 	#endregion
@@ -1048,15 +1048,15 @@ public class KAActivity : MonoBehaviour {
 	}
 
 	public  List<QuestConf.GameActiveRewardTaskInfo> getSevenDayTypeRewardList(int day , int type){
-		List<QuestConf.GameActiveRewardTaskInfo> temp = new List<QuestConf.GameActiveRewardTaskInfo>();
+		List<QuestConf.GameActiveRewardTaskInfo> rewardList = new List<QuestConf.GameActiveRewardTaskInfo>();
 		QuestConf.GameActiveRewardTaskInfo info = null;
 
 		for(int i = 0 ; i < sevenDayReward.Count ; i++){
 			info = sevenDayReward[i];
 			if(info.info.day == day && info.info.type == type)
-				temp.Add(info);
+				rewardList.Add(info);
 		}
-		return temp;
+		return rewardList;
 	}
 	
 	public bool has7RewardToGet()
@@ -1117,7 +1117,7 @@ public class KAActivity : MonoBehaviour {
 		{
 
 			QuestConf.GameActiveRewardTaskInfo taskInfo = sevenDayReward[i];
-			bool flag=false;
+			bool isDayLocked=false;
 			// Only tasks not yet claimable or claimed are re-evaluated, so a task once marked
 			// claimable stays so here.
 			if(!taskInfo.IsGetReward && !taskInfo.IsCanGetReward){
@@ -1127,9 +1127,9 @@ public class KAActivity : MonoBehaviour {
 
 					taskInfo.IsGetReward=false;
 					taskInfo.IsCanGetReward=false;
-					flag=true;
+					isDayLocked=true;
 				}
-				if(!flag){
+				if(!isDayLocked){
 
 				switch(taskInfo.Aid)
 				{

@@ -139,11 +139,11 @@ public class KAActivityDun : MonoBehaviour
     public Dictionary<int, ClientHero> YZFormation {
         get {
             Dictionary<int, ClientHero> ch = Util.KAStorage.getHeroFormation(FormationType.EXPEDITION_BATTLE);
-            Dictionary<int, ClientHero> tmp = new Dictionary<int, ClientHero>();
+            Dictionary<int, ClientHero> aliveFormation = new Dictionary<int, ClientHero>();
             foreach(var item in ch)
             {
                 if(item.Key == Util.BattleSummonBeastSlot){
-                    tmp [item.Key] = item.Value;
+                    aliveFormation [item.Key] = item.Value;
                     continue;
                 }
                 // Only heroes known to be at exactly 0 HP are dropped; heroes with no recorded
@@ -151,9 +151,9 @@ public class KAActivityDun : MonoBehaviour
                 if(heroCurSituation.ContainsKey(item.Value.hero.hero_id) && heroCurSituation[item.Value.hero.hero_id].currentHP == 0){
                     continue;
                 }
-                tmp [item.Key] = item.Value;
+                aliveFormation [item.Key] = item.Value;
             }
-            return tmp;
+            return aliveFormation;
         }
     }
 
@@ -163,8 +163,8 @@ public class KAActivityDun : MonoBehaviour
     public Dictionary<int, ClientHero> YZOrginalFormation {
         get {
             Dictionary<int, ClientHero> ch = new Dictionary<int, ClientHero>();
-            Dictionary<int, ClientHero> tmp = Util.KAStorage.getHeroFormation(FormationType.EXPEDITION_BATTLE);
-            foreach(var item in tmp)
+            Dictionary<int, ClientHero> formation = Util.KAStorage.getHeroFormation(FormationType.EXPEDITION_BATTLE);
+            foreach(var item in formation)
             {
                 if(item.Key == Util.BattleSummonBeastSlot){
                     continue;
@@ -438,15 +438,15 @@ public class KAActivityDun : MonoBehaviour
     /// 当前巢穴内的时限内的列表.
     /// </summary>
     public List<int> togglingLesIds{ get{
-            List<int> tmp = new List<int>();
+            List<int> liveIds = new List<int>();
             foreach (var item in curLesFormidables) {
                 // A boss is live for lesLifeTime seconds from ctime (milliseconds since the
                 // epoch). Example: ctime at 10:00 stays listed until 11:00 while hp > 0.
                 DateTime ctime = Util.unixTimeInMillisToDateTime(item.Value.ctime).AddSeconds(lesLifeTime);
                 if( ctime > Util.KAMain.ServerTime && item.Value.hp > 0)
-                    tmp.Add(item.Key);
+                    liveIds.Add(item.Key);
             }
-            return tmp;
+            return liveIds;
         }
     }
     long lesKillTicketStartTime;

@@ -29,7 +29,7 @@ public class circusSpringType : MonoBehaviour {
 	List<int> spring_type = new List<int>();
 	List<int> spring_height = new List<int>();
 	List<int> spring_gap = new List<int>();
-	private List<GameObject> obj = new List<GameObject>();
+	private List<GameObject> obj_spring = new List<GameObject>();
 	private List<GameObject> obj_baoxiang = new List<GameObject>();
 
 	int spingIndex = 0;
@@ -184,13 +184,13 @@ public class circusSpringType : MonoBehaviour {
 			// Callbacks may arrive in any order, so the name suffix follows load completion, not
 			// course order.
 			spingIndex++;
-			GameObject obj = Instantiate (lcba.asset) as GameObject;
-			this.obj.Add(obj);
-			obj.name = "tiaoban_" + spingIndex;
-			obj.transform.parent = m_transSpring.transform;
-			obj.transform.localPosition = vec1;
-			obj.transform.localRotation = Quaternion.identity;
-			obj.transform.localScale = Vector3.one;
+			GameObject springObj = Instantiate (lcba.asset) as GameObject;
+			this.obj_spring.Add(springObj);
+			springObj.name = "tiaoban_" + spingIndex;
+			springObj.transform.parent = m_transSpring.transform;
+			springObj.transform.localPosition = vec1;
+			springObj.transform.localRotation = Quaternion.identity;
+			springObj.transform.localScale = Vector3.one;
 		}
 	}
 
