@@ -14,7 +14,7 @@ public class BattleBuffBoundEffect : BattleBuffForbidActiveSkillEffect
             return;
         }
         //init effect
-        UnityEngine.GameObject result = Singleton<BattleFXManager>.ins.loadSkillFX((string)buffInfo.buffInfo.fxname);
+        UnityEngine.GameObject result = Singleton<BattleFXManager>.ins.loadSkillFX(buffInfo.buffInfo.fxname);
         if (null != result)
         {
             int fxbone = -1;

@@ -15,7 +15,7 @@ public class BattleBuffChangeMesh : BattleBuffEffectBase
     {
         base.InitFx();
 
-        GameObject result = Singleton<BattleFXManager>.ins.loadSkillFX((string)buffInfo.buffInfo.triggerfxname);
+        GameObject result = Singleton<BattleFXManager>.ins.loadSkillFX(buffInfo.buffInfo.triggerfxname);
         if (null != result)
         {
             // The replacement texture comes from a MeshRenderer on the trigger effect prefab; a

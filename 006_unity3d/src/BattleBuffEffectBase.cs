@@ -50,7 +50,7 @@ public class BattleBuffEffectBase : BuffBase
 			return;
 		}
 		//init effect
-		GameObject result = Singleton<BattleFXManager>.ins.loadSkillFX((string)buffInfo.buffInfo.fxname);
+		GameObject result = Singleton<BattleFXManager>.ins.loadSkillFX(buffInfo.buffInfo.fxname);
 		if (null != result)
         {
 			int fxbone= -1;
@@ -95,7 +95,7 @@ public class BattleBuffEffectBase : BuffBase
 			return 0f;
 		}
 		//init effect
-		GameObject result = Singleton<BattleFXManager>.ins.loadSkillFX((string)buffInfo.buffInfo.triggerfxname);
+		GameObject result = Singleton<BattleFXManager>.ins.loadSkillFX(buffInfo.buffInfo.triggerfxname);
 		if (null != result)
 		{
 			Transform parentBone = string.IsNullOrEmpty(buffInfo.buffInfo.triggerfxbone) ? mSourceUnit.transform : Util.getChildBone(mSourceUnit.mob.tr, buffInfo.buffInfo.triggerfxbone, Util.MatchPattern.Whole);

@@ -67,7 +67,7 @@ public class BattlePursuitEffectBase : BattleSkillEffectBase
         {
             // The FX comes from the "fight_fx" pool. It is released through Fx.DestroyThis below,
             // so it must carry an Fx component.
-            shakeFx = (PoolManager.Pools["fight_fx"].Spawn(shakeFxTemplate.transform) as Transform).gameObject;
+            shakeFx = PoolManager.Pools["fight_fx"].Spawn(shakeFxTemplate.transform).gameObject;
             if (shakeFx != null)
             {
                 if (shakeFx.GetComponent<Fx>() == null)

@@ -122,7 +122,7 @@ public class BattleSkillThrow_BowAndArrow : BattleSkillThrowBase
 					ThrowObjFSM throwObjFSM = throwObj.AddComponent<ThrowObjFSM> ();
 					GameObject originalGameObj = Singleton<BattleFXManager>.ins.loadSkillFX (resource.skillResource.throwFx);
 					if (originalGameObj != null) {
-						GameObject spawnFx = (PoolManager.Pools["fight_fx"].Spawn(originalGameObj.transform) as Transform).gameObject;
+						GameObject spawnFx = PoolManager.Pools["fight_fx"].Spawn(originalGameObj.transform).gameObject;
 						if (spawnFx != null) {
 							spawnFx.transform.parent = throwObj.transform;
 							spawnFx.transform.localPosition = Vector3.zero;

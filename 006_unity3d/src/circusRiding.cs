@@ -63,7 +63,7 @@ public class circusRiding : MonoBehaviour {
         Util.MsgListen<com.tortemex.game.protocol.game.CasualJumpStartResponse>(onCasualJumpStartResponse);
         Util.MsgListen<com.tortemex.game.protocol.game.CasualJumpFinishResponse>(onCasualJumpFinishResponse);
 
-        Util.ResMan.loadResource("prefab/character/houwang", "guai_houwang_hua", typeof(Transform), onAvatarDownloaded, (int)0, ResGroup._3D, false);
+        Util.ResMan.loadResource("prefab/character/houwang", "guai_houwang_hua", typeof(Transform), onAvatarDownloaded, 0, ResGroup._3D, false);
 
         paths = new Vector3[3];
         pathsAgainJump = new Vector3[3];

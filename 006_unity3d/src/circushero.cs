@@ -81,7 +81,7 @@ public class circushero : MonoBehaviour {
 		Util.MsgListen<com.tortemex.game.protocol.game.CasualCircleStartResponse>(onCasualCircleStartResponse);
 		Util.MsgListen<com.tortemex.game.protocol.game.CasualCircleFinishResponse>(onCasualCircleFinishResponse);
 		Util.ResMan.loadResource("prefab/character/zhumei", "guai_zhumei_circus", typeof(Transform),
-	                     new System.Action<LoadingCallBackArg>(onAvatarDownloaded), (int)0, ResGroup._3D);
+	                     new System.Action<LoadingCallBackArg>(onAvatarDownloaded), 0, ResGroup._3D);
 		
 		// The hero runs along local x at z = -3; jump paths and respawn positions reuse z = -3 so
 		// the hero stays on this lane.
