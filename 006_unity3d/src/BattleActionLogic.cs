@@ -1261,7 +1261,7 @@ public class BattleActionLogic
 
         // Any type other than 1 that passed the filter above gains the configured flat MP. Type 1
         // empties MP instead.
-        if (skillInfo.skillInfo.skilltype != 1)
+        if (skillInfo.skillInfo.skilltype != (int)SkillType.ACTIVE_SKILL)
         {
             //普通攻击获得MP
             int getValue = ConfMan.ins.BattleConf.battleConfigInfo.battleConfig.NormalAttackAddMP;
@@ -1303,7 +1303,7 @@ public class BattleActionLogic
              return false;
         }
 
-        if(currentSkillInfo.skillInfo.skilltype == 1)
+        if(currentSkillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL)
         {
              return false;
         }

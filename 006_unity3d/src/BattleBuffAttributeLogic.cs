@@ -16,7 +16,7 @@ public class BattleBuffAttributeLogic : BattleBuffBase
 
     public override BattleAction.Action ExcuteBuffLogic()
     {
-        if (buffInfo.buffInfo.excutetype == 2 || buffInfo.buffInfo.excutetype == 3)
+        if (buffInfo.buffInfo.excutetype == (int)BuffExcuteType.InitExcuteAndNoReset || buffInfo.buffInfo.excutetype == (int)BuffExcuteType.InitExcuteAndReset)
         {
             // Init already calls this for types 2 and 3, so the flag keeps later refreshes from
             // stacking the change.
@@ -26,7 +26,7 @@ public class BattleBuffAttributeLogic : BattleBuffBase
                 return ChangeAttributes(false);
             }
         }
-        else if (buffInfo.buffInfo.excutetype == 1 || buffInfo.buffInfo.excutetype == 0)
+        else if (buffInfo.buffInfo.excutetype == (int)BuffExcuteType.FireExcuteAndReset || buffInfo.buffInfo.excutetype == (int)BuffExcuteType.FireExcuteAndNoReset)
         {
             return ChangeAttributes(false);
         }
@@ -35,11 +35,11 @@ public class BattleBuffAttributeLogic : BattleBuffBase
 
     public override BattleAction.Action ClearBuff()
     {
-        if (buffInfo.buffInfo.excutetype == 4)
+        if (buffInfo.buffInfo.excutetype == (int)BuffExcuteType.DestroyExcute)
         {
             return ChangeAttributes(false);
         }
-        else if (buffInfo.buffInfo.excutetype == 1 || buffInfo.buffInfo.excutetype == 3)
+        else if (buffInfo.buffInfo.excutetype == (int)BuffExcuteType.FireExcuteAndReset || buffInfo.buffInfo.excutetype == (int)BuffExcuteType.InitExcuteAndReset)
         {
             return ChangeAttributes(true);
         }
@@ -53,7 +53,7 @@ public class BattleBuffAttributeLogic : BattleBuffBase
         int defaultDirection = IsClear == false ? 1 : -1;
         // Type 1 stacked once per refresh, so clearing multiplies by the refresh count; after 3
         // refreshes of +5 the clear applies -15.
-        if (buffInfo.buffInfo.excutetype == 1 && IsClear == true)
+        if (buffInfo.buffInfo.excutetype == (int)BuffExcuteType.FireExcuteAndReset && IsClear == true)
         {
             defaultDirection *= ExcuteTrunNum;
         }
@@ -117,7 +117,7 @@ public class BattleBuffAttributeLogic : BattleBuffBase
 
         //如果施放者逻辑正确，Buff属于持续掉血
         if(buffInfo.buffInfo.effectid == (int)AttributeType.HP
-            && buffInfo.buffInfo.excutetype != 1 && buffInfo.buffInfo.excutetype != 3)
+            && buffInfo.buffInfo.excutetype != (int)BuffExcuteType.FireExcuteAndReset && buffInfo.buffInfo.excutetype != (int)BuffExcuteType.InitExcuteAndReset)
         {
             if (finalValue > 0)
             {

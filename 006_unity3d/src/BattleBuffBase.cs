@@ -19,7 +19,7 @@ public class BattleBuffBase : BuffBase
         this.skillLevel = skillLevel;
         this.isForeverBuff = isForeverBuff;
         //效果为持续时，初始化时执行一次效果
-        if (buffInfo.buffInfo.excutetype == 2 || buffInfo.buffInfo.excutetype == 3)
+        if (buffInfo.buffInfo.excutetype == (int)BuffExcuteType.InitExcuteAndNoReset || buffInfo.buffInfo.excutetype == (int)BuffExcuteType.InitExcuteAndReset)
         {
             BattleAction.Action action = ExcuteBuffLogic();
             return action;

@@ -15,7 +15,7 @@ public class BattleBuffGoBlindLogic : BattleBuffBase
 
     public override BattleAction.Action ExcuteBuffLogic()
     {
-        if (buffInfo.buffInfo.excutetype == 2 || buffInfo.buffInfo.excutetype == 3)
+        if (buffInfo.buffInfo.excutetype == (int)BuffExcuteType.InitExcuteAndNoReset || buffInfo.buffInfo.excutetype == (int)BuffExcuteType.InitExcuteAndReset)
         {
             // Init already applied types 2 and 3 once, so later refreshes do nothing.
             if (!IsInit)
@@ -24,7 +24,7 @@ public class BattleBuffGoBlindLogic : BattleBuffBase
                 return ChangeHitRate(false);
             }
         }
-        else if (buffInfo.buffInfo.excutetype == 1 || buffInfo.buffInfo.excutetype == 0)
+        else if (buffInfo.buffInfo.excutetype == (int)BuffExcuteType.FireExcuteAndReset || buffInfo.buffInfo.excutetype == (int)BuffExcuteType.FireExcuteAndNoReset)
         {
             return ChangeHitRate(false);
         }
@@ -33,11 +33,11 @@ public class BattleBuffGoBlindLogic : BattleBuffBase
 
     public override BattleAction.Action ClearBuff()
     {
-        if (buffInfo.buffInfo.excutetype == 4)
+        if (buffInfo.buffInfo.excutetype == (int)BuffExcuteType.DestroyExcute)
         {
             return ChangeHitRate(false);
         }
-        else if (buffInfo.buffInfo.excutetype == 1 || buffInfo.buffInfo.excutetype == 3)
+        else if (buffInfo.buffInfo.excutetype == (int)BuffExcuteType.FireExcuteAndReset || buffInfo.buffInfo.excutetype == (int)BuffExcuteType.InitExcuteAndReset)
         {
             return ChangeHitRate(true);
         }
@@ -50,7 +50,7 @@ public class BattleBuffGoBlindLogic : BattleBuffBase
 
         //默认的增减方向
         int defaultDirection = IsClear == false ? 1 : -1;
-        if (buffInfo.buffInfo.excutetype == 1 && IsClear == true)
+        if (buffInfo.buffInfo.excutetype == (int)BuffExcuteType.FireExcuteAndReset && IsClear == true)
         {
             // Undoing a per-turn stack removes every applied step at once.
             defaultDirection *= ExcuteTrunNum;

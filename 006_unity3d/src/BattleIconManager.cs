@@ -109,7 +109,7 @@ public class BattleIconManager : Singleton<BattleIconManager>
 					continue;
 				}
 				
-				if(skillInfo.skillInfo.skilltype == 5)
+				if(skillInfo.skillInfo.skilltype == (int)SkillType.PURSUIT_SKILL)
 				{
 					string strIconFilename = skillInfo.getSkillResource().skillResource.iconFilename;
 					loadFileNameList.Add(strIconFilename);
@@ -271,7 +271,7 @@ public class BattleIconManager : Singleton<BattleIconManager>
 					if(skillInfo == null)
 						continue;
 					
-					if(skillInfo.skillInfo.skilltype == 5)
+					if(skillInfo.skillInfo.skilltype == (int)SkillType.PURSUIT_SKILL)
 					{
 						string strIconFilename = skillInfo.getSkillResource().skillResource.iconFilename;
 						loadFileNameList.Add(strIconFilename);

@@ -152,7 +152,7 @@ public class BattlePVPManager
             if (action.skillID > 0)
             {
                 SkillConf.SkillInfo skillInfo = ConfMan.ins.SkillConf.getSkillInfo(action.skillID);
-                if (skillInfo != null && skillInfo.skillInfo.skilltype == 1 && sourceUnit.Team == 0)
+                if (skillInfo != null && skillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL && sourceUnit.Team == 0)
                 {
                     for (int i = 0; i < Util.BattleScene.mobileBattleUILogic.battleSkillIconList.Length; i++)
                     {
@@ -225,7 +225,7 @@ public class BattlePVPManager
             }
             else
             {
-                return skillInfo.skillInfo.skilltype == 5;
+                return skillInfo.skillInfo.skilltype == (int)SkillType.PURSUIT_SKILL;
             }
         }
         return false;

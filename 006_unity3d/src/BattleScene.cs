@@ -1320,7 +1320,7 @@ public sealed class BattleScene : SceneBase, IScene
     {
         get
         {
-            if (!IsReplayBattlePattern && battleUD != null && battleUD.fightReason == BATTLEREASON.DUNGEON && battleUD.sceneDungeonInfo.dungeonInfo.type == 2)
+            if (!IsReplayBattlePattern && battleUD != null && battleUD.fightReason == BATTLEREASON.DUNGEON && battleUD.sceneDungeonInfo.dungeonInfo.type == (int)DungeonType.ACTIVITY)
             {
                 DungeonConf.ActivityDungeonInfo tempInfo = ConfMan.ins.DunConf.getActivityDunInfo(battleUD.sceneDungeonInfo.dungeonInfo.stype);
                 if (tempInfo != null && !string.IsNullOrEmpty(tempInfo.activityDunInfo.dungeonSummonBeastID))
@@ -2447,7 +2447,7 @@ public sealed class BattleScene : SceneBase, IScene
     {
         //主要加载召唤兽的攻击特效
         Dictionary<int, SkillConf.SkillResource> preLoadSummonBeast = new Dictionary<int, SkillConf.SkillResource>();
-        if (battleUD.fightReason == BATTLEREASON.DUNGEON && battleUD.sceneDungeonInfo.dungeonInfo.type == 2)
+        if (battleUD.fightReason == BATTLEREASON.DUNGEON && battleUD.sceneDungeonInfo.dungeonInfo.type == (int)DungeonType.ACTIVITY)
         {
             DungeonConf.ActivityDungeonInfo tempInfo = ConfMan.ins.DunConf.getActivityDunInfo(battleUD.sceneDungeonInfo.dungeonInfo.stype);
             if (tempInfo != null && !string.IsNullOrEmpty(tempInfo.activityDunInfo.dungeonSummonBeastID))
@@ -2480,7 +2480,7 @@ public sealed class BattleScene : SceneBase, IScene
                         SkillConf.SkillInfo tempSkillInfo = ConfMan.ins.SkillConf.getSkillInfo(tempSkills[i].sid);
                         // Skill type 1 is the active skill. The ContainsKey check runs before the
                         // skill loop, so a beast with two skills of type 1 would be added twice.
-                        if (tempSkillInfo != null && tempSkillInfo.skillInfo.skilltype == 1)//主动技能
+                        if (tempSkillInfo != null && tempSkillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL)//主动技能
                         {
                             preLoadSummonBeast.Add(item.Value.hero.hero_id, tempSkillInfo.getSkillResource());
                         }
@@ -2499,7 +2499,7 @@ public sealed class BattleScene : SceneBase, IScene
                     for (int i = 0; i < tempSkills.Count; i++)
                     {
                         SkillConf.SkillInfo tempSkillInfo = ConfMan.ins.SkillConf.getSkillInfo(tempSkills[i].sid);
-                        if (tempSkillInfo != null && tempSkillInfo.skillInfo.skilltype == 1)//主动技能
+                        if (tempSkillInfo != null && tempSkillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL)//主动技能
                         {
                             preLoadSummonBeast.Add(item.Value.hero.hero_id, tempSkillInfo.getSkillResource());
                         }

@@ -239,7 +239,7 @@ public class BattleSkillEffectBase : MonoBehaviour
         }
         MulAttackSet(ref mTargetAction);
 
-        if (skillInfo.skillInfo.skilltype != 5)
+        if (skillInfo.skillInfo.skilltype != (int)SkillType.PURSUIT_SKILL)
         {
             // Counts the queued HP actions that land on the other team, or on the source's own
             // team when a buff lets it attack its own side. The count decides whether the combo
@@ -260,7 +260,7 @@ public class BattleSkillEffectBase : MonoBehaviour
 
             // && binds tighter than ||. Any pursuit flag turns the combo counter on, whatever
             // damageNum is.
-            if (damageNum > 1 && skillInfo.skillInfo.skilltype != 0 ||
+            if (damageNum > 1 && skillInfo.skillInfo.skilltype != (int)SkillType.NORMAL_SKILL ||
                 BattlePursuitManager.ins.IsHaveBuffPursuit || BattlePursuitManager.ins.IsHavePursuit)
             {
                 IsAttackCount = true;
@@ -514,7 +514,7 @@ public class BattleSkillEffectBase : MonoBehaviour
             Util.BattleScene.mobileBattleUILogic.RefreshActiveSkillReadyIconReadyFx(mSourceUnit.TeamSlot);
             delegateReadyAttack(true);
         }
-        else if (skillInfo.skillInfo.skilltype == 1 &&
+        else if (skillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL &&
             resource.skillResource.readyAnim.Contains("sequence"))
         {
 
@@ -533,11 +533,11 @@ public class BattleSkillEffectBase : MonoBehaviour
         else
         {
             //如果是 召唤兽放动画
-            if (skillInfo.skillInfo.skilltype == 1 && mSourceUnit.IsSummonBeast)
+            if (skillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL && mSourceUnit.IsSummonBeast)
             {
                 delegateReadyAttack(false);
             }
-            else if (skillInfo.skillInfo.skilltype == 1 && mSourceUnit.Team == 0 && IsPlayActiveSkillUI)
+            else if (skillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL && mSourceUnit.Team == 0 && IsPlayActiveSkillUI)
             {
                 //需要等到表现ActiveSkill技能拉近镜头后才进行
 
@@ -581,11 +581,11 @@ public class BattleSkillEffectBase : MonoBehaviour
                     delegateReadyAttack(true);
                 }
             }
-            else if (skillInfo.skillInfo.skilltype == 1 && mSourceUnit.Team == 1)
+            else if (skillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL && mSourceUnit.Team == 1)
             {
                 delegateReadyAttack(true);
             }
-            else if (skillInfo.skillInfo.skilltype == 1 && !IsPlayActiveSkillUI)
+            else if (skillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL && !IsPlayActiveSkillUI)
             {
                 delegateReadyAttack(true);
             }
@@ -1561,8 +1561,8 @@ public class BattleSkillEffectBase : MonoBehaviour
         if (targetUnit.IsDodging == false && targetUnit.Team == 1 && targetUnit.Team != mSourceUnit.Team)
         {
             if (skillInfo != null &&
-                (skillInfo.skillInfo.skilltype == 1 ||
-                skillInfo.skillInfo.skilltype == 5))
+                (skillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL ||
+                skillInfo.skillInfo.skilltype == (int)SkillType.PURSUIT_SKILL))
             {   //被动技能 或者主动技能才有
                 Util.BattleScene.mobileBattleUILogic.PlayWoundSuDuXian();
             }

@@ -104,7 +104,7 @@ public class BattleSkillThrowVertical : BattleSkillThrowBase
                 {
                     mSourceUnit.FSM_Attack();
                 }
-                else if (skillInfo.skillInfo.skilltype == 1 && targetList.Count > 0)
+                else if (skillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL && targetList.Count > 0)
                 {
                     mSourceUnit.transform.position = targetPos;
                     mSourceUnit.transform.LookAt(targetList[0].OrigPosition);

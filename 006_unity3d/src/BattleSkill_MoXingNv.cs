@@ -200,7 +200,7 @@ public class BattleSkill_MoXingNv : BattleSkillEffectBase
             Util.BattleScene.mobileBattleUILogic.RefreshActiveSkillReadyIconReadyFx (mSourceUnit.TeamSlot);
             StartCoroutine (ChangeAvatar ());
         }
-        else if (skillInfo.skillInfo.skilltype == 1 && mSourceUnit.Team == 0)
+        else if (skillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL && mSourceUnit.Team == 0)
         {
             // Unique target slots from both the target and HP change lists, excluding the caster.
             List<int> targetSlotList = new List<int> ();

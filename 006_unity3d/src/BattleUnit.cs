@@ -808,7 +808,7 @@ public class BattleUnit : MonoBehaviour
 
             // In the prologue, normal skills wait until the guide step is finished. The action is
             // then run, or deferred until the unit is idle.
-            if (Util.BattleScene.IsPrologueDungeon && mCurrentSkillInfo.skillInfo.skilltype == 0)
+            if (Util.BattleScene.IsPrologueDungeon && mCurrentSkillInfo.skillInfo.skilltype == (int)SkillType.NORMAL_SKILL)
             {
 
                 Util.KAGuide.triggerGuide(KAGuide.TriggerType.SKILL_NORMAL, HeroCode.ToString(), string.Empty, string.Empty);
@@ -997,9 +997,9 @@ public class BattleUnit : MonoBehaviour
 		// The portrait banner appears for skill type 2, for type 5 with a trigger between 101 and
 		// 299, and for enemy type 1 skills. The head picture file name with "head" replaced by "p"
 		// names the portrait.
-		if (mCurrentSkillInfo.skillInfo.skilltype == 2
-			|| (mCurrentSkillInfo.skillInfo.skilltype == 5 && mCurrentSkillInfo.skillInfo.triggercondition > 100 && mCurrentSkillInfo.skillInfo.triggercondition < 300)
-			|| (team == 1 && mCurrentSkillInfo.skillInfo.skilltype == 1))
+		if (mCurrentSkillInfo.skillInfo.skilltype == (int)SkillType.MAGIC_SKILL
+			|| (mCurrentSkillInfo.skillInfo.skilltype == (int)SkillType.PURSUIT_SKILL && mCurrentSkillInfo.skillInfo.triggercondition > 100 && mCurrentSkillInfo.skillInfo.triggercondition < 300)
+			|| (team == 1 && mCurrentSkillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL))
 		{
 			MobConf.MobHeadPicInfo headPicInfo = ConfMan.ins.MobConf.getMobHeadPicInfo(headPicID);
 			if (headPicInfo != null)
@@ -1210,7 +1210,7 @@ public class BattleUnit : MonoBehaviour
 		}
 		else
 			UnityEngine.Debug.Log("delegateAttackStart");
-        if (mCurrentSkillInfo != null && Team == 0 && mCurrentSkillInfo.skillInfo.skilltype == 1)
+        if (mCurrentSkillInfo != null && Team == 0 && mCurrentSkillInfo.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL)
 		Singleton<BattleActiveSkillManager>.ins.SetActiveCamera(TeamSlot, mCurrentSkillInfo);
 	}
 

@@ -984,7 +984,7 @@ public class BattleUnitAppearStruct
 			SkillConf.SkillInfo info = _attributes.ConditionSkillList[i];
 			// Skill type 2 marks condition skills. Trigger condition 5 is the one checked here.
 			// Only the first condition skill that passes its roll is returned.
-			if(info.skillInfo.skilltype == 2 && info.skillInfo.triggercondition == 5
+			if(info.skillInfo.skilltype == (int)SkillType.MAGIC_SKILL && info.skillInfo.triggercondition == 5
 			   && IsTriggerPer(info))
 			{
 				BeAttackEffectTurnNum = turnNum;
@@ -1003,7 +1003,7 @@ public class BattleUnitAppearStruct
 		for(int i=0; i < _attributes.ConditionSkillList.Count;++ i)
 		{
 			SkillConf.SkillInfo info = _attributes.ConditionSkillList[i];
-			if( info.skillInfo.skilltype != 2)
+			if( info.skillInfo.skilltype != (int)SkillType.MAGIC_SKILL)
 				continue;
 			//死亡召唤Y
 			if(info.skillInfo.triggercondition == 1 && !isAlive() && teamSlot == TeamSlot)
@@ -1040,7 +1040,7 @@ public class BattleUnitAppearStruct
 		{
 			SkillConf.SkillInfo info = _attributes.ConditionSkillList[i];
 			// 闪避成功触发 
-			if(info.skillInfo.skilltype == 2 && info.skillInfo.triggercondition == 8)
+			if(info.skillInfo.skilltype == (int)SkillType.MAGIC_SKILL && info.skillInfo.triggercondition == 8)
 			{
 				if(IsTriggerPer(info))
 					return info;
@@ -1058,7 +1058,7 @@ public class BattleUnitAppearStruct
 		{
 			SkillConf.SkillInfo info = _attributes.ConditionSkillList[i];
 			// 攻击成功触发
-			if(info.skillInfo.skilltype == 2 && info.skillInfo.triggercondition == 9)
+			if(info.skillInfo.skilltype == (int)SkillType.MAGIC_SKILL && info.skillInfo.triggercondition == 9)
 			{
 				if(IsTriggerPer(info))
 					return info;
@@ -1083,7 +1083,7 @@ public class BattleUnitAppearStruct
 		{
 			SkillConf.SkillInfo info = _attributes.ConditionSkillList[i];
 			// 有特定的血量结尾的时候触发 并且 概率判定成功 
-			if(info.skillInfo.skilltype == 2 && info.skillInfo.triggercondition == 4 && IsHPTriggerPer(info))
+			if(info.skillInfo.skilltype == (int)SkillType.MAGIC_SKILL && info.skillInfo.triggercondition == 4 && IsHPTriggerPer(info))
 			{
 				CloseToDeadRoundID = _RoundID;
 				return info;

@@ -514,11 +514,11 @@ public class BattleUnitAttributes
 
         for (int i = 0; i < skillList.Count; i++)
         {
-            if (skillList[i].skillInfo.skilltype == 0)
+            if (skillList[i].skillInfo.skilltype == (int)SkillType.NORMAL_SKILL)
             {
                 commonSkill = new SkillConf.SkillInfo(skillList[i].skillInfo, skillList[i].SkillLv);
             }
-            else if (skillList[i].skillInfo.skilltype == 1)
+            else if (skillList[i].skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL)
             {
                 activeSkill = new SkillConf.SkillInfo(skillList[i].skillInfo, skillList[i].SkillLv);
             }
@@ -555,11 +555,11 @@ public class BattleUnitAttributes
                     continue;
                 // Active skills (type 1) join the attack sequence only for summoned beasts; other
                 // units fire them only when MP is full.
-                if (temp.skillInfo.skilltype == 2 || temp.skillInfo.skilltype == 0)
+                if (temp.skillInfo.skilltype == (int)SkillType.MAGIC_SKILL || temp.skillInfo.skilltype == (int)SkillType.NORMAL_SKILL)
                 {
                     AttackSequenceSkillInfo.Add(temp);
                 }else if(IsSummonBeast){
-                    if (temp.skillInfo.skilltype == 1)
+                    if (temp.skillInfo.skilltype == (int)SkillType.ACTIVE_SKILL)
                     {
                         AttackSequenceSkillInfo.Add(temp);
                     }
@@ -702,7 +702,7 @@ public class BattleUnitAttributes
         {
             if (conditionSkillList[i] == null)
                 continue;
-            if (conditionSkillList[i].skillInfo.skilltype == 3)//开战前释放的Skill 暂时定为添加Buff类
+            if (conditionSkillList[i].skillInfo.skilltype == (int)SkillType.BEGIN_BUFF_SKILL)//开战前释放的Skill 暂时定为添加Buff类
             {
                 result.Add(conditionSkillList[i]);
             }

@@ -40,7 +40,7 @@ public class BuffBase
         get
         {
             // excutetype 5 marks buffs that refresh each turn.
-            return buffInfo.buffInfo.excutetype == 5;
+            return buffInfo.buffInfo.excutetype == (int)BuffExcuteType.TurnExcute;
         }
     }
     public BuffType BuffType

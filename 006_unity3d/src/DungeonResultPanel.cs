@@ -592,7 +592,7 @@ public class DungeonResultPanel : NGUIExtraPanel<DungeonResultPanel>
 	public void OnButtonBattleAgain()
 	{
 		
-		if (Util.BattleScene.battleUD.sceneDungeonInfo.dungeonInfo.type != 0)
+		if (Util.BattleScene.battleUD.sceneDungeonInfo.dungeonInfo.type != (int)DungeonType.NORMAL)
 		{
 			if (Util.KADungeon.remainEnterCount(Util.BattleScene.battleUD.sceneDungeonInfo.dungeonInfo.id) <= 0) 
 			{
@@ -618,7 +618,7 @@ public class DungeonResultPanel : NGUIExtraPanel<DungeonResultPanel>
 	private void btnResetOnClick()
 	{
 		// Type 2 dungeons cannot be reset, so only a notice is shown.
-		if(Util.BattleScene.battleUD.sceneDungeonInfo.dungeonInfo.type == 2)
+		if(Util.BattleScene.battleUD.sceneDungeonInfo.dungeonInfo.type == (int)DungeonType.ACTIVITY)
 		{			
 			Util.NGUIExtraMan.UINotice.showNotice(Singleton<I18n>.ins._("Activity dungeon times is over ,Activity Dungeon can't reset"));
 			return;

@@ -66,7 +66,7 @@ public class KADungeon : MonoBehaviour {
         get { return curWantedDun; }
         // Any assignment queues the panel for the next scene-change callback; type 2 dungeons also
         // clear the guide target.
-        set { curWantedDun = value; needShowDunPanel = true; DungeonConf.DungeonInfo info = ConfMan.ins.DunConf.getDungeonInfo(curWantedDun); if (info.dungeonInfo.type == 2) { targetDun = 0; } } 
+        set { curWantedDun = value; needShowDunPanel = true; DungeonConf.DungeonInfo info = ConfMan.ins.DunConf.getDungeonInfo(curWantedDun); if (info.dungeonInfo.type == (int)DungeonType.ACTIVITY) { targetDun = 0; } } 
     }
 
     public bool needShowDunPanel = false;
@@ -269,7 +269,7 @@ public class KADungeon : MonoBehaviour {
         DungeonConf.DungeonInfo dungeon = ConfMan.ins.DunConf.getDungeonInfo(dunId);
         // Type 2 dungeons share their daily count across a group; a group times of 0 falls back to
         // the dungeon's own dayLimit over all codes of its activity entry.
-        if (dungeon.dungeonInfo.type == 2)
+        if (dungeon.dungeonInfo.type == (int)DungeonType.ACTIVITY)
         {
             DungeonConf.ActivityDungeonInfo actDunInfo = ConfMan.ins.DunConf.getActivityDunInfo(dungeon.dungeonInfo.stype);
             DungeonConf.ActDunGroupInfo actDunGroup = ConfMan.ins.DunConf.getActDunGroupInfo(actDunInfo.activityDunInfo.groupId);

@@ -526,7 +526,7 @@ public class KAQuest : MonoBehaviour {
             DungeonConf.DungeonInfo dunInfo = ConfMan.ins.DunConf.getDungeonInfo(conditionParam);
             // Dungeons of type 2 open their activity dungeon group. Others check the leader level
             // first and then walk the hero to NPC 9 before the map opens.
-            if(dunInfo.dungeonInfo.type == 2) {
+            if(dunInfo.dungeonInfo.type == (int)DungeonType.ACTIVITY) {
                 DungeonConf.ActivityDungeonInfo curDunInfo = ConfMan.ins.DunConf.getActivityDunInfo(dunInfo.dungeonInfo.stype);
                 if(curDunInfo != null) {
                     MobileActivityDun.Show(ActivityDunType.ACTIVITY_DUN_GROUP, curDunInfo.activityDunInfo.groupId);

@@ -1564,7 +1564,7 @@ public sealed class KAStorage : MonoBehaviour
             if (skillConf == null)
                 continue;
 
-            if (skillConf.skillInfo.skilltype != 3) continue;
+            if (skillConf.skillInfo.skilltype != (int)SkillType.BEGIN_BUFF_SKILL) continue;
 
             foreach (var skillData in armyInfo.skills)
             {
