@@ -630,8 +630,7 @@ public class BattleActionLogic
                     getValue = (int)System.Math.Ceiling((double)(beAttackMpPrecent * ConfMan.ins.BattleConf.battleConfigInfo.battleConfig.BackRowMPIncrease));
                     targetStruct.Attributes.MP += getValue;
                 }
-                BattleAction.Action action = new BattleAction.Action(targetStruct.Team, targetStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_CHANGE_MP, getValue, 0, 0, 0, 0, 0);
-                return action;
+                return new BattleAction.Action(targetStruct.Team, targetStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_CHANGE_MP, getValue, 0, 0, 0, 0, 0);
             }
         }
         else

@@ -137,7 +137,6 @@ public class BattleBuffAttributeLogic : BattleBuffBase
 
         int endHP = (int)mAppearStruct.Attributes.HP;
         //返回数据
-        BattleAction.Action action = new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id, (int)(finalValue * Util.BattleValueBase), IsClear == true ? 1 : 0, LaunchTeamSlot, 0, endHP);
-        return action;
+        return new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id, (int)(finalValue * Util.BattleValueBase), IsClear == true ? 1 : 0, LaunchTeamSlot, 0, endHP);
     }
 }

@@ -21,8 +21,7 @@ public class BattleBuffBase : BuffBase
         //效果为持续时，初始化时执行一次效果
         if (buffInfo.buffInfo.excutetype == (int)BuffExcuteType.InitExcuteAndNoReset || buffInfo.buffInfo.excutetype == (int)BuffExcuteType.InitExcuteAndReset)
         {
-            BattleAction.Action action = ExcuteBuffLogic();
-            return action;
+            return ExcuteBuffLogic();
         }
         return null;
     }

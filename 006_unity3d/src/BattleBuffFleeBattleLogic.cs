@@ -30,8 +30,7 @@ public class BattleBuffFleeBattleLogic : BattleBuffBase
             // A stunned, frozen, sleeping, petrified or bound unit waits until it can act again.
             mAppearStruct.CurrentBattleState = BattleUnitAppearStruct.BattleState.FleeBattle;
 
-            BattleAction.Action action = new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id,0, 0,0, 0,0);
-            return action;
+            return new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id,0, 0,0, 0,0);
         }
         return null;
     }

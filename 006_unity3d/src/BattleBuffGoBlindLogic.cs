@@ -74,7 +74,6 @@ public class BattleBuffGoBlindLogic : BattleBuffBase
 
         mAppearStruct.Attributes.SetAttributeValue(AttributeType.HIT_RATE, finalValue);
 
-        BattleAction.Action action = new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id, 0, 0,0, 0,0);
-        return action;
+        return new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id, 0, 0,0, 0,0);
     }
 }

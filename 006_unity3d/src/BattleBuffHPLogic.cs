@@ -82,7 +82,6 @@ public class BattleBuffHPLogic : BattleBuffBase
 
         //返回数据
 
-        BattleAction.Action action = new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id, damageValue, 0,LaunchTeamSlot, 0,(int)mAppearStruct.Attributes.HP);
-        return action;
+        return new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id, damageValue, 0,LaunchTeamSlot, 0,(int)mAppearStruct.Attributes.HP);
     }
 }

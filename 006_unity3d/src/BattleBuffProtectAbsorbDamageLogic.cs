@@ -59,8 +59,7 @@ public class BattleBuffProtectAbsorbDamageLogic : BattleBuffBase
         this.maxBearDamageValue = this.bearDamageValue;
         damageToHPFactor = 1f;
 
-        BattleAction.Action action = new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id, (int)(bearDamageValue * Util.BattleValueBase),0, LaunchTeamSlot,0, (int)mAppearStruct.Attributes.HP);
-        return action;
+        return new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id, (int)(bearDamageValue * Util.BattleValueBase),0, LaunchTeamSlot,0, (int)mAppearStruct.Attributes.HP);
     }
 
     //执行吸收伤害计算
@@ -86,7 +85,6 @@ public class BattleBuffProtectAbsorbDamageLogic : BattleBuffBase
         // Health rises by the soaked amount even though the damage to it was cancelled.
         mAppearStruct.Attributes.HP += addHpValue;
 
-        BattleAction.Action action = new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_PROTECT_ABSORB_DAMAGE, buffInfo.buffInfo.id, (int)(bearDamageValue * Util.BattleValueBase), (int)(maxBearDamageValue * Util.BattleValueBase), (int)(addHpValue*Util.BattleValueBase), 0, (int)mAppearStruct.Attributes.HP);
-        return action;
+        return new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_PROTECT_ABSORB_DAMAGE, buffInfo.buffInfo.id, (int)(bearDamageValue * Util.BattleValueBase), (int)(maxBearDamageValue * Util.BattleValueBase), (int)(addHpValue*Util.BattleValueBase), 0, (int)mAppearStruct.Attributes.HP);
     }
 }

@@ -57,8 +57,7 @@ public class BattleBuffProtectBearDamageLogic : BattleBuffBase
         this.bearDamageValue = paramValue1 + paramValue2 * this.SkillLevel;
         this.maxBearDamageValue = this.bearDamageValue;
 
-        BattleAction.Action action = new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id, (int)(bearDamageValue * Util.BattleValueBase), 0, LaunchTeamSlot,0, (int)mAppearStruct.Attributes.HP);
-        return action;
+        return new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id, (int)(bearDamageValue * Util.BattleValueBase), 0, LaunchTeamSlot,0, (int)mAppearStruct.Attributes.HP);
     }
 
     //执行承伤计算
@@ -81,7 +80,6 @@ public class BattleBuffProtectBearDamageLogic : BattleBuffBase
             bearDamageValue = 0;
         }
 
-        BattleAction.Action action = new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_PROTECT_BEAR_DAMAGE, buffInfo.buffInfo.id, (int)(bearDamageValue * Util.BattleValueBase), (int)(maxBearDamageValue * Util.BattleValueBase), 0, 0, (int)mAppearStruct.Attributes.HP);
-        return action;
+        return new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_PROTECT_BEAR_DAMAGE, buffInfo.buffInfo.id, (int)(bearDamageValue * Util.BattleValueBase), (int)(maxBearDamageValue * Util.BattleValueBase), 0, 0, (int)mAppearStruct.Attributes.HP);
     }
 }

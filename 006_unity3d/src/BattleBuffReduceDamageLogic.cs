@@ -55,7 +55,6 @@ public class BattleBuffReduceDamageLogic : BattleBuffBase
         {
             damage = damage - canReduceDamage;
         }
-        BattleAction.Action action = new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_REDUCE_DAMAGE, buffInfo.buffInfo.id, 0, 0, 0,0, 0);
-        return action;
+        return new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_REDUCE_DAMAGE, buffInfo.buffInfo.id, 0, 0, 0,0, 0);
     }
 }

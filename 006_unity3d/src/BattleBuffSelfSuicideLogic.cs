@@ -27,8 +27,7 @@ public class BattleBuffSelfSuicideLogic : BattleBuffBase
         {
             float realHp = this.mAppearStruct.Attributes.HP;
             mAppearStruct.Attributes.HP = 0;
-            BattleAction.Action action = new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id,(int)(-realHp * Util.BattleValueBase), 0,0, 0, (int)mAppearStruct.Attributes.HP);
-            return action;
+            return new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id,(int)(-realHp * Util.BattleValueBase), 0,0, 0, (int)mAppearStruct.Attributes.HP);
         }
         else
         {

@@ -351,8 +351,7 @@ public class BattleUnitAttributes
         // defence 80 the reduction is 80/160 = 0.5 before PhyDamageReduce is added. The sum is not
         // capped at 1.
         float a = 0.28f * (float)Math.Pow(heroLv, 2) + 3f * heroLv + 22f;
-        float b = this.PhyDefence / (this.PhyDefence + a) + this.PhyDamageReduce;
-        return b;
+        return this.PhyDefence / (this.PhyDefence + a) + this.PhyDamageReduce;
     }
 
     public float PhyDamageIncrease
@@ -381,8 +380,7 @@ public class BattleUnitAttributes
     {
         // Same level term as the physical version. Example: level 1 gives 25.28.
         float a = 0.28f * (float)Math.Pow(heroLv, 2) + 3f * heroLv + 22f;
-        float b = this.MagicDefence / (this.MagicDefence + a) + this.MagicDamageReduce;
-        return b;
+        return this.MagicDefence / (this.MagicDefence + a) + this.MagicDamageReduce;
     }
 
     public float MagicDamageIncrease
@@ -731,8 +729,7 @@ public class BattleUnitAttributes
         float fightTemp1 = mPhyAttack + mMagicAttack + mPhyDefence + mMagicDefence + 0.2f * (mMaxHP + mSpeed);
         float fightTemp2 = 1 + (mDodge + mCrit + mCritDamage + mThorns + mSuckBlood) * 0.00625f;
         float fightTemp3 = mReplyHPPer + (mReplyMPPer * 1000) + ((mPhyDamageReduce + mPhyDamageIncrease + mMagicDamageReduce + mMagicDamageIncrease) * 2) + mCureIncrease * 0.5f;
-        float Result = fightTemp1 * (fightTemp2 + fightTemp3);
-        return Result;
+        return fightTemp1 * (fightTemp2 + fightTemp3);
     }
 
     float mPhyAttack;

@@ -1133,8 +1133,7 @@ public sealed class ConfMan
             MemoryStream ms = new MemoryStream(fileData);
             // Serialized as type T; if the stream decodes to something else, the as-cast yields
             // null.
-            object tmp = confSerializer.Deserialize(ms, null, typeof(T));
-            T confObj = tmp as T;
+            T confObj = confSerializer.Deserialize(ms, null, typeof(T)) as T;
 
             ms.Dispose();
 

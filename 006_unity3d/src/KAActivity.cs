@@ -1005,8 +1005,7 @@ public class KAActivity : MonoBehaviour {
 		System.DateTime CurrentDate = Util.KAMain.NextDailyRefreshTime;
 		// Returns whole days between the first login day start and the next refresh, e.g. first
 		// login day 05:00 and next refresh at 05:00 the following day gives 1.
-		int dateDiff=DateDiff(CurrentDate,firstloginTime);
-		return dateDiff;
+		return DateDiff(CurrentDate,firstloginTime);
 	}
 
 	public  System.DateTime firstloginTime;
