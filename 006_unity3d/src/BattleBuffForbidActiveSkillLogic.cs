@@ -22,6 +22,6 @@ public class BattleBuffForbidActiveSkillLogic : BattleBuffBase
 
         SignalSlot.ExcuteBuffForbidActionSkillCallBack(mAppearStruct.TeamSlot);
 
-        return new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id, (int)mAppearStruct.Attributes.MP, 0,0, 0,0);
+        return new BattleAction.Action(mAppearStruct.Team, mAppearStruct.Slot, BattleAction.Action.ACTIONTYPE.ACTION_TYPE_BUFFACTION, buffInfo.buffInfo.id, mAppearStruct.Attributes.MP, 0,0, 0,0);
     }
 }

@@ -2170,7 +2170,7 @@ public sealed class BattleScene : SceneBase, IScene
                 }
                 this.BattleInit(true);
                 // Enemy slot 1 is the target of the opening camera.
-                InitBattleCamera(fightDummyTrans, true, Util.getChildBone(fightDummyTrans, "enemy_1", Util.MatchPattern.Whole) as Transform);
+                InitBattleCamera(fightDummyTrans, true, Util.getChildBone(fightDummyTrans, "enemy_1", Util.MatchPattern.Whole));
                 this.InitSpeedLine();
             };
         Util.KAMain.delayActionList.Enqueue(tempAction);

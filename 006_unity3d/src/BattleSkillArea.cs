@@ -73,7 +73,7 @@ public class BattleSkillArea : BattleSkillEffectBase
         #region fx
         if (!string.IsNullOrEmpty(resource.skillResource.throwFx))
         {
-            GameObject AreaFxTemplate = Singleton<BattleFXManager>.ins.loadSkillFX(resource.skillResource.throwFx as string);
+            GameObject AreaFxTemplate = Singleton<BattleFXManager>.ins.loadSkillFX(resource.skillResource.throwFx);
 
             if (AreaFxTemplate != null)
             {

@@ -570,7 +570,7 @@ public class BattleSkillEffectBase : MonoBehaviour
                     {
                         if (IsSkip_ == false)
                         {
-                            BattleActiveSkillManager.ins.HideSelfTeamAvatar(false, (int)mSourceUnit.Team, mSourceUnit.TeamSlot);
+                            BattleActiveSkillManager.ins.HideSelfTeamAvatar(false, mSourceUnit.Team, mSourceUnit.TeamSlot);
                         }
                     };
 

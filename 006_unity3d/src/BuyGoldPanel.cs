@@ -34,7 +34,7 @@ public class BuyGoldPanel : NGUIExtraPanel<BuyGoldPanel>
 
 	public static BuyGoldPanel Show()
 	{
-		return (BuyGoldPanel)NGUIExtraPanel<BuyGoldPanel>.CreateShow(true, "panel_buy_gold", null, false, true, false, false);
+		return NGUIExtraPanel<BuyGoldPanel>.CreateShow(true, "panel_buy_gold", null, false, true, false, false);
 	}
 
 	protected override void initialize()

@@ -358,7 +358,7 @@ public class KAPlayer : MonoBehaviour
             m_vipNotify = m_msg;
             // VIP is replaced from the server here; every VIP table lookup below indexes the
             // recharge config by this value.
-            VIP = (int)m_msg.lv;
+            VIP = m_msg.lv;
             firstRecharge.Clear();
             firstRecharge.AddRange(m_msg.first);
             SignalSlot.ExcuteVIPUpdateNullCallBack();
@@ -1423,7 +1423,7 @@ public class KAPlayer : MonoBehaviour
 
             Util.KAActivity.lastEatChickenTime = rep.eat_time;
             Util.KAPlatformPlugin.toTellServer("1", 4);
-			changeNameTimes = (int)rep.cname;
+			changeNameTimes = rep.cname;
 			Util.KAPlayer.EnterGameTime = Util.KAMain.ServerTime;
 		}
 		return true; 
@@ -1518,8 +1518,8 @@ public class KAPlayer : MonoBehaviour
         // plus the configured cooldown in minutes.
         nextDiamondRecruitTime = diamondFreeTime.AddMinutes(diamondRecruitinfo.heroRecruitInfoInfo.cd);
         
-        goldFreeRecruitTimes = (int)objRep.gold_free;
-        diamondRecruitTimes = (int)objRep.diamond;
+        goldFreeRecruitTimes = objRep.gold_free;
+        diamondRecruitTimes = objRep.diamond;
         hasInitLotteryInfo = true;
         // The coroutine is stopped before it is started so that a repeated LotteryInfoResponse
         // does not leave two update loops each raising the recruit tip every second.

@@ -520,7 +520,7 @@ public class KAQuest : MonoBehaviour {
                 int.TryParse(biographyQuestInfo.biographyQuestBaseInfo.param2.Split(new char[]{ ',' })[0], out conditionParam);
             }
         }
-        switch( (ConditionType) questConditionType) {
+        switch( questConditionType) {
         case ConditionType.DUNGEON_PASS:
             MainScene mainScene = Util.SceneMan.CurrentScene.scene as MainScene;
             DungeonConf.DungeonInfo dunInfo = ConfMan.ins.DunConf.getDungeonInfo(conditionParam);
