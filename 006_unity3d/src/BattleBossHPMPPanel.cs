@@ -95,16 +95,16 @@ public class BattleBossHPMPPanel : BattleHPMPPanel
         }
         // HP left within the current layer; e.g. 4500 - 1 * 3000 = 1500, drawn as 0.5 of the bar.
         barValue = hp-(HPFrameNum-1)*HPFrameOffset;
-        float temp = barValue / HPFrameOffset;
-        float count = Mathf.Abs(temp - currentBar.value);
+        float barRatio = barValue / HPFrameOffset;
+        float count = Mathf.Abs(barRatio - currentBar.value);
         // Small changes are set directly; bigger ones are animated over 0.5 s.
         if (count < 0.1f)
         {
-            currentBar.value = temp;
+            currentBar.value = barRatio;
         }
         else
         {
-            currentBarAnim.Play(currentBar.value, temp, 0.5f);
+            currentBarAnim.Play(currentBar.value, barRatio, 0.5f);
             currentBarAnim.delegateAnimFinish = null;
         }
     }

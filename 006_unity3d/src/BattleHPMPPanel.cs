@@ -108,16 +108,16 @@ public class BattleHPMPPanel : MonoBehaviour
     {
         IsDead = hp <= 0 ? true : false;
         IsShow(hp <= 0 ? false : true);
-        float temp = hp / maxHp;
-        float count = Mathf.Abs(temp - mHPBar.value);
+        float hpRatio = hp / maxHp;
+        float count = Mathf.Abs(hpRatio - mHPBar.value);
         // Changes under 0.3 are set directly, bigger ones animate.
         if (count < 0.3f)
         {
-            mHPBar.value = temp;
+            mHPBar.value = hpRatio;
         }
         else
         {
-            mHPBarAnim.Play(mHPBar.value, temp, 0.5f);
+            mHPBarAnim.Play(mHPBar.value, hpRatio, 0.5f);
         }     
     }
 
@@ -125,21 +125,21 @@ public class BattleHPMPPanel : MonoBehaviour
     {
         if (mp < 0)
             mp = 0;
-        float temp = (float)mp / (float)mMaxMP;
-        float count = Mathf.Abs(temp - mMPBar.value);
-        if (temp < 1f)
+        float mpRatio = (float)mp / (float)mMaxMP;
+        float count = Mathf.Abs(mpRatio - mMPBar.value);
+        if (mpRatio < 1f)
         {
             // The mana bar stops at 0.95 until mana is full, so a full bar means the skill is
             // ready.
-            if (temp > 0.95f)
-                temp = 0.95f;
+            if (mpRatio > 0.95f)
+                mpRatio = 0.95f;
             if (count < 0.3f)
             {
-                mMPBar.value = temp;
+                mMPBar.value = mpRatio;
             }
             else
             {
-                mMPBarAnim.Play(mMPBar.value, temp, 0.5f);
+                mMPBarAnim.Play(mMPBar.value, mpRatio, 0.5f);
                 mMPBarAnim.delegateAnimFinish = null;
             }
         }
@@ -147,7 +147,7 @@ public class BattleHPMPPanel : MonoBehaviour
         {
             if (count < 0.3f)
             {
-                mMPBar.value = temp;
+                mMPBar.value = mpRatio;
             }
             else
             {
@@ -177,11 +177,11 @@ public class BattleHPMPPanel : MonoBehaviour
         {
             return;
         }
-        float temp = currentBearValue / allBearValue;
+        float bearRatio = currentBearValue / allBearValue;
         // Boss bars show a sliver of at least 0.0015 so a tiny shield is still visible.
-        if (IsBoss && temp < 0.0015f)
-            temp = 0.0015f;
-        mBearDamageAnim.Play(mBearDamage.value, temp, 0.5f);
+        if (IsBoss && bearRatio < 0.0015f)
+            bearRatio = 0.0015f;
+        mBearDamageAnim.Play(mBearDamage.value, bearRatio, 0.5f);
     }
 
     public void CloseBearDamage()

@@ -646,11 +646,11 @@ public class BattlePursuitManager : Singleton<BattlePursuitManager>
                             {
                                 continue;
                             }
-                            int temp1 = Util.ServerToClientTeamSlot(Util.BattleScene.BattlePVPLogic.SelfTeamID, nextAction.action[i].team * 100 + nextAction.action[i].slot);
-                            BattleUnit targetUnit = Util.BattleScene.GetBattleUnit(temp1);
-                            if (!targetTeamSlot.Contains(temp1) && targetUnit != null && targetUnit.isAlive())
+                            int targetSlot = Util.ServerToClientTeamSlot(Util.BattleScene.BattlePVPLogic.SelfTeamID, nextAction.action[i].team * 100 + nextAction.action[i].slot);
+                            BattleUnit targetUnit = Util.BattleScene.GetBattleUnit(targetSlot);
+                            if (!targetTeamSlot.Contains(targetSlot) && targetUnit != null && targetUnit.isAlive())
                             {
-                                targetTeamSlot.Add(temp1);
+                                targetTeamSlot.Add(targetSlot);
                             }
                         }
 					} 
@@ -689,11 +689,11 @@ public class BattlePursuitManager : Singleton<BattlePursuitManager>
                                     {
                                         continue;
                                     }
-                                    int temp1 = Util.ServerToClientTeamSlot(Util.BattleScene.BattlePVPLogic.SelfTeamID, nextAction.action[i].team * 100 + nextAction.action[i].slot);
-                                    BattleUnit targetUnit = Util.BattleScene.GetBattleUnit(temp1);
-                                    if (!targetTeamSlot.Contains(temp1) && targetUnit != null && targetUnit.isAlive())
+                                    int targetSlot = Util.ServerToClientTeamSlot(Util.BattleScene.BattlePVPLogic.SelfTeamID, nextAction.action[i].team * 100 + nextAction.action[i].slot);
+                                    BattleUnit targetUnit = Util.BattleScene.GetBattleUnit(targetSlot);
+                                    if (!targetTeamSlot.Contains(targetSlot) && targetUnit != null && targetUnit.isAlive())
                                     {
-                                        targetTeamSlot.Add(temp1);
+                                        targetTeamSlot.Add(targetSlot);
                                     }
                                 }
 							}
@@ -733,8 +733,8 @@ public class BattlePursuitManager : Singleton<BattlePursuitManager>
 			{
 				CheckPursuit (currentType, sourceTeamSlot, teamSlot);
 			};
-			CheckGuidFinish temp1 = new CheckGuidFinish (acm, false);
-			Util.BattleScene.guidFinishList.Add (temp1);
+			CheckGuidFinish guidFinish = new CheckGuidFinish (acm, false);
+			Util.BattleScene.guidFinishList.Add (guidFinish);
 
 			return true;
 		}
@@ -853,10 +853,10 @@ public class BattlePursuitManager : Singleton<BattlePursuitManager>
 
 	public void ZoomOutCamera(Transform target){
 		Util.BattleScene.cameraManager.ZoomOut ();
-		TweenPosition temp1 = TweenPosition.Begin (Util.BattleScene.cameraManager.MainCamera.gameObject, 0.2f, Util.BattleScene.cameraManager.CurrentCameraOriginPos);
-		temp1.method = UITweener.Method.EaseOut;
-		Quaternion tempin1 = Quaternion.LookRotation(target.position - Util.BattleScene.cameraManager.CurrentCameraOriginPos);
-		Vector3 quaternionEuler = tempin1.eulerAngles;
+		TweenPosition zoomOutTween = TweenPosition.Begin (Util.BattleScene.cameraManager.MainCamera.gameObject, 0.2f, Util.BattleScene.cameraManager.CurrentCameraOriginPos);
+		zoomOutTween.method = UITweener.Method.EaseOut;
+		Quaternion lookRotation = Quaternion.LookRotation(target.position - Util.BattleScene.cameraManager.CurrentCameraOriginPos);
+		Vector3 quaternionEuler = lookRotation.eulerAngles;
 		iTween.RotateTo(Util.BattleScene.cameraManager.MainCamera.gameObject,
 			iTween.Hash("rotation", quaternionEuler, "time", 0.2f, "easetype", iTween.EaseType.easeOutSine));
 	}
@@ -919,8 +919,8 @@ public class BattlePursuitManager : Singleton<BattlePursuitManager>
 
 		if (isHaveBePursuitUnit) {
 			Util.BattleScene.cameraManager.ZoomOut();
-			TweenPosition temp1 = TweenPosition.Begin(Util.BattleScene.cameraManager.MainCamera.gameObject, 0.2f, Util.BattleScene.cameraManager.CurrentCameraOriginPos);
-			temp1.method = UITweener.Method.EaseOut;
+			TweenPosition zoomOutTween = TweenPosition.Begin(Util.BattleScene.cameraManager.MainCamera.gameObject, 0.2f, Util.BattleScene.cameraManager.CurrentCameraOriginPos);
+			zoomOutTween.method = UITweener.Method.EaseOut;
 			iTween.RotateTo(Util.BattleScene.cameraManager.MainCamera.gameObject,
 				iTween.Hash("rotation", Util.BattleScene.cameraManager.CurrentCameraOriginRotation.eulerAngles, "time", 0.2f, "easetype", iTween.EaseType.easeOutSine));
 			Util.BattleScene.cameraManager.PlayChuanShakeCamera (0.2f, true);
@@ -1032,9 +1032,9 @@ public class BattlePursuitManager : Singleton<BattlePursuitManager>
         if (mIsBegainRecordPursuitTime)
         {
             mIsBegainRecordPursuitTime = false;
-            float temp1 = mClickPursuitButtonTime;
+            float pursuitTime = mClickPursuitButtonTime;
             mClickPursuitButtonTime = 0;
-            return temp1;
+            return pursuitTime;
         }
         else
         {
@@ -1073,10 +1073,10 @@ public class BattlePursuitManager : Singleton<BattlePursuitManager>
 			if(Util.BattleScene.BattlePVPLogic.PVPBattleActionCount > 0){
 				ExcuteBattleNext ();
 			}else{
-				System.Action temp1 = () => {
+				System.Action excuteNext = () => {
 					ExcuteBattleNext ();
 				};
-				delegatePursuitExcute.Add (temp1);
+				delegatePursuitExcute.Add (excuteNext);
 			}
 
 		}

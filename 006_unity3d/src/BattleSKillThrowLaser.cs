@@ -29,7 +29,7 @@ public class BattleSKillThrowLaser : BattleSkillEffectBase
         // The caster attacks from its origin and does not move.
         mSourceUnit.FSM_TargetPosition = _SourceUnit.OrigPosition;
 
-        bool hasDead = false;
+        bool isAnyTargetUnitMoving = false;
 
         List<BattleUnit> battleUnitList = new List<BattleUnit>();
         //-------------------------------丢到单体目标时，法师转向------------------------------//
@@ -54,9 +54,9 @@ public class BattleSKillThrowLaser : BattleSkillEffectBase
             }
             // True once any target is not idle, meaning it may still be playing an earlier
             // reaction.
-            if (!hasDead)
+            if (!isAnyTargetUnitMoving)
             {
-                hasDead = !target.IsStateIdle();
+                isAnyTargetUnitMoving = !target.IsStateIdle();
             }
 
             battleUnitList.Add(target);
@@ -85,7 +85,7 @@ public class BattleSKillThrowLaser : BattleSkillEffectBase
 
         // Non-pursuit casts wait until the listed units are ready before attacking. Pursuit casts
         // attack at once.
-        if (hasDead && !skill.IsPursuitSkill)
+        if (isAnyTargetUnitMoving && !skill.IsPursuitSkill)
         {
             delayAction unitAction = new delayAction(battleUnitList, cb);
             Util.BattleScene.delayActionList.Add(unitAction);

@@ -104,12 +104,12 @@ public class BattleSkillArea : BattleSkillEffectBase
         }
         #endregion
 
-        bool hasDead = false;
+        bool isAnyTargetUnitMoving = false;
 
         //朝向设置成第一个目标的方向
         List<BattleUnit> battleUnitList = new List<BattleUnit>();
         // Unlike the filters above, units that have left battle are kept here. They count toward
-        // hasDead and the delay list.
+        // isAnyTargetUnitMoving and the delay list.
         foreach (KeyValuePair<int, List<BattleAction.Action>> pair in mTargetAction)
         {
             if (pair.Key == _SourceUnit.TeamSlot)
@@ -124,9 +124,9 @@ public class BattleSkillArea : BattleSkillEffectBase
                 ThrowExceptionForClientEffect();
                 return;
             }
-            if (!hasDead)
+            if (!isAnyTargetUnitMoving)
             {
-                hasDead = !target.IsStateIdle();
+                isAnyTargetUnitMoving = !target.IsStateIdle();
             }
 
             battleUnitList.Add(target);
@@ -156,7 +156,7 @@ public class BattleSkillArea : BattleSkillEffectBase
 
         // Non-pursuit casts wait for the listed units before attacking. Pursuit casts attack at
         // once.
-        if (hasDead && !skill.IsPursuitSkill)
+        if (isAnyTargetUnitMoving && !skill.IsPursuitSkill)
         {
             delayAction unitAction = new delayAction(battleUnitList, cb);
             Util.BattleScene.delayActionList.Add(unitAction);

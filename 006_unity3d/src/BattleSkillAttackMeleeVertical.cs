@@ -20,7 +20,7 @@ public class BattleSkillAttackMeleeVertical : BattleSkillEffectBase
         base.Excute(skill, resource, _SourceUnit, targetActions);
         targetPosition = Util.BattleScene.centerTrans.position;
 
-        bool hasDead = false;
+        bool isAnyTargetUnitMoving = false;
 
         List<BattleUnit> battleUnitList = new List<BattleUnit>();
 
@@ -49,9 +49,9 @@ public class BattleSkillAttackMeleeVertical : BattleSkillEffectBase
                 continue;
             }
 
-            if (!hasDead)
+            if (!isAnyTargetUnitMoving)
             {
-                hasDead = !target.IsStateIdle();
+                isAnyTargetUnitMoving = !target.IsStateIdle();
             }
 
             battleUnitList.Add(target);
@@ -91,7 +91,7 @@ public class BattleSkillAttackMeleeVertical : BattleSkillEffectBase
         };
 
         // Non-pursuit casts wait for the listed units before running. Pursuit casts run at once.
-        if (hasDead && !skill.IsPursuitSkill)
+        if (isAnyTargetUnitMoving && !skill.IsPursuitSkill)
         {
             delayAction unitAction = new delayAction(battleUnitList, cb);
             Util.BattleScene.delayActionList.Add(unitAction);

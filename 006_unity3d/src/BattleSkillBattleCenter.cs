@@ -19,7 +19,7 @@ public class BattleSkillBattleCenter : BattleSkillEffectBase
         // The stop point is always the center. The target loop only decides whether to wait.
         Vector3 targetPosition = Util.BattleScene.centerTrans.position;
 
-        bool hasDead = false;
+        bool isAnyTargetUnitMoving = false;
 
         List<BattleUnit> battleUnitList = new List<BattleUnit>();
 
@@ -44,9 +44,9 @@ public class BattleSkillBattleCenter : BattleSkillEffectBase
                 continue;
             }
 
-            if (!hasDead)
+            if (!isAnyTargetUnitMoving)
             {
-                hasDead = !target.IsStateIdle();
+                isAnyTargetUnitMoving = !target.IsStateIdle();
             }
 
             battleUnitList.Add(target);
@@ -63,7 +63,7 @@ public class BattleSkillBattleCenter : BattleSkillEffectBase
         };
 
         // Non-pursuit casts wait for the listed units before running. Pursuit casts run at once.
-        if (hasDead && !skill.IsPursuitSkill)
+        if (isAnyTargetUnitMoving && !skill.IsPursuitSkill)
         {
             delayAction unitAction = new delayAction(battleUnitList, cb);
             Util.BattleScene.delayActionList.Add(unitAction);

@@ -25,22 +25,22 @@ public class BattleSkillCenter: BattleSkillEffectBase
 		{
 			if (action.Key == _SourceUnit.TeamSlot)
 				continue;
-			BattleUnit temp = Util.BattleScene.GetBattleUnit (action.Key);
-			if (temp == null){
+			BattleUnit targetUnit = Util.BattleScene.GetBattleUnit (action.Key);
+			if (targetUnit == null){
 				Debug.LogError("Cant find battleUnit " + action.Key);
 				ThrowExceptionForClientEffect();
 				// Aborts the whole skill; the other effects skip the missing unit and continue.
 				return;
 			}
-			if (temp.CurrentBattleState == BattleUnitAppearStruct.BattleState.TemplateExitBattle)
+			if (targetUnit.CurrentBattleState == BattleUnitAppearStruct.BattleState.TemplateExitBattle)
 				continue;
 			
 			// One busy target is enough to queue the attack until all collected units are idle.
 			if (needDelay == false){
-				needDelay = !temp.IsStateIdle ();
+				needDelay = !targetUnit.IsStateIdle ();
 			}
 			
-			needDelayUnit.Add(temp);
+			needDelayUnit.Add(targetUnit);
 		}
 		Action AfterDelayAction = () =>
 		{

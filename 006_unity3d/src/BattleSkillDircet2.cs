@@ -19,21 +19,21 @@ public class BattleSkillDircet2: BattleSkillEffectBase
 		{
 			if (action.Key == _SourceUnit.TeamSlot)
 				continue;
-			BattleUnit temp = Util.BattleScene.GetBattleUnit (action.Key);
-			if (temp == null){
+			BattleUnit targetUnit = Util.BattleScene.GetBattleUnit (action.Key);
+			if (targetUnit == null){
 				Debug.LogError("Cant find battleUnit " + action.Key);
 				ThrowExceptionForClientEffect();
 				// Only skips the missing unit, so the remaining targets still get queued.
 				continue;
 			}
-			if (temp.CurrentBattleState == BattleUnitAppearStruct.BattleState.TemplateExitBattle)
+			if (targetUnit.CurrentBattleState == BattleUnitAppearStruct.BattleState.TemplateExitBattle)
 				continue;
 			
 			if (needDelay == false){
-				needDelay = !temp.IsStateIdle ();
+				needDelay = !targetUnit.IsStateIdle ();
 			}
 			
-			needDelayUnit.Add(temp);
+			needDelayUnit.Add(targetUnit);
 		}
 		
 		// Adds a target slot once per HP change so each hit is dealt separately; a slot with three

@@ -16,20 +16,20 @@ public class BattleSkillDirect: BattleSkillEffectBase
 		{
 			if (action.Key == _SourceUnit.TeamSlot)
 				continue;
-			BattleUnit temp = Util.BattleScene.GetBattleUnit (action.Key);
-			if (temp == null){
+			BattleUnit targetUnit = Util.BattleScene.GetBattleUnit (action.Key);
+			if (targetUnit == null){
 				Debug.LogError("Cant find battleUnit " + action.Key);
 				this.ThrowExceptionForClientEffect();
 				continue;
 			}
-			if (temp.CurrentBattleState == BattleUnitAppearStruct.BattleState.TemplateExitBattle)
+			if (targetUnit.CurrentBattleState == BattleUnitAppearStruct.BattleState.TemplateExitBattle)
 				continue;
 			
 			if (needDelay == false){
-				needDelay = !temp.IsStateIdle ();
+				needDelay = !targetUnit.IsStateIdle ();
 			}
 			
-			needDelayUnit.Add(temp);
+			needDelayUnit.Add(targetUnit);
 		}
 		// Facing is set immediately, before any delay. With no live targets the rotation stays
 		// unchanged.

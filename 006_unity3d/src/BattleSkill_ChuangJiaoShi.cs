@@ -52,8 +52,8 @@ public class BattleSkill_ChuangJiaoShi : BattleSkillEffectBase
 			// Every unit with an HP change becomes a cure target, and that count sets how many
 			// helpers are made.
 			foreach (KeyValuePair<int,List<BattleAction.Action>> current in changeHPActionList) {
-				BattleUnit  temp = Util.BattleScene.GetBattleUnit (current.Key);
-				cureTargetUnit.Add(temp);
+				BattleUnit  cureTarget = Util.BattleScene.GetBattleUnit (current.Key);
+				cureTargetUnit.Add(cureTarget);
 			}
 			
 			Action action = delegate() {

@@ -60,9 +60,9 @@ public class CameraManager : MonoBehaviour
 		bool IsRotateX90 = Mathf.Abs(AngleD.x)<Mathf.Abs(AngleD.z)?false:true;
 		
 		Transform self5 = Util.getChildBone(fightDummyTrans, "self_5", Util.MatchPattern.Whole);
-		Transform enemy5 = Util.getChildBone(fightDummyTrans, "enemy_3", Util.MatchPattern.Whole);
+		Transform enemy3 = Util.getChildBone(fightDummyTrans, "enemy_3", Util.MatchPattern.Whole);
 		
-		Vector3 AngleD5 = (self5.position - enemy5.position).normalized;
+		Vector3 AngleD5 = (self5.position - enemy3.position).normalized;
 		
 		// The signs place the camera on self_5's side, away from enemy_3. A zero component counts
 		// as negative.
