@@ -340,7 +340,7 @@ public class BattleSkillEffectBase : MonoBehaviour
 
                 if (fxObj != null)
                 {
-                    Transform transform = mSourceUnit.GetSkillFxBone(fx[0]);
+                    Transform fxBone = mSourceUnit.GetSkillFxBone(fx[0]);
                     GameObject fxOb = Instantiate(fxObj) as GameObject;
 
                     if (fxOb != null)
@@ -350,7 +350,7 @@ public class BattleSkillEffectBase : MonoBehaviour
                             fxOb.AddComponent<Fx>();
                         }
 
-                        fxOb.transform.parent = transform;
+                        fxOb.transform.parent = fxBone;
                         fxOb.transform.localScale = Vector3.one;
                         fxOb.transform.localPosition = Vector3.zero;
                         fxOb.transform.localRotation = Quaternion.identity;
@@ -380,7 +380,7 @@ public class BattleSkillEffectBase : MonoBehaviour
 
                 if (fxObj != null)
                 {
-                    Transform transform = mSourceUnit.GetSkillFxBone(fx[0]);
+                    Transform fxBone = mSourceUnit.GetSkillFxBone(fx[0]);
                     GameObject fxOb = Instantiate(fxObj) as GameObject;
 
                     if (fxOb != null)
@@ -389,7 +389,7 @@ public class BattleSkillEffectBase : MonoBehaviour
                         {
                             fxOb.AddComponent<Fx>();
                         }
-                        fxOb.transform.parent = transform;
+                        fxOb.transform.parent = fxBone;
                         fxOb.transform.localScale = Vector3.one;
                         fxOb.transform.localPosition = Vector3.zero;
                         fxOb.transform.localRotation = Quaternion.identity;
@@ -415,7 +415,7 @@ public class BattleSkillEffectBase : MonoBehaviour
 
                 if (fxObj != null)
                 {
-                    Transform transform = mSourceUnit.GetSkillFxBone(fx[0]);
+                    Transform fxBone = mSourceUnit.GetSkillFxBone(fx[0]);
                     GameObject fxOb = Instantiate(fxObj) as GameObject;
                     if (fxOb != null)
                     {
@@ -423,7 +423,7 @@ public class BattleSkillEffectBase : MonoBehaviour
                         {
                             fxOb.AddComponent<Fx>();
                         }
-                        fxOb.transform.parent = transform;
+                        fxOb.transform.parent = fxBone;
                         fxOb.transform.localScale = Vector3.one;
                         fxOb.transform.localPosition = Vector3.zero;
                         fxOb.transform.localRotation = Quaternion.identity;
@@ -1458,16 +1458,16 @@ public class BattleSkillEffectBase : MonoBehaviour
                     }
                     else
                     {
-                        Transform transform;
+                        Transform fxBone;
                         // Bone "0" means the hit effect is not parented. It is placed in world
                         // space at the target's original position and rotation.
                         if (fx[0] == "0")
                         {
-                            transform = null;
+                            fxBone = null;
                         }
                         else
                         {
-                            transform = targetUnit.GetSkillFxBone(fx[0]);
+                            fxBone = targetUnit.GetSkillFxBone(fx[0]);
                         }
 
                         GameObject fxOb = Instantiate(fxObj) as GameObject;
@@ -1477,9 +1477,9 @@ public class BattleSkillEffectBase : MonoBehaviour
                             {
                                 fxOb.AddComponent<Fx>();
                             }
-                            if (transform != null)
+                            if (fxBone != null)
                             {
-                                fxOb.transform.parent = transform;
+                                fxOb.transform.parent = fxBone;
                                 fxOb.transform.localScale = Vector3.one;
                                 fxOb.transform.localPosition = Vector3.zero;
                                 fxOb.transform.localRotation = Quaternion.identity;

@@ -53,13 +53,13 @@ public class BattleSkill_ChuanZhang : BattleSkillEffectBase
     {
         base.onAnimationAttackEvent ();
 		
-		GameObject gameObject = Resources.Load ("Scenes/Fight/throwFX", typeof(GameObject)) as GameObject;
-		if (gameObject != null) {
+		GameObject throwObjPrefab = Resources.Load ("Scenes/Fight/throwFX", typeof(GameObject)) as GameObject;
+		if (throwObjPrefab != null) {
 			if (mTargetAction.Keys.Count == 0) {
 				Debug.LogError("targetsActions.Keys == 0");
 			} 
 			
-			GameObject fx = UnityEngine.Object.Instantiate (gameObject, InitPosition, InitRotation) as GameObject;
+			GameObject fx = UnityEngine.Object.Instantiate (throwObjPrefab, InitPosition, InitRotation) as GameObject;
 			ThrowObjFSM throwObjFSM = fx.AddComponent<ThrowObjFSM> ();
 			
 			// The ship is reparented under the projectile so it moves with it.
@@ -68,9 +68,9 @@ public class BattleSkill_ChuanZhang : BattleSkillEffectBase
 			shipboardModel.transform.localRotation = Quaternion.identity;
 			shipboardModel.transform.localScale = Vector3.one;
 			
-			ThrowFxLogic component = shipboardModel.GetComponent<ThrowFxLogic>();
+			ThrowFxLogic throwFxLogic = shipboardModel.GetComponent<ThrowFxLogic>();
 			// Kept equal to the projectile's 1 second flight.
-			component.FlyTime = 1;
+			throwFxLogic.FlyTime = 1;
 			
 			fx.name = "throwFX";
 			
