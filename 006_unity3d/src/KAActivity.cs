@@ -807,7 +807,7 @@ public class KAActivity : MonoBehaviour {
 	private void updateAchieveTask2(){
 		achievementProc();
 	}
-	private void updateAchieveTask3(int a, int b, int c, int d){
+	private void updateAchieveTask3(int id, int lv, int exp, int crit){
 		achievementProc();
 	}
 	
@@ -974,7 +974,7 @@ public class KAActivity : MonoBehaviour {
 	private void updateGameOperatingTask2(){
 		RefreshTaskDay7Reward();
 	}
-	private void udateGameOperationTask3(int a, int b, int c, int d){
+	private void udateGameOperationTask3(int id, int lv, int exp, int crit){
 		RefreshTaskDay7Reward();
 	}
 	#endregion

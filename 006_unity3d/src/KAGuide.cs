@@ -719,11 +719,11 @@ public partial class KAGuide : MonoBehaviour
     /// Maps a nine-grid index to an anchor side. 7 and unknown values fall back to BottomLeft, and
     /// 0 means Center.
     /// </summary>
-    public void convertNinePointToUIAnchorSide(int num, out UIAnchor.Side side)
+    public void convertNinePointToUIAnchorSide(int ninePointIndex, out UIAnchor.Side side)
     {
         side = UIAnchor.Side.BottomLeft;
 
-        switch (num)
+        switch (ninePointIndex)
         {
             case 1:
                 side = UIAnchor.Side.TopLeft;

@@ -11,10 +11,10 @@ public class LostHeroQualityUpgrade : MonoBehaviour {
 
 
 
-	public void Init(string textureName , int num)
+	public void Init(string textureName , int amount)
 	{
 		// Shows the amount as full, e.g. 30 gives "30/30", and the bar set to full.
-		mSolugem.text = num.ToString()+"/"+num.ToString(); 
+		mSolugem.text = amount.ToString()+"/"+amount.ToString(); 
 
 		mUIProgressBar.value = 1;
 
