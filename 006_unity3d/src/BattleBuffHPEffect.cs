@@ -21,11 +21,11 @@ public class BattleBuffHPEffect : BattleBuffEffectBase
 
 		// A zero hit on an immune unit shows the immunity text (201 physical; 202 and 203 magic)
 		// instead of a 0 HP change.
-		if (buffInfo.buffInfo.effectid == 201 && mSourceUnit.IsHaveBuff(BuffType.PHY_ATTACK_IMMUNE) && value == 0f)
+		if (buffInfo.buffInfo.effectid == (int)BuffType.BLEED && mSourceUnit.IsHaveBuff(BuffType.PHY_ATTACK_IMMUNE) && value == 0f)
 		{
 			NGUIExtraPanel<MobileBattleUILogic>.INS.PlayBuffTextFx(mSourceUnit, BuffType.PHY_ATTACK_IMMUNE, false, 0f);
 		}
-		else if ((buffInfo.buffInfo.effectid == 202 || buffInfo.buffInfo.effectid == 203) && mSourceUnit.IsHaveBuff(BuffType.MAG_ATTACK_IMMUNE) && value == 0f)
+		else if ((buffInfo.buffInfo.effectid == (int)BuffType.TOXICOSIS || buffInfo.buffInfo.effectid == (int)BuffType.FIRING) && mSourceUnit.IsHaveBuff(BuffType.MAG_ATTACK_IMMUNE) && value == 0f)
 		{
 			NGUIExtraPanel<MobileBattleUILogic>.INS.PlayBuffTextFx(mSourceUnit, BuffType.MAG_ATTACK_IMMUNE, false, 0f);
 		}

@@ -40,8 +40,8 @@ public class BattleBuffHPLogic : BattleBuffBase
         }
         float damageHP = 0f;
         //受法术免疫 为 受物理免疫（201） 收法术免疫(202 203)
-        if (((buffInfo.buffInfo.effectid == 201) && mAppearStruct.IsHaveBuff(BuffType.PHY_ATTACK_IMMUNE))
-            || ((buffInfo.buffInfo.effectid == 202 || buffInfo.buffInfo.effectid == 203) && mAppearStruct.IsHaveBuff(BuffType.MAG_ATTACK_IMMUNE)))
+        if (((buffInfo.buffInfo.effectid == (int)BuffType.BLEED) && mAppearStruct.IsHaveBuff(BuffType.PHY_ATTACK_IMMUNE))
+            || ((buffInfo.buffInfo.effectid == (int)BuffType.TOXICOSIS || buffInfo.buffInfo.effectid == (int)BuffType.FIRING) && mAppearStruct.IsHaveBuff(BuffType.MAG_ATTACK_IMMUNE)))
         {
             damageHP = 0;
         }

@@ -548,7 +548,7 @@ public class BattleFXManager : Singleton<BattleFXManager>
                 // Effect type 110 gives one buff id in effectParamA. Type 112 gives a
                 // comma-separated list of ids in effectParamB. For each buff, its main fx and
                 // trigger fx names are added.
-                if (effectInfoList[j].EffectTypeList[k].effectType == 110)
+                if (effectInfoList[j].EffectTypeList[k].effectType == (int)SkillEffectType.ADD_BUFF)
                 {
                     int id = ToolFunc.StringToInt(effectInfoList[j].EffectTypeList[k].effectParamA);
 
@@ -562,7 +562,7 @@ public class BattleFXManager : Singleton<BattleFXManager>
                     if (!string.IsNullOrEmpty(buffInfo.buffInfo.triggerfxname))
                         nameList.Add(buffInfo.buffInfo.triggerfxname);
                 }
-                else if (effectInfoList[j].EffectTypeList[k].effectType == 112)
+                else if (effectInfoList[j].EffectTypeList[k].effectType == (int)SkillEffectType.RANDOM_DEBUFF)
                 {
                     string[] idArray = effectInfoList[j].EffectTypeList[k].effectParamB.Split(',');
                     for (int m = 0; m < idArray.Length; m++)
