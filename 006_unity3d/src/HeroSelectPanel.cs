@@ -137,10 +137,10 @@ public class HeroSelectPanel:MonoBehaviour{
       if(this.needShoHpMp){
 	// The MP fraction is currentMP divided by the battle config's MaxMP. A hero with no situation
 	// entry shows full HP and empty MP.
-	float maxHp = ConfMan.ins.BattleConf.battleConfigInfo.battleConfig.MaxMP;
+	float maxMp = ConfMan.ins.BattleConf.battleConfigInfo.battleConfig.MaxMP;
 	if(this.heroCurSituation!=null&&this.heroCurSituation.ContainsKey(this.curHeros[i].hero_id))
 	  spt.refreshHpMp(this.heroCurSituation[this.curHeros[i].hero_id].currentHP/this.heroCurSituation[this.curHeros[i].hero_id].maxHP,
-			  this.heroCurSituation[this.curHeros[i].hero_id].currentMP/maxHp);
+			  this.heroCurSituation[this.curHeros[i].hero_id].currentMP/maxMp);
 	else
 	  spt.refreshHpMp(1,0);
       }else
@@ -179,10 +179,10 @@ public class HeroSelectPanel:MonoBehaviour{
       spt.setup (this.curHeros[i],index,this.heroCardItemClick,null);
 
       if(this.needShoHpMp){
-	float maxHp = ConfMan.ins.BattleConf.battleConfigInfo.battleConfig.MaxMP;
+	float maxMp = ConfMan.ins.BattleConf.battleConfigInfo.battleConfig.MaxMP;
 	if(this.heroCurSituation!=null&&this.heroCurSituation.ContainsKey(this.curHeros[i].hero_id))
 	  spt.refreshHpMp(this.heroCurSituation[this.curHeros[i].hero_id].currentHP/this.heroCurSituation[this.curHeros[i].hero_id].maxHP,
-			  this.heroCurSituation[this.curHeros[i].hero_id].currentMP/maxHp);
+			  this.heroCurSituation[this.curHeros[i].hero_id].currentMP/maxMp);
 	else
 	  spt.refreshHpMp(1,0);
       }else
