@@ -3,7 +3,6 @@ using UnityEngine;
 using Pathfinding;
 using com.tortemex.game.protocol;
 using com.tortemex.game.protocol.game;
-using SPAN = System.Diagnostics;
 
 /// <summary>
 /// Shows another player's hero in the city: it loads its model, wanders back and forth along the
