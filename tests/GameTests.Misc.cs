@@ -495,7 +495,7 @@ namespace Tests
             }
         }
 
-        // The translation catalogue (006_unity3d/i18n, made into the .mo by the build): a message the code fills with a
+        // The translation catalogue (Game/i18n, made into the .mo by the build): a message the code fills with a
         // value shows it: the sell form's count owned.
         [Fact]
         public void CatalogueShowsAFormattedMessageWithItsValue()

@@ -178,7 +178,7 @@ namespace Tests
             RunConfLoad();
         }
 
-        // The shipped bundle (the build makes it from 006_unity3d/Configure into the tests' Configure folder) in the
+        // The shipped bundle (the build makes it from Game/Configure into the tests' Configure folder) in the
         // app's bundled folder, over whatever an earlier load saved.
         void LoadShippedConf()
         {

@@ -1,9 +1,9 @@
-// The config bundle as the client ships it, made from the readable rows: each 006_unity3d/Configure/<entry>.json
+// The config bundle as the client ships it, made from the readable rows: each Game/Configure/<entry>.json
 // ({ "class": "<ConfClass>", "<listProperty>": [ rows ] }) is read into its com.conf.game.protocol class, written
 // with ConfSerializer, QuickLZ-packed and stored as the zip entry <entry> of Configure/conf (what the engine
 // stand-in's AssetBundle reads). Configure/conf_ver.txt gets a stamp taken from the tables' bytes, so that a changed
 // row makes ConfMan take the bundled conf over the copy saved by an earlier run.
-// With --mo it makes the translation catalogue: a gettext .po (006_unity3d/i18n) written as the .mo that I18n's
+// With --mo it makes the translation catalogue: a gettext .po (Game/i18n) written as the .mo that I18n's
 // MoReader reads (little-endian, no hash table).
 //   ConfBundle <rows folder> <output folder>...
 //   ConfBundle --mo <.po file> <output folder>...

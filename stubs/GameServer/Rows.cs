@@ -1,4 +1,4 @@
-// Stand-in for the game server: the shipped config rows it answers from (006_unity3d/Configure/<entry>.json,
+// Stand-in for the game server: the shipped config rows it answers from (Game/Configure/<entry>.json,
 // copied beside it as Configure/), the same rows the client reads, so that a cost or a reward is the one its
 // screen shows; and the giving of items and resources with the pushes the client keeps them from.
 using System;
