@@ -178,7 +178,7 @@ namespace Tests
             RunConfLoad();
         }
 
-        // The shipped bundle (the build makes it from 006_unity3d/Configure into the tests' Configure folder) in the
+        // The shipped bundle (the build makes it from Game/Configure into the tests' Configure folder) in the
         // app's bundled folder, over whatever an earlier load saved.
         void LoadShippedConf()
         {
@@ -199,7 +199,7 @@ namespace Tests
         static Conf.SkillInfoConf StrikeSkill()
         {
             Conf.SkillInfoConf skills = new Conf.SkillInfoConf();
-            skills.skillInfoList.Add(new Conf.SkillInfoConf.SkillInfo { id = 1, name = "strike", skilltype = 0, target1 = 301, target1_effect1 = 101, target1_effect1_paramA = "1" });
+            skills.skillInfoList.Add(new Conf.SkillInfoConf.SkillInfo { id = 1, name = "strike", skilltype = (int)SkillType.NORMAL_SKILL, target1 = 301, target1_effect1 = (int)SkillEffectType.PHYDAMAGE, target1_effect1_paramA = "1" });
             return skills;
         }
 
@@ -246,7 +246,7 @@ namespace Tests
             }
         }
 
-        // Job 5 (server time) over the message layer every job uses: Util.MsgSend queues the packed request with its
+        // Server time over the message layer every job uses: Util.MsgSend queues the packed request with its
         // UGHeader id; the server's answer of that id reaches KAMain's own listener and one added with Util.MsgListen.
         [Fact]
         public void RequestGoesOutWithItsHeaderIdAndTheAnswerReachesTheListeners()

@@ -1,4 +1,4 @@
-// The battle jobs' answers (area C): the campaign's progress that the client reads from the pass push
+// The battle jobs' answers: the campaign's progress that the client reads from the pass push
 // (stars, passes and resets today by dungeon) and the chapter rewards taken, kept on the in-memory player and pushed at
 // entry; a dungeon's stamina, drops and exp from its dungeon_info row (drops: item_Fix_loot rows of its fixId, item_loot
 // rows of its id by chance); a reset's diamonds (reset_dun_times), a chapter box's items (dungeon_chapter_reward); a
@@ -163,17 +163,17 @@ namespace GameServer
                 {
                     // The box's tier is taken once: it gives its dungeon_chapter_reward row's items ("itemId_count").
                     DungeonRewardRequest req = decode<DungeonRewardRequest>(body);
-                    int flag, taken;
+                    int takenNow, taken;
                     lock (players)
                     {
                         p.chapterRewards.TryGetValue(req.code, out taken);
-                        flag = taken | 1 << req.order;
-                        p.chapterRewards[req.code] = flag;
+                        takenNow = taken | 1 << req.order;
+                        p.chapterRewards[req.code] = takenNow;
                     }
                     foreach (JsonElement box in Rows("dungeon_chapter_reward"))
-                        if (flag != taken && box.Int("code") == req.code && box.Int("order") == req.order)
+                        if (takenNow != taken && box.Int("code") == req.code && box.Int("order") == req.order)
                             give(session, p, Reward(box.Str("fixId")));
-                    send(session, new DungeonRewardResponse { code = req.code, flag = flag });
+                    send(session, new DungeonRewardResponse { code = req.code, flag = takenNow });
                     handled = true;
                     break;
                 }

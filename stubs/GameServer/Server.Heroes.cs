@@ -1,4 +1,4 @@
-// The heroes-and-items jobs' answers (area D): what the client's own flow waits for beyond the plain answer.
+// The heroes-and-items jobs' answers: what the client's own flow waits for beyond the plain answer.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -191,7 +191,7 @@ namespace GameServer
 
         void onShopDetail(Session session, Player p, int shopId)
         {
-            ShopDetailResponse detail = new ShopDetailResponse { shopId = shopId, next_refresh = nowMs() + 3 * 3600000L };
+            ShopDetailResponse detail = new ShopDetailResponse { shopId = shopId, next_refresh = nowMs() + 3 * HourMs };
             lock (players)
             {
                 List<int> goods = shopGoods(p, shopId);

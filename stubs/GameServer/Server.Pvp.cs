@@ -1,4 +1,4 @@
-// The arena, scarlet arenas and mine jobs' answers (area C, PVP): the arena's ladder against a small fixed set of
+// The arena, scarlet arenas and mine jobs' answers (PVP): the arena's ladder against a small fixed set of
 // opponents (also the rank board's arena tab), the scarlet arenas' matches against the same rivals and their board of
 // integrals, and the mines' pits (guarded by monsters, or held by those rivals); the arena's and the mines' fights are
 // fought by the server (the client replays the result). All of it kept on the in-memory player.
@@ -116,7 +116,7 @@ namespace GameServer
                     lock (players)
                         send(session, new PVPInfoResponse
                         {
-                            rank = -1, score = p.saScore, lv = p.saLv, exp = p.saScore, start_date = now - 86400000L, end_date = now + 6 * 86400000L,
+                            rank = -1, score = p.saScore, lv = p.saLv, exp = p.saScore, start_date = now - Day, end_date = now + 6 * Day,
                             start_hour = 0, end_hour = 23, count = p.saCount, total = SAEntries
                         });
                     handled = true;
@@ -128,7 +128,7 @@ namespace GameServer
                     object[] bot;
                     lock (players) bot = JJCBots[p.saRival = p.saCount % JJCBots.Length];
                     send(session, new PVPMatchResponse());
-                    PPNotify match = new PPNotify { status = 0, roleid = (long)bot[0], rolename = (string)bot[1], headpic = 40901, score = saBotScore(p.saRival) };
+                    PPNotify match = new PPNotify { status = 0, roleid = (long)bot[0], rolename = (string)bot[1], headpic = MaleLead, score = saBotScore(p.saRival) };
                     match.heroId.AddRange((int[])bot[3]);
                     send(session, match);
                     handled = true;
@@ -286,7 +286,7 @@ namespace GameServer
                     lock (players)
                     {
                         for (int i = 0; i < JJCBots.Length; i++)
-                            res.top_unit.Add(new AbsTopVO { role_id = (long)JJCBots[i][0], role_name = (string)JJCBots[i][1], lv = (int)JJCBots[i][2], head_pic = 40901, combat = saBotScore(i) });
+                            res.top_unit.Add(new AbsTopVO { role_id = (long)JJCBots[i][0], role_name = (string)JJCBots[i][1], lv = (int)JJCBots[i][2], head_pic = MaleLead, combat = saBotScore(i) });
                         res.top_unit.Add(new AbsTopVO { role_id = p.roleId, role_name = p.roleName, lv = p.level, head_pic = p.leader, combat = p.saScore });
                         res.top_unit.Sort((a, b) => b.combat.CompareTo(a.combat));
                         for (int i = 0; i < res.top_unit.Count; i++)
@@ -357,7 +357,7 @@ namespace GameServer
                     object[] bot = JJCBots[r[1]];
                     Mine mine = new Mine
                     {
-                        mid = mid, roleid = (long)bot[0], name = (string)bot[1], lv = (int)bot[2], head_pic = 40901, start = nowMs() - r[2] * 60000L,
+                        mid = mid, roleid = (long)bot[0], name = (string)bot[1], lv = (int)bot[2], head_pic = MaleLead, start = nowMs() - r[2] * 60000L,
                         defend = jjcBotTeam(r[1])
                     };
                     foreach (BattleUnit u in mine.defend.unit) mine.combat += teamPower(u.hero);
@@ -418,7 +418,7 @@ namespace GameServer
         {
             List<JJCTopVO> ladder = new List<JJCTopVO>();
             foreach (JJCUnit u in jjcOpponents(p))
-                ladder.Add(new JJCTopVO { abs_top = new AbsTopVO { role_id = u.role_id, role_name = u.role_name, lv = u.lv, head_pic = 40901, combat = u.combat, rank = u.rank }, defend = u.defend });
+                ladder.Add(new JJCTopVO { abs_top = new AbsTopVO { role_id = u.role_id, role_name = u.role_name, lv = u.lv, head_pic = MaleLead, combat = u.combat, rank = u.rank }, defend = u.defend });
             BattleTeam mine = new BattleTeam();
             for (int slot = 0; slot < p.jjcDefend.Count; slot++)
             {
