@@ -1,6 +1,0 @@
-using ProtoBuf;
-using ProtoBuf.Meta;
-
-public sealed partial class GameSerializer : TypeModel
- {
-}

@@ -1,2 +1,0 @@
-public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
-}
