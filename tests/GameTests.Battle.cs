@@ -11,7 +11,7 @@ using UnityEngine;
 
 namespace Tests
 {
-    // Battle jobs (section C, 12-19) and the battle rules under the campaign battle.
+    // The battles (campaign, activity dungeons, arena, scarlet arenas, expedition, rune bosses, friend battle, mine) and the battle rules under the campaign battle.
     public partial class GameTests
     {
         static readonly DateTime BattleNow = new DateTime(2026, 3, 1, 20, 30, 0, DateTimeKind.Utc);

@@ -105,7 +105,7 @@ namespace Tests
             Assert.True(Player("sharer", p => p.finishedQuests.Contains(10002) && p.quests.ContainsKey(10003)));
         }
 
-        // Guide 108 at the dungeon entry: its first showing opens the guide's lines; a tap on Battle while they show
+        // Guide 108 at the dungeon entry: the entry's first showing opens the guide's lines; a tap on Battle while they show
         // completes the guide (the server keeps it), and the battle, no longer held by a guide, is fought to its result.
         [Fact]
         public void FirstBattleTappedUnderGuide108IsFoughtToItsResult()

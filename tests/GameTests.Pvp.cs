@@ -11,7 +11,7 @@ namespace Tests
 {
     public partial class GameTests
     {
-        // Rank boards of the PVP jobs (14, 37), against the server stand-in: the board opens on the arena's ladder from
+        // Rank boards of the arena and the scarlet arenas, against the server stand-in: the board opens on the arena's ladder from
         // rank 1, the opponents in its top three and the level-40 player below them at his rank with his level and his
         // combat (none before his teams bring it); the scarlet arenas' tab ranks the rivals' integrals above the player's none.
         [Fact]

@@ -246,7 +246,7 @@ namespace Tests
             }
         }
 
-        // Server time over the message layer every job uses: Util.MsgSend queues the packed request with its
+        // Server time over the message layer every request uses: Util.MsgSend queues the packed request with its
         // UGHeader id; the server's answer of that id reaches KAMain's own listener and one added with Util.MsgListen.
         [Fact]
         public void RequestGoesOutWithItsHeaderIdAndTheAnswerReachesTheListeners()
