@@ -15,10 +15,10 @@ public class FBManager : Singleton<FBManager>
     private LoginCallBack loginCallBack;
     private MobilePlatformLogin platLoginPanel;
     private bool isToBind;
-    private string checkLastLoginURL = "http://login.game.example/login_google/last_login.do?deviceId={0}";
-    private string getPassPortURL = "http://login.game.example/login_google/login.do?deviceId={0}&uid={1}&type={2}";
-    private string siginURL = "http://login.game.example/login_google/create.do?deviceId={0}&uid={1}&type={2}";
-    private string bingdUrl = "http://login.game.example/login_google/bundle.do?deviceId={0}&uid={1}&passport={2}";
+    private string checkLastLoginURL = "https://login.game.example/login_google/last_login.do?deviceId={0}";
+    private string getPassPortURL = "https://login.game.example/login_google/login.do?deviceId={0}&uid={1}&type={2}";
+    private string siginURL = "https://login.game.example/login_google/create.do?deviceId={0}&uid={1}&type={2}";
+    private string bingdUrl = "https://login.game.example/login_google/bundle.do?deviceId={0}&uid={1}&passport={2}";
     private string passPort = string.Empty;
     private string fbUid = string.Empty;
 
