@@ -6,7 +6,7 @@ public class NGUIExtraSystemBroadcastBoard : NGUIExtraSubWidget {
 	private UISprite sprBackground;
 	private Transform panelTr;
 	
-	private Vector3 localScaleOriginal;
+	private Vector2 sizeOriginal;
 
 	private string msg;
 	
@@ -37,15 +37,16 @@ public class NGUIExtraSystemBroadcastBoard : NGUIExtraSubWidget {
 			printed.x *= labText.transform.localScale.x;
 			printed.y *= labText.transform.localScale.y;
 			
-			// 16 units of padding; the background never gets narrower than its original x scale.
+			// 16 pixels of padding; the background never gets narrower than its original width.
 			float textWidth = printed.x + 16;
-			float spriteWidth = localScaleOriginal.x;
+			float spriteWidth = sizeOriginal.x;
 			float maxWidth = Mathf.Max(textWidth, spriteWidth);
 
 			if (sprBackground != null) {
-				// Resizes by localScale, e.g. text 200×20 gives a 216×36 background when the
-				// original width is smaller.
-				sprBackground.transform.localScale = new Vector3(maxWidth, printed.y + 16, sprBackground.transform.localScale.z);
+				// Resizes in pixels, e.g. text 200×20 gives a 216×36 background when the original
+				// width is smaller.
+				sprBackground.width = (int)maxWidth;
+				sprBackground.height = (int)(printed.y + 16);
 			}
 		}
 	}
@@ -85,7 +86,7 @@ public class NGUIExtraSystemBroadcastBoard : NGUIExtraSubWidget {
 		}
 		// Throws if the "background" or "spr_beijing" child is missing, because sprBackground
 		// stays null.
-		localScaleOriginal = sprBackground.transform.localScale;
+		sizeOriginal = sprBackground.localSize;
 	}
 
 	protected override void starting ()
