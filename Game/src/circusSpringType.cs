@@ -246,7 +246,7 @@ public class circusSpringType : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// hun runs 290, 280 … 110 and is passed on as 300 - hun, so plates sit at 10 … 190 and show
+	/// hun runs 290, 280 … 100 and is passed on as 300 - hun, so plates sit at 10 … 200 and show
 	/// the hundreds digit of the remaining distance (2 for the first ten, then 1).
 	/// </summary>
 	void loadHun(){
