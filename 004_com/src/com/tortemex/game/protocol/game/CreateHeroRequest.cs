@@ -11,9 +11,9 @@ namespace com.tortemex.game.protocol.game {
     /// Starts at the default header, so a fresh request is never written with field 1 and the
     /// reader restores this value when it is absent.
     /// </summary>
-    private com.tortemex.game.protocol.game.UGHeader _header = com.tortemex.game.protocol.game.UGHeader.CS_C_CREATEHERO_REQUEST;
+    private com.tortemex.game.protocol.game.UGHeader _header = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
     [global::ProtoBuf.ProtoMember(1)]
-    [global::System.ComponentModel.DefaultValue(com.tortemex.game.protocol.game.UGHeader.CS_C_CREATEHERO_REQUEST)]
+    [global::System.ComponentModel.DefaultValue(com.tortemex.game.protocol.game.UGHeader.HERO_CREATE)]
     public com.tortemex.game.protocol.game.UGHeader header
     {
       get { return _header; }

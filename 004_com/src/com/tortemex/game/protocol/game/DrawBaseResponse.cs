@@ -11,9 +11,9 @@ namespace com.tortemex.game.protocol.game
     /// to its DefaultValue when writing, and a reader that finds it absent keeps this initial
     /// value.
     /// </summary>
-    private UGHeader _header = UGHeader.DrawBaseResponse;
+    private UGHeader _header = UGHeader.DRAW_BASE;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"header", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(UGHeader.DrawBaseResponse)]
+    [global::System.ComponentModel.DefaultValue(UGHeader.DRAW_BASE)]
     public UGHeader header
     {
       get { return _header; }

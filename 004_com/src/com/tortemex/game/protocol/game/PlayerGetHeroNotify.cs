@@ -5,12 +5,12 @@ namespace com.tortemex.game.protocol.game
     public partial class PlayerGetHeroNotify : global::ProtoBuf.IExtensible
     {
         /// <summary>
-        /// Must match its DefaultValue: the writer omits HEADER_NONE, so an absent field reads back
-        /// as HEADER_NONE.
+        /// Must match its DefaultValue: the writer omits STC_PLAYER_GET_HERO, so an absent field
+        /// reads back as STC_PLAYER_GET_HERO.
         /// </summary>
-        private com.tortemex.game.protocol.game.UGHeader _header = com.tortemex.game.protocol.game.UGHeader.HEADER_NONE;
+        private com.tortemex.game.protocol.game.UGHeader _header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
         [global::ProtoBuf.ProtoMember(1)]
-        [global::System.ComponentModel.DefaultValue(com.tortemex.game.protocol.game.UGHeader.HEADER_NONE)]
+        [global::System.ComponentModel.DefaultValue(com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO)]
         public com.tortemex.game.protocol.game.UGHeader header
         {
             get { return _header; }

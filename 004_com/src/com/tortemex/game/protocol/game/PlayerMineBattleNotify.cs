@@ -6,12 +6,12 @@ namespace com.tortemex.game.protocol.game {
   public partial class PlayerMineBattleNotify : global::ProtoBuf.IExtensible
   {
     /// <summary>
-    /// Field 1 starts at EUgh_None, which is also its declared default, so a fresh message writes
-    /// no header field.
+    /// Field 1 starts at STC_PLAYER_MINE_MISS, which is also its declared default, so a fresh
+    /// message writes no header field.
     /// </summary>
-    private com.tortemex.game.protocol.game.UGHeader _header = com.tortemex.game.protocol.game.UGHeader.EUgh_None;
+    private com.tortemex.game.protocol.game.UGHeader _header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"header", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(com.tortemex.game.protocol.game.UGHeader.EUgh_None)]
+    [global::System.ComponentModel.DefaultValue(com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS)]
     public com.tortemex.game.protocol.game.UGHeader header
     {
       get { return _header; }

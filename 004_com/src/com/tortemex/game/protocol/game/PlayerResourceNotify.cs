@@ -15,7 +15,7 @@ namespace com.tortemex.game.protocol.game {
     /// DefaultValue below.
     /// </summary>
     [ProtoMember(1, IsRequired = false, Name=@"header", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(com.tortemex.game.protocol.game.UGHeader.UGResponseFailHeaser_HEAD)]
+    [global::System.ComponentModel.DefaultValue(com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE)]
     public com.tortemex.game.protocol.game.UGHeader header
     {
       get { return _header; }

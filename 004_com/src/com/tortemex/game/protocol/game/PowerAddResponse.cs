@@ -6,12 +6,12 @@ namespace com.tortemex.game.protocol.game
   {
     private com.tortemex.game.protocol.game.UGHeader? _header = default(com.tortemex.game.protocol.game.UGHeader?);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"header", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_NOTI)]
+    [global::System.ComponentModel.DefaultValue((int)com.tortemex.game.protocol.game.UGHeader.POWER_ADD)]
     public com.tortemex.game.protocol.game.UGHeader header
     {
-      // Reading an unset header returns DUNGEON_NOTI rather than failing. It matches the
+      // Reading an unset header returns POWER_ADD rather than failing. It matches the
       // DefaultValue above, so protobuf-net can skip writing that value.
-      get { return _header ?? (com.tortemex.game.protocol.game.UGHeader)com.tortemex.game.protocol.game.UGHeader.DUNGEON_NOTI; }
+      get { return _header ?? (com.tortemex.game.protocol.game.UGHeader)com.tortemex.game.protocol.game.UGHeader.POWER_ADD; }
       set { _header = value; }
     }
     

@@ -4,13 +4,13 @@ namespace com.tortemex.game.protocol.game {
 	[ProtoContract]
 	public partial class UnionShopUpgradeRequest : global::ProtoBuf.IExtensible {
 		/// <summary>
-		/// Defaults to UG_UNION_APPLY_RESPONSE, which must match the DefaultValue attribute below.
+		/// Defaults to UNION_SHOP_UP, which must match the DefaultValue attribute below.
 		/// The serializer leaves a header equal to this value off the wire, and a reader fills it
 		/// back in.
 		/// </summary>
-		private global::com.tortemex.game.protocol.game.UGHeader _header = global::com.tortemex.game.protocol.game.UGHeader.UG_UNION_APPLY_RESPONSE;
+		private global::com.tortemex.game.protocol.game.UGHeader _header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"header", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(global::com.tortemex.game.protocol.game.UGHeader.UG_UNION_APPLY_RESPONSE)]
+		[global::System.ComponentModel.DefaultValue(global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP)]
 		public global::com.tortemex.game.protocol.game.UGHeader header
 		{
 			get { return _header; }

@@ -9,16 +9,16 @@ namespace com.tortemex.game.protocol.game
     public partial class VipGetFirstResponse : global::ProtoBuf.IExtensible
     {
         /// <summary>
-        /// The field starts at UGHEADER_GAME_ENTRY_C2S, so a message that never carries field 1
-        /// keeps this value rather than any VIP-specific header.
+        /// The field starts at VIP_GET_FIRST, so a message that never carries field 1 keeps this
+        /// value.
         /// </summary>
-        private com.tortemex.game.protocol.game.UGHeader _header = com.tortemex.game.protocol.game.UGHeader.UGHEADER_GAME_ENTRY_C2S;
+        private com.tortemex.game.protocol.game.UGHeader _header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
         /// <summary>
         /// Field number 1 and the plain varint format must match the reader's "case 1" and its
         /// ReadInt32 call, or the header bytes are treated as unknown data.
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"header", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(com.tortemex.game.protocol.game.UGHeader.UGHEADER_GAME_ENTRY_C2S)]
+        [global::System.ComponentModel.DefaultValue(com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST)]
         public com.tortemex.game.protocol.game.UGHeader header
         {
             get { return _header; }
