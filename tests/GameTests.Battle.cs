@@ -819,6 +819,44 @@ namespace Tests
             Assert.Equal((1000f, 0f), (logic.SelfTeam[0].Attributes.HP, logic.EnemyTeam[0].Attributes.HP));
         }
 
+        // A blow that also strikes the striker (target 110) fells the last hero and the last foe at once: the fight is
+        // reported ended there, as a loss, instead of stalling.
+        [Fact]
+        public void MutualWipeEndsTheFightAsALoss()
+        {
+            Conf.SkillInfoConf skills = StrikeSkill();
+            skills.skillInfoList[0].target2 = 110;
+            skills.skillInfoList[0].target2_effect1 = (int)SkillEffectType.PHYDAMAGE;
+            skills.skillInfoList[0].target2_effect1_paramA = "1";
+            LoadConf("m2", ("SkillAction", skills), ("battleconfig", BattleRules()));
+
+            Util.SetBattleRandom(5);
+            using BattleSceneKept scene = new BattleSceneKept(BATTLEREASON.ARENA);
+            bool ended = false;
+            BattleSimulateManager battle = new BattleSimulateManager(new Dictionary<int, ClientHero> { { 0, BattleFighter(1001, 100, 100, 100, 1) } },
+                new Dictionary<int, ClientHero> { { 0, BattleFighter(2001, 100, 100, 50, 1) } }, BATTLEREASON.ARENA, m => ended = true);
+            battle.BattleInit(true);
+            BattleLogic logic = battle.mBattleLogic;
+            logic.ClearSignalSlot();
+            Assert.Equal((0f, 0f), (logic.SelfTeam[0].Attributes.HP, logic.EnemyTeam[0].Attributes.HP));
+            Assert.Equal((true, 1, false), (ended, logic.TurnNum, logic.IsWin));
+        }
+
+        // A replay skipped while no summon sequence plays waits for the next step; the end-of-round HP/MP step runs it,
+        // and the BattleNext after it does not run it again.
+        [Fact]
+        public void PendingReplaySkipRunsOnce()
+        {
+            using BattleSceneKept scene = new BattleSceneKept(BATTLEREASON.ARENA);
+            BattleReplayLogic replay = new BattleReplayLogic();
+            int skips = 0;
+            replay.delegateFightEnd = (win, slot, skipped) => skips += skipped ? 1 : 0;
+            replay.SkipBattleReplay();
+            replay.BattleEndHPAndMPReplay(1);
+            replay.BattleNext();
+            Assert.Equal(1, skips);
+        }
+
         static Conf.BuffConf.BuffInfo BuffRow(int id, int effectid, int isbuff, int excutetype, int turnnum, string param1, string param2)
         {
             return new Conf.BuffConf.BuffInfo { id = id, name = "", effectid = effectid, isbuff = isbuff, ishit = 1, excutetype = excutetype, turnnum = turnnum, isstack = 0,

@@ -1458,14 +1458,14 @@ public class BattleLogic
             }
         }
 
-        // A result comes only when exactly one side is wiped out. If both or neither are gone the
-        // fight goes on; summons do not count in either case. IsWin is written only when a
+        // The fight ends when either side is wiped out, and it is won only if our side still
+        // stands, so a mutual wipe is a loss; summons do not count. IsWin is written only when a
         // fight-end listener is attached.
-        if (teamOneIsDead != teamTwoIsDead)
+        if (teamOneIsDead || teamTwoIsDead)
         {
             if (null != delegateFightEnd)
             {
-                IsWin = teamTwoIsDead;
+                IsWin = !teamOneIsDead;
             }
 
             return true;

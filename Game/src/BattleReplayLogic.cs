@@ -211,14 +211,14 @@ public class BattleReplayLogic
     }
 
     /// <summary>
-    /// A pending skip runs here but stays set, so the next BattleNext runs it once more and then
-    /// clears it.
+    /// A pending skip takes priority, runs once and is cleared, as in BattleNext.
     /// </summary>
     public void BattleEndHPAndMPReplay(int roundID)
     {
         if (delegateSkipBattleReplay != null)
         {
             delegateSkipBattleReplay();
+            delegateSkipBattleReplay = null;
             return;
         }
 
