@@ -136,6 +136,31 @@ namespace Tests
             }
         }
 
+        // An entry without an httpPort is listed beside the others, its httpPort left 0.
+        [Fact]
+        public void ServerListKeepsAnEntryWithoutHttpPort()
+        {
+            string listFile = Path.Combine(Application.persistentDataPath, "serverlist_nohttp.txt");
+            string entry = "{{\"id\":\"{0}\",\"name\":\"{1}\",\"host\":\"127.0.0.1\",\"port\":\"7100\",{2}\"openTime\":\"1700000000\",\"serverStatus\":\"0\"}}";
+            File.WriteAllText(listFile, "<servers>{\"serverList\":[" + string.Format(entry, "1", "Old", "\"httpPort\":\"7101\",") + "," + string.Format(entry, "2", "New", "") + "]}");
+            PlayerPrefs.DeleteKey("recent_login_server");
+            Util.KAPlayer.userPassPort = string.Empty;
+            int resourceServers = Util.ResMan.ResourceServerList.Count;
+            KAURLMgr local = AddURLMgr(systems, "", "", listFile, "");
+            Util.KAInit();
+            try
+            {
+                StepUntilAnswered(() => local.FetchServerStatus == FETCH_SERVER_STATUS.FETCHED);
+                Assert.Equal(new[] { ("Old", (ushort)7101), ("New", (ushort)0) }, local.SrvInfoList.Select(s => (s.name, s.httpPort)));
+            }
+            finally
+            {
+                UnityEngine.Object.DestroyImmediate(local);
+                Util.KAInit();
+                Util.ResMan.ResourceServerList.RemoveRange(resourceServers, Util.ResMan.ResourceServerList.Count - resourceServers);
+            }
+        }
+
         // Reconnect: a chat fault only arms a retry; a game socket fault drops the session and offers to
         // reconnect. The prompt's OK (no prefab here: called as its button would) logs in again with the kept passport,
         // and KAMain's own LoginResponse handling resumes the session with the new key and asks the server time.

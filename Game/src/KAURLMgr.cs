@@ -322,7 +322,10 @@ public class KAURLMgr : MonoBehaviour
                 serverInfo.name = srvDict["name"].ToString();
 				serverInfo.gameHost = srvDict["host"].ToString();
                 serverInfo.gamePort = Convert.ToUInt16(srvDict["port"]);
-                serverInfo.httpPort = Convert.ToUInt16(srvDict["httpPort"]);
+                // A missing or blank httpPort leaves it 0.
+                object httpPort;
+                if (srvDict.TryGetValue("httpPort", out httpPort) && !string.IsNullOrEmpty(Convert.ToString(httpPort).TrimStart( new char[]{' ', '\t'}).TrimEnd( new char[]{' ', '\t'})))
+                    serverInfo.httpPort = Convert.ToUInt16(httpPort);
 
                 // openTime is in seconds and is scaled to milliseconds to match timeNow.
                 serverInfo.openTime = (Convert.ToInt64(srvDict["openTime"])) * 1000;
