@@ -699,6 +699,41 @@ namespace Tests
             }
         }
 
+        // Hero preview: a soul card short of stones opens the preview on its hero, whose next button pages on from that
+        // hero in the soul page's order (Cerys at 5/10 before Brannoc at 2/10, wrapping round); left blank, it takes
+        // item pushes.
+        [Fact]
+        public void HeroPreviewPagesOnFromTheShownHero()
+        {
+            LoadShippedConf();
+            CopyShippedModels();
+            MessageMan man = Util.KAMain.GameMessageMan;
+            ClearRoster();
+            Util.KAHero.setHeroNormalInfo(9001, 40901, "Aldric", 0, 0);
+            PushHeroes(RosterHero(40901, 40, 1, 1, 0));
+            PushItems((62101, 2), (62102, 5));
+            try
+            {
+                MobileHeroPack.Show();
+                Host.Step(0.01f);
+                Click("panel_hero_pack/btnHeroSpulPack");
+                Click("panel_hero_pack/packGrid1/hero_1/btnHeroSoul");
+                Assert.Equal("2/10", Text("panel_hero_preview/labSoulGem"));
+                UIButton.current = null; // the view's detail backgrounds lack colliders: the setup stops there, mid-click
+                Click("panel_hero_preview/btnNextHero");
+                Assert.Equal("5/10", Text("panel_hero_preview/labSoulGem"));
+                MobileHeroPreview.Get().setup(null);
+                PushItems((62101, 3));
+            }
+            finally
+            {
+                MobilePageAnimCtr.Hide();
+                MobileHeroPreview.Hide();
+                CloseArmy(man);
+                StepUntil(() => Ui("panel_hero_preview") == null, 100);
+            }
+        }
+
         // Recruit: the lottery info answer sets the free draws' cool-downs from the recruit table; KAPlayer's
         // countdown opens the gold draw once its cool-down is over and keeps it shut when the day's free draws are used.
         [Fact]

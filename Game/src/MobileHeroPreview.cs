@@ -60,8 +60,8 @@ public class MobileHeroPreview : global::NGUIExtraPanel<MobileHeroPreview>
         EventDelegate.Add(btnPreHero.onClick, onBtnPreOnClick);
         EventDelegate.Add(btnNextHero.onClick, onBtnNextOnClick);
 
-        // Soul counts change when items change, so the star and soul-progress line is redrawn on
-        // every item change; terminate unsubscribes it.
+        // Soul counts change when items change, so the star and soul-progress line of the shown
+        // hero is redrawn on every item change; terminate unsubscribes it.
         SignalSlot.ItemChangeCallBack += refreshStar;
 
         UIFx.Load("FX_UI_huaban", null, 0, fxBackUse, 1, true, UIFx.Layer.Front, null, 0, 160);
@@ -103,7 +103,7 @@ public class MobileHeroPreview : global::NGUIExtraPanel<MobileHeroPreview>
         global::Util.KAStorage.heroSoulSortByRecuitProgress(ref heroSouls);
         for (int i = 0, max = heroSouls.Count; i < max; i++)
         {
-            if (heroSouls[i].id == curHeroConfInfo.mobHeroInfo.id)
+            if (curHeroConfInfo != null && heroSouls[i].id == curHeroConfInfo.mobHeroInfo.spid)
             {
                 curIndex = i;
             }
@@ -216,6 +216,11 @@ public class MobileHeroPreview : global::NGUIExtraPanel<MobileHeroPreview>
 
     void refreshStar()
     {
+        if (curHeroConfInfo == null)
+        {
+            return;
+        }
+
         for (int i = 0, max = sprStars.Length; i < max; i++)
         {
             if (i < curHeroConfInfo.mobHeroInfo.star)
