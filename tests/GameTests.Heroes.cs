@@ -719,7 +719,7 @@ namespace Tests
                 Click("panel_hero_pack/btnHeroSpulPack");
                 Click("panel_hero_pack/packGrid1/hero_1/btnHeroSoul");
                 Assert.Equal("2/10", Text("panel_hero_preview/labSoulGem"));
-                UIButton.current = null; // the view's detail backgrounds lack colliders: the setup stops there, mid-click
+                StepUntil(() => !MobileHeroPreview.Get().heroModelCtr.isLoading);
                 Click("panel_hero_preview/btnNextHero");
                 Assert.Equal("5/10", Text("panel_hero_preview/labSoulGem"));
                 MobileHeroPreview.Get().setup(null);
